@@ -1,0 +1,1 @@
+namespace App.Singletons { internal sealed class CurrentUserHolder { internal static Model.UserPCZTModel CurrentUser; } }

@@ -1,0 +1,1102 @@
+using System;
+using System.Data;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+using System.Linq.Expressions;
+using System.ComponentModel;
+
+namespace EVTAVIA
+{
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Belrator_CusStock_List")]
+	public partial class Belrator_CusStock_List : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		#region Attributes
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _Num;
+		
+		private string _BillNumberID;
+		
+		private System.Nullable<int> _DetailRowID;
+		
+		private string _STypeID_;
+		
+		private System.Nullable<decimal> _IsPayAType;
+		
+		private string _PTypeID_;
+		
+		private string _PTypeUserCode;
+		
+		private string _PTypeName;
+		
+		private string _KTypeID_;
+
+        private string _KTypeID2_;
+		
+		private string _UnitID_;
+		
+		private string _UintNum;
+		
+		private string _UintName;
+		
+		private System.Nullable<decimal> _UintRate;
+		
+		private System.Nullable<decimal> _PDAQty;
+		
+		private System.Nullable<decimal> _PDAPrice;
+		
+		private System.Nullable<decimal> _PDADiscount;
+		
+		private System.Nullable<decimal> _PDADistPrice;
+		
+		private System.Nullable<decimal> _UnitPrice;
+		
+		private string _GoodsNumber;
+		
+		private string _ProduceDate;
+		
+		private string _ValidDate;
+		
+		private string _Serial;
+		
+		private string _ColorID;
+		
+		private string _ColorName;
+		
+		private string _SizeID;
+		
+		private string _SizeName;
+		
+		private string _OrderCode;
+		
+		private string _OrderDlyID;
+		
+		private string _OrderBakID;
+
+        private System.Nullable<decimal> _CostPrice;
+
+        private System.Nullable<decimal> _StockQty;
+		
+		private System.Nullable<decimal> _RetailPrice;
+		
+		private System.Nullable<decimal> _Discount;
+		
+		private System.Nullable<decimal> _BillQTY;
+		
+		private System.Nullable<decimal> _BillPrice;
+		
+		private System.Nullable<decimal> _BillDistPrice;
+		
+		private System.Nullable<decimal> _BillTotal;
+		
+		private System.Nullable<decimal> _BillDistTotal;
+		
+		private System.Nullable<decimal> _TaxRate;
+		
+		private System.Nullable<decimal> _Tax;
+		
+		private System.Nullable<decimal> _TaxTotal;
+		
+		private string _PriceTrack;
+		
+		private string _DlyOrder;
+		
+		private string _OrderID;
+		
+		private string _DetailType;
+		
+		private string _UsedType;
+		
+		private string _Comment;
+		
+		private System.Nullable<decimal> _Uint2Rate;
+		
+		#endregion
+		
+		/// <summary>
+		/// Parameterless constructor so LINQ to SQL can build instances while it reads rows. All
+		/// fields start as null, or 0 for Num.
+		/// </summary>
+		public Belrator_CusStock_List()
+		{
+		}
+		
+		/// <summary>
+		/// Primary key filled by the database identity. With IsDbGenerated and AutoSync.OnInsert,
+		/// the value set before insert is not written; the generated key is copied back into Num
+		/// after SubmitChanges inserts the row.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int Num
+		{
+			get
+			{
+				return this._Num;
+			}
+			set
+			{
+				// The check stops a setter from raising events when the value is unchanged, so
+				// reassigning the same value never marks the row as modified.
+				if ((this._Num != value))
+				{
+					// The changing notification must come before the field is written, so a change
+					// tracker listening to PropertyChanging can still see the old value. Keep this
+					// order in every setter.
+					this.SendPropertyChanging();
+					this._Num = value;
+					// Raised only after the new value is stored, so listeners that read the
+					// property see the updated value.
+					this.SendPropertyChanged("Num");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// The column is NOT NULL and CanBeNull is false. Every row must get a document number
+		/// before it is submitted, or the insert or update fails.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillNumberID", DbType="VarChar(100) NOT NULL", CanBeNull=false)]
+		public string BillNumberID
+		{
+			get
+			{
+				return this._BillNumberID;
+			}
+			set
+			{
+				// String inequality compares content, not references. Assigning an equal string
+				// built elsewhere raises no events.
+				if ((this._BillNumberID != value))
+				{
+					this.SendPropertyChanging();
+					this._BillNumberID = value;
+					this.SendPropertyChanged("BillNumberID");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DetailRowID", DbType="Int")]
+		public System.Nullable<int> DetailRowID
+		{
+			get
+			{
+				return this._DetailRowID;
+			}
+			set
+			{
+				// Lifted nullable comparison: null to a value, or a value to null, counts as a
+				// change. Null to null does not.
+				if ((this._DetailRowID != value))
+				{
+					this.SendPropertyChanging();
+					this._DetailRowID = value;
+					this.SendPropertyChanged("DetailRowID");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_STypeID_", DbType="VarChar(100)")]
+		public string STypeID_
+		{
+			get
+			{
+				return this._STypeID_;
+			}
+			set
+			{
+				if ((this._STypeID_ != value))
+				{
+					this.SendPropertyChanging();
+					this._STypeID_ = value;
+					this.SendPropertyChanged("STypeID_");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Decimal(12,0) holds whole numbers only. Up to 12 digits, with no fractional part.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsPayAType", DbType="Decimal(12,0)")]
+		public System.Nullable<decimal> IsPayAType
+		{
+			get
+			{
+				return this._IsPayAType;
+			}
+			set
+			{
+				if ((this._IsPayAType != value))
+				{
+					this.SendPropertyChanging();
+					this._IsPayAType = value;
+					this.SendPropertyChanged("IsPayAType");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PTypeID_", DbType="VarChar(100)")]
+		public string PTypeID_
+		{
+			get
+			{
+				return this._PTypeID_;
+			}
+			set
+			{
+				if ((this._PTypeID_ != value))
+				{
+					this.SendPropertyChanging();
+					this._PTypeID_ = value;
+					this.SendPropertyChanged("PTypeID_");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PTypeUserCode", DbType="VarChar(100)")]
+		public string PTypeUserCode
+		{
+			get
+			{
+				return this._PTypeUserCode;
+			}
+			set
+			{
+				if ((this._PTypeUserCode != value))
+				{
+					this.SendPropertyChanging();
+					this._PTypeUserCode = value;
+					this.SendPropertyChanged("PTypeUserCode");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PTypeName", DbType="VarChar(100)")]
+		public string PTypeName
+		{
+			get
+			{
+				return this._PTypeName;
+			}
+			set
+			{
+				if ((this._PTypeName != value))
+				{
+					this.SendPropertyChanging();
+					this._PTypeName = value;
+					this.SendPropertyChanged("PTypeName");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_KTypeID_", DbType="VarChar(100)")]
+		public string KTypeID_
+		{
+			get
+			{
+				return this._KTypeID_;
+			}
+			set
+			{
+				if ((this._KTypeID_ != value))
+				{
+					this.SendPropertyChanging();
+					this._KTypeID_ = value;
+					this.SendPropertyChanged("KTypeID_");
+				}
+			}
+		}
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_KTypeID2_", DbType = "VarChar(100)")]
+        public string KTypeID2_
+        {
+            get
+            {
+                return this._KTypeID2_;
+            }
+            set
+            {
+                if ((this._KTypeID2_ != value))
+                {
+                    this.SendPropertyChanging();
+                    this._KTypeID2_ = value;
+                    this.SendPropertyChanged("KTypeID2_");
+                }
+            }
+        }
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UnitID_", DbType="VarChar(100)")]
+		public string UnitID_
+		{
+			get
+			{
+				return this._UnitID_;
+			}
+			set
+			{
+				if ((this._UnitID_ != value))
+				{
+					this.SendPropertyChanging();
+					this._UnitID_ = value;
+					this.SendPropertyChanged("UnitID_");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UintNum", DbType="VarChar(100)")]
+		public string UintNum
+		{
+			get
+			{
+				return this._UintNum;
+			}
+			set
+			{
+				if ((this._UintNum != value))
+				{
+					this.SendPropertyChanging();
+					this._UintNum = value;
+					this.SendPropertyChanged("UintNum");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UintName", DbType="VarChar(100)")]
+		public string UintName
+		{
+			get
+			{
+				return this._UintName;
+			}
+			set
+			{
+				if ((this._UintName != value))
+				{
+					this.SendPropertyChanging();
+					this._UintName = value;
+					this.SendPropertyChanged("UintName");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Decimal(12,8) leaves 4 digits before the point. The largest storable rate is
+		/// 9999.99999999, so a larger rate cannot be saved to this column.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UintRate", DbType="Decimal(12,8)")]
+		public System.Nullable<decimal> UintRate
+		{
+			get
+			{
+				return this._UintRate;
+			}
+			set
+			{
+				if ((this._UintRate != value))
+				{
+					this.SendPropertyChanging();
+					this._UintRate = value;
+					this.SendPropertyChanged("UintRate");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Decimal(12,2) allows 10 integer digits and 2 decimals. For example, 1234567890.12 is the
+		/// largest shape that fits.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PDAQty", DbType="Decimal(12,2)")]
+		public System.Nullable<decimal> PDAQty
+		{
+			get
+			{
+				return this._PDAQty;
+			}
+			set
+			{
+				if ((this._PDAQty != value))
+				{
+					this.SendPropertyChanging();
+					this._PDAQty = value;
+					this.SendPropertyChanged("PDAQty");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Decimal(12,4) allows 8 integer digits and 4 decimals. For example, 12345678.1234 fits,
+		/// but a price of 123456789 does not.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PDAPrice", DbType="Decimal(12,4)")]
+		public System.Nullable<decimal> PDAPrice
+		{
+			get
+			{
+				return this._PDAPrice;
+			}
+			set
+			{
+				if ((this._PDAPrice != value))
+				{
+					this.SendPropertyChanging();
+					this._PDAPrice = value;
+					this.SendPropertyChanged("PDAPrice");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Decimal(12,2), like PDAQty: at most 2 decimal places are kept by the column.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PDADiscount", DbType="Decimal(12,2)")]
+		public System.Nullable<decimal> PDADiscount
+		{
+			get
+			{
+				return this._PDADiscount;
+			}
+			set
+			{
+				if ((this._PDADiscount != value))
+				{
+					this.SendPropertyChanging();
+					this._PDADiscount = value;
+					this.SendPropertyChanged("PDADiscount");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Decimal(12,4), the same range as PDAPrice: 8 integer digits and 4 decimals.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PDADistPrice", DbType="Decimal(12,4)")]
+		public System.Nullable<decimal> PDADistPrice
+		{
+			get
+			{
+				return this._PDADistPrice;
+			}
+			set
+			{
+				if ((this._PDADistPrice != value))
+				{
+					this.SendPropertyChanging();
+					this._PDADistPrice = value;
+					this.SendPropertyChanged("PDADistPrice");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Decimal(12,4): 8 integer digits and 4 decimals.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UnitPrice", DbType="Decimal(12,4)")]
+		public System.Nullable<decimal> UnitPrice
+		{
+			get
+			{
+				return this._UnitPrice;
+			}
+			set
+			{
+				if ((this._UnitPrice != value))
+				{
+					this.SendPropertyChanging();
+					this._UnitPrice = value;
+					this.SendPropertyChanged("UnitPrice");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Unicode column, limited to 120 characters.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GoodsNumber", DbType="NVarChar(120)")]
+		public string GoodsNumber
+		{
+			get
+			{
+				return this._GoodsNumber;
+			}
+			set
+			{
+				if ((this._GoodsNumber != value))
+				{
+					this.SendPropertyChanging();
+					this._GoodsNumber = value;
+					this.SendPropertyChanged("GoodsNumber");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Kept as text, not as a date type. Any formatting or parsing is left to callers, and the
+		/// column only limits the length to 120 characters.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ProduceDate", DbType="NVarChar(120)")]
+		public string ProduceDate
+		{
+			get
+			{
+				return this._ProduceDate;
+			}
+			set
+			{
+				if ((this._ProduceDate != value))
+				{
+					this.SendPropertyChanging();
+					this._ProduceDate = value;
+					this.SendPropertyChanged("ProduceDate");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Text column, like ProduceDate. There is no date validation at this level.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ValidDate", DbType="NVarChar(120)")]
+		public string ValidDate
+		{
+			get
+			{
+				return this._ValidDate;
+			}
+			set
+			{
+				if ((this._ValidDate != value))
+				{
+					this.SendPropertyChanging();
+					this._ValidDate = value;
+					this.SendPropertyChanged("ValidDate");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// The widest text column in the record, at up to 4000 Unicode characters.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Serial", DbType="NVarChar(4000)")]
+		public string Serial
+		{
+			get
+			{
+				return this._Serial;
+			}
+			set
+			{
+				if ((this._Serial != value))
+				{
+					this.SendPropertyChanging();
+					this._Serial = value;
+					this.SendPropertyChanged("Serial");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ColorID", DbType="NVarChar(100)")]
+		public string ColorID
+		{
+			get
+			{
+				return this._ColorID;
+			}
+			set
+			{
+				if ((this._ColorID != value))
+				{
+					this.SendPropertyChanging();
+					this._ColorID = value;
+					this.SendPropertyChanged("ColorID");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ColorName", DbType="NVarChar(100)")]
+		public string ColorName
+		{
+			get
+			{
+				return this._ColorName;
+			}
+			set
+			{
+				if ((this._ColorName != value))
+				{
+					this.SendPropertyChanging();
+					this._ColorName = value;
+					this.SendPropertyChanged("ColorName");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SizeID", DbType="NVarChar(100)")]
+		public string SizeID
+		{
+			get
+			{
+				return this._SizeID;
+			}
+			set
+			{
+				if ((this._SizeID != value))
+				{
+					this.SendPropertyChanging();
+					this._SizeID = value;
+					this.SendPropertyChanged("SizeID");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SizeName", DbType="NVarChar(100)")]
+		public string SizeName
+		{
+			get
+			{
+				return this._SizeName;
+			}
+			set
+			{
+				if ((this._SizeName != value))
+				{
+					this.SendPropertyChanging();
+					this._SizeName = value;
+					this.SendPropertyChanged("SizeName");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OrderCode", DbType="VarChar(100)")]
+		public string OrderCode
+		{
+			get
+			{
+				return this._OrderCode;
+			}
+			set
+			{
+				if ((this._OrderCode != value))
+				{
+					this.SendPropertyChanging();
+					this._OrderCode = value;
+					this.SendPropertyChanged("OrderCode");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OrderDlyID", DbType="VarChar(100)")]
+		public string OrderDlyID
+		{
+			get
+			{
+				return this._OrderDlyID;
+			}
+			set
+			{
+				if ((this._OrderDlyID != value))
+				{
+					this.SendPropertyChanging();
+					this._OrderDlyID = value;
+					this.SendPropertyChanged("OrderDlyID");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OrderBakID", DbType="VarChar(100)")]
+		public string OrderBakID
+		{
+			get
+			{
+				return this._OrderBakID;
+			}
+			set
+			{
+				if ((this._OrderBakID != value))
+				{
+					this.SendPropertyChanging();
+					this._OrderBakID = value;
+					this.SendPropertyChanged("OrderBakID");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Decimal(20,8): 12 integer digits and 8 decimals. This is wider than the Decimal(12,x)
+		/// columns above, so moving a value from here into one of them can exceed their range.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CostPrice", DbType="Decimal(20,8)")]
+		public System.Nullable<decimal> CostPrice
+		{
+			get
+			{
+				return this._CostPrice;
+			}
+			set
+			{
+				if ((this._CostPrice != value))
+				{
+					this.SendPropertyChanging();
+					this._CostPrice = value;
+					this.SendPropertyChanged("CostPrice");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_StockQty", DbType="Decimal(20,8)")]
+		public System.Nullable<decimal> StockQty
+		{
+			get
+			{
+				return this._StockQty;
+			}
+			set
+			{
+				if ((this._StockQty != value))
+				{
+					this.SendPropertyChanging();
+					this._StockQty = value;
+					this.SendPropertyChanged("StockQty");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RetailPrice", DbType="Decimal(20,8)")]
+		public System.Nullable<decimal> RetailPrice
+		{
+			get
+			{
+				return this._RetailPrice;
+			}
+			set
+			{
+				if ((this._RetailPrice != value))
+				{
+					this.SendPropertyChanging();
+					this._RetailPrice = value;
+					this.SendPropertyChanged("RetailPrice");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Discount", DbType="Decimal(20,8)")]
+		public System.Nullable<decimal> Discount
+		{
+			get
+			{
+				return this._Discount;
+			}
+			set
+			{
+				if ((this._Discount != value))
+				{
+					this.SendPropertyChanging();
+					this._Discount = value;
+					this.SendPropertyChanged("Discount");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Decimal(20,4), a scale of 4, unlike the scale of 8 used by the other Bill amount
+		/// columns.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillQTY", DbType="Decimal(20,4)")]
+		public System.Nullable<decimal> BillQTY
+		{
+			get
+			{
+				return this._BillQTY;
+			}
+			set
+			{
+				if ((this._BillQTY != value))
+				{
+					this.SendPropertyChanging();
+					this._BillQTY = value;
+					this.SendPropertyChanged("BillQTY");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillPrice", DbType="Decimal(20,8)")]
+		public System.Nullable<decimal> BillPrice
+		{
+			get
+			{
+				return this._BillPrice;
+			}
+			set
+			{
+				if ((this._BillPrice != value))
+				{
+					this.SendPropertyChanging();
+					this._BillPrice = value;
+					this.SendPropertyChanged("BillPrice");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillDistPrice", DbType="Decimal(20,8)")]
+		public System.Nullable<decimal> BillDistPrice
+		{
+			get
+			{
+				return this._BillDistPrice;
+			}
+			set
+			{
+				if ((this._BillDistPrice != value))
+				{
+					this.SendPropertyChanging();
+					this._BillDistPrice = value;
+					this.SendPropertyChanged("BillDistPrice");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Decimal(20,8), the same range as the other Bill amounts: up to 12 integer digits.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillTotal", DbType="Decimal(20,8)")]
+		public System.Nullable<decimal> BillTotal
+		{
+			get
+			{
+				return this._BillTotal;
+			}
+			set
+			{
+				if ((this._BillTotal != value))
+				{
+					this.SendPropertyChanging();
+					this._BillTotal = value;
+					this.SendPropertyChanged("BillTotal");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillDistTotal", DbType="Decimal(20,8)")]
+		public System.Nullable<decimal> BillDistTotal
+		{
+			get
+			{
+				return this._BillDistTotal;
+			}
+			set
+			{
+				if ((this._BillDistTotal != value))
+				{
+					this.SendPropertyChanging();
+					this._BillDistTotal = value;
+					this.SendPropertyChanged("BillDistTotal");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TaxRate", DbType="Decimal(20,8)")]
+		public System.Nullable<decimal> TaxRate
+		{
+			get
+			{
+				return this._TaxRate;
+			}
+			set
+			{
+				if ((this._TaxRate != value))
+				{
+					this.SendPropertyChanging();
+					this._TaxRate = value;
+					this.SendPropertyChanged("TaxRate");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Decimal(20,4): 16 integer digits and 4 decimals, a coarser scale than TaxRate and
+		/// TaxTotal.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Tax", DbType="Decimal(20,4)")]
+		public System.Nullable<decimal> Tax
+		{
+			get
+			{
+				return this._Tax;
+			}
+			set
+			{
+				if ((this._Tax != value))
+				{
+					this.SendPropertyChanging();
+					this._Tax = value;
+					this.SendPropertyChanged("Tax");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TaxTotal", DbType="Decimal(20,8)")]
+		public System.Nullable<decimal> TaxTotal
+		{
+			get
+			{
+				return this._TaxTotal;
+			}
+			set
+			{
+				if ((this._TaxTotal != value))
+				{
+					this.SendPropertyChanging();
+					this._TaxTotal = value;
+					this.SendPropertyChanged("TaxTotal");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// NVarChar(2): the column accepts at most 2 characters.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PriceTrack", DbType="NVarChar(2)")]
+		public string PriceTrack
+		{
+			get
+			{
+				return this._PriceTrack;
+			}
+			set
+			{
+				if ((this._PriceTrack != value))
+				{
+					this.SendPropertyChanging();
+					this._PriceTrack = value;
+					this.SendPropertyChanged("PriceTrack");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DlyOrder", DbType="NVarChar(100)")]
+		public string DlyOrder
+		{
+			get
+			{
+				return this._DlyOrder;
+			}
+			set
+			{
+				if ((this._DlyOrder != value))
+				{
+					this.SendPropertyChanging();
+					this._DlyOrder = value;
+					this.SendPropertyChanged("DlyOrder");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OrderID", DbType="NVarChar(100)")]
+		public string OrderID
+		{
+			get
+			{
+				return this._OrderID;
+			}
+			set
+			{
+				if ((this._OrderID != value))
+				{
+					this.SendPropertyChanging();
+					this._OrderID = value;
+					this.SendPropertyChanged("OrderID");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DetailType", DbType="NVarChar(100)")]
+		public string DetailType
+		{
+			get
+			{
+				return this._DetailType;
+			}
+			set
+			{
+				if ((this._DetailType != value))
+				{
+					this.SendPropertyChanging();
+					this._DetailType = value;
+					this.SendPropertyChanged("DetailType");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UsedType", DbType="NVarChar(100)")]
+		public string UsedType
+		{
+			get
+			{
+				return this._UsedType;
+			}
+			set
+			{
+				if ((this._UsedType != value))
+				{
+					this.SendPropertyChanging();
+					this._UsedType = value;
+					this.SendPropertyChanged("UsedType");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Non-Unicode VarChar(300). Characters outside the database code page may not be stored as
+		/// entered.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Comment", DbType="VarChar(300)")]
+		public string Comment
+		{
+			get
+			{
+				return this._Comment;
+			}
+			set
+			{
+				if ((this._Comment != value))
+				{
+					this.SendPropertyChanging();
+					this._Comment = value;
+					this.SendPropertyChanged("Comment");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Decimal(20,8), unlike UintRate's Decimal(12,8). This column allows up to 12 integer
+		/// digits.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Uint2Rate", DbType="Decimal(20,8)")]
+		public System.Nullable<decimal> Uint2Rate
+		{
+			get
+			{
+				return this._Uint2Rate;
+			}
+			set
+			{
+				if ((this._Uint2Rate != value))
+				{
+					this.SendPropertyChanging();
+					this._Uint2Rate = value;
+					this.SendPropertyChanged("Uint2Rate");
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Raised before a mapped field changes. A null handler is allowed, since no subscriber is
+		/// required.
+		/// </summary>
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		/// <summary>
+		/// Raised after a mapped field changes, carrying the property name passed by the setter.
+		/// The name must match the property exactly for bindings to react.
+		/// </summary>
+		public event PropertyChangedEventHandler PropertyChanged;
+	}
+}
+#pragma warning restore 1591

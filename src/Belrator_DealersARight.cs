@@ -1,0 +1,96 @@
+namespace EVTAVIA
+{
+	using System.Data.Linq.Mapping;
+	using System.Data.Linq;
+	using System.Linq.Expressions;
+
+	/// <summary>
+	/// Maps dbo.Belrator_DealersARight, one dealer access-right record. No key or identity is
+	/// declared, so rows are effectively read-only through LINQ to SQL.
+	/// </summary>
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Belrator_DealersARight")]
+	public class Belrator_DealersARight
+	{
+		
+		private string _Etypeid;
+		
+		private string _RightID;
+		
+		private string _xiwamaxtime;
+		
+		private string _RState;
+		
+		public Belrator_DealersARight()
+		{
+		}
+		
+		/// <summary>
+		/// Etypeid and RightID are NVarChar(150). The two remaining columns are non-Unicode
+		/// VarChar(100).
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Etypeid", DbType="NVarChar(150)")]
+		public string Etypeid
+		{
+			get
+			{
+				return this._Etypeid;
+			}
+			set
+			{
+				// Assignment happens only on a changed value. No notification is sent.
+				if ((this._Etypeid != value))
+				{
+					this._Etypeid = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RightID", DbType="NVarChar(150)")]
+		public string RightID
+		{
+			get
+			{
+				return this._RightID;
+			}
+			set
+			{
+				if ((this._RightID != value))
+				{
+					this._RightID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_xiwamaxtime", DbType="VarChar(100)")]
+		public string xiwamaxtime
+		{
+			get
+			{
+				return this._xiwamaxtime;
+			}
+			set
+			{
+				if ((this._xiwamaxtime != value))
+				{
+					this._xiwamaxtime = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RState", DbType="VarChar(100)")]
+		public string RState
+		{
+			get
+			{
+				return this._RState;
+			}
+			set
+			{
+				if ((this._RState != value))
+				{
+					this._RState = value;
+				}
+			}
+		}
+	}
+}

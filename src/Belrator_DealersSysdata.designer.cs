@@ -1,0 +1,323 @@
+using System;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+using System.Data;
+using System.Linq.Expressions;
+using System.ComponentModel;
+
+namespace EVTAVIA
+{
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Belrator_DealersSysdata")]
+	public partial class Belrator_DealersSysdata : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+		
+		private int _SysID;
+		
+		private string _TypeClass;
+		
+		private System.Nullable<int> _SysValues;
+		
+		private string _ValueType;
+		
+		private System.Nullable<int> _Deleted;
+		
+		private string _TypeName;
+		
+		private string _FullName;
+		
+		private string _TypeValues;
+		
+		private string _Comment;
+		
+		private string _xiwamaxtime;
+		
+		private string _Say;
+		
+		private string _Feld1;
+		
+		private string _Feld2;
+		
+		private string _Feld3;
+		
+		private System.Data.Linq.Binary _TypeImage;
+
+		public Belrator_DealersSysdata()
+		{
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SysID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int SysID
+		{
+			get
+			{
+				return this._SysID;
+			}
+			set
+			{
+				if ((this._SysID != value))
+				{
+					this.SendPropertyChanging();
+					this._SysID = value;
+					this.SendPropertyChanged("SysID");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeClass", DbType="VarChar(120)")]
+		public string TypeClass
+		{
+			get
+			{
+				return this._TypeClass;
+			}
+			set
+			{
+				if ((this._TypeClass != value))
+				{
+					this.SendPropertyChanging();
+					this._TypeClass = value;
+					this.SendPropertyChanged("TypeClass");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SysValues", DbType="Int")]
+		public System.Nullable<int> SysValues
+		{
+			get
+			{
+				return this._SysValues;
+			}
+			set
+			{
+				if ((this._SysValues != value))
+				{
+					this.SendPropertyChanging();
+					this._SysValues = value;
+					this.SendPropertyChanged("SysValues");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ValueType", DbType="VarChar(120)")]
+		public string ValueType
+		{
+			get
+			{
+				return this._ValueType;
+			}
+			set
+			{
+				if ((this._ValueType != value))
+				{
+					this.SendPropertyChanging();
+					this._ValueType = value;
+					this.SendPropertyChanged("ValueType");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Deleted", DbType="Int")]
+		public System.Nullable<int> Deleted
+		{
+			get
+			{
+				return this._Deleted;
+			}
+			set
+			{
+				if ((this._Deleted != value))
+				{
+					this.SendPropertyChanging();
+					this._Deleted = value;
+					this.SendPropertyChanged("Deleted");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeName", DbType="VarChar(200)")]
+		public string TypeName
+		{
+			get
+			{
+				return this._TypeName;
+			}
+			set
+			{
+				if ((this._TypeName != value))
+				{
+					this.SendPropertyChanging();
+					this._TypeName = value;
+					this.SendPropertyChanged("TypeName");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FullName", DbType="VarChar(200)")]
+		public string FullName
+		{
+			get
+			{
+				return this._FullName;
+			}
+			set
+			{
+				if ((this._FullName != value))
+				{
+					this.SendPropertyChanging();
+					this._FullName = value;
+					this.SendPropertyChanged("FullName");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeValues", DbType="VarChar(200)")]
+		public string TypeValues
+		{
+			get
+			{
+				return this._TypeValues;
+			}
+			set
+			{
+				if ((this._TypeValues != value))
+				{
+					this.SendPropertyChanging();
+					this._TypeValues = value;
+					this.SendPropertyChanged("TypeValues");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Comment", DbType="VarChar(500)")]
+		public string Comment
+		{
+			get
+			{
+				return this._Comment;
+			}
+			set
+			{
+				if ((this._Comment != value))
+				{
+					this.SendPropertyChanging();
+					this._Comment = value;
+					this.SendPropertyChanged("Comment");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_xiwamaxtime", DbType="VarChar(500)")]
+		public string xiwamaxtime
+		{
+			get
+			{
+				return this._xiwamaxtime;
+			}
+			set
+			{
+				if ((this._xiwamaxtime != value))
+				{
+					this.SendPropertyChanging();
+					this._xiwamaxtime = value;
+					this.SendPropertyChanged("xiwamaxtime");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Say", DbType="VarChar(500)")]
+		public string Say
+		{
+			get
+			{
+				return this._Say;
+			}
+			set
+			{
+				if ((this._Say != value))
+				{
+					this.SendPropertyChanging();
+					this._Say = value;
+					this.SendPropertyChanged("Say");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Feld1", DbType="VarChar(100)")]
+		public string Feld1
+		{
+			get
+			{
+				return this._Feld1;
+			}
+			set
+			{
+				if ((this._Feld1 != value))
+				{
+					this.SendPropertyChanging();
+					this._Feld1 = value;
+					this.SendPropertyChanged("Feld1");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Feld2", DbType="VarChar(100)")]
+		public string Feld2
+		{
+			get
+			{
+				return this._Feld2;
+			}
+			set
+			{
+				if ((this._Feld2 != value))
+				{
+					this.SendPropertyChanging();
+					this._Feld2 = value;
+					this.SendPropertyChanged("Feld2");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Feld3", DbType="VarChar(100)")]
+		public string Feld3
+		{
+			get
+			{
+				return this._Feld3;
+			}
+			set
+			{
+				if ((this._Feld3 != value))
+				{
+					this.SendPropertyChanging();
+					this._Feld3 = value;
+					this.SendPropertyChanged("Feld3");
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeImage", DbType="Image", UpdateCheck=UpdateCheck.Never)]
+		public System.Data.Linq.Binary TypeImage
+		{
+			get
+			{
+				return this._TypeImage;
+			}
+			set
+			{
+				if ((this._TypeImage != value))
+				{
+					this.SendPropertyChanging();
+					this._TypeImage = value;
+					this.SendPropertyChanged("TypeImage");
+				}
+			}
+		}
+		
+		public event PropertyChangingEventHandler PropertyChanging;
+		
+		public event PropertyChangedEventHandler PropertyChanged;
+	}
+}

@@ -1,0 +1,81 @@
+using System;
+using System.Web;
+using System.Web.Mvc;
+using Util.Filter;
+using Model;
+using Model.WLJes;
+using EVTAVIA.Models;
+using DBUtility;
+using BLL;
+using BLL.WLJes;
+using System.IO;
+using Newtonsoft.Json;
+using UpdateInvoiceService;
+using EVTAVIA.EVTAVIAWebService;
+using System.Web.Script.Serialization;
+using EVTAVIA.WLTGJUSerWebService;
+using ClassLibraryMD;
+using System.Data.SqlClient;
+using Msg.Model;
+using Util;
+
+namespace EVTAVIA.Controllers
+{
+    public partial class DealerEditionController : BaseController
+    {
+        /// <summary>
+        /// 上传logo图片
+        /// </summary>
+        /// <returns></returns>
+        public ActionResult UplodaLogoImg()
+        {
+            try
+            {
+                System.Web.HttpFileCollection files = Request.Files; //用来获取批量上传的文件
+                System.Web.HttpPostedFile file = files["Filedata"];//获取上传的文件
+                if (file.ContentLength > 0)
+                {
+                    var ContentLength = file.ContentLength;
+                    if (file.ContentLength > 75000)
+                    {
+                        return Content("大小(" + file.ContentLength / 1024 + "KB)有误,请上传75KB以下的图片!");
+                    }
+                    if (System.IO.File.Exists(Server.MapPath(this.LogoImgPath(OmsSession._dealerInfo_EVTAVIA.DealerId.ToString()))))
+                    {
+                        System.IO.File.SetAttributes(Server.MapPath(this.LogoImgPath(OmsSession._dealerInfo_EVTAVIA.DealerId.ToString())), FileAttributes.Normal);
+                        System.IO.File.Delete(Server.MapPath(this.LogoImgPath(OmsSession._dealerInfo_EVTAVIA.DealerId.ToString())));
+                    }
+                    if (!(System.IO.Directory.Exists(Server.MapPath("/ATTACHMENT/" + OmsSession._dealerInfo_EVTAVIA.DealerId + "/logo"))))
+                    {
+                        Directory.CreateDirectory(Server.MapPath("/ATTACHMENT/" + OmsSession._dealerInfo_EVTAVIA.DealerId + "/logo"));
+                    }
+                    string fileName = Path.GetFileName(file.FileName);
+                    if (string.IsNullOrEmpty(fileName) || fileName == "." || fileName == "..")
+                    {
+                        return Content("上传logo图片异常", "text/plain");
+                    }
+                    string savePath = "/ATTACHMENT/" + OmsSession._dealerInfo_EVTAVIA.DealerId + "/logo/" + fileName;
+                    file.SaveAs(Server.MapPath(savePath));
+                    System.IO.File.SetAttributes(Server.MapPath(savePath), FileAttributes.ReadOnly);
+
+                    FileStream fs = new System.IO.FileStream(Server.MapPath(savePath), System.IO.FileMode.Open);
+                    byte[] bt = new byte[(int)fs.Length];
+                    System.IO.BinaryReader br = new System.IO.BinaryReader(fs);
+                    bt = br.ReadBytes(Convert.ToInt32(fs.Length));
+                    fs.Close();
+
+                    if (DealerEditionManager.LogoUpload(new H3yun.Base.BaseContext(this), OmsSession._dealerInfo_EVTAVIA.ClientCode, bt, file.FileName, ""))
+                    {
+                        return Content(OmsSession._dealerInfo_EVTAVIA.DealerId.ToString(), "text/plain");
+                    }
+                    return Content("上传logo图片异常", "text/plain");
+                }
+                return Content("上传logo图片异常", "text/plain");
+            }
+            catch (Exception)
+            {
+                return Content("上传logo图片异常", "text/plain");
+            }
+        }
+    }
+}

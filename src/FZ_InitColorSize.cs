@@ -1,0 +1,116 @@
+namespace EVTAVIA
+{
+	using System;
+	using System.Data.Linq;
+	using System.Data.Linq.Mapping;
+	using System.Data;
+	using System.Linq.Expressions;
+
+	/// <summary>
+	/// Same shape as FZ_CurColorSize: one Qty per PtypeID, KtypeID, ColorID and SizeID, read-only
+	/// to LINQ to SQL because no key is mapped.
+	/// </summary>
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.FZ_InitColorSize")]
+	public class FZ_InitColorSize
+	{
+		
+		private string _PtypeID;
+		
+		private string _KtypeID;
+		
+		private int _ColorID;
+		
+		private int _SizeID;
+		
+		private System.Nullable<decimal> _Qty;
+		
+		public FZ_InitColorSize()
+		{
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PtypeID", DbType="VarChar(50)")]
+		public string PtypeID
+		{
+			get
+			{
+				return this._PtypeID;
+			}
+			set
+			{
+				if ((this._PtypeID != value))
+				{
+					this._PtypeID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_KtypeID", DbType="VarChar(50)")]
+		public string KtypeID
+		{
+			get
+			{
+				return this._KtypeID;
+			}
+			set
+			{
+				if ((this._KtypeID != value))
+				{
+					this._KtypeID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ColorID", DbType="Int NOT NULL")]
+		public int ColorID
+		{
+			get
+			{
+				return this._ColorID;
+			}
+			set
+			{
+				if ((this._ColorID != value))
+				{
+					this._ColorID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SizeID", DbType="Int NOT NULL")]
+		public int SizeID
+		{
+			get
+			{
+				return this._SizeID;
+			}
+			set
+			{
+				if ((this._SizeID != value))
+				{
+					this._SizeID = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// A null Qty differs from zero here. Assigning 2.50m over 2.5m changes nothing, since
+		/// decimal equality ignores trailing zeros; up to 10 fractional digits are stored.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Qty", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> Qty
+		{
+			get
+			{
+				return this._Qty;
+			}
+			set
+			{
+				if ((this._Qty != value))
+				{
+					this._Qty = value;
+				}
+			}
+		}
+	}
+}
+#pragma warning restore 1591

@@ -1,0 +1,195 @@
+namespace EVTAVIA.Models
+{
+	using System.Data.Linq;
+	using System.Data.Linq.Mapping;
+	using System.Data;
+	using System.Linq.Expressions;
+
+	/// <summary>
+	/// This class implements no change notification interfaces. LINQ to SQL must therefore detect
+	/// edits by comparing each loaded object with a stored copy of its original values.
+	/// </summary>
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Belrator_BillCheck_PTypeSum")]
+	public class Belrator_BillCheck_PTypeSum
+	{
+		private long _Num;
+
+		private string _BillNumberID;
+
+		private string _BillCheckID;
+
+		private string _CheckQty;
+
+		private string _PTypeID_;
+
+		private string _CargoID;
+
+		private string _GoodsNumber;
+
+		private string _ColorID;
+
+		private string _Feld1;
+
+		public Belrator_BillCheck_PTypeSum()
+		{
+		}
+
+		/// <summary>
+		/// No member is marked IsPrimaryKey. LINQ to SQL refuses to insert, update or delete an
+		/// entity without a primary key through the DataContext. AutoSync.Always would re-read Num
+		/// after both inserts and updates.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
+		public long Num
+		{
+			get
+			{
+				return this._Num;
+			}
+			set
+			{
+				// The equality check only skips a redundant write. No events or hooks exist here.
+				if ((this._Num != value))
+				{
+					this._Num = value;
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillNumberID", DbType="NVarChar(500)")]
+		public string BillNumberID
+		{
+			get
+			{
+				return this._BillNumberID;
+			}
+			set
+			{
+				if ((this._BillNumberID != value))
+				{
+					this._BillNumberID = value;
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillCheckID", DbType="NVarChar(120)")]
+		public string BillCheckID
+		{
+			get
+			{
+				return this._BillCheckID;
+			}
+			set
+			{
+				if ((this._BillCheckID != value))
+				{
+					this._BillCheckID = value;
+				}
+			}
+		}
+
+		/// <summary>
+		/// The quantity is stored as text, so it must be parsed before any arithmetic. Sorting it
+		/// as text puts "10" before "9".
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CheckQty", DbType="NVarChar(120)")]
+		public string CheckQty
+		{
+			get
+			{
+				return this._CheckQty;
+			}
+			set
+			{
+				if ((this._CheckQty != value))
+				{
+					this._CheckQty = value;
+				}
+			}
+		}
+
+		/// <summary>
+		/// The trailing underscore is part of both the column mapping and the property name, so
+		/// renaming one breaks the mapping.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PTypeID_", DbType="NVarChar(120)")]
+		public string PTypeID_
+		{
+			get
+			{
+				return this._PTypeID_;
+			}
+			set
+			{
+				if ((this._PTypeID_ != value))
+				{
+					this._PTypeID_ = value;
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CargoID", DbType="NVarChar(120)")]
+		public string CargoID
+		{
+			get
+			{
+				return this._CargoID;
+			}
+			set
+			{
+				if ((this._CargoID != value))
+				{
+					this._CargoID = value;
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_GoodsNumber", DbType="NVarChar(120)")]
+		public string GoodsNumber
+		{
+			get
+			{
+				return this._GoodsNumber;
+			}
+			set
+			{
+				if ((this._GoodsNumber != value))
+				{
+					this._GoodsNumber = value;
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ColorID", DbType="NVarChar(120)")]
+		public string ColorID
+		{
+			get
+			{
+				return this._ColorID;
+			}
+			set
+			{
+				if ((this._ColorID != value))
+				{
+					this._ColorID = value;
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Feld1", DbType="VarChar(120)")]
+		public string Feld1
+		{
+			get
+			{
+				return this._Feld1;
+			}
+			set
+			{
+				if ((this._Feld1 != value))
+				{
+					this._Feld1 = value;
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,350 @@
+using System;
+using System.Data;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+using System.Linq.Expressions;
+
+namespace EVTAVIA.Models
+{
+    /// <summary>
+    /// One row per line of a temporary sale. The setters store only a changed value and raise no
+    /// change events, so LINQ to SQL tracks edits by comparing with the values it loaded.
+    /// </summary>
+    [global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.CommonPosSaleListTemp")]
+    public class CommonPosSaleListTemp
+    {
+		
+		private int _PosVchCode;
+		
+		private int _ListID;
+		
+		private string _PtypeID;
+		
+		private System.Nullable<int> _ColorID;
+		
+		private System.Nullable<int> _SizeID;
+		
+		private decimal _Qty;
+		
+		private decimal _RetailPrice;
+		
+		private decimal _DisCount;
+		
+		private decimal _DisCountRate;
+		
+		private decimal _Price;
+		
+		private decimal _Sum;
+		
+		private int _IsPresent;
+		
+		private string _CXBillID;
+		
+		private decimal _CXJFXS;
+		
+		private int _IsUpSend;
+		
+		private int _UpLoadPosVchCode;
+
+		private string _UniqueID;
+
+		public CommonPosSaleListTemp()
+		{
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PosVchCode", DbType="Int NOT NULL")]
+		public int PosVchCode
+		{
+			get
+			{
+				return this._PosVchCode;
+			}
+			set
+			{
+				if ((this._PosVchCode != value))
+				{
+					this._PosVchCode = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// The database assigns this identity on insert, and AutoSync.Always reads it back after
+		/// each submit. Any value set here before insert is not sent and gets overwritten.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ListID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		public int ListID
+		{
+			get
+			{
+				return this._ListID;
+			}
+			set
+			{
+				if ((this._ListID != value))
+				{
+					this._ListID = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Must be set before insert, because the column is NOT NULL and a null string is rejected.
+		/// It holds at most 50 non-Unicode characters.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PtypeID", DbType="VarChar(50) NOT NULL", CanBeNull=false)]
+		public string PtypeID
+		{
+			get
+			{
+				return this._PtypeID;
+			}
+			set
+			{
+				if ((this._PtypeID != value))
+				{
+					this._PtypeID = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Null maps to NULL in the column, and the lifted != counts a change between null and a
+		/// number. SizeID works the same way.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ColorID", DbType="Int")]
+		public System.Nullable<int> ColorID
+		{
+			get
+			{
+				return this._ColorID;
+			}
+			set
+			{
+				if ((this._ColorID != value))
+				{
+					this._ColorID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SizeID", DbType="Int")]
+		public System.Nullable<int> SizeID
+		{
+			get
+			{
+				return this._SizeID;
+			}
+			set
+			{
+				if ((this._SizeID != value))
+				{
+					this._SizeID = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Decimal(24,10) keeps 10 digits after the point and 14 before it, up to
+		/// 99,999,999,999,999.9999999999. Larger values fail on submit, and the same bounds apply
+		/// to every decimal column here.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Qty", DbType="Decimal(24,10) NOT NULL")]
+		public decimal Qty
+		{
+			get
+			{
+				return this._Qty;
+			}
+			set
+			{
+				if ((this._Qty != value))
+				{
+					this._Qty = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_RetailPrice", DbType="Decimal(24,10) NOT NULL")]
+		public decimal RetailPrice
+		{
+			get
+			{
+				return this._RetailPrice;
+			}
+			set
+			{
+				if ((this._RetailPrice != value))
+				{
+					this._RetailPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DisCount", DbType="Decimal(24,10) NOT NULL")]
+		public decimal DisCount
+		{
+			get
+			{
+				return this._DisCount;
+			}
+			set
+			{
+				if ((this._DisCount != value))
+				{
+					this._DisCount = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DisCountRate", DbType="Decimal(24,10) NOT NULL")]
+		public decimal DisCountRate
+		{
+			get
+			{
+				return this._DisCountRate;
+			}
+			set
+			{
+				if ((this._DisCountRate != value))
+				{
+					this._DisCountRate = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Price", DbType="Decimal(24,10) NOT NULL")]
+		public decimal Price
+		{
+			get
+			{
+				return this._Price;
+			}
+			set
+			{
+				if ((this._Price != value))
+				{
+					this._Price = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Sum", DbType="Decimal(24,10) NOT NULL")]
+		public decimal Sum
+		{
+			get
+			{
+				return this._Sum;
+			}
+			set
+			{
+				if ((this._Sum != value))
+				{
+					this._Sum = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsPresent", DbType="Int NOT NULL")]
+		public int IsPresent
+		{
+			get
+			{
+				return this._IsPresent;
+			}
+			set
+			{
+				if ((this._IsPresent != value))
+				{
+					this._IsPresent = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// NOT NULL with at most 500 characters, so it must be set before insert.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CXBillID", DbType="VarChar(500) NOT NULL", CanBeNull=false)]
+		public string CXBillID
+		{
+			get
+			{
+				return this._CXBillID;
+			}
+			set
+			{
+				if ((this._CXBillID != value))
+				{
+					this._CXBillID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CXJFXS", DbType="Decimal(24,10) NOT NULL")]
+		public decimal CXJFXS
+		{
+			get
+			{
+				return this._CXJFXS;
+			}
+			set
+			{
+				if ((this._CXJFXS != value))
+				{
+					this._CXJFXS = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsUpSend", DbType="Int NOT NULL")]
+		public int IsUpSend
+		{
+			get
+			{
+				return this._IsUpSend;
+			}
+			set
+			{
+				if ((this._IsUpSend != value))
+				{
+					this._IsUpSend = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UpLoadPosVchCode", DbType="Int NOT NULL")]
+		public int UpLoadPosVchCode
+		{
+			get
+			{
+				return this._UpLoadPosVchCode;
+			}
+			set
+			{
+				if ((this._UpLoadPosVchCode != value))
+				{
+					this._UpLoadPosVchCode = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// NOT NULL, so it must be set before insert.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UniqueID", DbType="VarChar(50) NOT NULL", CanBeNull=false)]
+		public string UniqueID
+		{
+			get
+			{
+				return this._UniqueID;
+			}
+			set
+			{
+				if ((this._UniqueID != value))
+				{
+					this._UniqueID = value;
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,469 @@
+using System;
+using System.Data;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace EVTAVIA.Models
+{
+	/// <summary>
+	/// Maps one row of dbo.CustomBillColumns: the extra field values attached to a single bill.
+	/// Costom1 to Costom20 are fixed slots, so a bill can hold at most twenty extra values, and
+	/// adding a twenty-first means a new column, field and property here and in the table. The
+	/// class has no primary key attribute other than ID, so LINQ to SQL identifies rows by ID
+	/// alone.
+	/// </summary>
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.CustomBillColumns")]
+	public class CustomBillColumns
+	{
+		
+		/// <summary>
+		/// Set by the database on insert; a value assigned before SubmitChanges is not what gets
+		/// stored.
+		/// </summary>
+		private long _ID;
+		
+		/// <summary>
+		/// Nullable decimal because the column is Decimal(18,0), which holds whole numbers of up to
+		/// 18 digits; a fractional value written here is rounded by SQL Server when stored.
+		/// </summary>
+		private System.Nullable<decimal> _billnumberid;
+		
+		/// <summary>
+		/// Stored as text up to 100 characters here, while CustomBillColumnsDefines.BillType is an
+		/// int, so matching rows across the two tables needs a conversion on one side.
+		/// </summary>
+		private string _billtype;
+		
+		/// <summary>
+		/// Each Costom slot is VarChar(600): values longer than 600 characters fail on submit, and
+		/// VarChar stores single-byte code page text, so characters outside that code page are not
+		/// kept as entered.
+		/// </summary>
+		private string _Costom1;
+		
+		private string _Costom2;
+		
+		private string _Costom3;
+		
+		private string _Costom4;
+		
+		private string _Costom5;
+		
+		private string _Costom6;
+		
+		private string _Costom7;
+		
+		private string _Costom8;
+		
+		private string _Costom9;
+		
+		private string _Costom10;
+		
+		private string _Costom11;
+		
+		private string _Costom12;
+		
+		private string _Costom13;
+		
+		private string _Costom14;
+		
+		private string _Costom15;
+		
+		private string _Costom16;
+		
+		private string _Costom17;
+		
+		private string _Costom18;
+		
+		private string _Costom19;
+		
+		private string _Costom20;
+		
+		/// <summary>
+		/// Leaves every field at its default: ID 0 until the insert returns the identity, and all
+		/// other columns null.
+		/// </summary>
+		public CustomBillColumns()
+		{
+		}
+		
+		/// <summary>
+		/// IsDbGenerated with AutoSync.Always makes LINQ to SQL read the identity back after insert
+		/// and update, so ID is valid on the object once SubmitChanges returns.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.Always)]
+		public long ID
+		{
+			get
+			{
+				return this._ID;
+			}
+			set
+			{
+				// The comparison only skips a redundant assignment; the class raises no change
+				// notifications, so the DataContext finds edits by comparing against the original
+				// values it keeps.
+				if ((this._ID != value))
+				{
+					this._ID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_billnumberid", DbType="Decimal(18,0)")]
+		public System.Nullable<decimal> billnumberid
+		{
+			get
+			{
+				return this._billnumberid;
+			}
+			set
+			{
+				if ((this._billnumberid != value))
+				{
+					this._billnumberid = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_billtype", DbType="VarChar(100)")]
+		public string billtype
+		{
+			get
+			{
+				return this._billtype;
+			}
+			set
+			{
+				if ((this._billtype != value))
+				{
+					this._billtype = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Costom1 to Costom20 all follow this pattern; a null value is written as SQL NULL, not as
+		/// an empty string.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Costom1", DbType="VarChar(600)")]
+		public string Costom1
+		{
+			get
+			{
+				return this._Costom1;
+			}
+			set
+			{
+				if ((this._Costom1 != value))
+				{
+					this._Costom1 = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Costom2", DbType="VarChar(600)")]
+		public string Costom2
+		{
+			get
+			{
+				return this._Costom2;
+			}
+			set
+			{
+				if ((this._Costom2 != value))
+				{
+					this._Costom2 = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Costom3", DbType="VarChar(600)")]
+		public string Costom3
+		{
+			get
+			{
+				return this._Costom3;
+			}
+			set
+			{
+				if ((this._Costom3 != value))
+				{
+					this._Costom3 = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Costom4", DbType="VarChar(600)")]
+		public string Costom4
+		{
+			get
+			{
+				return this._Costom4;
+			}
+			set
+			{
+				if ((this._Costom4 != value))
+				{
+					this._Costom4 = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Costom5", DbType="VarChar(600)")]
+		public string Costom5
+		{
+			get
+			{
+				return this._Costom5;
+			}
+			set
+			{
+				if ((this._Costom5 != value))
+				{
+					this._Costom5 = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Costom6", DbType="VarChar(600)")]
+		public string Costom6
+		{
+			get
+			{
+				return this._Costom6;
+			}
+			set
+			{
+				if ((this._Costom6 != value))
+				{
+					this._Costom6 = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Costom7", DbType="VarChar(600)")]
+		public string Costom7
+		{
+			get
+			{
+				return this._Costom7;
+			}
+			set
+			{
+				if ((this._Costom7 != value))
+				{
+					this._Costom7 = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Costom8", DbType="VarChar(600)")]
+		public string Costom8
+		{
+			get
+			{
+				return this._Costom8;
+			}
+			set
+			{
+				if ((this._Costom8 != value))
+				{
+					this._Costom8 = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Costom9", DbType="VarChar(600)")]
+		public string Costom9
+		{
+			get
+			{
+				return this._Costom9;
+			}
+			set
+			{
+				if ((this._Costom9 != value))
+				{
+					this._Costom9 = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Costom10", DbType="VarChar(600)")]
+		public string Costom10
+		{
+			get
+			{
+				return this._Costom10;
+			}
+			set
+			{
+				if ((this._Costom10 != value))
+				{
+					this._Costom10 = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Costom11", DbType="VarChar(600)")]
+		public string Costom11
+		{
+			get
+			{
+				return this._Costom11;
+			}
+			set
+			{
+				if ((this._Costom11 != value))
+				{
+					this._Costom11 = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Costom12", DbType="VarChar(600)")]
+		public string Costom12
+		{
+			get
+			{
+				return this._Costom12;
+			}
+			set
+			{
+				if ((this._Costom12 != value))
+				{
+					this._Costom12 = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Costom13", DbType="VarChar(600)")]
+		public string Costom13
+		{
+			get
+			{
+				return this._Costom13;
+			}
+			set
+			{
+				if ((this._Costom13 != value))
+				{
+					this._Costom13 = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Costom14", DbType="VarChar(600)")]
+		public string Costom14
+		{
+			get
+			{
+				return this._Costom14;
+			}
+			set
+			{
+				if ((this._Costom14 != value))
+				{
+					this._Costom14 = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Costom15", DbType="VarChar(600)")]
+		public string Costom15
+		{
+			get
+			{
+				return this._Costom15;
+			}
+			set
+			{
+				if ((this._Costom15 != value))
+				{
+					this._Costom15 = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Costom16", DbType="VarChar(600)")]
+		public string Costom16
+		{
+			get
+			{
+				return this._Costom16;
+			}
+			set
+			{
+				if ((this._Costom16 != value))
+				{
+					this._Costom16 = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Costom17", DbType="VarChar(600)")]
+		public string Costom17
+		{
+			get
+			{
+				return this._Costom17;
+			}
+			set
+			{
+				if ((this._Costom17 != value))
+				{
+					this._Costom17 = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Costom18", DbType="VarChar(600)")]
+		public string Costom18
+		{
+			get
+			{
+				return this._Costom18;
+			}
+			set
+			{
+				if ((this._Costom18 != value))
+				{
+					this._Costom18 = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Costom19", DbType="VarChar(600)")]
+		public string Costom19
+		{
+			get
+			{
+				return this._Costom19;
+			}
+			set
+			{
+				if ((this._Costom19 != value))
+				{
+					this._Costom19 = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Costom20", DbType="VarChar(600)")]
+		public string Costom20
+		{
+			get
+			{
+				return this._Costom20;
+			}
+			set
+			{
+				if ((this._Costom20 != value))
+				{
+					this._Costom20 = value;
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,382 @@
+#pragma warning disable 1591
+
+namespace EVTAVIA.Models
+{
+	using System.Data.Linq;
+	using System.Data.Linq.Mapping;
+
+	/// <summary>
+	/// One row per partner record submitted from a device or login. No column is marked
+	/// IsPrimaryKey, so LINQ to SQL treats the table as read-only: inserts, updates and deletes
+	/// through a DataContext throw rather than write.
+	/// </summary>
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.GoodsDravinix_BTypeADD")]
+	public class GoodsDravinix_BTypeADD
+	{
+		
+		private int _Num;
+		
+		private string _BillID;
+		
+		private string _STypeID;
+		
+		private string _LoginID;
+		
+		private string _DeviceID;
+		
+		private string _BTypeID;
+		
+		private string _ParID;
+		
+		private string _UserCode;
+		
+		private string _FullName;
+		
+		private string _NamePy;
+		
+		private string _Area;
+		
+		private string _Tel;
+		
+		private string _Fax;
+		
+		private string _Person;
+		
+		private string _MoPhone;
+		
+		private string _Email;
+		
+		private string _PostCode;
+		
+		private string _TaxNumber;
+		
+		private string _Comment;
+		
+		public GoodsDravinix_BTypeADD()
+		{
+		}
+		
+		/// <summary>
+		/// The database assigns this identity on insert and AutoSync.Always reads it back, so a
+		/// value set here before insert is not stored. Unlike the bill-name table, this column
+		/// keeps the default update check, so it takes part in conflict detection on update.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		public int Num
+		{
+			get
+			{
+				return this._Num;
+			}
+			set
+			{
+				// Assigning an equal value leaves the field untouched; strings compare by value
+				// here, so a different string instance with the same text is not a change.
+				if ((this._Num != value))
+				{
+					this._Num = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// These four source columns are VarChar, so characters outside the database code page may
+		/// not survive the round trip, unlike the NVarChar columns that follow.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillID", DbType="VarChar(100)")]
+		public string BillID
+		{
+			get
+			{
+				return this._BillID;
+			}
+			set
+			{
+				if ((this._BillID != value))
+				{
+					this._BillID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_STypeID", DbType="VarChar(100)")]
+		public string STypeID
+		{
+			get
+			{
+				return this._STypeID;
+			}
+			set
+			{
+				if ((this._STypeID != value))
+				{
+					this._STypeID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LoginID", DbType="VarChar(100)")]
+		public string LoginID
+		{
+			get
+			{
+				return this._LoginID;
+			}
+			set
+			{
+				if ((this._LoginID != value))
+				{
+					this._LoginID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DeviceID", DbType="VarChar(100)")]
+		public string DeviceID
+		{
+			get
+			{
+				return this._DeviceID;
+			}
+			set
+			{
+				if ((this._DeviceID != value))
+				{
+					this._DeviceID = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// BTypeID is NVarChar(160), wider than the NVarChar(60) partner fields below; a longer
+		/// value fails on submit rather than being cut here.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BTypeID", DbType="NVarChar(160)")]
+		public string BTypeID
+		{
+			get
+			{
+				return this._BTypeID;
+			}
+			set
+			{
+				if ((this._BTypeID != value))
+				{
+					this._BTypeID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ParID", DbType="NVarChar(60)")]
+		public string ParID
+		{
+			get
+			{
+				return this._ParID;
+			}
+			set
+			{
+				if ((this._ParID != value))
+				{
+					this._ParID = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UserCode", DbType="NVarChar(60)")]
+		public string UserCode
+		{
+			get
+			{
+				return this._UserCode;
+			}
+			set
+			{
+				if ((this._UserCode != value))
+				{
+					this._UserCode = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FullName", DbType="NVarChar(60)")]
+		public string FullName
+		{
+			get
+			{
+				return this._FullName;
+			}
+			set
+			{
+				if ((this._FullName != value))
+				{
+					this._FullName = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NamePy", DbType="NVarChar(60)")]
+		public string NamePy
+		{
+			get
+			{
+				return this._NamePy;
+			}
+			set
+			{
+				if ((this._NamePy != value))
+				{
+					this._NamePy = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Area", DbType="NVarChar(60)")]
+		public string Area
+		{
+			get
+			{
+				return this._Area;
+			}
+			set
+			{
+				if ((this._Area != value))
+				{
+					this._Area = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Tel", DbType="NVarChar(60)")]
+		public string Tel
+		{
+			get
+			{
+				return this._Tel;
+			}
+			set
+			{
+				if ((this._Tel != value))
+				{
+					this._Tel = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Fax", DbType="NVarChar(60)")]
+		public string Fax
+		{
+			get
+			{
+				return this._Fax;
+			}
+			set
+			{
+				if ((this._Fax != value))
+				{
+					this._Fax = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Person", DbType="NVarChar(60)")]
+		public string Person
+		{
+			get
+			{
+				return this._Person;
+			}
+			set
+			{
+				if ((this._Person != value))
+				{
+					this._Person = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_MoPhone", DbType="NVarChar(60)")]
+		public string MoPhone
+		{
+			get
+			{
+				return this._MoPhone;
+			}
+			set
+			{
+				if ((this._MoPhone != value))
+				{
+					this._MoPhone = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Email", DbType="NVarChar(60)")]
+		public string Email
+		{
+			get
+			{
+				return this._Email;
+			}
+			set
+			{
+				if ((this._Email != value))
+				{
+					this._Email = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PostCode", DbType="NVarChar(60)")]
+		public string PostCode
+		{
+			get
+			{
+				return this._PostCode;
+			}
+			set
+			{
+				if ((this._PostCode != value))
+				{
+					this._PostCode = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TaxNumber", DbType="NVarChar(60)")]
+		public string TaxNumber
+		{
+			get
+			{
+				return this._TaxNumber;
+			}
+			set
+			{
+				if ((this._TaxNumber != value))
+				{
+					this._TaxNumber = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Comment allows 150 characters, the only text column between 60 and 160.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Comment", DbType="NVarChar(150)")]
+		public string Comment
+		{
+			get
+			{
+				return this._Comment;
+			}
+			set
+			{
+				if ((this._Comment != value))
+				{
+					this._Comment = value;
+				}
+			}
+		}
+	}
+}
+#pragma warning restore 1591

@@ -1,0 +1,254 @@
+#pragma warning disable 1591
+
+namespace EVTAVIA.Models
+{
+	using System.Data.Linq;
+	using System.Data.Linq.Mapping;
+	using System;
+	using System.Linq.Expressions;
+	
+	
+	/// <summary>
+	/// Row of dbo.PriceTrack_Buy for the purchase price history. It has the same shape as
+	/// PriceTrack_AskPrice. Without a primary key column it can only be read through a DataContext,
+	/// never written.
+	/// </summary>
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.PriceTrack_Buy")]
+	public class PriceTrack_Buy
+	{
+		
+		private string _BtypeId;
+		
+		private System.Nullable<int> _BtypeFlag;
+		
+		private string _PtypeId;
+		
+		private string _StypeId;
+		
+		private System.Nullable<int> _UId;
+		
+		private System.Nullable<int> _CId;
+		
+		private System.Nullable<decimal> _Price;
+		
+		private System.Nullable<decimal> _DiscountRate;
+		
+		private System.Nullable<decimal> _DiscountPrice;
+		
+		private System.Nullable<decimal> _Tax;
+		
+		private System.Nullable<decimal> _TaxPrice;
+		
+		/// <summary>
+		/// Stays null on objects built in memory. LINQ to SQL writes it straight to this field when
+		/// it materializes a row.
+		/// </summary>
+		private System.Nullable<System.DateTime> _TrackTime;
+		
+		public PriceTrack_Buy()
+		{
+		}
+		
+		/// <summary>
+		/// The equality check makes a repeated assignment a no-op. Nothing tracks the change, so
+		/// setting a value does not persist it.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BtypeId", DbType="VarChar(100)")]
+		public string BtypeId
+		{
+			get
+			{
+				return this._BtypeId;
+			}
+			set
+			{
+				if ((this._BtypeId != value))
+				{
+					this._BtypeId = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BtypeFlag", DbType="Int")]
+		public System.Nullable<int> BtypeFlag
+		{
+			get
+			{
+				return this._BtypeFlag;
+			}
+			set
+			{
+				if ((this._BtypeFlag != value))
+				{
+					this._BtypeFlag = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PtypeId", DbType="VarChar(100)")]
+		public string PtypeId
+		{
+			get
+			{
+				return this._PtypeId;
+			}
+			set
+			{
+				if ((this._PtypeId != value))
+				{
+					this._PtypeId = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_StypeId", DbType="VarChar(100)")]
+		public string StypeId
+		{
+			get
+			{
+				return this._StypeId;
+			}
+			set
+			{
+				if ((this._StypeId != value))
+				{
+					this._StypeId = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UId", DbType="Int")]
+		public System.Nullable<int> UId
+		{
+			get
+			{
+				return this._UId;
+			}
+			set
+			{
+				if ((this._UId != value))
+				{
+					this._UId = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CId", DbType="Int")]
+		public System.Nullable<int> CId
+		{
+			get
+			{
+				return this._CId;
+			}
+			set
+			{
+				if ((this._CId != value))
+				{
+					this._CId = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Decimal(24,10) allows 14 integer and 10 fractional digits. For example, 1234.5 is read
+		/// back as 1234.5000000000.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Price", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> Price
+		{
+			get
+			{
+				return this._Price;
+			}
+			set
+			{
+				if ((this._Price != value))
+				{
+					this._Price = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// The discount and tax fields are taken as stored. There is no check here that
+		/// DiscountPrice or TaxPrice matches Price and the rates.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DiscountRate", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> DiscountRate
+		{
+			get
+			{
+				return this._DiscountRate;
+			}
+			set
+			{
+				if ((this._DiscountRate != value))
+				{
+					this._DiscountRate = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DiscountPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> DiscountPrice
+		{
+			get
+			{
+				return this._DiscountPrice;
+			}
+			set
+			{
+				if ((this._DiscountPrice != value))
+				{
+					this._DiscountPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Tax", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> Tax
+		{
+			get
+			{
+				return this._Tax;
+			}
+			set
+			{
+				if ((this._Tax != value))
+				{
+					this._Tax = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TaxPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> TaxPrice
+		{
+			get
+			{
+				return this._TaxPrice;
+			}
+			set
+			{
+				if ((this._TaxPrice != value))
+				{
+					this._TaxPrice = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// There is no setter, so only the mapped column supplies this value. It is null for an
+		/// object that was not loaded from the table.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TrackTime", DbType="DateTime")]
+		public System.Nullable<System.DateTime> TrackTime
+		{
+			get
+			{
+				return this._TrackTime;
+			}
+		}
+	}
+}
+#pragma warning restore 1591

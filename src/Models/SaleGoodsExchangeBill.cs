@@ -1,0 +1,1500 @@
+using System;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace EVTAVIA.Models
+{
+    /// <summary>
+    /// One line of a sales goods-exchange bill, mapped column by column to
+    /// dbo.SaleGoodsExchangeBill. The class raises no change notifications, so LINQ to SQL tracks
+    /// edits by comparing against a snapshot of the values it loaded.
+    /// </summary>
+    [Table(Name="dbo.SaleGoodsExchangeBill")]
+    public class SaleGoodsExchangeBill
+    {
+        /// <summary>
+        /// Nothing is initialised here. The nullable members start as null. The NOT NULL value-type
+        /// members BillNumberId, IsUnit2, IsGift and PriceStyle start at 0, and that 0 is what gets
+        /// inserted if they are never assigned.
+        /// </summary>
+        public SaleGoodsExchangeBill()
+        {
+        }
+
+        private decimal _BillNumberId;
+
+        private System.Nullable<char> _InOrOut;
+
+        private string _PtypeId;
+
+        private System.Nullable<decimal> _Qty;
+
+        private System.Nullable<decimal> _SalePrice;
+
+        private System.Nullable<decimal> _discount;
+
+        private System.Nullable<decimal> _DiscountPrice;
+
+        private System.Nullable<decimal> _costprice;
+
+        private string _jobnumber;
+
+        private System.Nullable<decimal> _goodsno;
+
+        private System.Nullable<decimal> _total;
+
+        private System.Nullable<System.DateTime> _OutFactoryDate;
+
+        private System.Nullable<decimal> _TaxPrice;
+
+        private System.Nullable<decimal> _TaxTotal;
+
+        private string _comment;
+
+        private System.Nullable<int> _OrderID;
+
+        private System.Nullable<int> _TeamNo;
+
+        private int _ID;
+
+        private System.Nullable<int> _TeamNO1;
+
+        private int _IsUnit2;
+
+        private string _Serial;
+
+        private System.Nullable<decimal> _InputCostPrice;
+
+        private System.Nullable<int> _GoodsOrder;
+
+        private string _GoodsNumber;
+
+        private string _ProduceDate;
+
+        private string _ValidDate;
+
+        private string _GoodsBTypeID;
+
+        private System.Nullable<decimal> _GoodsCostPrice;
+
+        private System.Nullable<decimal> _GoodsCostTotal;
+
+        private System.Nullable<int> _HandZeroCost;
+
+        private System.Nullable<decimal> _CompleteQTY;
+
+        private System.Nullable<decimal> _SaleTotal;
+
+        private System.Nullable<decimal> _Tax;
+
+        private string _KTypeID;
+
+        private string _KTypeID2;
+
+        private string _Stypeid;
+
+        private System.Nullable<decimal> _TaxMoney;
+
+        private System.Nullable<decimal> _NSalePrice;
+
+        private System.Nullable<decimal> _NSaleTotal;
+
+        private System.Nullable<decimal> _NDiscountPrice;
+
+        private System.Nullable<decimal> _NTotal;
+
+        private System.Nullable<decimal> _NTaxPrice;
+
+        private System.Nullable<decimal> _NTaxTotal;
+
+        private System.Nullable<decimal> _NTaxMoney;
+
+        private System.Nullable<int> _UnitID;
+
+        private System.Nullable<int> _NUnitID;
+
+        private System.Nullable<decimal> _NQty;
+
+        private System.Nullable<decimal> _UnitRate;
+
+        private string _NUnitMsg;
+
+        private System.Nullable<int> _MUnitID;
+
+        private System.Nullable<decimal> _MQty;
+
+        private System.Nullable<decimal> _MUnitRate;
+
+        private string _MUnitMsg;
+
+        private System.Nullable<decimal> _MSalePrice;
+
+        private System.Nullable<decimal> _MDiscountPrice;
+
+        private System.Nullable<decimal> _MTaxPrice;
+
+        private System.Nullable<decimal> _CurMSalePrice;
+
+        private System.Nullable<decimal> _CurMDiscountPrice;
+
+        private System.Nullable<decimal> _CurMTaxPrice;
+
+        private System.Nullable<int> _CargoID;
+
+        private System.Nullable<long> _ItemID;
+
+        private System.Nullable<int> _IsCombined;
+
+        private System.Nullable<decimal> _InvoiceQty;
+
+        private System.Nullable<decimal> _InvoiceMoney;
+
+        private System.Nullable<decimal> _NInvoiceMoney;
+
+        private int _IsGift;
+
+        private System.Nullable<decimal> _ReferPrice;
+
+        private int _PriceStyle;
+
+        private string _OldID;
+
+        private System.Nullable<decimal> _OldBillNumberID;
+
+        private string _ETypeID;
+
+        private System.Nullable<int> _ShowOrder;
+
+        private System.Nullable<decimal> _SendedQty;
+
+        private System.Nullable<decimal> _PickedQty;
+
+        private System.Nullable<decimal> _InflowQty;
+
+        private System.Nullable<decimal> _InFactQty;
+
+        private System.Nullable<decimal> _OutFactQty;
+
+        private System.Nullable<decimal> _CompleteTotal;
+
+        private System.Nullable<decimal> _NCompleteTotal;
+
+    	/// <summary>
+    	/// The column is Decimal(10,0) NOT NULL, so only whole numbers of up to 10 digits fit. SQL
+    	/// Server rounds a fractional value such as 12.5 when storing it. A value of 11 digits or
+    	/// more overflows on submit.
+    	/// </summary>
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(10,0) NOT NULL", Storage="_BillNumberId")]
+	    public decimal BillNumberId
+    	{
+	        get
+	        {
+		            return this._BillNumberId;
+	        }
+	        // The assignment is skipped when the new value equals the current one. Every setter
+	        // below follows the same rule.
+	        set
+	        {
+	            if ((this._BillNumberId != value) )
+	            {
+	                this._BillNumberId = value;
+	            }
+	        }
+    	}
+    	
+    	/// <summary>
+    	/// Char(1) holds exactly one character. Null is allowed and is stored as SQL NULL.
+    	/// </summary>
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Char(1)", Storage="_InOrOut")]
+	    public System.Nullable<char> InOrOut
+    	{
+	        get
+	        {
+		            return this._InOrOut;
+	        }
+	        set
+	        {
+	            if ((this._InOrOut != value))
+	            {
+	                this._InOrOut = value;
+	            }
+	        }
+    	}
+    	
+    	/// <summary>
+    	/// VarChar(50) is a non-Unicode column. A string longer than 50 characters fails on submit
+    	/// rather than being cut. Characters outside the column's code page may not round-trip.
+    	/// </summary>
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(50)", Storage="_PtypeId")]
+	    public string PtypeId
+    	{
+	        get
+	        {
+		            return this._PtypeId;
+	        }
+	        set
+	        {
+	            if ((this._PtypeId != value))
+	            {
+	                this._PtypeId = value;
+	            }
+	        }
+    	}
+    	
+    	/// <summary>
+    	/// Every Decimal(24,10) column allows 14 digits before the point and 10 after. C# decimal
+    	/// can carry larger values; those fail on submit. SQL Server rounds digits past the tenth
+    	/// place, so 1.00000000005 is stored as 1.0000000001.
+    	/// </summary>
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_Qty")]
+	    public System.Nullable<decimal> Qty
+    	{
+	        get
+	        {
+		            return this._Qty;
+	        }
+	        // On Nullable<decimal>, null equals null, but null differs from 0. Changing null to 0
+	        // therefore counts as a change.
+	        set
+	        {
+	            if ((this._Qty != value))
+	            {
+	                this._Qty = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_SalePrice")]
+	    public System.Nullable<decimal> SalePrice
+    	{
+	        get
+	        {
+		            return this._SalePrice;
+	        }
+	        set
+	        {
+	            if ((this._SalePrice != value))
+	            {
+	                this._SalePrice = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_discount")]
+	    public System.Nullable<decimal> discount
+    	{
+	        get
+	        {
+		            return this._discount;
+	        }
+	        set
+	        {
+	            if ((this._discount != value))
+	            {
+	                this._discount = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_DiscountPrice")]
+	    public System.Nullable<decimal> DiscountPrice
+    	{
+	        get
+	        {
+		            return this._DiscountPrice;
+	        }
+	        set
+	        {
+	            if ((this._DiscountPrice != value))
+	            {
+	                this._DiscountPrice = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_costprice")]
+	    public System.Nullable<decimal> costprice
+    	{
+	        get
+	        {
+		            return this._costprice;
+	        }
+	        set
+	        {
+	            if ((this._costprice != value))
+	            {
+	                this._costprice = value;
+	            }
+	        }
+    	}
+    	
+    	/// <summary>
+    	/// This column is limited to 20 characters, shorter than the other code columns.
+    	/// </summary>
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(20)", Storage="_jobnumber")]
+	    public string jobnumber
+    	{
+	        get
+	        {
+		            return this._jobnumber;
+	        }
+	        set
+	        {
+	            if ((this._jobnumber != value))
+	            {
+	                this._jobnumber = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_goodsno")]
+	    public System.Nullable<decimal> goodsno
+    	{
+	        get
+	        {
+		            return this._goodsno;
+	        }
+	        set
+	        {
+	            if ((this._goodsno != value))
+	            {
+	                this._goodsno = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_total")]
+	    public System.Nullable<decimal> total
+    	{
+	        get
+	        {
+		            return this._total;
+	        }
+	        set
+	        {
+	            if ((this._total != value))
+	            {
+	                this._total = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_OutFactoryDate")]
+	    public System.Nullable<System.DateTime> OutFactoryDate
+    	{
+	        get
+	        {
+		            return this._OutFactoryDate;
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_TaxPrice")]
+	    public System.Nullable<decimal> TaxPrice
+    	{
+	        get
+	        {
+		            return this._TaxPrice;
+	        }
+	        set
+	        {
+	            if ((this._TaxPrice != value))
+	            {
+	                this._TaxPrice = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_TaxTotal")]
+	    public System.Nullable<decimal> TaxTotal
+    	{
+	        get
+	        {
+		            return this._TaxTotal;
+	        }
+	        set
+	        {
+	            if ((this._TaxTotal != value))
+	            {
+	                this._TaxTotal = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(255)", Storage="_comment")]
+	    public string comment
+    	{
+	        get
+	        {
+		            return this._comment;
+	        }
+	        set
+	        {
+	            if ((this._comment != value))
+	            {
+	                this._comment = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int", Storage="_OrderID")]
+	    public System.Nullable<int> OrderID
+    	{
+	        get
+	        {
+		            return this._OrderID;
+	        }
+	        set
+	        {
+	            if ((this._OrderID != value))
+	            {
+	                this._OrderID = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int", Storage="_TeamNo")]
+	    public System.Nullable<int> TeamNo
+    	{
+	        get
+	        {
+		            return this._TeamNo;
+	        }
+	        set
+	        {
+	            if ((this._TeamNo != value))
+	            {
+	                this._TeamNo = value;
+	            }
+	        }
+    	}
+    	
+    	/// <summary>
+    	/// The database fills this identity column on insert, so any value set here before insert
+    	/// is not written. AutoSync.Always makes LINQ to SQL read the generated value back into
+    	/// this property after each insert and update.
+    	/// </summary>
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true, Storage="_ID")]
+	    public int ID
+    	{
+	        get
+	        {
+		            return this._ID;
+	        }
+	        set
+	        {
+	            if ((this._ID != value))
+	            {
+	                this._ID = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int", Storage="_TeamNO1")]
+	    public System.Nullable<int> TeamNO1
+    	{
+	        get
+	        {
+		            return this._TeamNO1;
+	        }
+	        set
+	        {
+	            if ((this._TeamNO1 != value))
+	            {
+	                this._TeamNO1 = value;
+	            }
+	        }
+    	}
+    	
+    	/// <summary>
+    	/// The column is NOT NULL and has no nullable counterpart here. An unset value is written
+    	/// as 0.
+    	/// </summary>
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL", Storage="_IsUnit2")]
+	    public int IsUnit2
+    	{
+	        get
+	        {
+		            return this._IsUnit2;
+	        }
+	        set
+	        {
+	            if ((this._IsUnit2 != value))
+	            {
+	                this._IsUnit2 = value;
+	            }
+	        }
+    	}
+    	
+    	/// <summary>
+    	/// VarChar(MAX) has no length limit in this mapping.
+    	/// </summary>
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(MAX)", Storage="_Serial")]
+	    public string Serial
+    	{
+	        get
+	        {
+		            return this._Serial;
+	        }
+	        set
+	        {
+	            if ((this._Serial != value))
+	            {
+	                this._Serial = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_InputCostPrice")]
+	    public System.Nullable<decimal> InputCostPrice
+    	{
+	        get
+	        {
+		            return this._InputCostPrice;
+	        }
+	        set
+	        {
+	            if ((this._InputCostPrice != value))
+	            {
+	                this._InputCostPrice = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int", Storage="_GoodsOrder")]
+	    public System.Nullable<int> GoodsOrder
+    	{
+	        get
+	        {
+		            return this._GoodsOrder;
+	        }
+	        set
+	        {
+	            if ((this._GoodsOrder != value))
+	            {
+	                this._GoodsOrder = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(100)", Storage="_GoodsNumber")]
+	    public string GoodsNumber
+    	{
+	        get
+	        {
+		            return this._GoodsNumber;
+	        }
+	        set
+	        {
+	            if ((this._GoodsNumber != value))
+	            {
+	                this._GoodsNumber = value;
+	            }
+	        }
+    	}
+    	
+    	/// <summary>
+    	/// The value is stored as text, not as a date. No format is enforced by this class, and
+    	/// comparisons on it are string comparisons.
+    	/// </summary>
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(50)", Storage="_ProduceDate")]
+	    public string ProduceDate
+    	{
+	        get
+	        {
+		            return this._ProduceDate;
+	        }
+	        set
+	        {
+	            if ((this._ProduceDate != value))
+	            {
+	                this._ProduceDate = value;
+	            }
+	        }
+    	}
+    	
+    	/// <summary>
+    	/// This is kept as free text like ProduceDate, so ordering or range checks on it are
+    	/// textual.
+    	/// </summary>
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(50)", Storage="_ValidDate")]
+	    public string ValidDate
+    	{
+	        get
+	        {
+		            return this._ValidDate;
+	        }
+	        set
+	        {
+	            if ((this._ValidDate != value))
+	            {
+	                this._ValidDate = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(50)", Storage="_GoodsBTypeID")]
+	    public string GoodsBTypeID
+    	{
+	        get
+	        {
+		            return this._GoodsBTypeID;
+	        }
+	        set
+	        {
+	            if ((this._GoodsBTypeID != value))
+	            {
+	                this._GoodsBTypeID = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_GoodsCostPrice")]
+	    public System.Nullable<decimal> GoodsCostPrice
+    	{
+	        get
+	        {
+		            return this._GoodsCostPrice;
+	        }
+	        set
+	        {
+	            if ((this._GoodsCostPrice != value))
+	            {
+	                this._GoodsCostPrice = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_GoodsCostTotal")]
+	    public System.Nullable<decimal> GoodsCostTotal
+    	{
+	        get
+	        {
+		            return this._GoodsCostTotal;
+	        }
+	        set
+	        {
+	            if ((this._GoodsCostTotal != value))
+	            {
+	                this._GoodsCostTotal = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int", Storage="_HandZeroCost")]
+	    public System.Nullable<int> HandZeroCost
+    	{
+	        get
+	        {
+		            return this._HandZeroCost;
+	        }
+	        set
+	        {
+	            if ((this._HandZeroCost != value))
+	            {
+	                this._HandZeroCost = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_CompleteQTY")]
+	    public System.Nullable<decimal> CompleteQTY
+    	{
+	        get
+	        {
+		            return this._CompleteQTY;
+	        }
+	        set
+	        {
+	            if ((this._CompleteQTY != value))
+	            {
+	                this._CompleteQTY = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_SaleTotal")]
+	    public System.Nullable<decimal> SaleTotal
+    	{
+	        get
+	        {
+		            return this._SaleTotal;
+	        }
+	        set
+	        {
+	            if ((this._SaleTotal != value))
+	            {
+	                this._SaleTotal = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_Tax")]
+	    public System.Nullable<decimal> Tax
+    	{
+	        get
+	        {
+		            return this._Tax;
+	        }
+	        set
+	        {
+	            if ((this._Tax != value))
+	            {
+	                this._Tax = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(50)", Storage="_KTypeID")]
+	    public string KTypeID
+    	{
+	        get
+	        {
+		            return this._KTypeID;
+	        }
+	        set
+	        {
+	            if ((this._KTypeID != value))
+	            {
+	                this._KTypeID = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(50)", Storage="_KTypeID2")]
+	    public string KTypeID2
+    	{
+	        get
+	        {
+		            return this._KTypeID2;
+	        }
+	        set
+	        {
+	            if ((this._KTypeID2 != value))
+	            {
+	                this._KTypeID2 = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(50)", Storage="_Stypeid")]
+	    public string Stypeid
+    	{
+	        get
+	        {
+		            return this._Stypeid;
+	        }
+	        set
+	        {
+	            if ((this._Stypeid != value))
+	            {
+	                this._Stypeid = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_TaxMoney")]
+	    public System.Nullable<decimal> TaxMoney
+    	{
+	        get
+	        {
+		            return this._TaxMoney;
+	        }
+	        set
+	        {
+	            if ((this._TaxMoney != value))
+	            {
+	                this._TaxMoney = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_NSalePrice")]
+	    public System.Nullable<decimal> NSalePrice
+    	{
+	        get
+	        {
+		            return this._NSalePrice;
+	        }
+	        set
+	        {
+	            if ((this._NSalePrice != value))
+	            {
+	                this._NSalePrice = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_NSaleTotal")]
+	    public System.Nullable<decimal> NSaleTotal
+    	{
+	        get
+	        {
+		            return this._NSaleTotal;
+	        }
+	        set
+	        {
+	            if ((this._NSaleTotal != value))
+	            {
+	                this._NSaleTotal = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_NDiscountPrice")]
+	    public System.Nullable<decimal> NDiscountPrice
+    	{
+	        get
+	        {
+		            return this._NDiscountPrice;
+	        }
+	        set
+	        {
+	            if ((this._NDiscountPrice != value))
+	            {
+	                this._NDiscountPrice = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_NTotal")]
+	    public System.Nullable<decimal> NTotal
+    	{
+	        get
+	        {
+		            return this._NTotal;
+	        }
+	        set
+	        {
+	            if ((this._NTotal != value))
+	            {
+	                this._NTotal = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_NTaxPrice")]
+	    public System.Nullable<decimal> NTaxPrice
+    	{
+	        get
+	        {
+		            return this._NTaxPrice;
+	        }
+	        set
+	        {
+	            if ((this._NTaxPrice != value))
+	            {
+	                this._NTaxPrice = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_NTaxTotal")]
+	    public System.Nullable<decimal> NTaxTotal
+    	{
+	        get
+	        {
+		            return this._NTaxTotal;
+	        }
+	        set
+	        {
+	            if ((this._NTaxTotal != value))
+	            {
+	                this._NTaxTotal = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_NTaxMoney")]
+	    public System.Nullable<decimal> NTaxMoney
+    	{
+	        get
+	        {
+		            return this._NTaxMoney;
+	        }
+	        set
+	        {
+	            if ((this._NTaxMoney != value))
+	            {
+	                this._NTaxMoney = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int", Storage="_UnitID")]
+	    public System.Nullable<int> UnitID
+    	{
+	        get
+	        {
+		            return this._UnitID;
+	        }
+	        set
+	        {
+	            if ((this._UnitID != value))
+	            {
+	                this._UnitID = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int", Storage="_NUnitID")]
+	    public System.Nullable<int> NUnitID
+    	{
+	        get
+	        {
+		            return this._NUnitID;
+	        }
+	        set
+	        {
+	            if ((this._NUnitID != value))
+	            {
+	                this._NUnitID = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_NQty")]
+	    public System.Nullable<decimal> NQty
+    	{
+	        get
+	        {
+		            return this._NQty;
+	        }
+	        set
+	        {
+	            if ((this._NQty != value))
+	            {
+	                this._NQty = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_UnitRate")]
+	    public System.Nullable<decimal> UnitRate
+    	{
+	        get
+	        {
+		            return this._UnitRate;
+	        }
+	        set
+	        {
+	            if ((this._UnitRate != value))
+	            {
+	                this._UnitRate = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(50)", Storage="_NUnitMsg")]
+	    public string NUnitMsg
+    	{
+	        get
+	        {
+		            return this._NUnitMsg;
+	        }
+	        set
+	        {
+	            if ((this._NUnitMsg != value))
+	            {
+	                this._NUnitMsg = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int", Storage="_MUnitID")]
+	    public System.Nullable<int> MUnitID
+    	{
+	        get
+	        {
+		            return this._MUnitID;
+	        }
+	        set
+	        {
+	            if ((this._MUnitID != value))
+	            {
+	                this._MUnitID = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_MQty")]
+	    public System.Nullable<decimal> MQty
+    	{
+	        get
+	        {
+		            return this._MQty;
+	        }
+	        set
+	        {
+	            if ((this._MQty != value))
+	            {
+	                this._MQty = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_MUnitRate")]
+	    public System.Nullable<decimal> MUnitRate
+    	{
+	        get
+	        {
+		            return this._MUnitRate;
+	        }
+	        set
+	        {
+	            if ((this._MUnitRate != value))
+	            {
+	                this._MUnitRate = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(50)", Storage="_MUnitMsg")]
+	    public string MUnitMsg
+    	{
+	        get
+	        {
+		            return this._MUnitMsg;
+	        }
+	        set
+	        {
+	            if ((this._MUnitMsg != value))
+	            {
+	                this._MUnitMsg = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_MSalePrice")]
+	    public System.Nullable<decimal> MSalePrice
+    	{
+	        get
+	        {
+		            return this._MSalePrice;
+	        }
+	        set
+	        {
+	            if ((this._MSalePrice != value))
+	            {
+	                this._MSalePrice = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_MDiscountPrice")]
+	    public System.Nullable<decimal> MDiscountPrice
+    	{
+	        get
+	        {
+		            return this._MDiscountPrice;
+	        }
+	        set
+	        {
+	            if ((this._MDiscountPrice != value))
+	            {
+	                this._MDiscountPrice = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_MTaxPrice")]
+	    public System.Nullable<decimal> MTaxPrice
+    	{
+	        get
+	        {
+		            return this._MTaxPrice;
+	        }
+	        set
+	        {
+	            if ((this._MTaxPrice != value))
+	            {
+	                this._MTaxPrice = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_CurMSalePrice")]
+	    public System.Nullable<decimal> CurMSalePrice
+    	{
+	        get
+	        {
+		            return this._CurMSalePrice;
+	        }
+	        set
+	        {
+	            if ((this._CurMSalePrice != value))
+	            {
+	                this._CurMSalePrice = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_CurMDiscountPrice")]
+	    public System.Nullable<decimal> CurMDiscountPrice
+    	{
+	        get
+	        {
+		            return this._CurMDiscountPrice;
+	        }
+	        set
+	        {
+	            if ((this._CurMDiscountPrice != value))
+	            {
+	                this._CurMDiscountPrice = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_CurMTaxPrice")]
+	    public System.Nullable<decimal> CurMTaxPrice
+    	{
+	        get
+	        {
+		            return this._CurMTaxPrice;
+	        }
+	        set
+	        {
+	            if ((this._CurMTaxPrice != value))
+	            {
+	                this._CurMTaxPrice = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int", Storage="_CargoID")]
+	    public System.Nullable<int> CargoID
+    	{
+	        get
+	        {
+		            return this._CargoID;
+	        }
+	        set
+	        {
+	            if ((this._CargoID != value))
+	            {
+	                this._CargoID = value;
+	            }
+	        }
+    	}
+    	
+    	/// <summary>
+    	/// BigInt maps to long, so values beyond the int range used by the other id columns fit
+    	/// here.
+    	/// </summary>
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="BigInt", Storage="_ItemID")]
+	    public System.Nullable<long> ItemID
+    	{
+	        get
+	        {
+		            return this._ItemID;
+	        }
+	        set
+	        {
+	            if ((this._ItemID != value))
+	            {
+	                this._ItemID = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int", Storage="_IsCombined")]
+	    public System.Nullable<int> IsCombined
+    	{
+	        get
+	        {
+		            return this._IsCombined;
+	        }
+	        set
+	        {
+	            if ((this._IsCombined != value))
+	            {
+	                this._IsCombined = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_InvoiceQty")]
+	    public System.Nullable<decimal> InvoiceQty
+    	{
+	        get
+	        {
+		            return this._InvoiceQty;
+	        }
+	        set
+	        {
+	            if ((this._InvoiceQty != value))
+	            {
+	                this._InvoiceQty = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_InvoiceMoney")]
+	    public System.Nullable<decimal> InvoiceMoney
+    	{
+	        get
+	        {
+		            return this._InvoiceMoney;
+	        }
+	        set
+	        {
+	            if ((this._InvoiceMoney != value))
+	            {
+	                this._InvoiceMoney = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_NInvoiceMoney")]
+	    public System.Nullable<decimal> NInvoiceMoney
+    	{
+	        get
+	        {
+		            return this._NInvoiceMoney;
+	        }
+	        set
+	        {
+	            if ((this._NInvoiceMoney != value))
+	            {
+	                this._NInvoiceMoney = value;
+	            }
+	        }
+    	}
+    	
+    	/// <summary>
+    	/// The column is NOT NULL. An unset value is written as 0.
+    	/// </summary>
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL", Storage="_IsGift")]
+	    public int IsGift
+    	{
+	        get
+	        {
+		            return this._IsGift;
+	        }
+	        set
+	        {
+	            if ((this._IsGift != value))
+	            {
+	                this._IsGift = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_ReferPrice")]
+	    public System.Nullable<decimal> ReferPrice
+    	{
+	        get
+	        {
+		            return this._ReferPrice;
+	        }
+	        set
+	        {
+	            if ((this._ReferPrice != value))
+	            {
+	                this._ReferPrice = value;
+	            }
+	        }
+    	}
+    	
+    	/// <summary>
+    	/// The column is NOT NULL. An unset value is written as 0.
+    	/// </summary>
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL", Storage="_PriceStyle")]
+	    public int PriceStyle
+    	{
+	        get
+	        {
+		            return this._PriceStyle;
+	        }
+	        set
+	        {
+	            if ((this._PriceStyle != value))
+	            {
+	                this._PriceStyle = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(50)", Storage="_OldID")]
+	    public string OldID
+    	{
+	        get
+	        {
+		            return this._OldID;
+	        }
+	        set
+	        {
+	            if ((this._OldID != value))
+	            {
+	                this._OldID = value;
+	            }
+	        }
+    	}
+    	
+    	/// <summary>
+    	/// Decimal(18,0) holds whole numbers of up to 18 digits. This is wider than BillNumberId's
+    	/// 10 digits, so a value copied into BillNumberId can overflow.
+    	/// </summary>
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(18,0)", Storage="_OldBillNumberID")]
+	    public System.Nullable<decimal> OldBillNumberID
+    	{
+	        get
+	        {
+		            return this._OldBillNumberID;
+	        }
+	        set
+	        {
+	            if ((this._OldBillNumberID != value))
+	            {
+	                this._OldBillNumberID = value;
+	            }
+	        }
+    	}
+    	
+    	/// <summary>
+    	/// This column allows 100 characters, twice the length of the other type id columns.
+    	/// </summary>
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(100)", Storage="_ETypeID")]
+	    public string ETypeID
+    	{
+	        get
+	        {
+		            return this._ETypeID;
+	        }
+	        set
+	        {
+	            if ((this._ETypeID != value))
+	            {
+	                this._ETypeID = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int", Storage="_ShowOrder")]
+	    public System.Nullable<int> ShowOrder
+    	{
+	        get
+	        {
+		            return this._ShowOrder;
+	        }
+	        set
+	        {
+	            if ((this._ShowOrder != value))
+	            {
+	                this._ShowOrder = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_SendedQty")]
+	    public System.Nullable<decimal> SendedQty
+    	{
+	        get
+	        {
+		            return this._SendedQty;
+	        }
+	        set
+	        {
+	            if ((this._SendedQty != value))
+	            {
+	                this._SendedQty = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_PickedQty")]
+	    public System.Nullable<decimal> PickedQty
+    	{
+	        get
+	        {
+		            return this._PickedQty;
+	        }
+	        set
+	        {
+	            if ((this._PickedQty != value))
+	            {
+	                this._PickedQty = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_InflowQty")]
+	    public System.Nullable<decimal> InflowQty
+    	{
+	        get
+	        {
+		            return this._InflowQty;
+	        }
+	        set
+	        {
+	            if ((this._InflowQty != value))
+	            {
+	                this._InflowQty = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_InFactQty")]
+	    public System.Nullable<decimal> InFactQty
+    	{
+	        get
+	        {
+		            return this._InFactQty;
+	        }
+	        set
+	        {
+	            if ((this._InFactQty != value))
+	            {
+	                this._InFactQty = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_OutFactQty")]
+	    public System.Nullable<decimal> OutFactQty
+    	{
+	        get
+	        {
+		            return this._OutFactQty;
+	        }
+	        set
+	        {
+	            if ((this._OutFactQty != value))
+	            {
+	                this._OutFactQty = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_CompleteTotal")]
+	    public System.Nullable<decimal> CompleteTotal
+    	{
+	        get
+	        {
+		            return this._CompleteTotal;
+	        }
+	        set
+	        {
+	            if ((this._CompleteTotal != value))
+	            {
+	                this._CompleteTotal = value;
+	            }
+	        }
+    	}
+    	
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_NCompleteTotal")]
+	    public System.Nullable<decimal> NCompleteTotal
+    	{
+	        get
+	        {
+		            return this._NCompleteTotal;
+	        }
+	        set
+	        {
+	            if ((this._NCompleteTotal != value))
+	            {
+	                this._NCompleteTotal = value;
+	            }
+	        }
+    	}
+    }
+}

@@ -1,0 +1,111 @@
+namespace EVTAVIA.Models
+{
+	using System.Data.Linq;
+	using System.Data.Linq.Mapping;
+	
+	/// <summary>
+	/// Maps one row of dbo.UpdateVersionList. No member is marked as the primary key, so LINQ to
+	/// SQL can read these rows but not insert, update or delete them.
+	/// </summary>
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.UpdateVersionList")]
+	public class UpdateVersionList
+	{
+		private int _ListId;
+		
+		private string _VersionNo;
+		
+		private string _Title;
+		
+		private string _Content;
+		
+		private System.Nullable<int> _SortId;
+		
+		public UpdateVersionList()
+		{
+		}
+		
+		/// <summary>
+		/// The database fills this identity value. AutoSync.Always makes LINQ to SQL copy the
+		/// stored value back after an insert or update.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ListId", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		public int ListId
+		{
+			get
+			{
+				return this._ListId;
+			}
+			set
+			{
+				if ((this._ListId != value))
+				{
+					this._ListId = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_VersionNo", DbType="VarChar(50)")]
+		public string VersionNo
+		{
+			get
+			{
+				return this._VersionNo;
+			}
+			set
+			{
+				if ((this._VersionNo != value))
+				{
+					this._VersionNo = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Title", DbType="VarChar(1000)")]
+		public string Title
+		{
+			get
+			{
+				return this._Title;
+			}
+			set
+			{
+				if ((this._Title != value))
+				{
+					this._Title = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Content", DbType="VarChar(200)")]
+		public string Content
+		{
+			get
+			{
+				return this._Content;
+			}
+			set
+			{
+				if ((this._Content != value))
+				{
+					this._Content = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SortId", DbType="Int")]
+		public System.Nullable<int> SortId
+		{
+			get
+			{
+				return this._SortId;
+			}
+			set
+			{
+				if ((this._SortId != value))
+				{
+					this._SortId = value;
+				}
+			}
+		}
+	}
+}

@@ -1,0 +1,160 @@
+#pragma warning disable 1591
+
+namespace EVTAVIA.Models
+{
+	using System.Data.Linq;
+	using System.Data.Linq.Mapping;
+	using System.Data;
+	using System.Linq.Expressions;
+	using System.ComponentModel;
+	using System;
+
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.CRM_BtypeShared")]
+	public partial class CRM_BtypeShared : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+		private int _ID;
+
+		private int _CRMBtypeID;
+
+		private string _SharedEtypeID;
+
+		public CRM_BtypeShared()
+		{
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int ID
+		{
+			get
+			{
+				return this._ID;
+			}
+			set
+			{
+				if ((this._ID != value))
+				{
+					this.SendPropertyChanging();
+					this._ID = value;
+					this.SendPropertyChanged("ID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CRMBtypeID", DbType="Int NOT NULL")]
+		public int CRMBtypeID
+		{
+			get
+			{
+				return this._CRMBtypeID;
+			}
+			set
+			{
+				if ((this._CRMBtypeID != value))
+				{
+					this.SendPropertyChanging();
+					this._CRMBtypeID = value;
+					this.SendPropertyChanged("CRMBtypeID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SharedEtypeID", DbType="VarChar(50) NOT NULL", CanBeNull=false)]
+		public string SharedEtypeID
+		{
+			get
+			{
+				return this._SharedEtypeID;
+			}
+			set
+			{
+				if ((this._SharedEtypeID != value))
+				{
+					this.SendPropertyChanging();
+					this._SharedEtypeID = value;
+					this.SendPropertyChanged("SharedEtypeID");
+				}
+			}
+		}
+
+		public event PropertyChangingEventHandler PropertyChanging;
+
+		public event PropertyChangedEventHandler PropertyChanged;
+	}
+
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.CRM_LinkManShared")]
+	public partial class CRM_LinkManShared : INotifyPropertyChanging, INotifyPropertyChanged
+	{
+		private static PropertyChangingEventArgs emptyChangingEventArgs = new PropertyChangingEventArgs(String.Empty);
+
+		private int _ID;
+
+		private int _CRMLinkManID;
+
+		private string _SharedEtypeID;
+
+		public CRM_LinkManShared()
+		{
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
+		public int ID
+		{
+			get
+			{
+				return this._ID;
+			}
+			set
+			{
+				if ((this._ID != value))
+				{
+					this.SendPropertyChanging();
+					this._ID = value;
+					this.SendPropertyChanged("ID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CRMLinkManID", DbType="Int NOT NULL")]
+		public int CRMLinkManID
+		{
+			get
+			{
+				return this._CRMLinkManID;
+			}
+			set
+			{
+				if ((this._CRMLinkManID != value))
+				{
+					this.SendPropertyChanging();
+					this._CRMLinkManID = value;
+					this.SendPropertyChanged("CRMLinkManID");
+				}
+			}
+		}
+
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SharedEtypeID", DbType="VarChar(50) NOT NULL", CanBeNull=false)]
+		public string SharedEtypeID
+		{
+			get
+			{
+				return this._SharedEtypeID;
+			}
+			set
+			{
+				if ((this._SharedEtypeID != value))
+				{
+					this.SendPropertyChanging();
+					this._SharedEtypeID = value;
+					this.SendPropertyChanged("SharedEtypeID");
+				}
+			}
+		}
+
+		public event PropertyChangingEventHandler PropertyChanging;
+
+		public event PropertyChangedEventHandler PropertyChanged;
+	}
+}
+#pragma warning restore 1591

@@ -1,0 +1,248 @@
+using System;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+using System.Data;
+using System.Linq.Expressions;
+
+namespace EVTAVIA
+{
+	/// <summary>
+	/// Maps rows of dbo.PriceTrack_Quote. No column is marked IsPrimaryKey, so LINQ to SQL can read
+	/// these rows but refuses inserts, updates and deletes through the DataContext.
+	/// </summary>
+	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.PriceTrack_Quote")]
+	public class PriceTrack_Quote
+	{
+		private string _BtypeId;
+		
+		private System.Nullable<int> _BtypeFlag;
+		
+		private string _PtypeId;
+		
+		private string _StypeId;
+		
+		private System.Nullable<int> _UId;
+		
+		private System.Nullable<int> _CId;
+		
+		private System.Nullable<decimal> _Price;
+		
+		private System.Nullable<decimal> _DiscountRate;
+		
+		private System.Nullable<decimal> _DiscountPrice;
+		
+		private System.Nullable<decimal> _Tax;
+		
+		private System.Nullable<decimal> _TaxPrice;
+		
+		private System.Nullable<System.DateTime> _TrackTime;
+
+		public PriceTrack_Quote()
+		{
+		}
+		
+		/// <summary>
+		/// VarChar(100) is non-Unicode and holds at most 100 characters, so the string must fit
+		/// that limit to be stored.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BtypeId", DbType="VarChar(100)")]
+		public string BtypeId
+		{
+			get
+			{
+				return this._BtypeId;
+			}
+			set
+			{
+				// The guard skips the write when the value is unchanged. Two nulls compare equal,
+				// so setting null over null does nothing.
+				if ((this._BtypeId != value))
+				{
+					this._BtypeId = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BtypeFlag", DbType="Int")]
+		public System.Nullable<int> BtypeFlag
+		{
+			get
+			{
+				return this._BtypeFlag;
+			}
+			set
+			{
+				if ((this._BtypeFlag != value))
+				{
+					this._BtypeFlag = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PtypeId", DbType="VarChar(100)")]
+		public string PtypeId
+		{
+			get
+			{
+				return this._PtypeId;
+			}
+			set
+			{
+				if ((this._PtypeId != value))
+				{
+					this._PtypeId = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_StypeId", DbType="VarChar(100)")]
+		public string StypeId
+		{
+			get
+			{
+				return this._StypeId;
+			}
+			set
+			{
+				if ((this._StypeId != value))
+				{
+					this._StypeId = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UId", DbType="Int")]
+		public System.Nullable<int> UId
+		{
+			get
+			{
+				return this._UId;
+			}
+			set
+			{
+				if ((this._UId != value))
+				{
+					this._UId = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CId", DbType="Int")]
+		public System.Nullable<int> CId
+		{
+			get
+			{
+				return this._CId;
+			}
+			set
+			{
+				if ((this._CId != value))
+				{
+					this._CId = value;
+				}
+			}
+		}
+		
+		/// <summary>
+		/// Decimal(24,10) keeps 14 digits before the point and 10 after. SQL Server rounds any
+		/// extra fraction when storing, so 12.345678901234 comes back as 12.3456789012.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Price", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> Price
+		{
+			get
+			{
+				return this._Price;
+			}
+			set
+			{
+				if ((this._Price != value))
+				{
+					this._Price = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DiscountRate", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> DiscountRate
+		{
+			get
+			{
+				return this._DiscountRate;
+			}
+			set
+			{
+				if ((this._DiscountRate != value))
+				{
+					this._DiscountRate = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DiscountPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> DiscountPrice
+		{
+			get
+			{
+				return this._DiscountPrice;
+			}
+			set
+			{
+				if ((this._DiscountPrice != value))
+				{
+					this._DiscountPrice = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Tax", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> Tax
+		{
+			get
+			{
+				return this._Tax;
+			}
+			set
+			{
+				if ((this._Tax != value))
+				{
+					this._Tax = value;
+				}
+			}
+		}
+		
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TaxPrice", DbType="Decimal(24,10)")]
+		public System.Nullable<decimal> TaxPrice
+		{
+			get
+			{
+				return this._TaxPrice;
+			}
+			set
+			{
+				if ((this._TaxPrice != value))
+				{
+					this._TaxPrice = value;
+				}
+			}
+		}
+
+
+		/// <summary>
+		/// There is no setter, so code can never assign TrackTime. LINQ to SQL still fills it from
+		/// the database through the _TrackTime storage field. It stays null on any instance built
+		/// in code.
+		/// </summary>
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TrackTime", DbType="DateTime")]
+		public System.Nullable<System.DateTime> TrackTime
+		{
+			get
+			{
+				return this._TrackTime;
+			}
+		}
+
+
+	}
+}
+#pragma warning restore 1591

@@ -1,0 +1,1020 @@
+using System;
+using System.Data.SqlClient;
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+
+namespace EVTAVIA
+{
+    [global::System.Data.Linq.Mapping.TableAttribute(Name = "dbo.RetailCombinationBill")]
+    public class RetailCombinationBill
+    {
+
+        private decimal _BillNumberId;
+
+        private int _ID;
+
+        private string _PtypeId;
+
+        private decimal _Qty;
+
+        private System.Nullable<decimal> _SalePrice;
+
+        private System.Nullable<decimal> _discount;
+
+        private System.Nullable<decimal> _DiscountPrice;
+
+        private System.Nullable<decimal> _total;
+
+        private System.Nullable<System.DateTime> _OutFactoryDate;
+
+        private System.Nullable<decimal> _TaxPrice;
+
+        private System.Nullable<decimal> _TaxTotal;
+
+        private int _IsUnit2;
+
+        private System.Nullable<decimal> _BackQTY;
+
+        private System.Nullable<decimal> _SaleTotal;
+
+        private System.Nullable<decimal> _Tax;
+
+        private string _Stypeid;
+
+        private System.Nullable<decimal> _TaxMoney;
+
+        private System.Nullable<decimal> _NSalePrice;
+
+        private System.Nullable<decimal> _NSaleTotal;
+
+        private System.Nullable<decimal> _NDiscountPrice;
+
+        private System.Nullable<decimal> _NTotal;
+
+        private System.Nullable<decimal> _NTaxPrice;
+
+        private System.Nullable<decimal> _NTaxTotal;
+
+        private System.Nullable<decimal> _NTaxMoney;
+
+        private System.Nullable<int> _UnitID;
+
+        private System.Nullable<int> _NUnitID;
+
+        private System.Nullable<decimal> _NQty;
+
+        private System.Nullable<decimal> _UnitRate;
+
+        private string _NUnitMsg;
+
+        private System.Nullable<int> _MUnitID;
+
+        private System.Nullable<decimal> _MQty;
+
+        private System.Nullable<decimal> _MUnitRate;
+
+        private string _MUnitMsg;
+
+        private System.Nullable<decimal> _MSalePrice;
+
+        private System.Nullable<decimal> _MDiscountPrice;
+
+        private System.Nullable<decimal> _MTaxPrice;
+
+        private System.Nullable<decimal> _CurMSalePrice;
+
+        private System.Nullable<decimal> _CurMDiscountPrice;
+
+        private System.Nullable<decimal> _CurMTaxPrice;
+
+        private System.Nullable<int> _CargoID;
+
+        private System.Nullable<long> _ItemID;
+
+        private System.Nullable<int> _IsCombined;
+
+        private System.Nullable<decimal> _InvoiceQty;
+
+        private System.Nullable<decimal> _InvoiceMoney;
+
+        private System.Nullable<decimal> _NInvoiceMoney;
+
+        private int _IsGift;
+
+        private int _PosId;
+
+        private System.Nullable<int> _BeforePromoID;
+
+        private int _PriceDetailId;
+
+        private int _PriceRuleId;
+
+        private string _PriceSource;
+
+        private int _PriceStyle;
+
+        private int _PromoType;
+
+        private string _ETypeID;
+
+        private string _pindexid;
+
+        private string _comment;
+
+        public RetailCombinationBill()
+        {
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Decimal(10,0) NOT NULL", Storage = "_BillNumberId")]
+        public decimal BillNumberId
+        {
+            get
+            {
+                return this._BillNumberId;
+            }
+            set
+            {
+                if ((this._BillNumberId != value))
+                {
+                    this._BillNumberId = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_ID")]
+        public int ID
+        {
+            get
+            {
+                return this._ID;
+            }
+            set
+            {
+                if ((this._ID != value))
+                {
+                    this._ID = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "VarChar(50)", Storage = "_PtypeId")]
+        public string PtypeId
+        {
+            get
+            {
+                return this._PtypeId;
+            }
+            set
+            {
+                if ((this._PtypeId != value))
+                {
+                    this._PtypeId = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Decimal(24,10) NOT NULL", Storage = "_Qty")]
+        public decimal Qty
+        {
+            get
+            {
+                return this._Qty;
+            }
+            set
+            {
+                if ((this._Qty != value))
+                {
+                    this._Qty = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Decimal(24,10)", Storage = "_SalePrice")]
+        public System.Nullable<decimal> SalePrice
+        {
+            get
+            {
+                return this._SalePrice;
+            }
+            set
+            {
+                if ((this._SalePrice != value))
+                {
+                    this._SalePrice = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Decimal(24,10)", Storage = "_discount")]
+        public System.Nullable<decimal> discount
+        {
+            get
+            {
+                return this._discount;
+            }
+            set
+            {
+                if ((this._discount != value))
+                {
+                    this._discount = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Decimal(24,10)", Storage = "_DiscountPrice")]
+        public System.Nullable<decimal> DiscountPrice
+        {
+            get
+            {
+                return this._DiscountPrice;
+            }
+            set
+            {
+                if ((this._DiscountPrice != value))
+                {
+                    this._DiscountPrice = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Decimal(24,10)", Storage = "_total")]
+        public System.Nullable<decimal> total
+        {
+            get
+            {
+                return this._total;
+            }
+            set
+            {
+                if ((this._total != value))
+                {
+                    this._total = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "DateTime", Storage = "_OutFactoryDate")]
+        public System.Nullable<System.DateTime> OutFactoryDate
+        {
+            get
+            {
+                return this._OutFactoryDate;
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Decimal(24,10)", Storage = "_TaxPrice")]
+        public System.Nullable<decimal> TaxPrice
+        {
+            get
+            {
+                return this._TaxPrice;
+            }
+            set
+            {
+                if ((this._TaxPrice != value))
+                {
+                    this._TaxPrice = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Decimal(24,10)", Storage = "_TaxTotal")]
+        public System.Nullable<decimal> TaxTotal
+        {
+            get
+            {
+                return this._TaxTotal;
+            }
+            set
+            {
+                if ((this._TaxTotal != value))
+                {
+                    this._TaxTotal = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Int NOT NULL", Storage = "_IsUnit2")]
+        public int IsUnit2
+        {
+            get
+            {
+                return this._IsUnit2;
+            }
+            set
+            {
+                if ((this._IsUnit2 != value))
+                {
+                    this._IsUnit2 = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Decimal(24,10)", Storage = "_BackQTY")]
+        public System.Nullable<decimal> BackQTY
+        {
+            get
+            {
+                return this._BackQTY;
+            }
+            set
+            {
+                if ((this._BackQTY != value))
+                {
+                    this._BackQTY = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Decimal(24,10)", Storage = "_SaleTotal")]
+        public System.Nullable<decimal> SaleTotal
+        {
+            get
+            {
+                return this._SaleTotal;
+            }
+            set
+            {
+                if ((this._SaleTotal != value))
+                {
+                    this._SaleTotal = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Decimal(5,2)", Storage = "_Tax")]
+        public System.Nullable<decimal> Tax
+        {
+            get
+            {
+                return this._Tax;
+            }
+            set
+            {
+                if ((this._Tax != value))
+                {
+                    this._Tax = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "VarChar(50)", Storage = "_Stypeid")]
+        public string Stypeid
+        {
+            get
+            {
+                return this._Stypeid;
+            }
+            set
+            {
+                if ((this._Stypeid != value))
+                {
+                    this._Stypeid = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Decimal(22,10)", Storage = "_TaxMoney")]
+        public System.Nullable<decimal> TaxMoney
+        {
+            get
+            {
+                return this._TaxMoney;
+            }
+            set
+            {
+                if ((this._TaxMoney != value))
+                {
+                    this._TaxMoney = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Decimal(22,10)", Storage = "_NSalePrice")]
+        public System.Nullable<decimal> NSalePrice
+        {
+            get
+            {
+                return this._NSalePrice;
+            }
+            set
+            {
+                if ((this._NSalePrice != value))
+                {
+                    this._NSalePrice = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Decimal(22,10)", Storage = "_NSaleTotal")]
+        public System.Nullable<decimal> NSaleTotal
+        {
+            get
+            {
+                return this._NSaleTotal;
+            }
+            set
+            {
+                if ((this._NSaleTotal != value))
+                {
+                    this._NSaleTotal = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Decimal(22,10)", Storage = "_NDiscountPrice")]
+        public System.Nullable<decimal> NDiscountPrice
+        {
+            get
+            {
+                return this._NDiscountPrice;
+            }
+            set
+            {
+                if ((this._NDiscountPrice != value))
+                {
+                    this._NDiscountPrice = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Decimal(22,10)", Storage = "_NTotal")]
+        public System.Nullable<decimal> NTotal
+        {
+            get
+            {
+                return this._NTotal;
+            }
+            set
+            {
+                if ((this._NTotal != value))
+                {
+                    this._NTotal = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Decimal(22,10)", Storage = "_NTaxPrice")]
+        public System.Nullable<decimal> NTaxPrice
+        {
+            get
+            {
+                return this._NTaxPrice;
+            }
+            set
+            {
+                if ((this._NTaxPrice != value))
+                {
+                    this._NTaxPrice = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Decimal(22,10)", Storage = "_NTaxTotal")]
+        public System.Nullable<decimal> NTaxTotal
+        {
+            get
+            {
+                return this._NTaxTotal;
+            }
+            set
+            {
+                if ((this._NTaxTotal != value))
+                {
+                    this._NTaxTotal = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Decimal(22,10)", Storage = "_NTaxMoney")]
+        public System.Nullable<decimal> NTaxMoney
+        {
+            get
+            {
+                return this._NTaxMoney;
+            }
+            set
+            {
+                if ((this._NTaxMoney != value))
+                {
+                    this._NTaxMoney = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Int", Storage = "_UnitID")]
+        public System.Nullable<int> UnitID
+        {
+            get
+            {
+                return this._UnitID;
+            }
+            set
+            {
+                if ((this._UnitID != value))
+                {
+                    this._UnitID = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Int", Storage = "_NUnitID")]
+        public System.Nullable<int> NUnitID
+        {
+            get
+            {
+                return this._NUnitID;
+            }
+            set
+            {
+                if ((this._NUnitID != value))
+                {
+                    this._NUnitID = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Decimal(22,10)", Storage = "_NQty")]
+        public System.Nullable<decimal> NQty
+        {
+            get
+            {
+                return this._NQty;
+            }
+            set
+            {
+                if ((this._NQty != value))
+                {
+                    this._NQty = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Decimal(22,10)", Storage = "_UnitRate")]
+        public System.Nullable<decimal> UnitRate
+        {
+            get
+            {
+                return this._UnitRate;
+            }
+            set
+            {
+                if ((this._UnitRate != value))
+                {
+                    this._UnitRate = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "VarChar(50)", Storage = "_NUnitMsg")]
+        public string NUnitMsg
+        {
+            get
+            {
+                return this._NUnitMsg;
+            }
+            set
+            {
+                if ((this._NUnitMsg != value))
+                {
+                    this._NUnitMsg = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Int", Storage = "_MUnitID")]
+        public System.Nullable<int> MUnitID
+        {
+            get
+            {
+                return this._MUnitID;
+            }
+            set
+            {
+                if ((this._MUnitID != value))
+                {
+                    this._MUnitID = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Decimal(22,10)", Storage = "_MQty")]
+        public System.Nullable<decimal> MQty
+        {
+            get
+            {
+                return this._MQty;
+            }
+            set
+            {
+                if ((this._MQty != value))
+                {
+                    this._MQty = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Decimal(22,10)", Storage = "_MUnitRate")]
+        public System.Nullable<decimal> MUnitRate
+        {
+            get
+            {
+                return this._MUnitRate;
+            }
+            set
+            {
+                if ((this._MUnitRate != value))
+                {
+                    this._MUnitRate = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "VarChar(50)", Storage = "_MUnitMsg")]
+        public string MUnitMsg
+        {
+            get
+            {
+                return this._MUnitMsg;
+            }
+            set
+            {
+                if ((this._MUnitMsg != value))
+                {
+                    this._MUnitMsg = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Decimal(22,10)", Storage = "_MSalePrice")]
+        public System.Nullable<decimal> MSalePrice
+        {
+            get
+            {
+                return this._MSalePrice;
+            }
+            set
+            {
+                if ((this._MSalePrice != value))
+                {
+                    this._MSalePrice = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Decimal(22,10)", Storage = "_MDiscountPrice")]
+        public System.Nullable<decimal> MDiscountPrice
+        {
+            get
+            {
+                return this._MDiscountPrice;
+            }
+            set
+            {
+                if ((this._MDiscountPrice != value))
+                {
+                    this._MDiscountPrice = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Decimal(22,10)", Storage = "_MTaxPrice")]
+        public System.Nullable<decimal> MTaxPrice
+        {
+            get
+            {
+                return this._MTaxPrice;
+            }
+            set
+            {
+                if ((this._MTaxPrice != value))
+                {
+                    this._MTaxPrice = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Decimal(22,10)", Storage = "_CurMSalePrice")]
+        public System.Nullable<decimal> CurMSalePrice
+        {
+            get
+            {
+                return this._CurMSalePrice;
+            }
+            set
+            {
+                if ((this._CurMSalePrice != value))
+                {
+                    this._CurMSalePrice = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Decimal(22,10)", Storage = "_CurMDiscountPrice")]
+        public System.Nullable<decimal> CurMDiscountPrice
+        {
+            get
+            {
+                return this._CurMDiscountPrice;
+            }
+            set
+            {
+                if ((this._CurMDiscountPrice != value))
+                {
+                    this._CurMDiscountPrice = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Decimal(22,10)", Storage = "_CurMTaxPrice")]
+        public System.Nullable<decimal> CurMTaxPrice
+        {
+            get
+            {
+                return this._CurMTaxPrice;
+            }
+            set
+            {
+                if ((this._CurMTaxPrice != value))
+                {
+                    this._CurMTaxPrice = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Int", Storage = "_CargoID")]
+        public System.Nullable<int> CargoID
+        {
+            get
+            {
+                return this._CargoID;
+            }
+            set
+            {
+                if ((this._CargoID != value))
+                {
+                    this._CargoID = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "BigInt", Storage = "_ItemID")]
+        public System.Nullable<long> ItemID
+        {
+            get
+            {
+                return this._ItemID;
+            }
+            set
+            {
+                if ((this._ItemID != value))
+                {
+                    this._ItemID = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Int", Storage = "_IsCombined")]
+        public System.Nullable<int> IsCombined
+        {
+            get
+            {
+                return this._IsCombined;
+            }
+            set
+            {
+                if ((this._IsCombined != value))
+                {
+                    this._IsCombined = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Decimal(18,4)", Storage = "_InvoiceQty")]
+        public System.Nullable<decimal> InvoiceQty
+        {
+            get
+            {
+                return this._InvoiceQty;
+            }
+            set
+            {
+                if ((this._InvoiceQty != value))
+                {
+                    this._InvoiceQty = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Decimal(22,10)", Storage = "_InvoiceMoney")]
+        public System.Nullable<decimal> InvoiceMoney
+        {
+            get
+            {
+                return this._InvoiceMoney;
+            }
+            set
+            {
+                if ((this._InvoiceMoney != value))
+                {
+                    this._InvoiceMoney = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Decimal(22,10)", Storage = "_NInvoiceMoney")]
+        public System.Nullable<decimal> NInvoiceMoney
+        {
+            get
+            {
+                return this._NInvoiceMoney;
+            }
+            set
+            {
+                if ((this._NInvoiceMoney != value))
+                {
+                    this._NInvoiceMoney = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Int NOT NULL", Storage = "_IsGift")]
+        public int IsGift
+        {
+            get
+            {
+                return this._IsGift;
+            }
+            set
+            {
+                if ((this._IsGift != value))
+                {
+                    this._IsGift = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Int NOT NULL", Storage = "_PosId")]
+        public int PosId
+        {
+            get
+            {
+                return this._PosId;
+            }
+            set
+            {
+                if ((this._PosId != value))
+                {
+                    this._PosId = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Int", Storage = "_BeforePromoID")]
+        public System.Nullable<int> BeforePromoID
+        {
+            get
+            {
+                return this._BeforePromoID;
+            }
+            set
+            {
+                if ((this._BeforePromoID != value))
+                {
+                    this._BeforePromoID = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Int NOT NULL", Storage = "_PriceDetailId")]
+        public int PriceDetailId
+        {
+            get
+            {
+                return this._PriceDetailId;
+            }
+            set
+            {
+                if ((this._PriceDetailId != value))
+                {
+                    this._PriceDetailId = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Int NOT NULL", Storage = "_PriceRuleId")]
+        public int PriceRuleId
+        {
+            get
+            {
+                return this._PriceRuleId;
+            }
+            set
+            {
+                if ((this._PriceRuleId != value))
+                {
+                    this._PriceRuleId = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "VarChar(500) NOT NULL", Storage = "_PriceSource", CanBeNull = false)]
+        public string PriceSource
+        {
+            get
+            {
+                return this._PriceSource;
+            }
+            set
+            {
+                if ((this._PriceSource != value))
+                {
+                    this._PriceSource = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Int NOT NULL", Storage = "_PriceStyle")]
+        public int PriceStyle
+        {
+            get
+            {
+                return this._PriceStyle;
+            }
+            set
+            {
+                if ((this._PriceStyle != value))
+                {
+                    this._PriceStyle = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Int NOT NULL", Storage = "_PromoType")]
+        public int PromoType
+        {
+            get
+            {
+                return this._PromoType;
+            }
+            set
+            {
+                if ((this._PromoType != value))
+                {
+                    this._PromoType = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "VarChar(200)", Storage = "_ETypeID")]
+        public string ETypeID
+        {
+            get
+            {
+                return this._ETypeID;
+            }
+            set
+            {
+                if ((this._ETypeID != value))
+                {
+                    this._ETypeID = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "VarChar(300)", Storage = "_pindexid")]
+        public string pindexid
+        {
+            get
+            {
+                return this._pindexid;
+            }
+            set
+            {
+                if ((this._pindexid != value))
+                {
+                    this._pindexid = value;
+                }
+            }
+        }
+
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "VarChar(255)", Storage = "_comment")]
+        public string comment
+        {
+            get
+            {
+                return this._comment;
+            }
+            set
+            {
+                if ((this._comment != value))
+                {
+                    this._comment = value;
+                }
+            }
+        }
+
+    }
+}
+#pragma warning restore 1591

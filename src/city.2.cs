@@ -1,0 +1,17 @@
+namespace EVTAVIA
+{
+    public class City
+    {
+
+        public City()
+        { }
+        public string CityId { set; get; }
+        public string PID { set; get; }
+        public string CityName { set; get; }
+
+        /// <summary>
+        /// Stored as a string so that leading zeros in postcodes survive.
+        /// </summary>
+        public string ZipCode { set; get; }
+    }
+}
