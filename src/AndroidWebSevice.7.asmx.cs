@@ -12,7 +12,7 @@ using Newtonsoft.Json;
 using System.Text;
 using System.Drawing.Imaging;
 using System.Drawing;
-using ICSharpCode.SharpZipLib.Checksums;
+using ICSharpCode.SharpZipLib.Checksum;
 using Core;
 using System.Web.Security;
 

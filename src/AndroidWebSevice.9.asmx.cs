@@ -1,6 +1,6 @@
 using BLL;
 using DBUtility;
-using ICSharpCode.SharpZipLib.Checksums;
+using ICSharpCode.SharpZipLib.Checksum;
 using ICSharpCode.SharpZipLib.Zip;
 using Maticsoft.Common;
 using Microsoft.SqlServer.Server;
@@ -27,11 +27,7 @@ namespace EVTAVIA
     ///<summary>
     ///供移动端调用的签到接口
     ///</summary>
-    [WebService(Namespace = "http://tempuri.org/")]
-    [WebServiceBinding(ConformsTo = WsiProfiles.BasicProfile1_1)]
-    [System.ComponentModel.ToolboxItem(false)]
-    [System.Web.Script.Services.ScriptService]
-    public class AndroidWebSevice : System.Web.Services.WebService
+    public partial class AndroidWebSevice : System.Web.Services.WebService
     {
 
         [System.Web.Services.WebMethod(Description = "百度地图签到")]

@@ -250,7 +250,7 @@ namespace EVTAVIA
             return Json.ToJson();
         }
 
-        public class ReturnValue
+        public partial class ReturnValue
         {
             public string ReturnValues { get; set; }
         }
