@@ -1,0 +1,1 @@
+-- Schema of the database (MariaDB, sql_mode=MSSQL). Tables the jobs read and write.
