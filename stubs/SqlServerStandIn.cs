@@ -45,7 +45,12 @@ namespace SqlServerStandIn
                 string limit = m.Groups[5].Success ? null : " LIMIT " + m.Groups[3].Value;
                 string body = sql.Substring(m.Index + m.Length, end - m.Index - m.Length);
                 string head = "SELECT" + m.Groups[1].Value;
-                if (limit != null)
+                if (limit != null && InsideInList(sql, m.Index))
+                {
+                    // MariaDB takes no LIMIT in an IN/ALL/ANY/SOME subquery: it goes into a derived table.
+                    sql = sql.Substring(0, m.Index) + "SELECT * FROM (" + head + body.TrimEnd() + limit + ") AS top_rows" + sql.Substring(end);
+                }
+                else if (limit != null)
                 {
                     // an ORDER BY inside a derived table without LIMIT is ignored by MariaDB; with one it holds.
                     sql = sql.Substring(0, m.Index) + head + body.TrimEnd(' ', ';', '\r', '\n', '\t') + limit + sql.Substring(end);
@@ -57,6 +62,13 @@ namespace SqlServerStandIn
                 from = m.Index + head.Length;
             }
             return sql;
+        }
+
+        static readonly Regex InList = new Regex(@"\b(IN|ALL|ANY|SOME)\s*\(\s*$", RegexOptions.IgnoreCase);
+
+        static bool InsideInList(string sql, int selectAt)
+        {
+            return InList.IsMatch(sql.Substring(0, selectAt));
         }
 
         // The end of the query that starts before pos: a closing parenthesis of the enclosing level,
