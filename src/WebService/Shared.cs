@@ -7,10 +7,10 @@ namespace DBUtility
 {
     public partial class PubConstant
     {
-        /// <summary>Connection string of the main database: appSetting "ConnectionString".</summary>
+        /// <summary>Connection string of the main database: appSetting "ConnectionString", else connection string "Main".</summary>
         public static string ConnectionString
         {
-            get { return WebConfigurationManager.AppSettings["ConnectionString"]; }
+            get { return WebConfigurationManager.AppSettings["ConnectionString"] ?? WebConfigurationManager.ConnectionStrings["Main"].ConnectionString; }
         }
     }
 

@@ -1,0 +1,67 @@
+using System;
+using System.Data;
+using SqlServerStandIn;
+
+namespace BLL
+{
+    /// <summary>Runs SQL of the web service's business classes (part ws1) through the SQL Server stand-in.
+    /// Values go in as parameters: pairs of "@name", value.</summary>
+    internal static class WsDb
+    {
+        public static string ConnectionString
+        {
+            get { return EVTAVIA.DBUtility.DbHelperSQL.connectionString ?? DBUtility.PubConstant.ConnectionString; }
+        }
+
+        static StandInCommand Command(StandInConnection conn, string sql, object[] args)
+        {
+            var cmd = new StandInCommand(sql, conn);
+            for (int i = 0; i + 1 < args.Length; i += 2)
+            {
+                var p = cmd.CreateParameter();
+                p.ParameterName = (string)args[i];
+                p.Value = args[i + 1] ?? DBNull.Value;
+                cmd.Parameters.Add(p);
+            }
+            return cmd;
+        }
+
+        public static DataTable Query(string sql, params object[] args)
+        {
+            using (var conn = new StandInConnection(ConnectionString))
+            {
+                var table = new DataTable();
+                new StandInDataAdapter(Command(conn, sql, args)).Fill(table);
+                return table;
+            }
+        }
+
+        public static int Execute(string sql, params object[] args)
+        {
+            using (var conn = new StandInConnection(ConnectionString))
+            {
+                conn.Open();
+                return Command(conn, sql, args).ExecuteNonQuery();
+            }
+        }
+
+        public static object Scalar(string sql, params object[] args)
+        {
+            using (var conn = new StandInConnection(ConnectionString))
+            {
+                conn.Open();
+                object o = Command(conn, sql, args).ExecuteScalar();
+                return o == DBNull.Value ? null : o;
+            }
+        }
+    }
+}
+
+namespace EVTAVIA.DBUtility
+{
+    public partial class DbHelperSQL
+    {
+        /// <summary>Connection of the account set the current request switched to.</summary>
+        public static string connectionString;
+    }
+}
