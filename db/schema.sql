@@ -219,3 +219,112 @@ CREATE TABLE IF NOT EXISTS [Belrator_Billindex_List] (
   [DistTotal] TEXT NULL,
   KEY ([Num])
 );
+CREATE TABLE IF NOT EXISTS [Belrator_ManageNotice] (
+  [Num] Int NOT NULL AUTO_INCREMENT,
+  [NoticeID_] VarChar(100) NULL,
+  [NoticeTitle] VarChar(160) NULL,
+  [Content] TEXT NULL,
+  [NoticeTime] VarChar(100) NULL,
+  [Time] VarChar(100) NULL,
+  [EmployeeID] VarChar(100) NULL,
+  [EmployeeName] VarChar(100) NULL,
+  [Priority] VarChar(100) NULL,
+  [DBTimesTamp] BINARY(8) NULL,
+  [Comment] VarChar(200) NULL,
+  [obligate] VarChar(200) NULL,
+  [obligate1] VarChar(200) NULL,
+  [obligate2] VarChar(200) NULL,
+  [obligate3] VarChar(200) NULL,
+  [obligate4] VarChar(200) NULL,
+  [ReciveName] TEXT NULL,
+  [ReciveID] TEXT NULL,
+  KEY ([Num])
+);
+CREATE TABLE IF NOT EXISTS [Belrator_ManagePromotion] (
+  [Num] Int NOT NULL AUTO_INCREMENT,
+  [ContentID_] VarChar(100) NULL,
+  [ContentTitle] VarChar(160) NULL,
+  [Content] TEXT NULL,
+  [ContentTime] VarChar(100) NULL,
+  [Time] VarChar(100) NULL,
+  [EmployeeID] VarChar(100) NULL,
+  [EmployeeName] VarChar(100) NULL,
+  [Priority] VarChar(100) NULL,
+  [DBTimesTamp] BINARY(8) NULL,
+  [Comment] VarChar(200) NULL,
+  [obligate] VarChar(200) NULL,
+  [obligate1] VarChar(200) NULL,
+  [obligate2] VarChar(200) NULL,
+  [obligate3] VarChar(200) NULL,
+  [obligate4] VarChar(200) NULL,
+  KEY ([Num])
+);
+CREATE TABLE IF NOT EXISTS [Belrator_ManageRecommended] (
+  [Num] Int NOT NULL AUTO_INCREMENT,
+  [PTypeID_] VarChar(100) NULL,
+  [ParID] VarChar(100) NULL,
+  [Leveal] Decimal(5,0) NULL,
+  [Sonnum] Decimal(5,0) NULL,
+  [Soncount] Decimal(5,0) NULL,
+  [UserCode] VarChar(100) NULL,
+  [FullName] VarChar(320) NULL,
+  [NamePy] VarChar(100) NULL,
+  [Price] VarChar(100) NULL,
+  [ImagesAddress] VarChar(100) NULL,
+  [Time] VarChar(100) NULL,
+  [EmployeeID] VarChar(100) NULL,
+  [EmployeeName] VarChar(100) NULL,
+  [Priority] VarChar(100) NULL,
+  [DBTimesTamp] BINARY(8) NULL,
+  [Comment] VarChar(200) NULL,
+  [obligate] VarChar(200) NULL,
+  [obligate1] VarChar(200) NULL,
+  [obligate2] VarChar(200) NULL,
+  [obligate3] VarChar(200) NULL,
+  [obligate4] VarChar(200) NULL,
+  KEY ([Num])
+);
+CREATE TABLE IF NOT EXISTS [UpdateVersionList] (
+  [ListId] Int NOT NULL AUTO_INCREMENT,
+  [VersionNo] VarChar(50) NULL,
+  [Title] TEXT NULL,
+  [Content] VarChar(200) NULL,
+  [SortId] Int NULL,
+  KEY ([ListId])
+);
+CREATE TABLE IF NOT EXISTS [Belrator_PtypeImage] (
+  [Nub] Int NOT NULL AUTO_INCREMENT,
+  [PtypeID_] TEXT NULL,
+  [NubCount] VarChar(100) NULL,
+  [Image] LONGBLOB NULL,
+  [xiwamaxtime] VarChar(500) NULL,
+  KEY ([Nub])
+);
+CREATE TABLE IF NOT EXISTS [WS_BillAudit] (
+  [Id] INT NOT NULL AUTO_INCREMENT,
+  [TableName] VARCHAR(100) NULL,
+  [BillCode] VARCHAR(100) NULL,
+  [ZTID] VARCHAR(100) NULL,
+  [POSID] VARCHAR(100) NULL,
+  [Auditor] VARCHAR(100) NULL,
+  [AuditDate] DATETIME NULL,
+  [Reason] VARCHAR(200) NULL,
+  [CheckDate] VARCHAR(50) NULL,
+  [CheckRemark] VARCHAR(500) NULL,
+  KEY ([Id])
+);
+CREATE TABLE IF NOT EXISTS [WS_ZtDevice] (
+  [ZTID] VARCHAR(100) NOT NULL,
+  [PSN] VARCHAR(200) NULL,
+  [BindDate] DATETIME NULL,
+  PRIMARY KEY ([ZTID])
+);
+CREATE TABLE IF NOT EXISTS [WS_WltDatabaseUpload] (
+  [Id] INT NOT NULL AUTO_INCREMENT,
+  [AppID] VARCHAR(100) NULL,
+  [Kind] VARCHAR(20) NULL,
+  [Page] INT NULL,
+  [Data] LONGTEXT NULL,
+  [UpdateTime] DATETIME NULL,
+  KEY ([Id])
+);

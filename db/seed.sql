@@ -15,3 +15,12 @@ INSERT INTO Belrator_Billindex_List (BillNumberID, DetailRowID, PTypeID_, PTypeU
  ('BN1', 1, '00001', 'P001', 'Green tea 250g', 2, 40, 80),
  ('BN1', 2, '00002', 'P002', 'Black tea 500g', 1, 40, 40),
  ('BN2', 1, '00002', 'P002', 'Black tea 500g', 2, 30, 60);
+INSERT INTO Belrator_ManageNotice (NoticeID_, NoticeTitle, Content, NoticeTime, EmployeeName, Priority, ReciveID) VALUES
+ ('N1', 'Stock check on Friday', 'All stores count stock on Friday.', '2026-03-01', 'Wang', '1', ''),
+ ('N2', 'Price change', 'New prices for tea from April.', '2026-03-02', 'Wang', '2', 'C9');
+INSERT INTO Belrator_ManagePromotion (ContentID_, ContentTitle, Content, ContentTime, EmployeeName, Priority) VALUES
+ ('PR1', 'Spring offer', 'Buy two boxes, get one cup.', '2026-03-01', 'Wang', '1');
+INSERT INTO Belrator_ManageRecommended (PTypeID_) VALUES ('00002');
+INSERT INTO UpdateVersionList (VersionNo, Title, Content, SortId) VALUES
+ ('1.0.1', 'First package', 'goods', 1), ('1.0.2', 'Second package', 'customers', 2), ('1.0.3', 'Third package', 'prices', 3);
+INSERT INTO Belrator_PtypeImage (PtypeID_, NubCount, Image) VALUES ('00001', '1', X'89504E470D0A1A0A');
