@@ -24,3 +24,12 @@ INSERT INTO Belrator_ManageRecommended (PTypeID_) VALUES ('00002');
 INSERT INTO UpdateVersionList (VersionNo, Title, Content, SortId) VALUES
  ('1.0.1', 'First package', 'goods', 1), ('1.0.2', 'Second package', 'customers', 2), ('1.0.3', 'Third package', 'prices', 3);
 INSERT INTO Belrator_PtypeImage (PtypeID_, NubCount, Image) VALUES ('00001', '1', X'89504E470D0A1A0A');
+INSERT INTO Belrator_DealersUser (SysType, LoginID, LoginName, PassWord, FullName, IsStop, Deleted) VALUES
+ (1, '13800000001', 'dealer1', '123456', 'Dealer One', 0, 0),
+ (1, '13800000002', 'dealer2', '123456', 'Dealer Two (frozen)', 1, 0);
+INSERT INTO btype (typeId, parid, sonnum, UserCode, FullName, Name, ARTotal, APTotal, deleted) VALUES
+ ('B01', '00000', 0, 'C001', 'Shop One', 'Shop One', 500, 120, 0),
+ ('B02', '00000', 0, 'C002', 'Shop Two', 'Shop Two', 80, 0, 0);
+INSERT INTO BtypeSign_list (EmployeeID, EName, BtypeId, BName, QianType, Time, InTime, OutTime, Address) VALUES
+ ('E01', 'Li', 'B01', 'Shop One', 1, '2026-03-05 09:00', '09:00', '09:40', 'North Road 1'),
+ ('E01', 'Li', 'B02', 'Shop Two', 1, '2026-03-06 10:00', '10:00', '10:20', 'South Road 2');
