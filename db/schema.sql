@@ -493,3 +493,23 @@ CREATE TABLE IF NOT EXISTS [WS_DealerPhone] (
   [BindDate] DATETIME NULL,
   PRIMARY KEY ([Mobile])
 );
+CREATE TABLE IF NOT EXISTS [AType_Total] (
+  [ATypeID] VarChar(50) NULL,
+  [STypeID] VarChar(50) NULL,
+  [Total00] Decimal(24,10) NULL,
+  [Total] Decimal(24,10) NULL,
+  [CID] Int NULL,
+  [Ntotal00] Decimal(24,10) NULL,
+  [Ntotal] Decimal(24,10) NULL
+);
+CREATE TABLE IF NOT EXISTS [WS_AndroidLog] (
+  [Id] INT NOT NULL AUTO_INCREMENT,
+  [UserID] VARCHAR(100) NULL,
+  [UserName] VARCHAR(100) NULL,
+  [FunctionDetail] VARCHAR(200) NULL,
+  [ServiceVersion] VARCHAR(50) NULL,
+  [IpAndHost] VARCHAR(200) NULL,
+  [Result] TEXT NULL,
+  [LogTime] DATETIME NULL,
+  KEY ([Id])
+);

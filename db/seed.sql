@@ -8,9 +8,10 @@ INSERT INTO GOODSSTOCKS_QTY (PTypeID, KTypeID, CargoID, GoodsNumber, ProduceDate
  ('00001', 'K01', 1, 'B2026-01', '2026-01-10', '2027-01-10', 10, 12.5),
  ('00001', 'K02', 2, 'B2026-02', '2026-02-10', '2027-02-10', 5, 12.5),
  ('00002', 'K01', 1, 'B2026-03', '2026-03-01', '2027-03-01', 8, 30);
-INSERT INTO Belrator_BillIndex (BillNumberID, BillCode, BillName, BillDate, BTypeID_, BTypeName, KTypeID_, KTypeName, ETypeName, DlySumQty, DlySumTotal, Deleted) VALUES
- ('BN1', 'XS-2026-0001', 'Sale', '2026-03-05', 'B01', 'Shop One', 'K01', 'Main store', 'Li', 3, 120, 0),
- ('BN2', 'XS-2026-0002', 'Sale', '2026-03-06', 'B02', 'Shop Two', 'K01', 'Main store', 'Li', 2, 60, 0);
+INSERT INTO Belrator_BillIndex (BillNumberID, BillCode, BillType, BillName, BillDate, BTypeID_, BTypeName, KTypeID_, KTypeName, ETypeName, DlySumQty, DlySumTotal, PayMoney, Deleted) VALUES
+ ('BN1', 'XS-2026-0001', 'Sale', 'Sale', '2026-03-05', 'B01', 'Shop One', 'K01', 'Main store', 'Li', 3, 120, 100, 0),
+ ('BN2', 'XS-2026-0002', 'Sale', 'Sale', '2026-03-06', 'B02', 'Shop Two', 'K01', 'Main store', 'Li', 2, 60, 0, 0),
+ ('BN3', 'JH-2026-0001', 'Buy', 'Purchase', '2026-03-02', 'B01', 'Shop One', 'K01', 'Main store', 'Li', 10, 200, 50, 0);
 INSERT INTO Belrator_Billindex_List (BillNumberID, DetailRowID, PTypeID_, PTypeUserCode, PTypeName, BillQTY, BillPrice, BillTotal) VALUES
  ('BN1', 1, '00001', 'P001', 'Green tea 250g', 2, 40, 80),
  ('BN1', 2, '00002', 'P002', 'Black tea 500g', 1, 40, 40),
@@ -33,3 +34,5 @@ INSERT INTO btype (typeId, parid, sonnum, UserCode, FullName, Name, ARTotal, APT
 INSERT INTO BtypeSign_list (EmployeeID, EName, BtypeId, BName, QianType, Time, InTime, OutTime, Address) VALUES
  ('E01', 'Li', 'B01', 'Shop One', 1, '2026-03-05 09:00', '09:00', '09:40', 'North Road 1'),
  ('E01', 'Li', 'B02', 'Shop Two', 1, '2026-03-06 10:00', '10:00', '10:20', 'South Road 2');
+UPDATE GOODSSTOCKS_QTY SET LockNumber = 3 WHERE GoodsNumber = 'B2026-01';
+INSERT INTO AType_Total (ATypeID, Total00, Total) VALUES ('A01', 1000, 1500), ('A02', 200, 180);
