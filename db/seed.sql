@@ -36,3 +36,4 @@ INSERT INTO BtypeSign_list (EmployeeID, EName, BtypeId, BName, QianType, Time, I
  ('E01', 'Li', 'B02', 'Shop Two', 1, '2026-03-06 10:00', '10:00', '10:20', 'South Road 2');
 UPDATE GOODSSTOCKS_QTY SET LockNumber = 3 WHERE GoodsNumber = 'B2026-01';
 INSERT INTO AType_Total (ATypeID, Total00, Total) VALUES ('A01', 1000, 1500), ('A02', 200, 180);
+INSERT INTO Belrator_DealersUser (SysType, LoginID, LoginName, PassWord, FullName, IsStop, Deleted) VALUES (1, '13800000003', 'dealer3', 'abc123', 'Dealer Three', 0, 0);

@@ -24,7 +24,8 @@ namespace BLL
 
         public static DataTable 返回推荐品(Interface.UploadImageData data, string clientId, string companyNo, string where)
         {
-            return WsDb.Query("SELECT r.*, p.UserCode, p.FullName FROM Belrator_ManageRecommended r LEFT JOIN ptype p ON p.typeId = r.PTypeID_ ORDER BY r.Num");
+            return WsDb.Query("SELECT r.Num, r.PTypeID_, IFNULL(r.UserCode, p.UserCode) AS UserCode, IFNULL(r.FullName, p.FullName) AS FullName, r.Price, r.ImagesAddress, r.Priority, r.Comment" +
+                " FROM Belrator_ManageRecommended r LEFT JOIN ptype p ON p.typeId = r.PTypeID_ ORDER BY r.Num");
         }
 
         /// <summary>"1" when the account set is free or already bound to this device (it is bound then), "0" when another device holds it.</summary>

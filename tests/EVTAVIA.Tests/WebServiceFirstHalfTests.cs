@@ -1,0 +1,369 @@
+using System;
+using System.Linq;
+using System.Net.Http;
+using System.Xml.Linq;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace EVTAVIA.Tests
+{
+    /// <summary>The web methods of AndroidWebSevice.cs, .2.cs, .asmx.cs, .asmx_aspx.cs and .2 to .9.asmx.cs,
+    /// called as the app calls them (POST /AndroidWebSevice.asmx/{Method}, form field BelratorValue),
+    /// against the starting rows of db/seed.sql.</summary>
+    public class WebServiceFirstHalfTests
+    {
+        static readonly HttpClient Client = Site.Client();
+
+        static string Call(string method, string json)
+        {
+            var response = Site.Post(Client, "AndroidWebSevice.asmx/" + method, "BelratorValue", json);
+            string text = Site.Text(response);
+            Assert.True(response.IsSuccessStatusCode, method + ": " + text);
+            return XElement.Parse(text).Value;
+        }
+
+        static JArray Rows(string method, string json)
+        {
+            return JArray.Parse(Call(method, json));
+        }
+
+        static string Unique() { return Guid.NewGuid().ToString("N").Substring(0, 10); }
+
+        // AndroidWebSevice.cs
+
+        [Fact]
+        public void GetStockARTotalReport_SumsStockPerGoods()
+        {
+            var rows = Rows("GetStockARTotalReport", "{\"UserType\":\"1\",\"C_NAME\":\"Green tea\"}");
+            var row = rows.Single();
+            Assert.Equal(15m, (decimal)row["Qty"]);
+            Assert.Equal(187.5m, (decimal)row["Total"]);
+        }
+
+        [Fact]
+        public void StockReports_AnswerNothingForUserType1948()
+        {
+            Assert.Equal("", Call("GetStockReport", "{\"UserType\":\"1948\"}"));
+        }
+
+        [Fact]
+        public void GetSaleTotalReport_SumsTheCustomersSales()
+        {
+            var rows = Rows("GetSaleTotalReport", "{\"UserType\":\"1\",\"C_CODE_KH\":\"B01\"}");
+            Assert.Equal(2, rows.Count);
+            Assert.Equal(80m, (decimal)rows.Single(r => (string)r["PTypeID"] == "00001")["Total"]);
+        }
+
+        [Fact]
+        public void GetStockReport_ListsGoodsPerWarehouse()
+        {
+            var rows = Rows("GetStockReport", "{\"UserType\":\"1\",\"EDIT_REORT\":\"\",\"STOREHOUSE\":\"K02\"}");
+            Assert.Equal(5m, (decimal)rows.Single()["Qty"]);
+        }
+
+        [Fact]
+        public void GetStockMXReport_ListsBatches()
+        {
+            var rows = Rows("GetStockMXReport", "{\"UserType\":\"1\",\"EDIT_REORT\":\"x\",\"wuliao_BelongArea\":\"N\",\"C_NAME\":\"P002\"}");
+            Assert.Equal("B2026-03", (string)rows.Single()["GoodsNumber"]);
+        }
+
+        [Fact]
+        public void GetStockLinearReport_GivesGoodsAndWarehouseQuantities()
+        {
+            Assert.Equal(3, Rows("GetStockLinearReport", "{\"UserType\":\"1\",\"EDIT_REORT\":\"\"}").Count);
+        }
+
+        [Fact]
+        public void GetStockDetailReport_FiltersByProduceDate()
+        {
+            var rows = Rows("GetStockDetailReport", "{\"UserType\":\"1\",\"UNBEGINDATE\":\"2026-02-01\",\"UNENDDATE\":\"2026-02-28\"}");
+            Assert.Equal("B2026-02", (string)rows.Single()["GoodsNumber"]);
+        }
+
+        [Fact]
+        public void GetStockCargoReport_GroupsByShelf()
+        {
+            var rows = Rows("GetStockCargoReport", "{\"UserType\":\"1\",\"GOODS_SHELF_NO\":\"2\"}");
+            Assert.Equal(5m, (decimal)rows.Single()["Qty"]);
+        }
+
+        [Fact]
+        public void GetStockAreaReport_GivesTheWarehousesStock()
+        {
+            var rows = Rows("GetStockAreaReport", "{\"UserType\":\"1\",\"STOREHOUSE_NO\":\"K01\"}");
+            Assert.Equal(2, rows.Count);
+            Assert.Equal(240m, rows.Where(r => (string)r["UserCode"] == "P002").Sum(r => (decimal)r["Total"]));
+        }
+
+        [Fact]
+        public void DelarsGetStockAreaReport_GivesAllWarehouses()
+        {
+            Assert.Equal(3, Rows("DelarsGetStockAreaReport", "{\"UserType\":\"1\"}").Count);
+        }
+
+        [Fact]
+        public void UpLoadBtyBcard_ListsTheCustomersBills()
+        {
+            var rows = Rows("UpLoadBtyBcard", "{\"BTypeID\":\"B02\"}");
+            Assert.Equal("XS-2026-0002", (string)rows.Single()["BillCode"]);
+        }
+
+        // AndroidWebSevice.2.cs (dealer edition)
+
+        [Fact]
+        public void GetDealersBTypeAPTotalReport_PagesReceivables()
+        {
+            var answer = JObject.Parse(Call("GetDealersBTypeAPTotalReport", "{\"ClassId\":\"1\",\"Mobile\":\"13800000001\",\"PageIndex\":1}"));
+            Assert.Equal(500m, (decimal)answer["data"].First(r => (string)r["typeId"] == "B01")["ARTotal"]);
+        }
+
+        [Fact]
+        public void DealerReports_AnswerNothingForAFrozenAccount()
+        {
+            Assert.Equal("", Call("GetDealersBTypeAPTotalReport", "{\"ClassId\":\"1\",\"Mobile\":\"13800000002\",\"PageIndex\":1}"));
+        }
+
+        [Fact]
+        public void DealerReports_SayNoRecordsPastTheLastPage()
+        {
+            var answer = JObject.Parse(Call("GetDealersBTypeAPTotalReport", "{\"ClassId\":\"1\",\"Mobile\":\"13800000001\",\"PageIndex\":9}"));
+            Assert.Equal("无记录", (string)answer["datainfo"]);
+        }
+
+        [Fact]
+        public void GetDealersBTypeAPTotalLinearReport_GivesNetBalance()
+        {
+            var answer = JObject.Parse(Call("GetDealersBTypeAPTotalLinearReport", "{\"ClassId\":\"1\",\"Mobile\":\"13800000001\",\"PageIndex\":1,\"SearchKeyword\":\"C001\"}"));
+            Assert.Equal(380m, (decimal)answer["data"].Single()["Balance"]);
+        }
+
+        [Fact]
+        public void DelarsPhoneChecked_BindsTheFirstPhoneOnly()
+        {
+            // the starting rows hold no phone for dealer 13800000001 until the first check
+            string first = Call("DelarsPhoneChecked", "{\"ClassId\":\"1\",\"Mobile\":\"13800000001\",\"PhoneCode\":\"PHONE-A\"}");
+            Assert.Equal("1", Call("DelarsPhoneChecked", "{\"ClassId\":\"1\",\"Mobile\":\"13800000001\",\"PhoneCode\":\"PHONE-A\"}"));
+            Assert.Equal("0", Call("DelarsPhoneChecked", "{\"ClassId\":\"1\",\"Mobile\":\"13800000001\",\"PhoneCode\":\"PHONE-B\"}"));
+            Assert.Equal("-1", Call("DelarsPhoneChecked", "{\"ClassId\":\"1\",\"Mobile\":\"19900000000\",\"PhoneCode\":\"PHONE-A\"}"));
+        }
+
+        [Fact]
+        public void DelarsPhoneChecked_RefusesAnEmptyPhoneCode()
+        {
+            Assert.Contains("参数错误", Call("DelarsPhoneChecked", "{\"ClassId\":\"1\",\"Mobile\":\"13800000001\",\"PhoneCode\":\"\"}"));
+        }
+
+        [Fact]
+        public void DelarsLogin_ChecksMobileAndPassword()
+        {
+            Assert.Equal("1", (string)JObject.Parse(Call("DelarsLogin", "{\"ClassId\":\"1\",\"Mobile\":\"13800000001\",\"LoginPwd\":\"123456\"}"))["ReturnValue"]);
+            var bad = JObject.Parse(Call("DelarsLogin", "{\"ClassId\":\"1\",\"Mobile\":\"13800000001\",\"LoginPwd\":\"wrong\"}"));
+            Assert.Equal("0", (string)bad["ReturnValue"]);
+        }
+
+        [Fact]
+        public void DelarsLogUpdatePwd_ChangesThePasswordOnlyWithTheOldOne()
+        {
+            Assert.Equal("1", (string)JObject.Parse(Call("DelarsLogUpdatePwd", "{\"ClassId\":\"1\",\"Mobile\":\"13800000003\",\"OldPassword\":\"abc123\",\"NewPassword\":\"xyz789\",\"ConfirmNewPassword\":\"xyz789\"}"))["data"]);
+            Assert.Equal("0", (string)JObject.Parse(Call("DelarsLogUpdatePwd", "{\"ClassId\":\"1\",\"Mobile\":\"13800000003\",\"OldPassword\":\"abc123\",\"NewPassword\":\"q\",\"ConfirmNewPassword\":\"q\"}"))["data"]);
+            Assert.Equal("1", (string)JObject.Parse(Call("DelarsLogUpdatePwd", "{\"ClassId\":\"1\",\"Mobile\":\"13800000003\",\"OldPassword\":\"xyz789\",\"NewPassword\":\"abc123\",\"ConfirmNewPassword\":\"abc123\"}"))["data"]);
+        }
+
+        [Fact]
+        public void DelarsLogUpdatePwd_RefusesDifferentConfirmation()
+        {
+            Assert.Equal("0", (string)JObject.Parse(Call("DelarsLogUpdatePwd", "{\"ClassId\":\"1\",\"Mobile\":\"13800000003\",\"OldPassword\":\"abc123\",\"NewPassword\":\"a1\",\"ConfirmNewPassword\":\"a2\"}"))["data"]);
+        }
+
+        [Fact]
+        public void BTypeNotes_AreInsertedLookedUpAndFinished()
+        {
+            string memo = "memo " + Unique();
+            Assert.Equal("\"1\"", Call("InsertBTypeNote", "{\"ClassId\":\"1\",\"Mobile\":\"13800000001\",\"CommName\":\"" + memo + "\",\"CommTime\":\"2026-03-07\",\"DTLKID\":\"B02\"}"));
+            var look = "{\"ClassId\":\"1\",\"Mobile\":\"13800000001\",\"CommName\":\"" + memo + "\",\"DTLKID\":\"B02\",\"PageIndex\":1,\"PageSize\":5}";
+            Assert.Equal("0", (string)JArray.Parse(JToken.Parse(Call("LookBTypeNote", look)).ToString()).Single()["State"]);
+            Assert.Equal("\"1\"", Call("FinishBTypeNote", "{\"ClassId\":\"1\",\"Mobile\":\"13800000001\",\"CommName\":\"" + memo + "\",\"DTLKID\":\"B02\"}"));
+            Assert.Equal("1", (string)JArray.Parse(JToken.Parse(Call("LookBTypeNote", look)).ToString()).Single()["State"]);
+        }
+
+        [Fact]
+        public void GetBtypeSignData_ListsTheCustomersVisits()
+        {
+            var rows = Rows("GetBtypeSignData", "{\"ClassId\":\"1\",\"Mobile\":\"13800000001\",\"PageIndex\":1,\"PageSize\":10,\"BTypeID\":\"B02\"}");
+            Assert.Equal("South Road 2", (string)rows.Single()["Address"]);
+        }
+
+        [Fact]
+        public void GetPtypeImages_GivesTheStoredPictures()
+        {
+            var images = Rows("GetPtypeImages", "{\"ClassId\":\"1\",\"Mobile\":\"13800000001\",\"PType_ID\":\"00001\"}");
+            Assert.Equal(new byte[] { 0x89, 0x50, 0x4E, 0x47, 0x0D, 0x0A, 0x1A, 0x0A }, Convert.FromBase64String((string)images.Single()));
+        }
+
+        [Fact]
+        public void StockPDState_PagesTheStockToCount()
+        {
+            Assert.Single(Rows("StockPDState", "{\"ClassId\":\"1\",\"Mobile\":\"13800000001\",\"PageIndex\":3,\"PageSize\":1}"));
+        }
+
+        // AndroidWebSevice.3.asmx.cs
+
+        [Fact]
+        public void GetXNStockReport_SubtractsLockedStock()
+        {
+            var rows = Rows("GetXNStockReport", "{\"UserID\":\"E01\",\"UserName\":\"Li\",\"SelectEndDate\":\"2026-03-31\",\"SelectGoodsIDs\":\"00001\"}");
+            Assert.Equal(12m, (decimal)rows.Single()["VirtualQty"]);
+        }
+
+        [Fact]
+        public void Reports_AnswerNothingForATooLongUserName()
+        {
+            Assert.Equal("", Call("GetXNStockReport", "{\"UserID\":\"E01\",\"UserName\":\"" + new string('x', 51) + "\",\"SelectEndDate\":\"2026-03-31\"}"));
+        }
+
+        [Fact]
+        public void GetXNStockAreaReport_SplitsPerWarehouse()
+        {
+            Assert.Equal(2, Rows("GetXNStockAreaReport", "{\"UserID\":\"E01\",\"UserName\":\"Li\",\"SelectEndDate\":\"2026-03-31\",\"SelectGoodsIDs\":\"00001\"}").Count);
+        }
+
+        [Fact]
+        public void BaiFangCount_CountsTheEmployeesVisits()
+        {
+            Assert.Equal("2", Call("BaiFangCount", "{\"UserID\":\"E01\",\"UserName\":\"Li\",\"FunctionDetail\":\"visits\"}"));
+        }
+
+        [Fact]
+        public void GetBTypeAPTotalReport_GivesTheChosenCustomers()
+        {
+            var rows = Rows("GetBTypeAPTotalReport", "{\"UserID\":\"E01\",\"UserName\":\"Li\",\"SelectCustomerIDs\":\"B02\"}");
+            Assert.Equal(80m, (decimal)rows.Single()["ARTotal"]);
+        }
+
+        [Fact]
+        public void GetBTypeAPTotalLinearReport_GivesBalances()
+        {
+            Assert.Equal(460m, Rows("GetBTypeAPTotalLinearReport", "{\"UserID\":\"E01\",\"UserName\":\"Li\"}").Sum(r => (decimal)r["Balance"]));
+        }
+
+        [Fact]
+        public void GetReceivableListReport_GivesWhatIsStillDue()
+        {
+            var rows = Rows("GetReceivableListReport", "{\"UserID\":\"E01\",\"UserName\":\"Li\",\"SelectCustomerIDs\":\"B01\"}");
+            Assert.Equal(20m, (decimal)rows.Single()["Due"]);
+        }
+
+        [Fact]
+        public void GetReceivableListReportfz_FiltersByDate()
+        {
+            Assert.Empty(Rows("GetReceivableListReportfz", "{\"UserID\":\"E01\",\"UserName\":\"Li\",\"SelectStartDate\":\"2026-04-01\"}"));
+        }
+
+        [Fact]
+        public void GetPayableListReport_GivesPurchaseBills()
+        {
+            Assert.Equal(150m, (decimal)Rows("GetPayableListReport", "{\"UserID\":\"E01\",\"UserName\":\"Li\"}").Single()["Due"]);
+        }
+
+        [Fact]
+        public void GetPayableListReportfz_GivesPurchaseBills()
+        {
+            Assert.Equal("JH-2026-0001", (string)Rows("GetPayableListReportfz", "{\"UserID\":\"E01\",\"UserName\":\"Li\"}").Single()["BillCode"]);
+        }
+
+        [Fact]
+        public void GetATypeTotalReport_GivesAccountBalances()
+        {
+            var rows = Rows("GetATypeTotalReport", "{\"UserID\":\"E01\",\"UserName\":\"Li\",\"SelectSKTIDs\":\"A01\"}");
+            Assert.Equal(1500m, (decimal)rows.Single()["Total"]);
+        }
+
+        // AndroidWebSevice.6.asmx.cs
+
+        [Fact]
+        public void UpdateWltDatabaseDealers_GivesTheVersionsInTheRange()
+        {
+            var answer = Rows("UpdateWltDatabaseDealers", "{\"data\":{\"MinDB\":2,\"MaxDB\":3}}");
+            Assert.Equal(2, JArray.Parse((string)answer.Single()["Success"]).Count);
+        }
+
+        [Fact]
+        public void UpdateWltDatabaseDealers_Answers4004ForAMissingBound()
+        {
+            Assert.Equal("4004", (string)Rows("UpdateWltDatabaseDealers", "{\"data\":{\"MinDB\":0,\"MaxDB\":3}}").Single()["Success"]);
+        }
+
+        [Fact]
+        public void UpdateWltCYDatabase_GivesTheGoodsOfTheClass()
+        {
+            Assert.Equal(2, JArray.Parse(JToken.Parse(Call("UpdateWltCYDatabase", "{\"data\":{\"ptypeclass\":\"00000\"}}")).ToString()).Count);
+        }
+
+        [Fact]
+        public void GetPTypeImage_GivesTheStoredPicture()
+        {
+            Assert.Equal("iVBORw0KGgo=", (string)JToken.Parse(Call("GetPTypeImage", "{\"data\":{\"fileName\":\"00001\",\"fileType\":\"jpg\",\"AttachType\":\"PType\"}}")));
+        }
+
+        [Fact]
+        public void GetImages_GivesNoPictureForUnknownGoods()
+        {
+            Assert.Empty(Rows("GetImages", "{\"data\":{\"KeyId\":\"nothing\"}}"));
+        }
+
+        // AndroidWebSevice.8.asmx.cs
+
+        [Fact]
+        public void GetComNotice_GivesNoticesForEveryoneAndTheClient()
+        {
+            Assert.Single(Rows("GetComNotice", "{\"UID\":\"u1\",\"客户端Id\":\"C1\"}"));
+            Assert.Equal(2, Rows("GetComNotice", "{\"UID\":\"u1\",\"客户端Id\":\"C9\"}").Count);
+        }
+
+        [Fact]
+        public void NoticeCalls_AskForALoginWithoutUser()
+        {
+            Assert.Equal("\"用户未登录\"", Call("GetComPromotion", "{\"UID\":\"\"}"));
+        }
+
+        [Fact]
+        public void GetComPromotion_GivesPromotions()
+        {
+            Assert.Equal("Spring offer", (string)Rows("GetComPromotion", "{\"UID\":\"u1\"}").Single()["ContentTitle"]);
+        }
+
+        [Fact]
+        public void GetRecommended_GivesRecommendedGoods()
+        {
+            Assert.Equal("Black tea 500g", (string)Rows("GetRecommended", "{\"UID\":\"u1\"}").Single()["FullName"]);
+        }
+
+        [Fact]
+        public void ZtUnique_KeepsAnAccountSetToOneDevice()
+        {
+            string zt = "ZT" + Unique();
+            Assert.Equal("\"1\"", Call("ZtUnique", "{\"UID\":\"u1\",\"PSN\":\"DEV1\",\"ZTID\":\"" + zt + "\"}"));
+            Assert.Equal("\"1\"", Call("ZtUnique", "{\"UID\":\"u1\",\"PSN\":\"DEV1\",\"ZTID\":\"" + zt + "\"}"));
+            Assert.Equal("\"0\"", Call("ZtUnique", "{\"UID\":\"u1\",\"PSN\":\"DEV2\",\"ZTID\":\"" + zt + "\"}"));
+        }
+
+        [Fact]
+        public void BillAudit_ReviewSplitAnditsDateAndTakeBack()
+        {
+            string kind = "K" + Unique();
+            string bill = "{\"UID\":\"auditor\",\"审核表名\":\"" + kind + "\",\"单据编号\":\"XS-2026-0002\"";
+            string list = "{\"UID\":\"u1\",\"操作类型\":\"" + kind + "\",\"pageindex\":1,\"pagesize\":50}";
+            Assert.Contains(Rows("GetApproved", list), r => (string)r["BillCode"] == "XS-2026-0002");
+            Assert.Equal("此单据已审核", Call("GetReview", bill + ",\"盘点备注\":\"checked\"}"));
+            Assert.Equal("\"1\"", Call("GetSplit", bill + "}"));
+            Assert.Contains(Rows("GetApproved", list), r => (string)r["BillCode"] == "XS-2026-0002");
+            Assert.Contains(Rows("GetNoApproved", list), r => (string)r["BillCode"] == "XS-2026-0002");
+            Assert.Equal("checked", (string)Rows("GetAndits", bill + "}").Single()["CheckRemark"]);
+            Assert.Equal("auditor", (string)Rows("GetBillDateorPerson", bill + "}").Single()["Auditor"]);
+            Assert.Equal("此单据已反审核", Call("GetAudit", bill + "}"));
+            Assert.Equal("\"0\"", Call("GetSplit", bill + "}"));
+            Assert.Empty(Rows("GetAndits", bill + "}"));
+        }
+    }
+}
