@@ -513,3 +513,8 @@ CREATE TABLE IF NOT EXISTS [WS_AndroidLog] (
   [LogTime] DATETIME NULL,
   KEY ([Id])
 );
+CREATE TABLE IF NOT EXISTS [WS_FuncHidden] (
+  [UserName] VARCHAR(100) NOT NULL,
+  [FuncCode] VARCHAR(50) NOT NULL,
+  PRIMARY KEY ([UserName], [FuncCode])
+);

@@ -37,3 +37,6 @@ INSERT INTO BtypeSign_list (EmployeeID, EName, BtypeId, BName, QianType, Time, I
 UPDATE GOODSSTOCKS_QTY SET LockNumber = 3 WHERE GoodsNumber = 'B2026-01';
 INSERT INTO AType_Total (ATypeID, Total00, Total) VALUES ('A01', 1000, 1500), ('A02', 200, 180);
 INSERT INTO Belrator_DealersUser (SysType, LoginID, LoginName, PassWord, FullName, IsStop, Deleted) VALUES (1, '13800000003', 'dealer3', 'abc123', 'Dealer Three', 0, 0);
+UPDATE Belrator_BillIndex SET ETypeID_ = 'E01', PayATypeID_ = 'A01' WHERE BillNumberID IN ('BN1', 'BN3');
+UPDATE Belrator_BillIndex SET ETypeID_ = 'E02', ETypeName = 'Zhao' WHERE BillNumberID = 'BN2';
+INSERT INTO WS_FuncHidden (UserName, FuncCode) VALUES ('guest', '1948');

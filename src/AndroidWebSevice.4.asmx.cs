@@ -6,14 +6,7 @@ using Model;
 using Newtonsoft.Json;
 using System.Web.Security;
 using Newtonsoft.Json.Converters;
-using Model.Ashx;
 using BLL;
-using ClassLibraryMD;
-using BLL.Store;
-using Model.Manage;
-using MvcPro.Common;
-using Model.BaseInfo;
-using MvcPro.Code;
 
 namespace EVTAVIA
 {

@@ -365,5 +365,60 @@ namespace EVTAVIA.Tests
             Assert.Equal("\"0\"", Call("GetSplit", bill + "}"));
             Assert.Empty(Rows("GetAndits", bill + "}"));
         }
+
+        // AndroidWebSevice.4.asmx.cs
+
+        [Fact]
+        public void GetATypeDetailTotalReport_ListsPaymentsThroughTheAccount()
+        {
+            var rows = Rows("GetATypeDetailTotalReport", "{\"UserName\":\"Li\",\"PageIndex\":\"\",\"PageSize\":\"10\",\"ATypeId\":\"A01\"}");
+            Assert.Equal(50m, (decimal)rows.Single(r => (string)r["BillCode"] == "JH-2026-0001")["OutMoney"]);
+            Assert.Equal(100m, (decimal)rows.Single(r => (string)r["BillCode"] == "XS-2026-0001")["InMoney"]);
+        }
+
+        [Fact]
+        public void SaleStatistics_AnswerNothingWhenTheFunctionIsHidden()
+        {
+            Assert.Equal("", Call("GetPTypeSaleReport", "{\"UserName\":\"guest\",\"PageIndex\":\"\"}"));
+        }
+
+        [Fact]
+        public void GetPTypeSaleReport_SumsPerGoods()
+        {
+            var rows = Rows("GetPTypeSaleReport", "{\"UserName\":\"Li\",\"PageIndex\":\"\",\"PageSize\":\"10\"}");
+            Assert.Equal(100m, (decimal)rows.Single(r => (string)r["PTypeID_"] == "00002")["Total"]);
+        }
+
+        [Fact]
+        public void GetBTypeSaleReport_SumsPerCustomer()
+        {
+            var rows = Rows("GetBTypeSaleReport", "{\"UserName\":\"Li\",\"PageIndex\":\"1\",\"PropertyA\":\"\",\"PageSize\":\"1\"}");
+            Assert.Equal("B01", (string)rows.Single()["BTypeID_"]);
+        }
+
+        [Fact]
+        public void GetEmployeeSaleReport_SumsPerEmployee()
+        {
+            var rows = Rows("GetEmployeeSaleReport", "{\"UserName\":\"Li\",\"PageIndex\":\"\"}");
+            Assert.Equal(60m, (decimal)rows.Single(r => (string)r["ETypeID_"] == "E02")["Total"]);
+        }
+
+        [Fact]
+        public void GetStockSaleReport_SumsPerWarehouse()
+        {
+            Assert.Equal(180m, (decimal)Rows("GetStockSaleReport", "{\"UserName\":\"Li\",\"PageIndex\":\"1\",\"BeginTime\":\"\"}").Single()["Total"]);
+        }
+
+        [Fact]
+        public void GetSaleDetailReport_NarrowsToTheGoods()
+        {
+            Assert.Equal(2, Rows("GetSaleDetailReport", "{\"UserName\":\"Li\",\"PageIndex\":\"1\",\"KeyType\":\"ptype\",\"KeyValue\":\"00002\"}").Count);
+        }
+
+        [Fact]
+        public void GetSaleReport_GivesTheCustomersSalesHistory()
+        {
+            Assert.Equal(30m, (decimal)Rows("GetSaleReport", "{\"UserName\":\"Li\",\"PageIndex\":\"1\",\"BtypeId\":\"B02\"}").Single()["Price"]);
+        }
     }
 }
