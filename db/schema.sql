@@ -518,3 +518,8 @@ CREATE TABLE IF NOT EXISTS [WS_FuncHidden] (
   [FuncCode] VARCHAR(50) NOT NULL,
   PRIMARY KEY ([UserName], [FuncCode])
 );
+CREATE TABLE IF NOT EXISTS [WS_AppVersion] (
+  [AppID] VARCHAR(100) NOT NULL,
+  [Version] VARCHAR(20) NULL,
+  PRIMARY KEY ([AppID])
+);

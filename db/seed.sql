@@ -40,3 +40,4 @@ INSERT INTO Belrator_DealersUser (SysType, LoginID, LoginName, PassWord, FullNam
 UPDATE Belrator_BillIndex SET ETypeID_ = 'E01', PayATypeID_ = 'A01' WHERE BillNumberID IN ('BN1', 'BN3');
 UPDATE Belrator_BillIndex SET ETypeID_ = 'E02', ETypeName = 'Zhao' WHERE BillNumberID = 'BN2';
 INSERT INTO WS_FuncHidden (UserName, FuncCode) VALUES ('guest', '1948');
+INSERT INTO WS_AppVersion (AppID, Version) VALUES ('OLDAPP', '2.0'), ('STOPPEDAPP', '3.0');

@@ -420,5 +420,61 @@ namespace EVTAVIA.Tests
         {
             Assert.Equal(30m, (decimal)Rows("GetSaleReport", "{\"UserName\":\"Li\",\"PageIndex\":\"1\",\"BtypeId\":\"B02\"}").Single()["Price"]);
         }
+
+        // AndroidWebSevice.5.asmx.cs
+
+        [Fact]
+        public void UpdateWltDatabase_StoresThePage()
+        {
+            var answer = Rows("UpdateWltDatabase", "{\"AppID\":\"APP" + Unique() + "\",\"Page\":1,\"DataTable\":\"[]\"}");
+            Assert.Equal("", (string)answer.Single()["error"]);
+        }
+
+        [Fact]
+        public void UpdateWltDatabase_RefusesAnOldClient()
+        {
+            Assert.Equal("客户端版本号过低", (string)Rows("UpdateWltDatabase", "{\"AppID\":\"OLDAPP\",\"Page\":1,\"DataTable\":\"x\"}").Single()["error"]);
+        }
+
+        [Fact]
+        public void UpdateWltPicDatabase_RefusesAStoppedClient()
+        {
+            Assert.Equal("客户端版本号已停止服务", (string)Rows("UpdateWltPicDatabase", "{\"AppID\":\"STOPPEDAPP\",\"Page\":1,\"DataTable\":\"x\"}").Single()["error"]);
+        }
+
+        [Fact]
+        public void UpdateWltPicDatabase_StoresThePage()
+        {
+            Assert.Equal("", (string)Rows("UpdateWltPicDatabase", "{\"AppID\":\"PIC" + Unique() + "\",\"Page\":2,\"DataTable\":\"pics\"}").Single()["error"]);
+        }
+
+        [Fact]
+        public void GetBusinessInReport_ListsTheBillsOfAType()
+        {
+            var rows = Rows("GetBusinessInReport", "{\"AppID\":\"APP1\",\"Page\":1,\"RowSum\":10,\"Data\":{\"Data\":{\"BillType\":\"Buy\"}}}");
+            Assert.Equal("JH-2026-0001", (string)rows.Single()["BillCode"]);
+        }
+
+        [Fact]
+        public void GetBusinessBillReport_GivesTheBillHead()
+        {
+            Assert.Equal("Shop One", (string)Rows("GetBusinessBillReport", "{\"AppID\":\"APP1\",\"Data\":{\"BillID\":\"BN1\",\"Data\":{}}}").Single()["BTypeName"]);
+        }
+
+        [Fact]
+        public void GetBusinessBillListReport_GivesTheBillLines()
+        {
+            Assert.Equal(2, Rows("GetBusinessBillListReport", "{\"AppID\":\"APP1\",\"Page\":1,\"RowSum\":10,\"Data\":{\"BillID\":\"BN1\",\"Data\":{}}}").Count);
+        }
+
+        [Theory]
+        [InlineData("GetFZSaleDetailReport")]
+        [InlineData("GetFZlxSaleDetailReport")]
+        [InlineData("FZSearchFZGetBillCourse")]
+        [InlineData("FZSearchFZGetBillCourseDetail")]
+        public void ClothingCalls_NeedAClientRegisteredAsVersion4(string method)
+        {
+            Assert.Equal("你的威图管家版本不支持此功能,请升级", Call(method, "{\"AppID\":\"APP1\",\"Page\":1,\"RowSum\":10,\"Data\":{\"Data\":{}}}"));
+        }
     }
 }

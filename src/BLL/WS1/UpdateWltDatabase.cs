@@ -57,12 +57,6 @@ namespace BLL.Interface
             return UploadPage("Data", appId, page, dataTable);
         }
 
-        /// <summary>Stores one page of the PC client's goods pictures; "" when stored.</summary>
-        public string UpdateWltPicInitializationDatabase(string appId, int page, string dataTable)
-        {
-            return UploadPage("Pic", appId, page, dataTable);
-        }
-
         static string UploadPage(string kind, string appId, int page, string dataTable)
         {
             if (string.IsNullOrEmpty(appId)) return "AppID为空";

@@ -36,6 +36,19 @@ namespace BLL
             }
         }
 
+        /// <summary>The rows as name/value dictionaries (what JavaScriptSerializer can write).</summary>
+        public static System.Collections.Generic.List<System.Collections.Generic.Dictionary<string, object>> Rows(DataTable table)
+        {
+            var list = new System.Collections.Generic.List<System.Collections.Generic.Dictionary<string, object>>();
+            foreach (DataRow r in table.Rows)
+            {
+                var d = new System.Collections.Generic.Dictionary<string, object>();
+                foreach (DataColumn c in table.Columns) d[c.ColumnName] = r[c] == DBNull.Value ? null : (r[c] is byte[] ? Convert.ToBase64String((byte[])r[c]) : r[c]);
+                list.Add(d);
+            }
+            return list;
+        }
+
         public static int Execute(string sql, params object[] args)
         {
             using (var conn = new StandInConnection(ConnectionString))
