@@ -523,3 +523,8 @@ CREATE TABLE IF NOT EXISTS [WS_AppVersion] (
   [Version] VARCHAR(20) NULL,
   PRIMARY KEY ([AppID])
 );
+CREATE TABLE IF NOT EXISTS [WS_UserCode] (
+  [UserCode] VARCHAR(100) NOT NULL,
+  [IsStop] INT NULL,
+  PRIMARY KEY ([UserCode])
+);

@@ -41,3 +41,4 @@ UPDATE Belrator_BillIndex SET ETypeID_ = 'E01', PayATypeID_ = 'A01' WHERE BillNu
 UPDATE Belrator_BillIndex SET ETypeID_ = 'E02', ETypeName = 'Zhao' WHERE BillNumberID = 'BN2';
 INSERT INTO WS_FuncHidden (UserName, FuncCode) VALUES ('guest', '1948');
 INSERT INTO WS_AppVersion (AppID, Version) VALUES ('OLDAPP', '2.0'), ('STOPPEDAPP', '3.0');
+UPDATE Belrator_Billindex_List SET Serial = 'SN-001,SN-002' WHERE BillNumberID = 'BN2' AND DetailRowID = 1;

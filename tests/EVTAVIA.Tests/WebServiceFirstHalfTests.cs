@@ -476,5 +476,35 @@ namespace EVTAVIA.Tests
         {
             Assert.Equal("你的威图管家版本不支持此功能,请升级", Call(method, "{\"AppID\":\"APP1\",\"Page\":1,\"RowSum\":10,\"Data\":{\"Data\":{}}}"));
         }
+
+        // AndroidWebSevice.asmx_aspx.cs
+
+        [Theory]
+        [InlineData("GetPTypeUnitList")]
+        [InlineData("GetSaleOrderPTypeSumReport")]
+        [InlineData("GetSaleOrderPTypeDetailReport")]
+        [InlineData("GetFZStockAreaReport")]
+        [InlineData("GetFZStockAreaDetailReport")]
+        [InlineData("GetFZVipCardConsumptionDetail")]
+        [InlineData("GetBillCodeFromGrasp")]
+        public void ClothingReports_AnswerNothingForAnUnregisteredUserCode(string method)
+        {
+            Assert.Equal("", Call(method, "{\"UserCode\":\"U1\",\"TemplateNum\":\"\",\"PageSize\":10,\"PageIndex\":1}"));
+        }
+
+        [Fact]
+        public void GetPTypeCargoReport_GivesTheGoodsPerShelf()
+        {
+            var rows = Rows("GetPTypeCargoReport", "{\"PTypeID\":\"00001\"}");
+            Assert.Equal(5m, (decimal)rows.Single(r => (int)r["CargoID"] == 2)["Qty"]);
+        }
+
+        [Fact]
+        public void BillBodyPTypeCheckSerial_TellsWhichSerialsAreTaken()
+        {
+            var rows = Rows("BillBodyPTypeCheckSerial", "{\"PTypeID\":\"00002\",\"Serials\":\"SN-001,SN-009\"}");
+            Assert.True((bool)rows.Single(r => (string)r["Serial"] == "SN-001")["Used"]);
+            Assert.False((bool)rows.Single(r => (string)r["Serial"] == "SN-009")["Used"]);
+        }
     }
 }
