@@ -10,7 +10,6 @@ using System.Web.Security;
 using System.Reflection.Emit;
 using System.Web.Caching;
 using System.Web.Services;
-using BaseHash;
 
 namespace EVTAVIA
 {

@@ -611,6 +611,22 @@ namespace EVTAVIA
         /// </summary>
         public event global::System.ComponentModel.PropertyChangingEventHandler PropertyChanging;
         public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected virtual void SendPropertyChanging()
+        {
+            if ((this.PropertyChanging != null))
+            {
+                this.PropertyChanging(this, emptyChangingEventArgs);
+            }
+        }
+        
+        protected virtual void SendPropertyChanged(String propertyName)
+        {
+            if ((this.PropertyChanged != null))
+            {
+                this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
         /// <summary>
         /// This is a single shared instance with an empty property name. Because it is static,
         /// every object of this class refers to the same one.

@@ -65,6 +65,22 @@ namespace EVTAVIA
 		/// Raised after the new value is stored, carrying the property name.
 		/// </summary>
 		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
 
 		/// <summary>
 		/// Key and identity. AutoSync.OnInsert reads the generated value back only after an insert,

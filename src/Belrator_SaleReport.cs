@@ -946,5 +946,21 @@ namespace EVTAVIA
 			/// The changed event follows each real change and carries the property name.
 			/// </summary>
 			public event PropertyChangedEventHandler PropertyChanged;
+			
+			protected virtual void SendPropertyChanging()
+			{
+				if ((this.PropertyChanging != null))
+				{
+					this.PropertyChanging(this, emptyChangingEventArgs);
+				}
+			}
+			
+			protected virtual void SendPropertyChanged(String propertyName)
+			{
+				if ((this.PropertyChanged != null))
+				{
+					this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+				}
+			}
 		}
 }

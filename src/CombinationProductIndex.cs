@@ -40,6 +40,22 @@ namespace EVTAVIA
 		
 		public event PropertyChangedEventHandler PropertyChanged;
 		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(global::System.String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
+		
 		public CombinationProductIndex()
 		{
 		}

@@ -1,6 +1,5 @@
 using System.Data;
 using System.Data.SqlClient;
-using DBUtility;//Please add references
 namespace EVTAVIA
 {
 	/// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Data.Linq.Mapping;
 using System.Data.Linq;
-using Model;
 
 namespace EVTAVIA
 {

@@ -12,7 +12,6 @@ using System.Web.UI.WebControls;// Cascading Dropdown
 using System.Web.UI;// Cascading Dropdown
 using System.Net;// Mail
 using System.Net.Mail;// Mail
-using CalendarExtenderExample;
 using System.Web.Security;
 
 namespace EVTAVIA
@@ -263,6 +262,22 @@ namespace EVTAVIA
 		/// Raised from the setters above, after each real value change, with the property name.
 		/// </summary>
 		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
 	}
 
     [Table(Name = "dbo.Belrator_SignCount")]

@@ -1,5 +1,4 @@
 using System.Data.Linq;
-using Model;
 using System.Data.Linq.Mapping;
 using System.Linq.Expressions;
 using System;

@@ -1,6 +1,3 @@
-using DBUtility;
-using Maticsoft.DBUtility;
-using Model;
 using System;
 using System.Data;
 using System.Data.Common;

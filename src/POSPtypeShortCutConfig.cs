@@ -84,6 +84,22 @@ namespace EVTAVIA
                 while ((object)a != (object)e);
             }
         }
+        
+        protected virtual void SendPropertyChanging()
+        {
+            if ((this.PropertyChangingEvent != null))
+            {
+                this.PropertyChangingEvent(this, emptyChangingEventArgs);
+            }
+        }
+        
+        protected virtual void SendPropertyChanged(String propertyName)
+        {
+            if ((this.PropertyChangedEvent != null))
+            {
+                this.PropertyChangedEvent(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
 
         /// <summary>
         /// Identity column: the database assigns the value, and AutoSync.OnInsert copies it back

@@ -3,8 +3,6 @@ namespace EVTAVIA
 	using System.Data.Linq.Mapping;
 	using System.Data.Linq;
 	using Microsoft.SqlServer.Server;
-	using PetaPoco;
-	using MvcPaging;
 	using Newtonsoft.Json.Converters;
 	using System;
 	using Newtonsoft.Json.Linq;
@@ -12,8 +10,6 @@ namespace EVTAVIA
 	using System.Linq.Expressions;
 	using System.Data.Common;
 	using Newtonsoft.Json;
-	using Model;
-	using BLL;
 
 	/// <summary>
 	/// Maps dbo.TP_SA_Buy. Every column is nullable, so a row with missing values loads as nulls

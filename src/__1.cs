@@ -1,5 +1,3 @@
-using Model;
-using BLL;
 using System;
 using System.Data;
 using System.Data.SqlClient;

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using DBUtility;//Please add references
 namespace EVTAVIA
 {
 	using System.Data.Linq.Mapping;

@@ -1,6 +1,5 @@
 using System.Data.Linq.Mapping;
 using System.Data.Linq;
-using BLL;
 using System;
 using System.Data;
 using System.ComponentModel;
@@ -614,6 +613,22 @@ namespace EVTAVIA.Models
 		/// Raised after the field is written, with the property name, so bound views can refresh.
 		/// </summary>
 		public event PropertyChangedEventHandler PropertyChanged;
+		
+		protected virtual void SendPropertyChanging()
+		{
+			if ((this.PropertyChanging != null))
+			{
+				this.PropertyChanging(this, emptyChangingEventArgs);
+			}
+		}
+		
+		protected virtual void SendPropertyChanged(String propertyName)
+		{
+			if ((this.PropertyChanged != null))
+			{
+				this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
+			}
+		}
 
 		
 	}

@@ -132,6 +132,22 @@ namespace EVTAVIA.Models {
                 } while ((object) a != (object) f);
             }
         }
+        
+        protected virtual void SendPropertyChanging()
+        {
+            if ((this.pm != null))
+            {
+                this.pm(this, emptyChangingEventArgs);
+            }
+        }
+        
+        protected virtual void SendPropertyChanged(String propertyName)
+        {
+            if ((this.pn != null))
+            {
+                this.pn(this, new PropertyChangedEventArgs(propertyName));
+            }
+        }
 		
 		/// <summary>
 		/// The constructor leaves every column at its default: Num is 0 and all nullable or string

@@ -2,8 +2,6 @@ using System.Data.Linq;
 using System.Data;
 using System.Linq.Expressions;
 using System.Data.Linq.Mapping;
-using BLL;
-using Model;
 
 namespace EVTAVIA.Models
 {

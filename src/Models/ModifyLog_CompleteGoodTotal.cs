@@ -1,4 +1,3 @@
-using Model;
 using System;
 
 namespace EVTAVIA.Models
