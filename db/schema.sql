@@ -13,3 +13,17 @@ CREATE TABLE IF NOT EXISTS [Belrator_SignType] (
   [obgate2] VARCHAR(150) NULL,
   KEY ([Num])
 );
+
+-- part: entities
+CREATE TABLE IF NOT EXISTS [CRM_BtypeShared] (
+  [ID] INT NOT NULL AUTO_INCREMENT,
+  [CRMBtypeID] INT NOT NULL,
+  [SharedEtypeID] VARCHAR(50) NOT NULL,
+  PRIMARY KEY ([ID])
+);
+CREATE TABLE IF NOT EXISTS [AddPrintCountRecord] (
+  [BillType] DECIMAL(4,0) NOT NULL,
+  [BillNumberId] DECIMAL(10,0) NOT NULL,
+  [etypeid] VARCHAR(50) NOT NULL,
+  [addprintcount] INT NOT NULL
+);
