@@ -1,1 +1,29 @@
 -- Schema of the database (MariaDB, sql_mode=MSSQL). Tables the jobs read and write.
+
+-- part: base
+-- Account sets listed on the login page (EDITION_CODE is the code posted as ztcode; PACKAGE_NAME
+-- is the account set's database; ENABLED '2' puts it in the login list).
+CREATE TABLE IF NOT EXISTS zt_edition (
+  EDITION_CODE varchar(50) NOT NULL PRIMARY KEY,
+  EDITION_ZH_NAME varchar(100) NULL,
+  PACKAGE_NAME varchar(100) NULL,
+  ENABLED varchar(10) NULL
+);
+-- Users of an account set (in the account set's database). USER_CODE is the numeric login
+-- account; SYS_CODE the user's system identity code (the home pages' "Manager").
+CREATE TABLE IF NOT EXISTS zt_user (
+  ID int NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  USER_CODE varchar(50) NOT NULL,
+  USER_NAME varchar(100) NULL,
+  PASSWORD varchar(100) NULL,
+  SYS_CODE varchar(20) NULL,
+  COMP_CODE varchar(50) NULL,
+  GroupID int NULL,
+  MANAGER_DEPOSIT varchar(50) NULL
+);
+-- User roles read by Home/Permissions.
+CREATE TABLE IF NOT EXISTS tgjdatuserrole (
+  ID int NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  UserName varchar(100) NULL,
+  Roleid int NULL
+);
