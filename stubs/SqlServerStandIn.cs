@@ -16,6 +16,7 @@ namespace SqlServerStandIn
         static readonly Regex DboPrefix = new Regex(@"(\[dbo\]|\bdbo)\s*\.\s*(?=[\[\w])", RegexOptions.IgnoreCase);
         static readonly Regex Top = new Regex(@"\bSELECT(\s+DISTINCT)?\s+TOP\s*(\(\s*)?(\d+|@\w+)(\s*\))?(\s+PERCENT)?", RegexOptions.IgnoreCase);
         static readonly Regex ScopeIdentity = new Regex(@"\b(SCOPE_IDENTITY|IDENT_CURRENT)\s*\([^)]*\)|@@IDENTITY", RegexOptions.IgnoreCase);
+        static readonly Regex IdentityAfterInsert = new Regex(@"([^;\s])(\s*\n\s*SELECT\s+(CONVERT\s*\(\s*\w+\s*,\s*)?(SCOPE_IDENTITY|@@IDENTITY))", RegexOptions.IgnoreCase);
         static readonly Regex GetDate = new Regex(@"\bGETDATE\s*\(\s*\)", RegexOptions.IgnoreCase);
         static readonly Regex IsNull = new Regex(@"\bISNULL\s*\(", RegexOptions.IgnoreCase);
         static readonly Regex Convert = new Regex(@"\bCONVERT\s*\(", RegexOptions.IgnoreCase);
@@ -26,6 +27,8 @@ namespace SqlServerStandIn
             if (string.IsNullOrEmpty(sql)) return sql;
             sql = DboPrefix.Replace(sql, "");
             sql = NoLock.Replace(sql, "");
+            // LINQ to SQL sends the INSERT and the identity's SELECT on separate lines without a ';'.
+            sql = IdentityAfterInsert.Replace(sql, "$1;$2");
             sql = ScopeIdentity.Replace(sql, "LAST_INSERT_ID()");
             sql = GetDate.Replace(sql, "NOW()");
             sql = IsNull.Replace(sql, "IFNULL(");
@@ -240,7 +243,7 @@ namespace SqlServerStandIn
         public override void ChangeDatabase(string databaseName) { inner.ChangeDatabase(databaseName); }
         public override void Close() { inner.Close(); }
         public override void Open() { inner.Open(); }
-        protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) { return inner.BeginTransaction(isolationLevel); }
+        protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) { return new StandInTransaction(this, inner.BeginTransaction(isolationLevel)); }
         protected override DbCommand CreateDbCommand() { return new StandInCommand { Connection = this }; }
         protected override void Dispose(bool disposing) { if (disposing) inner.Dispose(); base.Dispose(disposing); }
     }
@@ -267,7 +270,12 @@ namespace SqlServerStandIn
             set { connection = (StandInConnection)value; inner.Connection = connection == null ? null : connection.Inner; }
         }
         protected override DbParameterCollection DbParameterCollection { get { return parameters; } }
-        protected override DbTransaction DbTransaction { get { return inner.Transaction; } set { inner.Transaction = (MySqlTransaction)value; } }
+        StandInTransaction transaction;
+        protected override DbTransaction DbTransaction
+        {
+            get { return transaction; }
+            set { transaction = (StandInTransaction)value; inner.Transaction = transaction == null ? null : transaction.Inner; }
+        }
         public override void Cancel() { inner.Cancel(); }
         protected override DbParameter CreateDbParameter() { return new MySqlParameter(); }
         public override void Prepare() { }
@@ -282,6 +290,19 @@ namespace SqlServerStandIn
         public override object ExecuteScalar() { return Ready().ExecuteScalar(); }
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) { return Ready().ExecuteReader(behavior); }
         protected override void Dispose(bool disposing) { if (disposing) inner.Dispose(); base.Dispose(disposing); }
+    }
+
+    /// <summary>A MariaDB transaction that names the stand-in connection as its own.</summary>
+    public sealed class StandInTransaction : DbTransaction
+    {
+        readonly StandInConnection connection;
+        public StandInTransaction(StandInConnection connection, MySqlTransaction inner) { this.connection = connection; Inner = inner; }
+        public MySqlTransaction Inner { get; private set; }
+        protected override DbConnection DbConnection { get { return connection; } }
+        public override IsolationLevel IsolationLevel { get { return Inner.IsolationLevel; } }
+        public override void Commit() { Inner.Commit(); }
+        public override void Rollback() { Inner.Rollback(); }
+        protected override void Dispose(bool disposing) { if (disposing) Inner.Dispose(); base.Dispose(disposing); }
     }
 
     /// <summary>Fills DataTables and DataSets through a StandInCommand, as SqlDataAdapter does.</summary>
