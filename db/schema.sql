@@ -7,8 +7,7 @@ CREATE TABLE IF NOT EXISTS zt_edition (
   EDITION_CODE varchar(50) NOT NULL PRIMARY KEY,
   EDITION_ZH_NAME varchar(100) NULL,
   PACKAGE_NAME varchar(100) NULL,
-  ENABLED varchar(10) NULL
-);
+  ENABLED varchar(10) NULL);
 -- Users of an account set (in the account set's database). USER_CODE is the numeric login
 -- account; SYS_CODE the user's system identity code (the home pages' "Manager").
 CREATE TABLE IF NOT EXISTS zt_user (
@@ -19,13 +18,13 @@ CREATE TABLE IF NOT EXISTS zt_user (
   SYS_CODE varchar(20) NULL,
   COMP_CODE varchar(50) NULL,
   GroupID int NULL,
-  MANAGER_DEPOSIT varchar(50) NULL
-);
+  MANAGER_DEPOSIT varchar(50) NULL);
 -- User roles read by Home/Permissions.
 CREATE TABLE IF NOT EXISTS tgjdatuserrole (
   ID int NOT NULL AUTO_INCREMENT PRIMARY KEY,
   UserName varchar(100) NULL,
-  Roleid int NULL
+  Roleid int NULL);
+
 -- part: foundation
 CREATE TABLE IF NOT EXISTS [Belrator_SignType] (
   [Num] INT NOT NULL AUTO_INCREMENT,
