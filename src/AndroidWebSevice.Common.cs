@@ -1,8 +1,6 @@
 using System;
-using System.IO;
 using System.Security.Cryptography;
 using System.Text;
-using System.Web.Configuration;
 using Newtonsoft.Json;
 
 namespace EVTAVIA
@@ -23,20 +21,10 @@ namespace EVTAVIA
 
         public static partial class Common
         {
-            /// <summary>DES-decodes a Base64 request and reads the JSON in it. The key is the appSetting "DesKey".</summary>
+            /// <summary>DES-decodes the request (the project's DESEncrypt, key appSetting DESKey) and reads the JSON in it.</summary>
             public static T DesDecodeJson<T>(string value)
             {
-                byte[] key = Encoding.UTF8.GetBytes(WebConfigurationManager.AppSettings["DesKey"]);
-                using (var des = new DESCryptoServiceProvider { Key = key, IV = key })
-                using (var ms = new MemoryStream())
-                {
-                    byte[] input = Convert.FromBase64String(value);
-                    using (var cs = new CryptoStream(ms, des.CreateDecryptor(), CryptoStreamMode.Write))
-                    {
-                        cs.Write(input, 0, input.Length);
-                    }
-                    return JsonConvert.DeserializeObject<T>(Encoding.UTF8.GetString(ms.ToArray()));
-                }
+                return JsonConvert.DeserializeObject<T>(DESEncrypt.Decrypt(value));
             }
 
             public static string GetTimeStamp()

@@ -151,15 +151,15 @@ namespace EVTAVIA.Tests
         [Fact]
         public void DelarsPhoneChecked_RefusesAnEmptyPhoneCode()
         {
-            Assert.Contains("参数错误", Call("DelarsPhoneChecked", "{\"ClassId\":\"1\",\"Mobile\":\"13800000001\",\"PhoneCode\":\"\"}"));
+            Assert.Equal("密码不能为空", Call("DelarsPhoneChecked", "{\"ClassId\":\"1\",\"Mobile\":\"13800000001\",\"PhoneCode\":\"\"}"));
         }
 
         [Fact]
         public void DelarsLogin_ChecksMobileAndPassword()
         {
-            Assert.Equal("1", (string)JObject.Parse(Call("DelarsLogin", "{\"ClassId\":\"1\",\"Mobile\":\"13800000001\",\"LoginPwd\":\"123456\"}"))["ReturnValue"]);
+            Assert.Equal("1", (string)JObject.Parse(Call("DelarsLogin", "{\"ClassId\":\"1\",\"Mobile\":\"13800000001\",\"LoginPwd\":\"123456\"}"))["RL"]);
             var bad = JObject.Parse(Call("DelarsLogin", "{\"ClassId\":\"1\",\"Mobile\":\"13800000001\",\"LoginPwd\":\"wrong\"}"));
-            Assert.Equal("0", (string)bad["ReturnValue"]);
+            Assert.Equal("0", (string)bad["RL"]);
         }
 
         [Fact]

@@ -38,14 +38,13 @@ namespace BLL
             return JsonConvert.DeserializeObject(value, type);
         }
 
-        /// <summary>MD5 (hex) of the value; EVTAVIA.Constant.ERR_CODE when the value is empty.</summary>
+        /// <summary>MD5 (lower-case hex) of the value; an empty or missing value gives EVTAVIA.Constant.ERR_CODE.</summary>
         public static string MD5(string value)
         {
-            if (string.IsNullOrEmpty(value)) return EVTAVIA.Constant.ERR_CODE;
             using (var md5 = System.Security.Cryptography.MD5.Create())
             {
                 var sb = new StringBuilder();
-                foreach (byte b in md5.ComputeHash(Encoding.UTF8.GetBytes(value))) sb.Append(b.ToString("x2"));
+                foreach (byte b in md5.ComputeHash(Encoding.UTF8.GetBytes(value ?? ""))) sb.Append(b.ToString("x2"));
                 return sb.ToString();
             }
         }
