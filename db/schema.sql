@@ -552,6 +552,8 @@ CREATE TABLE IF NOT EXISTS [WS_UserCode] (
   [UserCode] VARCHAR(100) NOT NULL,
   [IsStop] INT NULL,
   PRIMARY KEY ([UserCode])
+);
+
 -- part: entities
 CREATE TABLE IF NOT EXISTS [CRM_BtypeShared] (
   [ID] INT NOT NULL AUTO_INCREMENT,
