@@ -554,6 +554,57 @@ CREATE TABLE IF NOT EXISTS [WS_UserCode] (
   PRIMARY KEY ([UserCode])
 );
 
+CREATE TABLE IF NOT EXISTS [Belrator_Signing] (
+  [Nub] Int NOT NULL AUTO_INCREMENT,
+  [EmployeeID] VarChar(100) NULL,
+  [EmployeeName] VarChar(100) NULL,
+  [DepartmentID] VarChar(100) NULL,
+  [DepartmentName] VarChar(100) NULL,
+  [BtypeID] VarChar(100) NULL,
+  [Time] VarChar(100) NULL,
+  [EndTime] VarChar(100) NULL,
+  [longitude] VarChar(100) NULL,
+  [latitude] VarChar(100) NULL,
+  [Address] VarChar(100) NULL,
+  [Accuracy] VarChar(100) NULL,
+  [SignTimeCount] VarChar(100) NULL,
+  [Comment] VarChar(500) NULL,
+  [obligate] VarChar(500) NULL,
+  [obligate1] VarChar(100) NULL,
+  [obligate2] VarChar(100) NULL,
+  [obligate3] VarChar(100) NULL,
+  [obligate4] VarChar(100) NULL,
+  [obligate5] VarChar(100) NULL,
+  [obligate6] VarChar(100) NULL,
+  [QianType] Int NULL,
+  [OnLineType] Int NULL,
+  [LeaveAddress] TEXT NULL,
+  [Mileage] TEXT NULL,
+  [DayMileage] TEXT NULL,
+  [BetweenTime] TEXT NULL,
+  [LoadTime] TEXT NULL,
+  [LodeID] VarChar(500) NULL,
+  KEY ([Nub])
+);
+CREATE TABLE IF NOT EXISTS [Belrator_SignCount] (
+  [Nub] Int NOT NULL AUTO_INCREMENT,
+  [EmployeeID] VarChar(100) NULL,
+  [EmployeeName] VarChar(100) NULL,
+  [DepartmentID] VarChar(100) NULL,
+  [DepartmentName] VarChar(100) NULL,
+  [Time] VarChar(100) NULL,
+  [BtypeId] VarChar(100) NULL,
+  [CountNum] VarChar(100) NULL,
+  [Comment] VarChar(100) NULL,
+  [obligate] VarChar(100) NULL,
+  [obligate1] VarChar(100) NULL,
+  [obligate2] VarChar(100) NULL,
+  [obligate3] VarChar(100) NULL,
+  [obligate4] VarChar(100) NULL,
+  [obligate5] VarChar(100) NULL,
+  [obligate6] VarChar(100) NULL,
+  KEY ([Nub])
+);
 -- part: entities
 CREATE TABLE IF NOT EXISTS [CRM_BtypeShared] (
   [ID] INT NOT NULL AUTO_INCREMENT,

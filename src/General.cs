@@ -281,7 +281,7 @@ namespace EVTAVIA
 	}
 
     [Table(Name = "dbo.Belrator_SignCount")]
-    public class Belrator_SignCount
+    public partial class Belrator_SignCount
     {
         private int _Nub;
         /// <summary>

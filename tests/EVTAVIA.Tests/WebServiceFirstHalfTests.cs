@@ -506,5 +506,40 @@ namespace EVTAVIA.Tests
             Assert.True((bool)rows.Single(r => (string)r["Serial"] == "SN-001")["Used"]);
             Assert.False((bool)rows.Single(r => (string)r["Serial"] == "SN-009")["Used"]);
         }
+
+        // AndroidWebSevice.9.asmx.cs
+
+        [Fact]
+        public void BaiduSign_StoresALateCheckInWithItsDeduction()
+        {
+            string emp = "E" + Unique();
+            string sign = "{\"BelratorValue\":[{\"uidstring\":\"U" + Unique() + "\",\"EmployeeID\":\"" + emp + "\",\"Employeenumber\":\"" + emp + "\",\"Signdate\":\"2025-05-06\",\"type\":\"0\",\"typedo\":\"1\",\"Startdate\":\"2025-05-06 09:20:00\",\"LocationInformation\":\"North Road 1\"}]}";
+            Assert.Equal("2", Call("BaiduSign", sign));
+            var rows = (JArray)JObject.Parse(Call("GetBaiduSign", "{\"BelratorValue\":[{\"Employeenumber\":\"" + emp + "\",\"Month\":\"5\",\"Year\":\"2025\"}]}"))["ReturnValue"];
+            Assert.Equal("1", (string)rows.Single()["Late"]);
+            Assert.Equal("20", (string)rows.Single()["Deduction"]);
+        }
+
+        [Fact]
+        public void BaiduSign_AnOnTimeCheckInHasNoDeduction()
+        {
+            string emp = "E" + Unique();
+            Call("BaiduSign", "{\"BelratorValue\":[{\"uidstring\":\"U1\",\"Employeenumber\":\"" + emp + "\",\"Signdate\":\"2025-05-07\",\"type\":\"0\",\"typedo\":\"1\",\"Startdate\":\"2025-05-07 08:55:00\"}]}");
+            var rows = (JArray)JObject.Parse(Call("GetBaiduSign", "{\"BelratorValue\":[{\"Employeenumber\":\"" + emp + "\",\"Month\":\"5\",\"Year\":\"\"}]}"))["ReturnValue"];
+            Assert.Equal("0", (string)rows.Single()["Late"]);
+            Assert.Equal("0", (string)rows.Single()["Deduction"]);
+        }
+
+        [Fact]
+        public void BaiduSign_AnswersTheErrorCodeForNoCheckIn()
+        {
+            Assert.Equal("-70", (string)JObject.Parse(Call("BaiduSign", "{\"BelratorValue\":[]}"))["ReturnValue"]);
+        }
+
+        [Fact]
+        public void GetBaiduSign_GivesNothingForAnotherMonth()
+        {
+            Assert.Empty((JArray)JObject.Parse(Call("GetBaiduSign", "{\"BelratorValue\":[{\"Employeenumber\":\"nobody\",\"Month\":\"1\",\"Year\":\"2025\"}]}"))["ReturnValue"]);
+        }
     }
 }
