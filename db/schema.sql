@@ -605,6 +605,46 @@ CREATE TABLE IF NOT EXISTS [Belrator_SignCount] (
   [obligate6] VarChar(100) NULL,
   KEY ([Nub])
 );
+CREATE TABLE IF NOT EXISTS [WS_UploadImage] (
+  [Id] INT NOT NULL AUTO_INCREMENT,
+  [OwnerID] VARCHAR(100) NULL,
+  [LaunchType] VARCHAR(50) NULL,
+  [PicID] VARCHAR(100) NULL,
+  [Value] TEXT NULL,
+  [UploadTime] VARCHAR(50) NULL,
+  [Flag] VARCHAR(50) NULL,
+  [Size] VARCHAR(50) NULL,
+  [ImageHtmlTag2] VARCHAR(500) NULL,
+  [ImageHtmlTag3] VARCHAR(500) NULL,
+  [Status] VARCHAR(20) NULL,
+  KEY ([Id])
+);
+CREATE TABLE IF NOT EXISTS [WS_UploadImage_list] (
+  [Id] INT NOT NULL AUTO_INCREMENT,
+  [OwnerID] VARCHAR(100) NULL,
+  [LaunchType] VARCHAR(50) NULL,
+  [PicID] VARCHAR(100) NULL,
+  [ImageUrl] VARCHAR(500) NULL,
+  [PictureID] VARCHAR(100) NULL,
+  [FileAdress] VARCHAR(200) NULL,
+  [RecordTime] VARCHAR(50) NULL,
+  [Username] VARCHAR(100) NULL,
+  KEY ([Id])
+);
+CREATE TABLE IF NOT EXISTS [WS_UploadPicture] (
+  [Id] INT NOT NULL AUTO_INCREMENT,
+  [Compno] VARCHAR(100) NULL,
+  [PictureID] VARCHAR(100) NULL,
+  [Picture] LONGTEXT NULL,
+  [FileAddress] VARCHAR(200) NULL,
+  [RecordTime] VARCHAR(50) NULL,
+  KEY ([Id])
+);
+CREATE TABLE IF NOT EXISTS [WS_FileAddress] (
+  [FileAddress] VARCHAR(200) NOT NULL,
+  [ResidentID] VARCHAR(100) NULL,
+  PRIMARY KEY ([FileAddress])
+);
 -- part: entities
 CREATE TABLE IF NOT EXISTS [CRM_BtypeShared] (
   [ID] INT NOT NULL AUTO_INCREMENT,

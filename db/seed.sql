@@ -42,6 +42,9 @@ UPDATE Belrator_BillIndex SET ETypeID_ = 'E02', ETypeName = 'Zhao' WHERE BillNum
 INSERT INTO WS_FuncHidden (UserName, FuncCode) VALUES ('guest', '1948');
 INSERT INTO WS_AppVersion (AppID, Version) VALUES ('OLDAPP', '2.0'), ('STOPPEDAPP', '3.0');
 UPDATE Belrator_Billindex_List SET Serial = 'SN-001,SN-002' WHERE BillNumberID = 'BN2' AND DetailRowID = 1;
+INSERT INTO WS_UploadPicture (Compno, PictureID, Picture, FileAddress, RecordTime) VALUES
+ ('COMP1', 'PIC1', 'iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mNkYPhfDwAChwGA60e6kgAAAABJRU5ErkJggg==', 'SHOP1', '2026-03-05 10:20:30');
+INSERT INTO WS_FileAddress (FileAddress, ResidentID) VALUES ('SHOP1', 'shop1');
 -- part: base
 -- The starting account set (database evtavia) and its starting user: account 1001, password 123456.
 INSERT INTO zt_edition (EDITION_CODE, EDITION_ZH_NAME, PACKAGE_NAME, ENABLED) VALUES ('001', '演示账套', 'evtavia', '2');

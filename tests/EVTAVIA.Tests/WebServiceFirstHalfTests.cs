@@ -541,5 +541,27 @@ namespace EVTAVIA.Tests
         {
             Assert.Empty((JArray)JObject.Parse(Call("GetBaiduSign", "{\"BelratorValue\":[{\"Employeenumber\":\"nobody\",\"Month\":\"1\",\"Year\":\"2025\"}]}"))["ReturnValue"]);
         }
+
+        // AndroidWebSevice.7.asmx.cs
+
+        [Fact]
+        public void UpMoreImage_SavesTheWaitingPicturesUnderOMSFile()
+        {
+            string pic = "P" + Unique();
+            string body = "{\"OwnerID\":\"O1\",\"LaunchType\":\"visit\",\"DataSource\":\"COMP1\",\"Data\":{\"PicID\":\"" + pic + "\",\"PicName\":\"door\",\"Status\":\"1\",\"Username\":\"Li\"}}";
+            Assert.Equal("上传成功", (string)Rows("UpMoreImage", body).Single()["msg"]);
+            var image = Client.GetAsync("OMSFile/UpImage/shop1/door2026-03-05102030.jpg").Result;
+            Assert.True(image.IsSuccessStatusCode);
+            Assert.Equal(new byte[] { 0xFF, 0xD8 }, image.Content.ReadAsByteArrayAsync().Result.Take(2).ToArray());
+        }
+
+        [Fact]
+        public void UpMoreImage_RefusesAPictureUploadedBefore()
+        {
+            string pic = "P" + Unique();
+            string body = "{\"OwnerID\":\"O2\",\"LaunchType\":\"visit\",\"DataSource\":\"COMP1\",\"Data\":{\"PicID\":\"" + pic + "\",\"PicName\":\"shelf\",\"Status\":\"1\"}}";
+            Call("UpMoreImage", body);
+            Assert.Equal("上传失败", (string)Rows("UpMoreImage", body).Single()["msg"]);
+        }
     }
 }
