@@ -2,8 +2,6 @@ using BLL;
 using BLL.Interface;
 using DBUtility;
 using Model;
-using ClassLibraryMD.OperationLogAPP;
-using ClassLibraryMD;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -24,7 +22,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Xml.Serialization;
 using System.IO.Compression;
 using Newtonsoft.Json;
-using Model.Excels;
 using Newtonsoft.Json.Linq;
 
 namespace EVTAVIA
