@@ -563,5 +563,63 @@ namespace EVTAVIA.Tests
             Call("UpMoreImage", body);
             Assert.Equal("上传失败", (string)Rows("UpMoreImage", body).Single()["msg"]);
         }
+
+        // AndroidWebSevice.2.asmx.cs
+
+        // Names the label-print call reads from each report parameter (P_11_3), by position.
+        static readonly string[] PrintParameterNames = ("ODAT Plant|MAT VerificationCode|ODAT_Small OrderNumber|WorkCenter MAT_Small|ZSIZ Section|TARA Equipment|" +
+            "StorageLocation HIGHLIGHT|BatchNumber HIGHLIGHT_Small|BatchDate MAT_1|BTEXT PackingType|NSPPW GrossWeight|BACHNUMBERS Weight|SAFD_FT MinimumPacking|" +
+            "SAFD_GS ReelNumber|SAFD_FT_Small Reel|NLGBHMC3 PreformerCode|ClassGroup NLGBHMC4|PPW FlatBadge|EPPW Specification|ORNAME Bar|SalesCollection ClassGrouping|" +
+            "Label Reel_Num|DateTime BARCODE|Barcode_number State|EQUIPMENT PrintingPersonnel|REELSEQUENCENUMBER|Reel_Num REELSEQUENCENUMBER_H PureWeight|" +
+            "ZMATERIALNUMBER Barcode|BACHNUMBERS_Small|EQUIPMENT_CN").Split('|');
+
+        static string PrintRequest(int seria, string labelNo, string packageId)
+        {
+            var parameters = new JArray();
+            foreach (string names in PrintParameterNames)
+            {
+                var values = new JObject();
+                foreach (string name in names.Split(' '))
+                    values[name] = name == "Reel" ? "2" : name == "Reel_Num" ? "3" : name == "REELSEQUENCENUMBER" ? "1" : name == "ReelNumber" ? "S12" : name + "-v";
+                parameters.Add(new JObject { ["Values"] = new JArray(values) });
+            }
+            var package = new JObject { ["PackageId"] = packageId, ["ManufactureTime"] = "2026-03-01", ["StorageLocation"] = "6000", ["ICode"] = "I1", ["BarCode"] = "BC1" };
+            foreach (string name in "WorkOrderId WorkCenter BatchNumber StoreManagePerson StoreKeeper PackageType PackageGrossWeight PackageNetWeight PackageMiniNumber S_RCode ECatalogueCode CustomerOrderCode Spec Grade PackagePrinterPerson".Split(' '))
+                package[name] = name + "-v";
+            parameters.Add(new JObject { ["Values"] = new JArray(package) });
+            return new JObject
+            {
+                ["Seria"] = new JObject { ["Seria"] = seria, ["No"] = labelNo },
+                ["ReportParameters"] = new JObject { ["RDLC"] = "P_11_3", ["ReportParameter"] = parameters }
+            }.ToString();
+        }
+
+        [Fact]
+        public void UpLoadPrintBelratorBillServer_StoresAndExportsTheLabel()
+        {
+            Assert.Equal("200", (string)Rows("UpLoadPrintBelratorBillServer", PrintRequest(1, "L" + Unique(), "PK" + Unique())).Single()["Code"]);
+        }
+
+        [Fact]
+        public void UpLoadPrintBelratorBillServer_AnswersTheSameForALabelPrintedBefore()
+        {
+            string request = PrintRequest(1, "L" + Unique(), "PK" + Unique());
+            Call("UpLoadPrintBelratorBillServer", request);
+            Assert.Equal("200", (string)Rows("UpLoadPrintBelratorBillServer", request).Single()["Code"]);
+        }
+
+        [Fact]
+        public void UpLoadPrintBelratorBillServer_Answers460ForSerialZero()
+        {
+            Assert.Equal("460", (string)Rows("UpLoadPrintBelratorBillServer", PrintRequest(0, "L" + Unique(), "PK" + Unique())).Single()["Code"]);
+        }
+
+        [Fact]
+        public void UpLoadPrintBelratorBillServer_Answers471ForAPackageInStockAlready()
+        {
+            string package = "PK" + Unique();
+            Call("UpLoadPrintBelratorBillServer", PrintRequest(1, "L" + Unique(), package));
+            Assert.Equal("471", (string)Rows("UpLoadPrintBelratorBillServer", PrintRequest(1, "L" + Unique(), package)).Single()["Code"]);
+        }
     }
 }
