@@ -621,5 +621,18 @@ namespace EVTAVIA.Tests
             Call("UpLoadPrintBelratorBillServer", PrintRequest(1, "L" + Unique(), package));
             Assert.Equal("471", (string)Rows("UpLoadPrintBelratorBillServer", PrintRequest(1, "L" + Unique(), package)).Single()["Code"]);
         }
+
+        // AndroidWebSevice.asmx.cs (ToDataTable is a public helper, not a web method)
+
+        class Line { public string Code { get; set; } public int Qty { get; set; } }
+
+        [Fact]
+        public void ToDataTable_MakesOneColumnPerPropertyAndOneRowPerItem()
+        {
+            var table = AndroidWebSevice.ToDataTable(new System.Collections.Generic.List<Line> { new Line { Code = "A", Qty = 2 }, new Line { Code = "B", Qty = 5 } });
+            Assert.Equal(new[] { "Code", "Qty" }, table.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName).ToArray());
+            Assert.Equal(5, table.Rows[1]["Qty"]);
+            Assert.Equal(0, AndroidWebSevice.ToDataTable(new System.Collections.ArrayList()).Columns.Count);
+        }
     }
 }
