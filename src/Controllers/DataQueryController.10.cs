@@ -7,7 +7,6 @@ using NPOI.HSSF.Util;
 using NPOI.SS.UserModel;
 using RALMEVEL.BLL;
 using RALMEVEL.DBUtility;
-using RALMEVEL.Model;
 
 namespace EVTAVIA.Controllers
 {

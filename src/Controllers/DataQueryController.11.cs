@@ -3,13 +3,10 @@ using System.Collections.Generic;
 using System.Web;
 using System.Web.Mvc;
 using BLL;
-using Maticsoft.DBUtility;
-using Model;
 using EVTAVIA.Code;
 using System.Dynamic;
 using System.Data;
 using CMSDAL;
-using ClassLibraryMD;
 using System.Data.SqlClient;
 using NPOI.SS.UserModel;
 using NPOI.HSSF.UserModel;
@@ -20,7 +17,7 @@ namespace EVTAVIA.Controllers
     /// <summary>
     /// 销售价格报表
     /// </summary>
-    public class DataQueryController : BaseController
+    public partial class DataQueryController : BaseController
     {
         /// <summary>
         /// 销售价格报表导出Excel

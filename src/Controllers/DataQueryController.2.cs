@@ -1,5 +1,4 @@
 using BLL;
-using Model;
 using NPOI.HSSF.UserModel;
 using NPOI.HSSF.Util;
 using System.Data;
@@ -14,7 +13,7 @@ namespace EVTAVIA.Controllers
     /// Back-office controller; this action streams a company's attendance records to staff as a
     /// legacy .xls workbook.
     /// </summary>
-    public class DataQueryController : BaseController
+    public partial class DataQueryController : BaseController
     {
         /// <summary>
         /// 根据条件导出execl表格

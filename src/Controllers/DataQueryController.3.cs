@@ -6,9 +6,7 @@ using System.Data;
 
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using DBUtility;
 using BLL;
-using Model;
 using System.Data.SqlClient;
 using App.Singletons;
 
@@ -16,7 +14,7 @@ namespace EVTAVIA.Controllers {
     /// <summary>
     /// Back-office queries over sign-in records; results are handed to views through ViewData.
     /// </summary>
-    public class DataQueryController : BaseController {
+    public partial class DataQueryController : BaseController {
 
         /// <summary>
         /// Builds the route text for one employee on one day. Each point is latitude, longitude,

@@ -1,6 +1,4 @@
 using BLL;
-using DBUtility;
-using Model;
 using EVTAVIA.Com;
 using Newtonsoft.Json.Linq;
 using System;
@@ -12,7 +10,7 @@ using Newtonsoft.Json;
 
 namespace EVTAVIA.Controllers
 {
-    public class DataQueryController : BaseController
+    public partial class DataQueryController : BaseController
     {
         private const string GroupColumn = "{GroupColumn}";
         private const string LabelColumn = "{LabelColumn}";

@@ -1,7 +1,6 @@
 using System.Web;
 using System.Web.Mvc;
 using System;using System.Linq;using System.Collections.Generic;
-using Model;
 using BLL; 
 using Newtonsoft.Json;
 using System.Data;

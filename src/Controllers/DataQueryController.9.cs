@@ -5,7 +5,6 @@ using System.Linq;
 using System.Web;
 using System.Web.Mvc;
 using BLL;
-using Model;
 using System.Data;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;

@@ -3,20 +3,15 @@ using System.Data;
 using System.Web;
 using System.Web.Mvc;
 using BLL;
-using Model;
-using DBUtility;
 using Newtonsoft.Json;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using NPOI.SS.Util;
 using EVTAVIA.Common;
 using System.Collections.Concurrent;
-using Common;
 using Newtonsoft.Json.Linq;
-using BaseHash;
 using EVTAVIA.ClassLibrary;
 using ICSharpCode.SharpZipLib.Zip;
-using BLL.Interface;
 using System.Dynamic;
 
 namespace EVTAVIA.Controllers
