@@ -202,6 +202,8 @@ CREATE TABLE IF NOT EXISTS [DQ_SaleReportPrice] (
   [Amount] DECIMAL(18,2) NULL,
   [NoTaxAmount] DECIMAL(18,2) NULL,
   [Flag] INT NULL
+);
+
 -- part: entities
 CREATE TABLE IF NOT EXISTS [CRM_BtypeShared] (
   [ID] INT NOT NULL AUTO_INCREMENT,

@@ -45,15 +45,16 @@ namespace BLL
     /// <summary>考勤记录 (GetExeclAttendanceList)</summary>
     public static class attendanceManager
     {
+        /// <summary>company is the account set's database; the rows are those of the user's company.</summary>
         public static DataTable GetList(string company, string stardate, string enddate, string employeeId, int pagesize, int page,
-            ref int totalcount, string user)
+            ref int totalcount, EVTAVIA.CurrentUserInfo user)
         {
             const string where = " from DQ_Attendance where CompCode=@c and (@s='' or date(StartTime)>=@s) and (@e='' or date(StartTime)<=@e)"
                 + " and (@emp='' or EmployeeId=@emp)";
-            object[] args = { "@c", DqDb.Text(company), "@s", DqDb.Text(stardate), "@e", DqDb.Text(enddate), "@emp", DqDb.Text(employeeId),
+            object[] args = { "@c", DqDb.Text(user.CompCode), "@s", DqDb.Text(stardate), "@e", DqDb.Text(enddate), "@emp", DqDb.Text(employeeId),
                 "@take", pagesize, "@skip", DqDb.Skip(pagesize, page) };
-            totalcount = DqDb.Count(null, "select count(*)" + where, args);
-            return DqDb.Query(null, "select Name, StartTime, LocalUserId" + where + " order by StartTime, ID limit @take offset @skip", args);
+            totalcount = DqDb.Count(company, "select count(*)" + where, args);
+            return DqDb.Query(company, "select Name, StartTime, LocalUserId" + where + " order by StartTime, ID limit @take offset @skip", args);
         }
     }
 
@@ -188,11 +189,25 @@ namespace BLL
         }
     }
 
+    /// <summary>The logged-in user and company of a controller's request.</summary>
+    public static class BLLCom
+    {
+        public static EVTAVIA.CurrentUserInfo GetUser(System.Web.Mvc.Controller controller)
+        {
+            return EVTAVIA.CurrentUserInfo.Get(controller.HttpContext);
+        }
+
+        public static string GetCompanyID(System.Web.Mvc.Controller controller)
+        {
+            return GetUser(controller).CompCode;
+        }
+    }
+
     /// <summary>人员考勤统计</summary>
     public class RptUserKaoQin
     {
         /// <summary>field and groupby are the select list and group clause the page gives; table alias I.</summary>
-        public DataTable GetUserKaoQin(string user, string loginid, string aStrDate, string aEndDate, string strWhere, int pageSize, int page,
+        public DataTable GetUserKaoQin(EVTAVIA.CurrentUserInfo user, string loginid, string aStrDate, string aEndDate, string strWhere, int pageSize, int page,
             ref int recordCount, string field, string groupby, string companyId)
         {
             string from = " from DQ_UserKaoQin I where I.CompanyID=@c and (@l='' or I.LoginID=@l) and (@s='' or I.InDate>=@s) and (@e='' or I.InDate<=@e) and "
@@ -204,7 +219,7 @@ namespace BLL
         }
 
         /// <summary>Sign-in (aFlag "in") or sign-out ("out") photos of one person on one day.</summary>
-        public DataTable GetInOutImg(string user, string loginID, string aQDate, string aFlag, string companyId)
+        public DataTable GetInOutImg(EVTAVIA.CurrentUserInfo user, string loginID, string aQDate, string aFlag, string companyId)
         {
             return DqDb.Query(null, "select LoginID, UserName, InDate, InTime, Flag, ImgUrl from DQ_UserKaoQin where CompanyID=@c and LoginID=@l and InDate=@d and Flag=@f order by InTime",
                 "@c", DqDb.Text(companyId), "@l", DqDb.Text(loginID), "@d", DqDb.Text(aQDate), "@f", DqDb.Text(aFlag));
@@ -214,7 +229,7 @@ namespace BLL
     /// <summary>人员列表</summary>
     public class SysUser
     {
-        public DataTable GetUserList(string user, string companyId)
+        public DataTable GetUserList(EVTAVIA.CurrentUserInfo user, string companyId)
         {
             return DqDb.Query(null, "select LoginID as UserID, max(UserName) as UserName from DQ_UserKaoQin where CompanyID=@c group by LoginID order by LoginID",
                 "@c", DqDb.Text(companyId));
@@ -224,7 +239,7 @@ namespace BLL
     /// <summary>退换货入库单与退换货出库单</summary>
     public class RptStRdRecord
     {
-        public DataTable GetCusPtypeStockcs(string user, string startTime, string endTime, string cusid, string empid, int pageSize, int page,
+        public DataTable GetCusPtypeStockcs(EVTAVIA.CurrentUserInfo user, string startTime, string endTime, string cusid, string empid, int pageSize, int page,
             ref int num, string companyId)
         {
             const string where = " from DQ_StRdRecord where CompanyID=@c and (@s='' or BillDate>=@s) and (@e='' or BillDate<=@e)"
@@ -287,9 +302,9 @@ namespace EVTAVIA.Com
     /// <summary>Position log of one employee on one day (ShowSignDetailMap).</summary>
     public static class bll_md_SignLog
     {
-        public static DataTable GetSignPath(object currentUser, string employeeid, string time, string orgId)
+        public static DataTable GetSignPath(EVTAVIA.CurrentUserInfo currentUser, string employeeid, string time, string orgId)
         {
-            return DqDb.Query(null, "select PositionTime, X, Y, PlaceName as [{GroupColumn}], Remark as [{LabelColumn}], Address as [{DetailColumn}]"
+            return DqDb.Query(currentUser.DBName, "select PositionTime, X, Y, PlaceName as [{GroupColumn}], Remark as [{LabelColumn}], Address as [{DetailColumn}]"
                 + " from DQ_SignLog where OrgId=@o and EmployeeId=@e and date(PositionTime)=@d order by PositionTime, ID",
                 "@o", DqDb.Text(orgId), "@e", DqDb.Text(employeeid), "@d", DqDb.Text(time));
         }
@@ -312,6 +327,32 @@ namespace EVTAVIA.ClassLibrary
         public static int GetTotalByTimeNV(string userId)
         {
             return DqDb.Count(null, "select count(*) from DQ_VisitImage where UserID=@u", "@u", DqDb.Text(userId));
+        }
+    }
+}
+
+namespace EVTAVIA.BLL
+{
+    /// <summary>出勤明细 (Bll.Reports)</summary>
+    public class AttendanceReports
+    {
+        public DataTable GetEmployeeList(EVTAVIA.CurrentUserInfo user)
+        {
+            return DqDb.Query(user.DBName, "select EmployeeId, max(Name) as Name from DQ_Attendance where CompCode=@c group by EmployeeId order by EmployeeId",
+                "@c", DqDb.Text(user.CompCode));
+        }
+
+        /// <summary>zt is the attendance state (dutyState); empty for all.</summary>
+        public DataTable GetAttendanceDetailList(string stardate, string enddate, string employeeId, string zt, int pagesize, int page,
+            out int recordcount, EVTAVIA.CurrentUserInfo user)
+        {
+            const string where = " from DQ_Attendance where CompCode=@c and (@s='' or date(StartTime)>=@s) and (@e='' or date(StartTime)<=@e)"
+                + " and (@emp='' or EmployeeId=@emp) and (@zt='' or dutyState=@zt)";
+            object[] args = { "@c", DqDb.Text(user.CompCode), "@s", DqDb.Text(stardate), "@e", DqDb.Text(enddate), "@emp", DqDb.Text(employeeId),
+                "@zt", DqDb.Text(zt), "@take", pagesize, "@skip", DqDb.Skip(pagesize, page) };
+            recordcount = DqDb.Count(user.DBName, "select count(*)" + where, args);
+            return DqDb.Query(user.DBName, "select EmployeeId, Name, Jobnumber, dutyState, onworktime, offworktime, lxdkab, jst, jsx, gst, gsx, StartTime"
+                + where + " order by StartTime, ID limit @take offset @skip", args);
         }
     }
 }

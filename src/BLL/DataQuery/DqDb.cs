@@ -14,7 +14,13 @@ namespace EVTAVIA.BLL
 
         static StandInConnection Connect(string conn)
         {
-            return string.IsNullOrEmpty(conn) ? StandInConnection.ForDatabase(MainDb) : new StandInConnection(conn);
+            // a connection string, a database name, or nothing for the logged-in user's account set
+            if (string.IsNullOrEmpty(conn))
+            {
+                EVTAVIA.CurrentUserInfo u = EVTAVIA.CurrentUserInfo.Current;
+                return StandInConnection.ForDatabase(u == null || string.IsNullOrEmpty(u.DBName) ? MainDb : u.DBName);
+            }
+            return conn.Contains("=") ? new StandInConnection(conn) : StandInConnection.ForDatabase(conn);
         }
 
         static StandInCommand Command(StandInConnection c, string sql, object[] args)
