@@ -120,7 +120,7 @@ namespace CMSDAL
 
 namespace EVTAVIA.Common
 {
-    public static class Tools
+    public partial class Tools
     {
         /// <summary>1 when the value is given, else 0.</summary>
         public static int CheckBtype(string value)
@@ -130,7 +130,7 @@ namespace EVTAVIA.Common
     }
 
     /// <summary>Texts of the member-card exports: condition pieces, sheet and column titles.</summary>
-    public static class Message
+    public partial class Message
     {
         public const string msg_store_condition1 = " and BTypeId='";
         public const string msg_store_condition2 = " and LoginID='";
