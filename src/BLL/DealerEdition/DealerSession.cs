@@ -1,0 +1,46 @@
+using System.Data;
+using System.Web;
+
+namespace BLL
+{
+    /// <summary>
+    /// The dealer that the signed-in user works for: the user's row in Belrator_DealersUser
+    /// (LoginID = the login name). Every dealer-edition view of the current user reads it.
+    /// </summary>
+    public class DealerSession
+    {
+        public long Num { get; set; }
+        public string LoginID { get; set; }
+        public string LoginName { get; set; }
+        public string TypeID { get; set; }
+        public string STypeID { get; set; }
+        public string ETypeID { get; set; }
+        public string FullName { get; set; }
+
+        /// <summary>The login name of the current request ("" when nobody is signed in).</summary>
+        public static string LoginNameOfRequest()
+        {
+            HttpContext ctx = HttpContext.Current;
+            if (ctx == null || ctx.User == null || ctx.User.Identity == null) return string.Empty;
+            return ctx.User.Identity.Name ?? string.Empty;
+        }
+
+        /// <summary>The current user's dealer row; an empty one when the user has none.</summary>
+        public static DealerSession Current()
+        {
+            string login = LoginNameOfRequest();
+            DealerSession s = new DealerSession { LoginID = login, LoginName = login, TypeID = "", STypeID = "", ETypeID = "", FullName = "" };
+            if (login.Length == 0) return s;
+            DataTable dt = DealerDb.Query("SELECT Num, LoginID, LoginName, TypeID_, STypeID_, ETypeID_, FullName FROM Belrator_DealersUser WHERE LoginID=@login AND IFNULL(Deleted,0)=0", "@login", login);
+            if (dt.Rows.Count == 0) return s;
+            DataRow r = dt.Rows[0];
+            s.Num = System.Convert.ToInt64(r["Num"]);
+            s.LoginName = r["LoginName"].ToString();
+            s.TypeID = r["TypeID_"].ToString();
+            s.STypeID = r["STypeID_"].ToString();
+            s.ETypeID = r["ETypeID_"].ToString();
+            s.FullName = r["FullName"].ToString();
+            return s;
+        }
+    }
+}
