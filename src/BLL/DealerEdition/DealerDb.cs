@@ -4,7 +4,7 @@ using SqlServerStandIn;
 namespace BLL
 {
     /// <summary>Reads and writes the dealer-edition tables through the SQL Server stand-in.</summary>
-    internal static class DealerDb
+    public static class DealerDb
     {
         public const string MainDb = "evtavia";
 
