@@ -13,7 +13,7 @@ using System.Text;
 
 namespace EVTAVIA.Controllers
 {
-    public class DealerEditionController : BaseController
+    public partial class DealerEditionController : BaseController
     {
 
         public ActionResult GetDealerRegistrInfo(int pagesize, int page)
@@ -70,11 +70,11 @@ namespace EVTAVIA.Controllers
 
         private string readataVirual()
         {
-            string filePath = HttpContext.Current.Server.MapPath("~/");
+            string filePath = System.Web.HttpContext.Current.Server.MapPath("~/");
             char[] cArray = new char[1];
             cArray[0] = '\\';
             string Path = filePath.TrimEnd(cArray);
-            string rootPath = HttpContext.Current.Server.MapPath("/");
+            string rootPath = System.Web.HttpContext.Current.Server.MapPath("/");
             char[] chArray2 = new char[1];
             chArray2[0] = '\\';
             string FileName = rootPath.TrimEnd(chArray2);

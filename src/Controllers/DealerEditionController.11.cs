@@ -24,7 +24,7 @@ namespace EVTAVIA.Controllers
             XmlDocument xml = new XmlDocument();
             // Both lists reload the XML file on every call. The file path is the mapped ChCon3432
             // folder followed by the ProvinceCityXml name.
-            ProvinceCity.Load(xml, HttpContext.Current.Server.MapPath(ConfigHelper.ChCon3432) + ConfigHelper.ProvinceCityXml);
+            ProvinceCity.Load(xml, System.Web.HttpContext.Current.Server.MapPath(ConfigHelper.ChCon3432) + ConfigHelper.ProvinceCityXml);
             XmlNode nd = xml.SelectSingleNode("//ChinaProvinces");
             // Each child's inner text serves as both id and name, so a city lookup must send that
             // same text as pid.
@@ -45,7 +45,7 @@ namespace EVTAVIA.Controllers
         {
             XmlDocument xml = new XmlDocument();
             List<City> alllist = new List<City>();
-            ProvinceCity.Load(xml, HttpContext.Current.Server.MapPath(ConfigHelper.ChCon3432) + ConfigHelper.ProvinceCityXml);
+            ProvinceCity.Load(xml, System.Web.HttpContext.Current.Server.MapPath(ConfigHelper.ChCon3432) + ConfigHelper.ProvinceCityXml);
             string pidValue = pid ?? string.Empty;
             XmlNodeList nl = xml.SelectNodes("//ChinaProvinces/Province");
             foreach (XmlNode node1 in nl)
@@ -136,10 +136,10 @@ namespace EVTAVIA.Controllers
         /// <returns></returns>
         public ActionResult GetDealerLoginInfo(string username, string telxno, string telnumber, string telno, int pagesize, int page)
         {
-            string keys = HttpContext.Current.Server.MapPath(ConfigHelper.ChCon3432);
+            string keys = System.Web.HttpContext.Current.Server.MapPath(ConfigHelper.ChCon3432);
             char[] betchar ={ (char)35 };//#
             string MDKeyStr = keys.TrimEnd(betchar);
-            string keys2 = HttpContext.Current.Server.MapPath(ConfigHelper.Const2034);
+            string keys2 = System.Web.HttpContext.Current.Server.MapPath(ConfigHelper.Const2034);
             char[] betchar2 ={ (char)95 };//_
             string Tablenamestr = keys2.TrimEnd(betchar2);
 
@@ -185,10 +185,10 @@ namespace EVTAVIA.Controllers
         public ActionResult jiebang(string jiebangstring)
         {
             string Shiqujingli = "";
-            string keys = HttpContext.Current.Server.MapPath(ConfigHelper.ChCon3432);
+            string keys = System.Web.HttpContext.Current.Server.MapPath(ConfigHelper.ChCon3432);
             char[] betchar ={ (char)35 };//#
             string MDKeyStr = keys.TrimEnd(betchar);
-            string keys2 = HttpContext.Current.Server.MapPath(ConfigHelper.Const2034);
+            string keys2 = System.Web.HttpContext.Current.Server.MapPath(ConfigHelper.Const2034);
             char[] betchar2 ={ (char)95 };//_
             string Tablenamestr = keys2.TrimEnd(betchar2);
 

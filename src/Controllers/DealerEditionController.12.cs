@@ -1,8 +1,5 @@
-using BLL.DeviceMC;
 using BLL.UserGL;
 using Model;
-using Model.DeviceMC;
-using Model.UserGL;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using System;
@@ -35,7 +32,7 @@ namespace EVTAVIA.Controllers
             parameters.Add("INTERNAL_DZ_TYPE", state);//工单操作类型	是 1、升级(审批通过）2、驳回（不通过） 3、升级（不经审批）
             parameters.Add("Pol_Code", "");
 
-            string url = "http://203.0.113.10:8083/RALMEVELWebService.asmx/DZ_CUST_Sale_Work_List";
+            string url = System.Configuration.ConfigurationManager.AppSettings["RALMEVELWebServiceUrl"];
             //调用发送请求              
             XmlDocument xmlResult = SendDataToServer.XHttpPostSoap(url, "http://tempuri.org/", parameters);
             XmlNodeList listnodes = null;

@@ -1,23 +1,14 @@
 using System;
 using System.Web;
 using System.Web.Mvc;
-using Util.Filter;
 using Model;
-using Model.WLJes;
 using EVTAVIA.Models;
 using DBUtility;
 using BLL;
-using BLL.WLJes;
 using System.IO;
 using Newtonsoft.Json;
-using UpdateInvoiceService;
-using EVTAVIA.EVTAVIAWebService;
 using System.Web.Script.Serialization;
-using EVTAVIA.WLTGJUSerWebService;
-using ClassLibraryMD;
 using System.Data.SqlClient;
-using Msg.Model;
-using Util;
 
 namespace EVTAVIA.Controllers
 {
@@ -31,8 +22,8 @@ namespace EVTAVIA.Controllers
         {
             try
             {
-                System.Web.HttpFileCollection files = Request.Files; //用来获取批量上传的文件
-                System.Web.HttpPostedFile file = files["Filedata"];//获取上传的文件
+                System.Web.HttpFileCollectionBase files = Request.Files; //用来获取批量上传的文件
+                System.Web.HttpPostedFileBase file = files["Filedata"];//获取上传的文件
                 if (file.ContentLength > 0)
                 {
                     var ContentLength = file.ContentLength;

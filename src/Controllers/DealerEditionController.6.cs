@@ -1,15 +1,10 @@
-using C = DBUtility.ModelHandler<Model.minguo_dealer_producer>;
-using Main.WebApp.Utils;
 using System;
 using System.Web;
 using System.Web.Mvc;
 using Model;
 using BLL;
 using System.Data.OleDb;
-using BLL.Print;
 using Newtonsoft.Json;
-using JQGridHelperNamespace;
-using Main;
 using NPOI.SS.UserModel;
 using NPOI.XSSF.UserModel;
 using NPOI.HSSF.UserModel;
@@ -17,7 +12,6 @@ using System.Web.UI;
 using Microsoft.SqlServer.Server;
 using System.Data.SqlClient;
 using DBUtility;
-using Main.LN;
 using System.Dynamic;
 using System.Linq.Expressions;
 

@@ -5,7 +5,6 @@ using System.Web;
 using System.Web.Mvc;
 
 using EVTAVIA.Models;
-using EVTAVIA.CalculateTable;
 using System.Data;
 using EVTAVIA.Common;
 using Model;
@@ -13,20 +12,15 @@ using DBUtility;
 using System.Data.SqlClient;
 using NPOI.HSSF.UserModel;
 using Excel = NPOI.SS.UserModel;
-using EVTAVIA.Common.Parameter;
-using EVTAVIA.Common.TransManagement;
-using EVTAVIA.Common.Export;
 using Newtonsoft.Json;
 using NPOI.HSSF.Util;
-using EVTAVIA.Jobs;
 using BLL.Business;
-using BLL.Business.QLWD;
 
 namespace EVTAVIA.Controllers {
     /// <summary>
     /// 经销商
     /// </summary>
-    public class DealerEditionController : BaseController {
+    public partial class DealerEditionController : BaseController {
         /// <summary>
         /// 修改经销商权限
         /// </summary>

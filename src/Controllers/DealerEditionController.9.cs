@@ -9,7 +9,7 @@ using BLL;
 
 namespace EVTAVIA.Controllers
 {
-    public class DealerEditionController : BaseController
+    public partial class DealerEditionController : BaseController
     {
         /// <summary>
         /// 车商版详情权限配置

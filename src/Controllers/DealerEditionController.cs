@@ -9,7 +9,7 @@ using DBUtility;
 
 namespace EVTAVIA.Controllers
 {
-	public class DealerEditionController : BaseController
+	public partial class DealerEditionController : BaseController
 	{
 		private JsonHelper DataToJson = new JsonHelper();
 

@@ -6,7 +6,15 @@ namespace BLL
     /// <summary>Reads and writes the dealer-edition tables through the SQL Server stand-in.</summary>
     public static class DealerDb
     {
-        public const string MainDb = "evtavia";
+        /// <summary>The signed-in user's account-set database (evtavia without a login).</summary>
+        public static string MainDb
+        {
+            get
+            {
+                EVTAVIA.CurrentUserInfo u = EVTAVIA.CurrentUserInfo.Current;
+                return u == null || string.IsNullOrEmpty(u.DBName) ? "evtavia" : u.DBName;
+            }
+        }
 
         static StandInCommand Command(StandInConnection cn, string sql, object[] args)
         {

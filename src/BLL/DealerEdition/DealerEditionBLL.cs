@@ -39,6 +39,12 @@ namespace Bussiness
                 "@up", upId ?? "", "@a", (accountId ?? "").ToString(), "@y", loginY ?? "", "@m", userM ?? "") > 0;
         }
 
+        /// <summary>Unbinds the device registration guid from its user.</summary>
+        public static bool Jiebang(string guid)
+        {
+            return DealerDb.Execute("UPDATE Belrator_DealersRegisterUser SET UpID='' WHERE Guid=@g", "@g", guid ?? "") > 0;
+        }
+
         /// <summary>Unbinds the device registration W (its Guid): its UpID becomes upId.</summary>
         public static bool SearchGetDealerLoginInfoBysystemid(object accountId, string guidW, string upId, string curUrl)
         {

@@ -120,4 +120,12 @@ namespace EVTAVIA.Common
             return 1;
         }
     }
+
+    public static class Result
+    {
+        public static EVTAVIA.AjaxTableResult<T> InitAjaxResult<T>()
+        {
+            return new EVTAVIA.AjaxTableResult<T>();
+        }
+    }
 }

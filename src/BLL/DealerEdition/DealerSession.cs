@@ -1,11 +1,10 @@
 using System.Data;
-using System.Web;
 
 namespace BLL
 {
     /// <summary>
     /// The dealer that the signed-in user works for: the user's row in Belrator_DealersUser
-    /// (LoginID = the login name). Every dealer-edition view of the current user reads it.
+    /// (LoginID = the login account). Every dealer-edition view of the current user reads it.
     /// </summary>
     public class DealerSession
     {
@@ -16,13 +15,13 @@ namespace BLL
         public string STypeID { get; set; }
         public string ETypeID { get; set; }
         public string FullName { get; set; }
+        public string UserName { get { return LoginName; } }
 
-        /// <summary>The login name of the current request ("" when nobody is signed in).</summary>
+        /// <summary>The login account (zt_user.USER_CODE) of the current request ("" when nobody is signed in).</summary>
         public static string LoginNameOfRequest()
         {
-            HttpContext ctx = HttpContext.Current;
-            if (ctx == null || ctx.User == null || ctx.User.Identity == null) return string.Empty;
-            return ctx.User.Identity.Name ?? string.Empty;
+            EVTAVIA.CurrentUserInfo u = EVTAVIA.CurrentUserInfo.Current;
+            return u == null ? string.Empty : (u.UserCode ?? string.Empty);
         }
 
         /// <summary>The current user's dealer row; an empty one when the user has none.</summary>
