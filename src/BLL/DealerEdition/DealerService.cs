@@ -31,12 +31,12 @@ namespace BLL
             return DealerDb.Execute("DELETE FROM DealerLogo WHERE ClientCode=@c", "@c", s.TypeID) > 0;
         }
 
-        /// <summary>Writes each setting as a Belrator_DealersSysdata row of the user's store and operator.</summary>
+        /// <summary>Writes each setting as a Belrator_DealersSysdata row of the user's store (Feld1) and operator (Feld2).</summary>
         public bool SaveUserConfiguration(string store, string usePriceTrack, string ifNewDataUpdate, string dpriceW,
             string price, string userPower, string feld3, string comment, object currentUser)
         {
-            DealerSession s = DealerSession.Current();
-            if (s.Num == 0) return false;
+            EVTAVIA.CurrentUserInfo user = currentUser as EVTAVIA.CurrentUserInfo;
+            if (user == null) return false;
             string[][] values =
             {
                 new[] { "store", store }, new[] { "usePriceTrack", usePriceTrack }, new[] { "ifNewDataUpdate", ifNewDataUpdate },
@@ -47,11 +47,11 @@ namespace BLL
             {
                 string now = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                 int u = DealerDb.Execute("UPDATE Belrator_DealersSysdata SET TypeValues=@v, xiwamaxtime=@t, Feld3=@f3, Comment=@cm WHERE TypeClass=@k AND Feld1=@store AND Feld2=@op AND IFNULL(Deleted,0)=0",
-                    "@v", kv[1] ?? "", "@t", now, "@f3", feld3 ?? "", "@cm", comment ?? "", "@k", kv[0], "@store", s.STypeID, "@op", s.ETypeID);
+                    "@v", kv[1] ?? "", "@t", now, "@f3", feld3 ?? "", "@cm", comment ?? "", "@k", kv[0], "@store", user.StoresID, "@op", user.Operator);
                 if (u == 0)
                 {
                     u = DealerDb.Execute("INSERT INTO Belrator_DealersSysdata (TypeClass, TypeName, TypeValues, Deleted, xiwamaxtime, Feld1, Feld2, Feld3, Comment) VALUES (@k, @k, @v, 0, @t, @store, @op, @f3, @cm)",
-                        "@k", kv[0], "@v", kv[1] ?? "", "@t", now, "@store", s.STypeID, "@op", s.ETypeID, "@f3", feld3 ?? "", "@cm", comment ?? "");
+                        "@k", kv[0], "@v", kv[1] ?? "", "@t", now, "@store", user.StoresID, "@op", user.Operator, "@f3", feld3 ?? "", "@cm", comment ?? "");
                 }
                 n += u;
             }

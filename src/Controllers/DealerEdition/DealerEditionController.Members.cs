@@ -155,6 +155,27 @@ namespace EVTAVIA.Controllers
             string[] parts = (jiebangstring ?? "").Split(',');
             return parts.Length > 1 && DealerEditionBLL.Jiebang(parts[1]);
         }
+
+        /// <summary>
+        /// The dealer back office's user cookie cmsuser (see AtCmsdBLL): ABC = "login,direct superior",
+        /// guuid = "login,dealer". Made for the signed-in user when the browser has none.
+        /// </summary>
+        protected override void OnActionExecuting(ActionExecutingContext filterContext)
+        {
+            if (Request.Cookies["cmsuser"] == null && CurrentUser != null)
+            {
+                DealerSession s = DealerSession.Current();
+                string superior = Convert.ToString(DealerDb.Scalar("SELECT loginuserid FROM Belrator_DealersUser WHERE LoginID=@l", "@l", s.LoginID));
+                HttpCookie cookie = new HttpCookie("cmsuser", AtCmsdBLL.Encrypt(new Dictionary<string, string>
+                {
+                    { "ABC", s.LoginID + "," + superior }, { "guuid", s.LoginID + "," + s.TypeID }
+                }));
+                cookie.HttpOnly = true;
+                Request.Cookies.Add(cookie);
+                Response.Cookies.Add(cookie);
+            }
+            base.OnActionExecuting(filterContext);
+        }
     }
 
     public class DealerAccountInfo
