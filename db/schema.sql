@@ -270,6 +270,9 @@ CREATE TABLE IF NOT EXISTS [DealerSaleAllocation] (
   [UpUser] VARCHAR(100) NULL,
   [UpdateTime] DATETIME NULL,
   PRIMARY KEY ([Num])
+);
+-- end of part: dealer
+
 -- part: entities
 CREATE TABLE IF NOT EXISTS [CRM_BtypeShared] (
   [ID] INT NOT NULL AUTO_INCREMENT,

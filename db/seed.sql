@@ -45,3 +45,4 @@ INSERT INTO Notice (GJSID, Title, Type, Content, CityName, Remark, StartTime, En
  ('N-0001', '元旦放假通知', '公告', '1月1日放假一天。', '广州市', '', '2026-12-01 00:00:00', '2027-01-02 00:00:00', '1001', '2026-12-01 09:00:00', '2', '127.0.0.1', 0);
 INSERT INTO NoticeRead (GJSID, UserId, CompanyCode, IsRead, ReadTime) VALUES ('N-0001', '1', '001', '1', '2026-12-02 10:00:00');
 INSERT INTO DealerSaleAllocation (Guid, UserCode, State, UpUser, UpdateTime) VALUES ('G-0001', '1001', '1', '', '2026-12-01 09:00:00');
+-- end of part: dealer

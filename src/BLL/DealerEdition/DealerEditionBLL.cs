@@ -83,7 +83,7 @@ namespace EVTAVIA.DBUtility
         public const string ChCon3432 = "~/App_Data/xml/";
         public const string ProvinceCityXml = "ProvinceCity.xml";
         public const string Const2034 = "~/App_Data/";
-        public const string ChCon3437 = "App_Data";
+        public const string ChCon3437 = "#";
         public const string BllEqual = "";
         public const string OperationType5 = "5";
         public const string RelieveSucceedText = "解绑成功";

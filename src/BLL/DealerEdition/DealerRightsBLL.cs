@@ -111,13 +111,13 @@ namespace EVTAVIA.Common
 
     public static class StringUtils
     {
-        /// <summary>A rights flag as 0 or 1 (null, empty and 0/false give 0).</summary>
+        /// <summary>A rights value (an id or a flag) as a number: true gives 1; null, empty and text that is no number give 0.</summary>
         public static int RightsInt(object value)
         {
             if (value == null || value == DBNull.Value) return 0;
-            string s = value.ToString().Trim();
-            if (s == "" || s == "0" || s.Equals("false", StringComparison.OrdinalIgnoreCase)) return 0;
-            return 1;
+            if (value is bool) return (bool)value ? 1 : 0;
+            int n;
+            return int.TryParse(value.ToString().Trim(), out n) ? n : 0;
         }
     }
 
