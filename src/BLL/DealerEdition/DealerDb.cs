@@ -46,6 +46,12 @@ namespace BLL
             }
         }
 
+        /// <summary>LINQ to SQL over the same database, for the tables that entity classes map.</summary>
+        public static System.Data.Linq.DataContext Context()
+        {
+            return new System.Data.Linq.DataContext(StandInConnection.ForDatabase(MainDb));
+        }
+
         public static int Execute(string sql, params object[] args)
         {
             return ExecuteDb(MainDb, sql, args);

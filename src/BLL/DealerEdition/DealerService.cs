@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.Linq;
 using System.Linq;
+using EVTAVIA;
 
 namespace BLL
 {
@@ -42,20 +44,27 @@ namespace BLL
                 new[] { "store", store }, new[] { "usePriceTrack", usePriceTrack }, new[] { "ifNewDataUpdate", ifNewDataUpdate },
                 new[] { "dpriceW", dpriceW }, new[] { "price", price }, new[] { "UserPower", userPower }
             };
-            int n = 0;
-            foreach (string[] kv in values)
+            string now = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            using (DataContext ctx = DealerDb.Context())
             {
-                string now = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-                int u = DealerDb.Execute("UPDATE Belrator_DealersSysdata SET TypeValues=@v, xiwamaxtime=@t, Feld3=@f3, Comment=@cm WHERE TypeClass=@k AND Feld1=@store AND Feld2=@op AND IFNULL(Deleted,0)=0",
-                    "@v", kv[1] ?? "", "@t", now, "@f3", feld3 ?? "", "@cm", comment ?? "", "@k", kv[0], "@store", user.StoresID, "@op", user.Operator);
-                if (u == 0)
+                Table<Belrator_DealersSysdata> table = ctx.GetTable<Belrator_DealersSysdata>();
+                List<Belrator_DealersSysdata> rows = table.Where(r => r.Feld1 == user.StoresID && r.Feld2 == user.Operator && (r.Deleted ?? 0) == 0).ToList();
+                foreach (string[] kv in values)
                 {
-                    u = DealerDb.Execute("INSERT INTO Belrator_DealersSysdata (TypeClass, TypeName, TypeValues, Deleted, xiwamaxtime, Feld1, Feld2, Feld3, Comment) VALUES (@k, @k, @v, 0, @t, @store, @op, @f3, @cm)",
-                        "@k", kv[0], "@v", kv[1] ?? "", "@t", now, "@store", user.StoresID, "@op", user.Operator, "@f3", feld3 ?? "", "@cm", comment ?? "");
+                    Belrator_DealersSysdata row = rows.FirstOrDefault(r => r.TypeClass == kv[0]);
+                    if (row == null)
+                    {
+                        row = new Belrator_DealersSysdata { TypeClass = kv[0], TypeName = kv[0], Deleted = 0, Feld1 = user.StoresID, Feld2 = user.Operator };
+                        table.InsertOnSubmit(row);
+                    }
+                    row.TypeValues = kv[1] ?? "";
+                    row.xiwamaxtime = now;
+                    row.Feld3 = feld3 ?? "";
+                    row.Comment = comment ?? "";
                 }
-                n += u;
+                ctx.SubmitChanges();
             }
-            return n == values.Length;
+            return true;
         }
 
         /// <summary>The users of the signed-in user's dealer.</summary>
@@ -66,32 +75,49 @@ namespace BLL
                 "@t", s.TypeID);
         }
 
+        /// <summary>Changes the dealer's users of the ids; gives how many there were.</summary>
+        static int Change(IEnumerable<long> ids, Action<Belrator_DealersUser> change)
+        {
+            string dealer = DealerSession.Current().TypeID;
+            List<long> list = ids.ToList();
+            using (DataContext ctx = DealerDb.Context())
+            {
+                List<Belrator_DealersUser> users = ctx.GetTable<Belrator_DealersUser>().Where(u => u.TypeID_ == dealer && list.Contains(u.Num)).ToList();
+                foreach (Belrator_DealersUser u in users) change(u);
+                ctx.SubmitChanges();
+                return users.Count;
+            }
+        }
+
+        static IEnumerable<long> Ids(string ids)
+        {
+            foreach (string part in (ids ?? "").Split(','))
+            {
+                long n;
+                if (long.TryParse(part.Trim(), out n)) yield return n;
+            }
+        }
+
         /// <summary>Sets whether the user may add registrations (loginset).</summary>
         public int AddLoginSet(string id, string isStop, object currentUser)
         {
-            DealerSession s = DealerSession.Current();
-            return DealerDb.Execute("UPDATE Belrator_DealersUser SET loginset=@v WHERE Num=@id AND TypeID_=@t",
-                "@v", isStop ?? "", "@id", id, "@t", s.TypeID);
+            return Change(Ids(id), u => u.loginset = isStop ?? "");
         }
 
         /// <summary>Stops or restarts the user's login.</summary>
         public int LoginSetAndIsStop(string id, string isStop, object currentUser)
         {
-            DealerSession s = DealerSession.Current();
             int stop;
             int.TryParse(isStop, out stop);
-            return DealerDb.Execute("UPDATE Belrator_DealersUser SET IsStop=@v WHERE Num=@id AND TypeID_=@t",
-                "@v", stop, "@id", id, "@t", s.TypeID);
+            return Change(Ids(id), u => u.IsStop = stop);
         }
 
         /// <summary>Deletes (state 1) or restores (state 0) the account.</summary>
         public int DelDealerEdition(string state, string id, object currentUser)
         {
-            DealerSession s = DealerSession.Current();
             int deleted;
             int.TryParse(state, out deleted);
-            return DealerDb.Execute("UPDATE Belrator_DealersUser SET Deleted=@v WHERE Num=@id AND TypeID_=@t",
-                "@v", deleted, "@id", id, "@t", s.TypeID);
+            return Change(Ids(id), u => u.Deleted = deleted);
         }
 
         public DataTable GetDealerUsers(string ids, object currentUser)
@@ -106,22 +132,15 @@ namespace BLL
         public int SetDealerUsers(DataTable users, object currentUser)
         {
             DealerSession s = DealerSession.Current();
-            int n = 0;
-            foreach (DataRow r in users.Rows)
-            {
-                n += DealerDb.Execute("UPDATE Belrator_DealersUser SET loginuserid=@uid, loginusername=@uname WHERE Num=@num",
-                    "@uid", s.LoginID, "@uname", s.LoginName, "@num", r["Num"]);
-            }
-            return n;
+            List<long> ids = new List<long>();
+            foreach (DataRow r in users.Rows) ids.Add(Convert.ToInt64(r["Num"]));
+            return Change(ids, u => { u.loginuserid = s.LoginID; u.loginusername = s.LoginName; });
         }
 
         /// <summary>Moves the given users to the store nextId.</summary>
         public int SetNextDealerUsers(string ids, string nextId, object currentUser)
         {
-            DealerSession s = DealerSession.Current();
-            List<object> args = new List<object> { "@t", s.TypeID, "@next", nextId };
-            string list = IdList(ids, args);
-            return DealerDb.Execute("UPDATE Belrator_DealersUser SET STypeID_=@next WHERE TypeID_=@t AND Num IN (" + list + ")", args.ToArray());
+            return Change(Ids(ids), u => u.STypeID_ = nextId);
         }
 
         /// <summary>The rights of the signed-in user's dealer (Belrator_DealersUserLimit).</summary>

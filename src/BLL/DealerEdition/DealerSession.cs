@@ -1,4 +1,4 @@
-using System.Data;
+using System.Linq;
 
 namespace BLL
 {
@@ -30,15 +30,17 @@ namespace BLL
             string login = LoginNameOfRequest();
             DealerSession s = new DealerSession { LoginID = login, LoginName = login, TypeID = "", STypeID = "", ETypeID = "", FullName = "" };
             if (login.Length == 0) return s;
-            DataTable dt = DealerDb.Query("SELECT Num, LoginID, LoginName, TypeID_, STypeID_, ETypeID_, FullName FROM Belrator_DealersUser WHERE LoginID=@login AND IFNULL(Deleted,0)=0", "@login", login);
-            if (dt.Rows.Count == 0) return s;
-            DataRow r = dt.Rows[0];
-            s.Num = System.Convert.ToInt64(r["Num"]);
-            s.LoginName = r["LoginName"].ToString();
-            s.TypeID = r["TypeID_"].ToString();
-            s.STypeID = r["STypeID_"].ToString();
-            s.ETypeID = r["ETypeID_"].ToString();
-            s.FullName = r["FullName"].ToString();
+            using (System.Data.Linq.DataContext ctx = DealerDb.Context())
+            {
+                EVTAVIA.Belrator_DealersUser u = ctx.GetTable<EVTAVIA.Belrator_DealersUser>().FirstOrDefault(x => x.LoginID == login && (x.Deleted ?? 0) == 0);
+                if (u == null) return s;
+                s.Num = u.Num;
+                s.LoginName = u.LoginName;
+                s.TypeID = u.TypeID_ ?? "";
+                s.STypeID = u.STypeID_ ?? "";
+                s.ETypeID = u.ETypeID_ ?? "";
+                s.FullName = u.FullName ?? "";
+            }
             return s;
         }
     }
