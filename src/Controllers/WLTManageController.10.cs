@@ -4,8 +4,6 @@ using System.Data.SqlClient;
 using System.Web;
 using System.Web.Mvc;
 using EVTAVIA.BLL;
-using EVTAVIA.Common;
-using EVTAVIA.DBUtility;
 using Newtonsoft.Json;
 using System.Data.OleDb;
 using System.Web.UI;

@@ -1,12 +1,10 @@
 using System;
 using System.Data;
 using System.Web.Mvc;
-using EVTAVIA.DBUtility;
 using System.Data.SqlClient;
 using System.Web.Security;
 using System.Web;
 using WLT;
-using ListProgram;
 
 namespace EVTAVIA.Controllers
 {

@@ -4,18 +4,14 @@ using System.Data.SqlClient;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Security;
-using EVTAVIA.Common;
-using EVTAVIA.Interface;
 using Model;
 using BLL;
 using DBUtility;
 using Newtonsoft.Json;
 using ICSharpCode.SharpZipLib.Zip;
-using HP.Utility.Utility;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using BaseHash;
-using System.Web.Optimization;
 
 namespace EVTAVIA.Controllers
 {

@@ -5,9 +5,7 @@ using System.Text;
 using System.Web.Mvc;
 using BLL;
 using System.Data;
-using DBUtility.ClassHelper;
 using Newtonsoft.Json;
-using EVTAVIA.Controllers.Common;
 namespace EVTAVIA.Controllers
 {
     /// <summary>

@@ -8,17 +8,11 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
 using BLL;
-using Order = Model.Order;
 using Model;
-using Model.Enum;
 using Newtonsoft.Json.Converters;
 using System.Transactions;
 using DBUtility;
-using BLL.ExportExcelModel;
-using BLL.Enum;
-using BLL.IDAL;
 using System.Net.Mail;
-using WLTMD;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Web.Services;

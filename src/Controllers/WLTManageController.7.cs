@@ -1,14 +1,10 @@
 using BLL;
-using ClassLibraryMD;
 using Model;
-using Model.PagerQueryParam;
-using OMS.HRM;
 using System.Data;
 using System.Web;
 using System.Web.Mvc;
 using System.Web.Script.Serialization;
 using EVTAVIA.Models;
-using EVTAVIA.Models.Param;
 using NPOI.SS.UserModel;
 using ICSharpCode.SharpZipLib.Zip;
 

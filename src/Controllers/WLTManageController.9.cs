@@ -14,14 +14,13 @@ using NPOI.HSSF.Util;
 using NPOI.POIFS.FileSystem;
 using NPOI.SS.Util;
 using NPOI.HPSF;
-using OMS;
 
 namespace EVTAVIA.Controllers
 {
     /// <summary>
     /// 微利通商管理控制器类 
     /// </summary>
-    public class WLTManageController : BaseController
+    public partial class WLTManageController : BaseController
     {
         #region 假期操作
         /// <summary>

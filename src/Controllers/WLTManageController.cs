@@ -2,11 +2,9 @@ using System;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
-using EVTAVIA.DBUtility;
 using EVTAVIA.BLL;
 using System.Data;
 using System.Data.SqlClient;
-using EVTAVIA.Model;
 using System.Text;
 using System.IO;
 namespace EVTAVIA.Controllers

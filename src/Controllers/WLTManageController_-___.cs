@@ -1,4 +1,3 @@
-using Action;
 using BLL;
 using Model;
 using Newtonsoft.Json;
@@ -9,7 +8,6 @@ using System.Web;
 using System.Web.Mvc;
 using EVTAVIA;
 using EVTAVIA.Controllers;
-using EVTAVIA.ErrorLog;
 
 namespace EVTAVIA.Controllers
 {
