@@ -26,6 +26,7 @@ CREATE TABLE IF NOT EXISTS tgjdatuserrole (
   ID int NOT NULL AUTO_INCREMENT PRIMARY KEY,
   UserName varchar(100) NULL,
   Roleid int NULL
+);
 -- part: foundation
 CREATE TABLE IF NOT EXISTS [Belrator_SignType] (
   [Num] INT NOT NULL AUTO_INCREMENT,

@@ -4,3 +4,52 @@
 -- The starting account set (database evtavia) and its starting user: account 1001, password 123456.
 INSERT INTO zt_edition (EDITION_CODE, EDITION_ZH_NAME, PACKAGE_NAME, ENABLED) VALUES ('001', '演示账套', 'evtavia', '2');
 INSERT INTO zt_user (ID, USER_CODE, USER_NAME, PASSWORD, SYS_CODE, COMP_CODE, GroupID, MANAGER_DEPOSIT) VALUES (1, '1001', '管理员', '123456', '9', '001', 1, '0');
+-- part: wlt
+-- The starting user's WLT profile (user code 1001 of the base part's starting account set) and the rows the WLT screens start from.
+INSERT INTO WLT_UserProfile (LoginName, CompanyId, EmpId, EmpName, Distribution, DistributionName, HotelCode, HotelID, SignID, OperID, DepType, OPCode, OPID, OPName, ShopId, WindowID, DbName, UserNo, Province, hasLocation, LoginId, mQLC, CusshPwd, CusUserPhone)
+VALUES ('1001', 'C01', '42', '管理员', 'D01', '华东配送中心', 'AS', 1, 'S01', 'admin', 2, 'STEP_07', '1', '管理员', 'SH01', 'W01', 'evtavia', 'U1001', '浙江', '31.2,121.5', '2', '', 'pwd1001', '');
+INSERT INTO WLT_RoomPrice (HotelCode, HotelID, Description) VALUES ('AS', 1, '标准价'), ('AS', 1, '会员价');
+INSERT INTO WLT_PricePriority (CompanyId, PriceKey, PriceName, Sort) VALUES ('C01', 'P1', '零售价', 1), ('C01', 'P2', '批发价', 2), ('C01', 'P3', '会员价', 3);
+INSERT INTO WLT_UserGroup (GroupID, GroupName, CompanyId, Distribution) VALUES ('G1', '销售组', 'C01', 'D01');
+INSERT INTO WLT_Department (DepID, DepName, SignID) VALUES ('D1', '销售部', 'S01'), ('D2', '仓储部', 'S01');
+INSERT INTO WLT_Function (FunctionID, FunctionName, ParentID, SubID) VALUES ('F1', '销售开单', '0', ''), ('F2', '库存查询', '0', ''), ('F21', '库存明细', 'F2', 'F2');
+INSERT INTO WLT_GroupRights (DepID, FunctionID, Flag, SignID) VALUES ('D1', 'F1', 1, 'S01'), ('D1', 'F2', 1, 'S01');
+INSERT INTO WLT_PriceType (PriceKey, PriceName) VALUES ('P1', '零售价'), ('P2', '批发价');
+INSERT INTO WLT_UserPower (UserName, PowerKey, PowerValue, IsModify) VALUES ('1001', 'BankType', '1', '1'), ('1001', 'CommodityGroupManage', '1', '1');
+INSERT INTO WLT_Bank (BankID, BankName, BankType, Account, DistrID) VALUES ('B1', '工商银行', '1', '6222000011112222', '1'), ('B2', '建设银行', '2', '6227000033334444', '1'), ('B3', '农业银行', '1', '6228000055556666', '1');
+INSERT INTO WLT_Commodity (TypeID, ParID, sku, FullName, sex, Price, IsActive, Label, IsFastSale) VALUES
+  ('T01', '0', 'SKU001', '运动鞋', '1', 299.00, '1', '新品', 1), ('T02', '0', 'SKU002', '连衣裙', '2', 199.00, '1', '热销', 1), ('T03', '0', 'SKU003', '围巾', '0', 59.00, '0', '热销', 0);
+INSERT INTO WLT_SexType (Code, Name) VALUES ('0', '通用'), ('1', '男'), ('2', '女');
+INSERT INTO WLT_PtypeGroup (PtypeCode, PtypeName, Comment) VALUES ('G001', '鞋类', '所有鞋');
+INSERT INTO WLT_PtypeGroupSet (PtypeId, TypeID) VALUES (1, 'T01');
+INSERT INTO WLT_AutoCheckIn (CustomerName, TriggerCustomer, BeginTime, EndTime, CheckInHs, AutoCheckIn) VALUES ('杭州门店', '客户A', '08:00', '18:00', '9,12', '08:00,18:00');
+INSERT INTO WLT_CheckInPerson (UserCode, UserName, WLTGJshopId) VALUES ('E01', '张三', 'SH01'), ('E02', '李四', 'SH01');
+INSERT INTO WLT_NewCheckInPerson (PersonID, PersonName, CenterCode, CheckInTime) VALUES ('P001', '王五', '', '2026-01-05 09:00:00');
+INSERT INTO WLT_AttendanceSetting (Username, MenuID, workdays, normal_classt_Punchin, normal_classt_Godown, flash_classt_Punchin, flash_classt_Godown, pro_classt_Punchin, pro_classt_Godown, normal_rest_StartTime, normal_rest_EndTime, allowlate, enablesign)
+VALUES ('1001', 394, '84568,84573,84578,84583,84588', '09:00', '18:00', '10:00', '19:00', '08:30', '17:30', '12:00', '13:00', '10', '84603');
+INSERT INTO WLT_Person (LoginID, PersonName, SaveUser) VALUES ('E01', '张三', '1001');
+INSERT INTO WLT_Holiday (HolidayDate, HolidayType, SaveUser) VALUES ('2026-10-01', '节假', '1001');
+INSERT INTO WLT_PromotionType (TypeID, TypeName) VALUES ('1', '分时段促销'), ('2', '赠送促销');
+INSERT INTO WLT_Shop (ShopID, ShopName) VALUES ('SH01', '杭州门店'), ('SH02', '宁波门店');
+INSERT INTO Belrator_PromoRule (BillNumberID, BillCode, PromoName, PromoType, Loginid, CreateDate, StartDate, EndDate, Commet, deleted, isstop, obligate2, obligate3)
+VALUES ('B0001', 'CX01050001', '元旦促销', '1', '1', '2026-01-05', '2026-01-01', '2026-01-31', '', '0', '0', '0', 'SH01'),
+       ('B0002', 'CX01060001', '春节促销', '1', '1', '2026-01-06', '2026-02-01', '2026-02-20', '', '0', '0', '1', 'SH01');
+INSERT INTO Belrator_PromoPtype (BillNumberID, PtypeID, price, unitid, unitname, comment, QTY) VALUES ('B0001', 'T01', '259', '1', '双', '', '10'), ('B0001', 'T02', '179', '2', '件', '', '5');
+INSERT INTO Belrator_PromoBtype (BillNumberID, BtypeID, type) VALUES ('B0001', 'K001', 'B'), ('B0001', 'K002', 'B');
+INSERT INTO Belrator_PromoEtype (BillNumberID, EtypeID, type) VALUES ('B0001', 'E01', 'E');
+INSERT INTO Belrator_PromoStock (BillNumberID, KtypeID, type) VALUES ('B0001', 'ST01', 'N'), ('B0001', 'ST02', 'N');
+INSERT INTO Belrator_Units (UnitID_, UserCode, FullName) VALUES ('1', '001', '双'), ('2', '002', '件');
+INSERT INTO WLT_PromoGive (BillNumberID, BtypeID, PtypeID, Qty, StaDate, EndDate, OPID, OPCode, SaveTime) VALUES ('B0001', 'K001', 'T02', '1', '2026-01-01', '2026-01-31', '1', 'STEP_07', '2026-01-05 10:00:00');
+INSERT INTO WLT_StockStandard (WindowID, WarnValue, RemainValue) VALUES ('W01', '10', '5');
+INSERT INTO WLT_Tags (TagTable, Tags, Category, searchCont, Property, ImageName, ImagePath) VALUES ('shoes', '鞋', '服饰', 'shoes', 'A', 'shoes.jpg', '/UploadFile/Tags/shoes.jpg'), ('hat', '帽', '服饰', 'hat', 'A', 'hat.jpg', '/UploadFile/Tags/hat.jpg');
+INSERT INTO WLT_TagType (Tag) VALUES ('VIP'), ('新客户');
+INSERT INTO WLT_GoodsPhoto (GoodsNo, TimeStamp, PhotoPath) VALUES ('G100', '20260105', '/UploadFile/Goods/G100.jpg');
+INSERT INTO WLT_Customer (TypeID, ParID, FullName, Address, City, Lat, Lng) VALUES ('K001', '0', '客户A', '文三路1号', '杭州', '30.28', '120.13'), ('K002', '0', '客户B', '', '杭州', '', '');
+INSERT INTO WLT_MapStubPlace (Address, City, Lat, Lng) VALUES ('西湖区文一路100号', '杭州', 30.289000, 120.121000), ('鄞州区中山路1号', '宁波', 29.870000, 121.550000);
+INSERT INTO WLT_BtypeModify (TypeID, BtypeID, UploadLoginID, ShenHeZT, UploadZT, UploadDate, Field01, Field02, Field03, Field04, FlagField, IdColumn, ImagePath)
+VALUES ('M1', 'K001', '1001', '0', '1', '2026-01-05', '客户A', '13800000001', '文三路1号', '杭州', 'FlagValue', 'K001', '/UploadFile/Btype/K001.jpg'),
+       ('M2', 'K002', '1001', '0', '1', '2026-01-06', '客户B', '13800000002', '', '杭州', '', 'K002', '');
+INSERT INTO WLT_User (LoginID, UserName, PwdHash, IsZdy, AllPower, Phone, BindGuid, GroupID) VALUES ('2', '操作员甲', 'pwd1001', '0', '0', '13900000001', NULL, 'G1'), ('3', '操作员乙', 'pwd1003', '0', '1', '13900000002', 'abc', 'G1');
+INSERT INTO WLT_UserPowerMx (LoginID, PowerID, Flag) VALUES ('2', '1555', 1), ('2', 'YL', 1);
+INSERT INTO WLT_Employee (EmpID, EmpName, StockID) VALUES ('E01', '张三', 'ST01'), ('E02', '李四', 'ST02');
+INSERT INTO WLT_Employee (EmpID, EmpName, StockID) VALUES ('E901', '员工1', 'ST09'), ('E902', '员工2', 'ST09'), ('E903', '员工3', 'ST09'), ('E904', '员工4', 'ST09'), ('E905', '员工5', 'ST09'), ('E906', '员工6', 'ST09'), ('E907', '员工7', 'ST09'), ('E908', '员工8', 'ST09'), ('E909', '员工9', 'ST09'), ('E910', '员工10', 'ST09'), ('E911', '员工11', 'ST09'), ('E912', '员工12', 'ST09'), ('E913', '员工13', 'ST09'), ('E914', '员工14', 'ST09'), ('E915', '员工15', 'ST09'), ('E916', '员工16', 'ST09'), ('E917', '员工17', 'ST09'), ('E918', '员工18', 'ST09'), ('E919', '员工19', 'ST09'), ('E920', '员工20', 'ST09');

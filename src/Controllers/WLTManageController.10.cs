@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 using System.Web;
 using System.Web.Mvc;
 using EVTAVIA.BLL;
+using EVTAVIA.DBUtility;
 using Newtonsoft.Json;
 using System.Data.OleDb;
 using System.Web.UI;

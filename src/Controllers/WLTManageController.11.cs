@@ -4,7 +4,7 @@ using System.Web;
 using System.Web.Mvc;
 using BLL;
 using Newtonsoft.Json;
-using DBUtility;
+using EVTAVIA.DBUtility;
 
 namespace EVTAVIA.Controllers
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Web.Mvc;
+using EVTAVIA.DBUtility;
 using System.Data.SqlClient;
 using System.Web.Security;
 using System.Web;

@@ -6,6 +6,7 @@ using BLL;
 using System.Data;
 using Model;
 using System.Data.OleDb;
+using EVTAVIA.DBUtility;
 
 namespace EVTAVIA.Controllers
 {

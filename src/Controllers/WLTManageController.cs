@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using System.Web;
 using System.Web.Mvc;
+using EVTAVIA.DBUtility;
 using EVTAVIA.BLL;
 using System.Data;
 using System.Data.SqlClient;

@@ -66,20 +66,6 @@ namespace BLL
 
 namespace XBase.Common
 {
-    public static class Util
-    {
-        public static string GetRequestString(HttpRequestBase request, string name)
-        {
-            return (request[name] ?? "").Trim();
-        }
-
-        public static int TryInt(object value)
-        {
-            int i;
-            return int.TryParse(Convert.ToString(value), out i) ? i : 0;
-        }
-    }
-
     public static class ConfigurationRootSection
     {
         public static class SysParamSetting
@@ -188,3 +174,19 @@ namespace XBase.Common
     }
 }
 
+namespace EVTAVIA.Controllers
+{
+    public static class Util
+    {
+        public static string GetRequestString(HttpRequestBase request, string name)
+        {
+            return (request[name] ?? "").Trim();
+        }
+
+        public static int TryInt(object value)
+        {
+            int i;
+            return int.TryParse(Convert.ToString(value), out i) ? i : 0;
+        }
+    }
+}

@@ -46,8 +46,9 @@ namespace EVTAVIA.BLL.WLTManage
             {
                 DataTable dt = new DataTable();
                 dt.Load(reader);
-                foreach (DataColumn c in dt.Columns) { c.ReadOnly = false; c.AllowDBNull = true; c.Unique = false; c.AutoIncrement = false; }
                 dt.PrimaryKey = new DataColumn[0];
+                dt.Constraints.Clear();
+                foreach (DataColumn c in dt.Columns) { c.ReadOnly = false; c.AllowDBNull = true; c.Unique = false; c.AutoIncrement = false; }
                 return dt;
             }
         }

@@ -6,15 +6,11 @@ namespace EVTAVIA.BLL.WLTManage
 {
     internal static class WltSession
     {
-        /// <summary>Login name of the request's user: the forms/identity name, else the session's UserName.</summary>
+        /// <summary>User code of the request's logged-in user ("" when nobody is logged in).</summary>
         public static string LoginName(HttpContextBase context)
         {
-            if (context == null) return "";
-            if (context.User != null && context.User.Identity != null && context.User.Identity.IsAuthenticated)
-                return context.User.Identity.Name ?? "";
-            if (context.Session != null && context.Session["UserName"] != null)
-                return Convert.ToString(context.Session["UserName"]);
-            return "";
+            CurrentUserInfo user = CurrentUserInfo.Get(context);
+            return user == null ? "" : user.UserCode;
         }
     }
 
