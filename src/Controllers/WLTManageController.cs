@@ -6,7 +6,6 @@ using EVTAVIA.DBUtility;
 using EVTAVIA.BLL;
 using System.Data;
 using System.Data.SqlClient;
-using EVTAVIA.Model;
 using System.Text;
 using System.IO;
 namespace EVTAVIA.Controllers

@@ -35,6 +35,7 @@ namespace EVTAVIA.Tests
         [InlineData("SELECT ISNULL(MAX(Num), 0) FROM Belrator_SignType")]
         [InlineData("SELECT CONVERT(varchar(10), GETDATE(), 120)")]
         [InlineData("SELECT CONVERT(int, '12') + CONVERT(decimal(18,2), '1.5')")]
+        [InlineData("SELECT Typename FROM Belrator_SignType WHERE cast(Typename as nvarchar(100)) != 'hat '")]
         [InlineData("INSERT INTO Belrator_SignType (TypeId) VALUES ('rw'); SELECT SCOPE_IDENTITY()")]
         [InlineData("SELECT Typename FROM Belrator_SignType WITH (NOLOCK) WHERE Num = @@IDENTITY")]
         public void RewriteTurnsRefusedTSqlIntoStatementsMariaDbRuns(string tsql)
