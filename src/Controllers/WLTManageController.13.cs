@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.Web.Security;
 using System.Web;
 using WLT;
-using ListProgram;
 
 namespace EVTAVIA.Controllers
 {
