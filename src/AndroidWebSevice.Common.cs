@@ -1,12 +1,5 @@
-using System;
-using System.Security.Cryptography;
-using System.Text;
-using Newtonsoft.Json;
-
 namespace EVTAVIA
 {
-    // Inside namespace EVTAVIA the name "Common" would otherwise bind to the namespace EVTAVIA.Common
-    // (used by the controllers), so the web service's own "Common.X" helpers are a nested class of it.
     public partial class AndroidWebSevice
     {
         public partial class ReturnValue
@@ -16,36 +9,28 @@ namespace EVTAVIA
             public object TableList { get; set; }
             public string Code { get; set; }
             public string msg { get; set; }
-            public object CallStatus { get; set; }
         }
+    }
+}
 
-        public static partial class Common
+namespace EVTAVIA
+{
+    // JsonHelper named by the web service (.2.cs: ObjectToJson; .11.asmx.cs: Instance.Deserialize). Nested, so that
+    // it does not meet the other JsonHelper classes (EVTAVIA.DBUtility, ZavenLib) the usings of those files bring in.
+    public partial class AndroidWebSevice
+    {
+        public partial class JsonHelper
         {
-            /// <summary>DES-decodes the request (the project's DESEncrypt, key appSetting DESKey) and reads the JSON in it.</summary>
-            public static T DesDecodeJson<T>(string value)
+            public static readonly JsonHelper Instance = new JsonHelper();
+
+            public static string ObjectToJson(object value)
             {
-                return JsonConvert.DeserializeObject<T>(DESEncrypt.Decrypt(value));
+                return Newtonsoft.Json.JsonConvert.SerializeObject(value);
             }
 
-            public static string GetTimeStamp()
+            public object Deserialize(string value, System.Type type)
             {
-                return Convert.ToInt64((DateTime.UtcNow - new DateTime(1970, 1, 1)).TotalSeconds).ToString();
-            }
-
-            public static string GetMD5String(string value)
-            {
-                using (var md5 = MD5.Create())
-                {
-                    var sb = new StringBuilder();
-                    foreach (byte b in md5.ComputeHash(Encoding.UTF8.GetBytes(value ?? "")))
-                        sb.Append(b.ToString("x2"));
-                    return sb.ToString();
-                }
-            }
-
-            public static string JsonStringify(object value)
-            {
-                return JsonConvert.SerializeObject(value);
+                return Newtonsoft.Json.JsonConvert.DeserializeObject(value, type);
             }
         }
     }

@@ -20,6 +20,7 @@ namespace SqlServerStandIn
         static readonly Regex GetDate = new Regex(@"\bGETDATE\s*\(\s*\)", RegexOptions.IgnoreCase);
         static readonly Regex IsNull = new Regex(@"\bISNULL\s*\(", RegexOptions.IgnoreCase);
         static readonly Regex Convert = new Regex(@"\bCONVERT\s*\(", RegexOptions.IgnoreCase);
+        static readonly Regex CastAs = new Regex(@"\bAS\s+(n?varchar|n?char|nvarchar|int|bigint|smallint|tinyint|bit|money|float|real|datetime|smalldatetime)\s*(\(\s*(\d+|max)\s*\))?(?=\s*\))", RegexOptions.IgnoreCase);
         static readonly Regex NoLock = new Regex(@"\bWITH\s*\(\s*NOLOCK\s*\)", RegexOptions.IgnoreCase);
 
         public static string Rewrite(string sql)
@@ -33,6 +34,7 @@ namespace SqlServerStandIn
             sql = GetDate.Replace(sql, "NOW()");
             sql = IsNull.Replace(sql, "IFNULL(");
             sql = RewriteConvert(sql);
+            sql = CastAs.Replace(sql, m => "AS " + CastType(m.Value.Substring(2).Trim().ToLowerInvariant().Replace(" ", "")));
             sql = RewriteTop(sql);
             return sql;
         }
@@ -154,7 +156,10 @@ namespace SqlServerStandIn
         static string CastType(string t)
         {
             if (t.StartsWith("varchar") || t.StartsWith("nvarchar") || t.StartsWith("char") || t.StartsWith("nchar") || t.StartsWith("text") || t.StartsWith("ntext"))
-                return "CHAR";
+            {
+                var len = Regex.Match(t, @"\((\d+)\)");
+                return len.Success ? "CHAR(" + len.Groups[1].Value + ")" : "CHAR";
+            }
             if (t.StartsWith("int") || t.StartsWith("bigint") || t.StartsWith("smallint") || t.StartsWith("tinyint") || t.StartsWith("bit"))
                 return "SIGNED";
             if (t.StartsWith("decimal") || t.StartsWith("numeric") || t.StartsWith("money"))

@@ -58,22 +58,22 @@ namespace EVTAVIA
         {
             return JsonConvert.SerializeObject(report.GetATypeTotal(sktIds));
         }
+    }
+}
 
-        public static partial class Common
+namespace EVTAVIA.Common
+{
+    public partial class Tools
+    {
+        /// <summary>Answer for a call with a bad user.</summary>
+        public const string WebServiceError = "-1";
+
+        /// <summary>Writes the call into the app's call log (WS_AndroidLog) and gives back its answer.</summary>
+        public static string AndroidToManageLogin(string result, string functionDetail, string userName, string userId, string serviceVersion, string ipAndHost)
         {
-            public static partial class Tools
-            {
-                /// <summary>Answer for a call with a bad user.</summary>
-                public const string WebServiceError = "-1";
-
-                /// <summary>Writes the call into the app's call log (WS_AndroidLog) and gives back its answer.</summary>
-                public static string AndroidToManageLogin(string result, string functionDetail, string userName, string userId, string serviceVersion, string ipAndHost)
-                {
-                    WsDb.Execute("INSERT INTO WS_AndroidLog (UserID, UserName, FunctionDetail, ServiceVersion, IpAndHost, Result, LogTime) VALUES (@id, @name, @f, @v, @ip, @r, NOW())",
-                        "@id", userId ?? "", "@name", userName ?? "", "@f", functionDetail ?? "", "@v", serviceVersion ?? "", "@ip", ipAndHost ?? "", "@r", result ?? "");
-                    return result;
-                }
-            }
+            WsDb.Execute("INSERT INTO WS_AndroidLog (UserID, UserName, FunctionDetail, ServiceVersion, IpAndHost, Result, LogTime) VALUES (@id, @name, @f, @v, @ip, @r, NOW())",
+                "@id", userId ?? "", "@name", userName ?? "", "@f", functionDetail ?? "", "@v", serviceVersion ?? "", "@ip", ipAndHost ?? "", "@r", result ?? "");
+            return result;
         }
     }
 }

@@ -1,62 +1,6 @@
-// Helper types that both halves of the AndroidWebSevice use (part ws1 writes them; every type is partial,
-// the other half adds its members in its own partial files).
-using System;
-using System.Web.Configuration;
-
-namespace DBUtility
-{
-    public partial class PubConstant
-    {
-        /// <summary>Connection string of the main database: appSetting "ConnectionString", else connection string "Main".</summary>
-        public static string ConnectionString
-        {
-            get { return WebConfigurationManager.AppSettings["ConnectionString"] ?? WebConfigurationManager.ConnectionStrings["Main"].ConnectionString; }
-        }
-    }
-
-    public partial class DbConnectionString
-    {
-        public static string LocalSqlServer
-        {
-            get { return PubConstant.ConnectionString; }
-        }
-    }
-
-    public partial class WebJsonResult
-    {
-        public int Code { get; set; }
-        public object Data { get; set; }
-    }
-
-    public partial class DataHelper
-    {
-        public static WebJsonResult WebJosn(int code, object data)
-        {
-            return new WebJsonResult { Code = code, Data = data };
-        }
-
-        public static WebJsonResult WebJosn0(object data)
-        {
-            return WebJosn(1, data);
-        }
-    }
-}
-
-namespace UtilsOL
-{
-    public partial class Constant
-    {
-        public const string STRING_JPG = ".jpg";
-        public const string STR_SEPARATE_CHARACTERS_SHORT = "_";
-    }
-}
-
+// Types that both halves of the AndroidWebSevice use; every one is partial and each half adds its own members.
 namespace Model.JsonClass
 {
-    public partial class ReturnList
-    {
-    }
-
     public partial class LoginRootObject
     {
         public string ClassId { get; set; }

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using System.Data;
+using BLL;
 using RowList = System.Collections.Generic.List<System.Collections.Generic.Dictionary<string, object>>;
 
 namespace BLL
@@ -44,6 +45,11 @@ namespace BLL
             var l = new List<object>(a); l.AddRange(b); return l.ToArray();
         }
     }
+}
+
+namespace EVTAVIA.BLL
+{
+    public partial class EvtaViaWebSevice : global::BLL.EvtaViaWebSevice { }
 
     public partial class GetBusinessInReport
     {
@@ -94,13 +100,4 @@ namespace BLL
             return new GetBusinessBillListReport().GetReportDataBusinessBillListReport(appId, page, rowSum, accountId, "", "", billId, "", "", "", "");
         }
     }
-}
-
-namespace EVTAVIA.BLL
-{
-    public partial class EvtaViaWebSevice : global::BLL.EvtaViaWebSevice { }
-    public partial class GetBusinessInReport : global::BLL.GetBusinessInReport { }
-    public partial class GetBusinessBillReport : global::BLL.GetBusinessBillReport { }
-    public partial class GetBusinessBillListReport : global::BLL.GetBusinessBillListReport { }
-    public partial class GetSaleDetailReport : global::BLL.GetSaleDetailReport { }
 }

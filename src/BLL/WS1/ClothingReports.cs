@@ -40,19 +40,13 @@ namespace EVTAVIA.BLL.SystemInitializePackage
     }
 }
 
-namespace EVTAVIA
+namespace EVTAVIA.Common
 {
-    public partial class AndroidWebSevice
+    /// <summary>Which quantity a clothing report counts.</summary>
+    public static partial class Variable
     {
-        public static partial class Common
-        {
-            /// <summary>Which quantity a clothing report counts.</summary>
-            public static partial class Variable
-            {
-                public const int Sale = 1;
-                public const int Available = 2;
-            }
-        }
+        public const int Sale = 1;
+        public const int Available = 2;
     }
 }
 

@@ -18,7 +18,7 @@ namespace BLL
         /// <summary>Connection string of an account set: the account sets live in the main database.</summary>
         public static string SqlConnectionStringBack(int classId)
         {
-            return global::DBUtility.PubConstant.ConnectionString;
+            return WsDb.MainConnectionString;
         }
 
         /// <summary>The whole-number appSetting of that key; a key that is itself a number gives that number.</summary>

@@ -45,38 +45,32 @@ namespace DBUtility
     }
 }
 
-namespace EVTAVIA
+namespace EVTAVIA.Common
 {
-    public partial class AndroidWebSevice
+    public static partial class Json
     {
-        public static partial class Common
+        public static object ToObject(string json, Type type)
         {
-            public static partial class Json
-            {
-                public static object ToObject(string json, Type type)
-                {
-                    return JsonConvert.DeserializeObject(json, type);
-                }
-            }
-
-            /// <summary>Values of the map check-in calls.</summary>
-            public static partial class Constant
-            {
-                public const string O000000000 = "0";
-                public const string Norma = "1";
-                public const string two = "2";
-                public const string NegativeOne = "-1";
-                public const string NegativeSevenTee = "-70";
-                public const string Sevesevesevesevesevese = "777777";
-                public const string TimeFormat = "yyyy-MM-dd HH:mm:ss";
-                public const string DateFormat = "yyyy-MM-dd";
-                public const string SignCountField = "CountNum";
-                public const string TwoOneO = "EmployeeID=";
-                public const string TwoOneOEight = ";Month=";
-                public const string TwoThreeFive = ";";
-                public const string TwoFourThree = "Year=";
-            }
+            return JsonConvert.DeserializeObject(json, type);
         }
+    }
+
+    /// <summary>Values of the map check-in calls.</summary>
+    public static partial class Constant
+    {
+        public const string O000000000 = "0";
+        public const string Norma = "1";
+        public const string two = "2";
+        public const string NegativeOne = "-1";
+        public const string NegativeSevenTee = "-70";
+        public const string Sevesevesevesevesevese = "777777";
+        public const string TimeFormat = "yyyy-MM-dd HH:mm:ss";
+        public const string DateFormat = "yyyy-MM-dd";
+        public const string SignCountField = "CountNum";
+        public const string TwoOneO = "EmployeeID=";
+        public const string TwoOneOEight = ";Month=";
+        public const string TwoThreeFive = ";";
+        public const string TwoFourThree = "Year=";
     }
 }
 

@@ -8,9 +8,15 @@ namespace BLL
     /// Values go in as parameters: pairs of "@name", value.</summary>
     internal static class WsDb
     {
+        /// <summary>The main database: appSetting "ConnectionString", else connection string "Main".</summary>
+        public static string MainConnectionString
+        {
+            get { return System.Web.Configuration.WebConfigurationManager.AppSettings["ConnectionString"] ?? System.Web.Configuration.WebConfigurationManager.ConnectionStrings["Main"].ConnectionString; }
+        }
+
         public static string ConnectionString
         {
-            get { return EVTAVIA.DBUtility.DbHelperSQL.connectionString ?? DBUtility.PubConstant.ConnectionString; }
+            get { return EVTAVIA.DBUtility.DbHelperSQL.connectionString ?? MainConnectionString; }
         }
 
         static StandInCommand Command(StandInConnection conn, string sql, object[] args)
@@ -67,14 +73,5 @@ namespace BLL
                 return o == DBNull.Value ? null : o;
             }
         }
-    }
-}
-
-namespace EVTAVIA.DBUtility
-{
-    public partial class DbHelperSQL
-    {
-        /// <summary>Connection of the account set the current request switched to.</summary>
-        public static string connectionString;
     }
 }
