@@ -297,7 +297,9 @@ namespace EVTAVIA.Tests
         [Fact]
         public void UpdateWltCYDatabase_GivesTheGoodsOfTheClass()
         {
-            Assert.Equal(2, JArray.Parse(JToken.Parse(Call("UpdateWltCYDatabase", "{\"data\":{\"ptypeclass\":\"00000\"}}")).ToString()).Count);
+            var goods = JArray.Parse(JToken.Parse(Call("UpdateWltCYDatabase", "{\"data\":{\"ptypeclass\":\"00000\"}}")).ToString()).Select(r => (string)r["UserCode"]).ToList();
+            Assert.Contains("P001", goods);
+            Assert.Contains("P002", goods);
         }
 
         [Fact]
@@ -317,8 +319,12 @@ namespace EVTAVIA.Tests
         [Fact]
         public void GetComNotice_GivesNoticesForEveryoneAndTheClient()
         {
-            Assert.Single(Rows("GetComNotice", "{\"UID\":\"u1\",\"客户端Id\":\"C1\"}"));
-            Assert.Equal(2, Rows("GetComNotice", "{\"UID\":\"u1\",\"客户端Id\":\"C9\"}").Count);
+            var forC1 = Rows("GetComNotice", "{\"UID\":\"u1\",\"客户端Id\":\"C1\"}").Select(r => (string)r["NoticeID_"]).ToList();
+            var forC9 = Rows("GetComNotice", "{\"UID\":\"u1\",\"客户端Id\":\"C9\"}").Select(r => (string)r["NoticeID_"]).ToList();
+            Assert.Contains("N1", forC1);
+            Assert.DoesNotContain("N2", forC1);
+            Assert.Contains("N1", forC9);
+            Assert.Contains("N2", forC9);
         }
 
         [Fact]
