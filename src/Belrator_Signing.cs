@@ -11,7 +11,7 @@ namespace EVTAVIA
 	/// range-checked here; callers own the format.
 	/// </summary>
 	[Table(Name="dbo.Belrator_Signing")]
-	public class Belrator_Signing
+	public partial class Belrator_Signing
 	{
 		
 		private int _Nub;

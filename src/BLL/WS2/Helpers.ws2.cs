@@ -1,0 +1,126 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.IO;
+using System.Security.Cryptography;
+using System.Text;
+using System.Web;
+using EVTAVIA.BLL.WS2;
+using Newtonsoft.Json;
+
+namespace EVTAVIA
+{
+    public static class Ws2StringExtensions
+    {
+        /// <summary>The text as a number, or the fallback when it is none.</summary>
+        public static int ToInt(this string value, int fallback)
+        {
+            return Ws2Db.ToInt(value, fallback);
+        }
+    }
+}
+
+namespace BaseHash
+{
+    /// <summary>Reads the BelratorValue (JSON) of the .10 methods into their request type.</summary>
+    public static class Wool
+    {
+        public static object Decryption(string value, Type type)
+        {
+            return JsonConvert.DeserializeObject(value, type);
+        }
+    }
+}
+
+namespace ZavenLib
+{
+    /// <summary>Paths of the site (uploads are stored under it).</summary>
+    public class OleDbService
+    {
+        public static readonly OleDbService Instance = new OleDbService();
+
+        public static string ExePath()
+        {
+            return HttpRuntime.AppDomainAppPath.TrimEnd('\\', '/');
+        }
+
+        /// <summary>Folder (relative to the site) of one kind of resource.</summary>
+        public static string ResourcePath(string name)
+        {
+            return "Upload\\" + name;
+        }
+    }
+
+    public class AddressMessage
+    {
+        public decimal Longitude;
+        public decimal Latitude;
+        public string Address;
+        public string Time;
+
+        public AddressMessage(decimal longitude, decimal latitude, string address, string time)
+        {
+            Longitude = longitude;
+            Latitude = latitude;
+            Address = address;
+            Time = time;
+        }
+    }
+
+    public static class CommonCs
+    {
+        /// <summary>The file code of a hashed name (its upper-case form).</summary>
+        public static string getBillCode(string value)
+        {
+            return (value ?? "").ToUpperInvariant();
+        }
+
+        /// <summary>Watermark text: time, place and who took the picture.</summary>
+        public static string AddImgAddress(AddressMessage message, string locationAddress, string userName)
+        {
+            return message.Time + "\n" + (string.IsNullOrEmpty(locationAddress) ? message.Address : locationAddress) + "\n" + userName;
+        }
+
+        /// <summary>The full name of an app user (the login name when none is kept).</summary>
+        public static string UserName(string loginName)
+        {
+            object name = Ws2Db.Scalar("SELECT FullName FROM Belrator_AppUser WHERE LoginName = @name", "@name", loginName ?? "");
+            return name == null || Convert.ToString(name) == "" ? loginName : Convert.ToString(name);
+        }
+    }
+
+    public static class FileService
+    {
+        public static string ToMd5Hash(string value)
+        {
+            return ToMd5Hash(value, "");
+        }
+
+        public static string ToMd5Hash(string value, string salt)
+        {
+            using (MD5 md5 = MD5.Create())
+            {
+                byte[] hash = md5.ComputeHash(Encoding.UTF8.GetBytes((value ?? "") + (salt ?? "")));
+                StringBuilder sb = new StringBuilder();
+                foreach (byte b in hash) sb.Append(b.ToString("x2"));
+                return sb.ToString();
+            }
+        }
+    }
+
+    public static class ImgService
+    {
+        /// <summary>Writes the text into the lower left corner of the picture and saves it as JPEG.</summary>
+        public static void WaterImages(string path, Bitmap bitmap, string logoPath, string text, OleDbService service)
+        {
+            using (Graphics g = Graphics.FromImage(bitmap))
+            using (Font font = new Font(FontFamily.GenericSansSerif, Math.Max(8, bitmap.Height / 40)))
+            {
+                SizeF size = g.MeasureString(text ?? "", font);
+                g.DrawString(text ?? "", font, Brushes.White, 4, Math.Max(0, bitmap.Height - size.Height - 4));
+            }
+            Directory.CreateDirectory(Path.GetDirectoryName(path));
+            bitmap.Save(path, ImageFormat.Jpeg);
+        }
+    }
+}

@@ -1,0 +1,230 @@
+using System;
+using System.Data;
+using EVTAVIA.BLL.WS2;
+
+namespace BLL.Interface
+{
+    /// <summary>序列号查询/跟踪 (Belrator_SerialTrack: one row per serial number and bill).</summary>
+    public class GetSerialTrack
+    {
+        public static GetSerialTrack Instance()
+        {
+            return new GetSerialTrack();
+        }
+
+        public DataTable GetSerial(string mainOrder, int pageNumber, int listNumber, string serialNumber, string goodsId)
+        {
+            DataTable t = Ws2Db.Query("SELECT SerialNumber, GoodsId, GoodsName, GoodsSpecification, BillCode, BillType, BillDate, MainOrder, StockName FROM Belrator_SerialTrack WHERE (@main = '' OR MainOrder = @main) AND SerialNumber LIKE @serial AND (@goods = '' OR GoodsId = @goods) AND DeleteState = '0' ORDER BY BillDate DESC, Nub DESC",
+                "@main", mainOrder ?? "", "@serial", Ws2Db.Like(serialNumber), "@goods", goodsId ?? "");
+            return Ws2Db.Page(t, pageNumber, listNumber);
+        }
+
+        public DataTable GetSerialTrackOnLine(string serialNumber, string goodsId, int listNumber, int pageNumber)
+        {
+            DataTable t = Ws2Db.Query("SELECT SerialNumber, GoodsId, GoodsName, BillCode, BillType, BillDate, StockName, InOut FROM Belrator_SerialTrack WHERE SerialNumber = @serial AND (@goods = '' OR GoodsId = @goods) AND DeleteState = '0' ORDER BY BillDate, Nub",
+                "@serial", serialNumber ?? "", "@goods", goodsId ?? "");
+            return Ws2Db.Page(t, pageNumber, listNumber);
+        }
+
+        /// <summary>Serial numbers still in stock: the in/out moves of each number sum above zero.</summary>
+        public DataTable GetSerialStock(string mainOrder, string goodsId, int listNumber, int pageNumber, string serialNumber)
+        {
+            DataTable t = Ws2Db.Query("SELECT SerialNumber, GoodsId, MAX(GoodsName) AS GoodsName, MAX(StockName) AS StockName, SUM(InOut) AS Qty FROM Belrator_SerialTrack WHERE (@main = '' OR MainOrder = @main) AND (@goods = '' OR GoodsId = @goods) AND SerialNumber LIKE @serial AND DeleteState = '0' GROUP BY SerialNumber, GoodsId HAVING SUM(InOut) > 0 ORDER BY SerialNumber",
+                "@main", mainOrder ?? "", "@goods", goodsId ?? "", "@serial", Ws2Db.Like(serialNumber));
+            return Ws2Db.Page(t, pageNumber, listNumber);
+        }
+
+        /// <summary>Serial numbers of bills: DeleteState 0 = 经营历程, 1 = 草稿.</summary>
+        public DataTable GetSerialBill(string serialNumber, string goodsId, string mainOrder, string goodsSpecification, int pageNumber, int listNumber, string deleteState)
+        {
+            DataTable t = Ws2Db.Query("SELECT SerialNumber, GoodsId, GoodsName, GoodsSpecification, BillCode, BillType, BillDate, MainOrder, StockName FROM Belrator_SerialTrack WHERE SerialNumber LIKE @serial AND (@goods = '' OR GoodsId = @goods) AND (@main = '' OR MainOrder = @main) AND (@spec = '' OR GoodsSpecification = @spec) AND DeleteState = @state ORDER BY BillDate DESC, Nub DESC",
+                "@serial", Ws2Db.Like(serialNumber), "@goods", goodsId ?? "", "@main", mainOrder ?? "", "@spec", goodsSpecification ?? "", "@state", string.IsNullOrEmpty(deleteState) ? "0" : deleteState);
+            return Ws2Db.Page(t, pageNumber, listNumber);
+        }
+    }
+
+    /// <summary>价格跟踪 (Belrator_PriceTrack).</summary>
+    public class GetPriceTrack
+    {
+        public static GetPriceTrack Instance()
+        {
+            return new GetPriceTrack();
+        }
+
+        public DataTable GetPriceTrack(string goodsId, string providerOrCustomer, string startPrice, string endPrice, int pageNumber, int listNumber)
+        {
+            decimal low, high;
+            if (!decimal.TryParse(startPrice, out low)) low = decimal.MinValue;
+            if (!decimal.TryParse(endPrice, out high)) high = decimal.MaxValue;
+            DataTable t = Ws2Db.Query("SELECT GoodsID, ProviderOrCustomer, BillCode, BillDate, Price, Qty FROM Belrator_PriceTrack WHERE GoodsID = @goods AND (@pc = '' OR ProviderOrCustomer = @pc) AND Price >= @low AND Price <= @high ORDER BY BillDate DESC, Nub DESC",
+                "@goods", goodsId ?? "", "@pc", providerOrCustomer ?? "", "@low", low, "@high", high);
+            return Ws2Db.Page(t, pageNumber, listNumber);
+        }
+    }
+
+    /// <summary>批次查询/跟踪 (Belrator_GoodsNumberTrack: one row per batch number and bill).</summary>
+    public class GetGoodsNumber
+    {
+        public DataTable GoodsNumber(string number, string companyCode, int pageNumber, int listNumber)
+        {
+            DataTable t = Ws2Db.Query("SELECT Number, GoodsId, MAX(GoodsName) AS GoodsName, SUM(Qty) AS Qty FROM Belrator_GoodsNumberTrack WHERE Number LIKE @number AND (@company = '' OR CompanyCode = @company) GROUP BY Number, GoodsId ORDER BY Number",
+                "@number", Ws2Db.Like(number), "@company", companyCode ?? "");
+            return Ws2Db.Page(t, pageNumber, listNumber);
+        }
+
+        public DataTable GoodsNumberTrack(string goodsId, string goodsSpecificationId, string billCode, string number, string uploadState, int listNumber, int pageNumber, string storeType)
+        {
+            DataTable t = Ws2Db.Query("SELECT Number, GoodsId, GoodsName, GoodsSpecificationId, BillCode, BillType, BillDate, StockName, Qty, uploadState, storeType FROM Belrator_GoodsNumberTrack WHERE (@goods = '' OR GoodsId = @goods) AND (@spec = '' OR GoodsSpecificationId = @spec) AND BillCode LIKE @bill AND (@number = '' OR Number = @number) AND (@upload = '' OR uploadState = @upload) AND (@store = '' OR storeType = @store) ORDER BY BillDate, Nub",
+                "@goods", goodsId ?? "", "@spec", goodsSpecificationId ?? "", "@bill", Ws2Db.Like(billCode), "@number", number ?? "", "@upload", uploadState ?? "", "@store", storeType ?? "");
+            return Ws2Db.Page(t, pageNumber, listNumber);
+        }
+    }
+
+    /// <summary>会员卡 (Belrator_VipCard, Belrator_VipCardBill: BillKind 1 充值, 2 消费).</summary>
+    public class GetVipCard
+    {
+        public DataTable VipCard(string companyCode, string vipCard, string vipName, string dateStart, string dateEnd, string logisticsState, string uploadState, string isLogistics, string isSend, int pageNumber, int listNumber)
+        {
+            DataTable t = Ws2Db.Query("SELECT VipCard, VipName, Tel, Level, Points, Balance, CreateDate, LogisticsState, uploadState, IsLogistics, IsSend FROM Belrator_VipCard WHERE (@company = '' OR CompanyCode = @company) AND VipCard LIKE @card AND VipName LIKE @name AND (@start = '' OR CreateDate >= @start) AND (@end = '' OR CreateDate <= @end) AND (@ls = '' OR LogisticsState = @ls) AND (@us = '' OR uploadState = @us) AND (@il = '' OR IsLogistics = @il) AND (@send = '' OR IsSend = @send) ORDER BY VipCard",
+                "@company", companyCode ?? "", "@card", Ws2Db.Like(vipCard), "@name", Ws2Db.Like(vipName), "@start", dateStart ?? "", "@end", dateEnd ?? "", "@ls", logisticsState ?? "", "@us", uploadState ?? "", "@il", isLogistics ?? "", "@send", isSend ?? "");
+            return Ws2Db.Page(t, pageNumber, listNumber);
+        }
+
+        /// <summary>会员充值单: adds the recharge bill and the amount to the card balance.</summary>
+        public object GetVipCardInfo(string kaHao, string yewuDate, string feiYongType, string zhuanru, string yewuType, string yingsou, string faSong, string jiaoFu, string beiZhu, string guid, string pnameId, string companyId, int billKind)
+        {
+            decimal amount;
+            if (string.IsNullOrEmpty(kaHao) || !decimal.TryParse(yingsou, out amount))
+            {
+                return new { Result = 0, Message = "卡号或金额有误" };
+            }
+            if (Ws2Db.Scalar("SELECT COUNT(*) FROM Belrator_VipCard WHERE VipCard = @card", "@card", kaHao).ToString() == "0")
+            {
+                return new { Result = 0, Message = "会员卡不存在" };
+            }
+            string id = string.IsNullOrEmpty(guid) ? Guid.NewGuid().ToString() : guid;
+            Ws2Db.Exec("INSERT INTO Belrator_VipCardBill (BillGuid, VipCard, BillDate, FeeType, TransferIn, BusinessType, Amount, SendAmount, PayType, Remark, UserId, CompanyId, BillKind, CreateTime) VALUES (@id, @card, @date, @fee, @in, @type, @amount, @send, @pay, @remark, @user, @company, @kind, @now)",
+                "@id", id, "@card", kaHao, "@date", string.IsNullOrEmpty(yewuDate) ? DateTime.Now.ToString("yyyy-MM-dd") : yewuDate, "@fee", feiYongType, "@in", zhuanru, "@type", yewuType, "@amount", amount, "@send", Ws2Db.ToInt(faSong, 0), "@pay", jiaoFu, "@remark", beiZhu, "@user", pnameId, "@company", companyId, "@kind", billKind, "@now", DateTime.Now);
+            Ws2Db.Exec("UPDATE Belrator_VipCard SET Balance = Balance + @amount + @send WHERE VipCard = @card", "@amount", amount, "@send", Ws2Db.ToInt(faSong, 0), "@card", kaHao);
+            return new { Result = 1, BillGuid = id, Balance = Ws2Db.Scalar("SELECT Balance FROM Belrator_VipCard WHERE VipCard = @card", "@card", kaHao) };
+        }
+
+        /// <summary>会员充值明细.</summary>
+        public object GetVipCardInfo(string startTime, string endTime, string kehuKey, string yewuType, string pnameId, string companyId, string group, Model.JsonClass.Pager pager)
+        {
+            DataTable t = Ws2Db.Query("SELECT b.BillGuid, b.VipCard, c.VipName, b.BillDate, b.BusinessType, b.Amount, b.SendAmount, b.PayType, b.Remark FROM Belrator_VipCardBill b JOIN Belrator_VipCard c ON c.VipCard = b.VipCard WHERE b.BillKind = 1 AND (@start = '' OR b.BillDate >= @start) AND (@end = '' OR b.BillDate <= @end) AND (b.VipCard LIKE @key OR c.VipName LIKE @key OR c.Tel LIKE @key) AND (@type = '' OR b.BusinessType = @type) AND (@company = '' OR b.CompanyId = @company) ORDER BY b.BillDate DESC",
+                "@start", startTime ?? "", "@end", endTime ?? "", "@key", Ws2Db.Like(kehuKey), "@type", yewuType ?? "", "@company", companyId ?? "");
+            return Paged(t, pager);
+        }
+
+        /// <summary>会员消费明细.</summary>
+        public object GetVipCardInfo(string startTime, string endTime, string guid, string yewuType, string kaHao, string realName, string jiBie, string zhuanZhang, string pnameId, string companyId, string group, Model.JsonClass.Pager pager)
+        {
+            DataTable t = Ws2Db.Query("SELECT b.BillGuid, b.VipCard, c.VipName, c.Level, b.BillDate, b.BusinessType, b.Amount, b.PayType, b.Remark FROM Belrator_VipCardBill b JOIN Belrator_VipCard c ON c.VipCard = b.VipCard WHERE b.BillKind = 2 AND (@start = '' OR b.BillDate >= @start) AND (@end = '' OR b.BillDate <= @end) AND (@guid = '' OR b.BillGuid = @guid) AND (@type = '' OR b.BusinessType = @type) AND b.VipCard LIKE @card AND c.VipName LIKE @name AND (@level = '' OR c.Level = @level) AND (@pay = '' OR b.PayType = @pay) AND (@company = '' OR b.CompanyId = @company) ORDER BY b.BillDate DESC",
+                "@start", startTime ?? "", "@end", endTime ?? "", "@guid", guid ?? "", "@type", yewuType ?? "", "@card", Ws2Db.Like(kaHao), "@name", Ws2Db.Like(realName), "@level", jiBie ?? "", "@pay", zhuanZhang ?? "", "@company", companyId ?? "");
+            return Paged(t, pager);
+        }
+
+        /// <summary>会员生日查询: ControlType 0 = 生日 (month-day) between the dates, else 入会日期.</summary>
+        public object GetVipCardInfo(int controlType, string startTime, string endTime, string guid, string pnameId, string companyId, string group, Model.JsonClass.Pager pager)
+        {
+            DataTable all = Ws2Db.Query("SELECT VipCard, VipName, Tel, Birthday, Level, CreateDate FROM Belrator_VipCard WHERE (@company = '' OR CompanyCode = @company) AND (@guid = '' OR VipCard = @guid) ORDER BY VipCard",
+                "@company", companyId ?? "", "@guid", guid ?? "");
+            DataTable t = all.Clone();
+            DateTime start, end;
+            bool hasStart = DateTime.TryParse(startTime, out start), hasEnd = DateTime.TryParse(endTime, out end);
+            foreach (DataRow row in all.Rows)
+            {
+                DateTime day;
+                if (!DateTime.TryParse(Convert.ToString(controlType == 0 ? row["Birthday"] : row["CreateDate"]), out day)) continue;
+                string md = day.ToString("MM-dd");
+                if (controlType == 0 ? ((!hasStart || string.CompareOrdinal(md, start.ToString("MM-dd")) >= 0) && (!hasEnd || string.CompareOrdinal(md, end.ToString("MM-dd")) <= 0))
+                                     : ((!hasStart || day >= start) && (!hasEnd || day <= end)))
+                {
+                    t.ImportRow(row);
+                }
+            }
+            return Paged(t, pager);
+        }
+
+        private static object Paged(DataTable t, Model.JsonClass.Pager pager)
+        {
+            int index = pager == null ? 1 : pager.PageIndex, size = pager == null ? 0 : pager.PageSize;
+            return new { Total = t.Rows.Count, Rows = Ws2Db.Page(t, index, size) };
+        }
+    }
+
+    /// <summary>消息通知 sent from the app (Belrator_AppNotice).</summary>
+    public class Belrator_ManageNoticeBLL
+    {
+        public static Belrator_ManageNoticeBLL Instance()
+        {
+            return new Belrator_ManageNoticeBLL();
+        }
+
+        public int AddManageNotice(string companyCode, EVTAVIA.Model.Belrator_ManageNotice model)
+        {
+            return Ws2Db.Exec("INSERT INTO Belrator_AppNotice (CompanyCode, InformPerson, InformPhone, NoticeType, MessageType, PhoneType, SendNumber, SendName, CreateTime) VALUES (@company, @person, @phone, @ntype, @mtype, @ptype, @number, @name, @now)",
+                "@company", companyCode, "@person", model.InformPerson, "@phone", model.InformPhone, "@ntype", model.NoticeType, "@mtype", model.MessageType, "@ptype", model.PhoneType, "@number", model.SendNumber, "@name", model.SendName, "@now", DateTime.Now);
+        }
+    }
+}
+
+namespace EVTAVIA.BLL.Interface
+{
+    public partial class GetVipCard
+    {
+        public static global::BLL.Interface.GetVipCard Instance()
+        {
+            return new global::BLL.Interface.GetVipCard();
+        }
+    }
+
+    public partial class GetGoodsNumber
+    {
+        public static global::BLL.Interface.GetGoodsNumber Instance()
+        {
+            return new global::BLL.Interface.GetGoodsNumber();
+        }
+    }
+}
+
+namespace EVTAVIA.Model
+{
+    public partial class Belrator_ManageNotice
+    {
+        public string InformPerson { get; set; }
+        public string InformPhone { get; set; }
+        public string NoticeType { get; set; }
+        public string MessageType { get; set; }
+        public string PhoneType { get; set; }
+        public string SendNumber { get; set; }
+        public string SendName { get; set; }
+    }
+}
+
+namespace EVTAVIA
+{
+    public partial class Belrator_ManageNotice
+    {
+        public static Model.Belrator_ManageNotice Instance()
+        {
+            return new Model.Belrator_ManageNotice();
+        }
+    }
+
+    public partial class Belrator_Signing
+    {
+        public static Belrator_Signing Instance()
+        {
+            return new Belrator_Signing();
+        }
+
+        /// <summary>Sign records of one account; whereStr holds the filter the web method builds.</summary>
+        public DataTable GetBaiduSign(string companyCode, int listNumber, string whereStr, int pageNumber)
+        {
+            DataTable t = Ws2Db.Query("SELECT Belrator_Signing.* FROM Belrator_Signing LEFT JOIN ManageUser ON ManageUser.UserID = Belrator_Signing.UserID WHERE 1 = 1" + whereStr + " ORDER BY Belrator_Signing.Nub DESC");
+            return Ws2Db.Page(t, pageNumber, listNumber);
+        }
+    }
+}
