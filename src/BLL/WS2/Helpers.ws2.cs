@@ -84,7 +84,7 @@ namespace ZavenLib
         /// <summary>The full name of an app user (the login name when none is kept).</summary>
         public static string UserName(string loginName)
         {
-            object name = Ws2Db.Scalar("SELECT FullName FROM Belrator_AppUser WHERE LoginName = @name", "@name", loginName ?? "");
+            object name = Ws2Db.Scalar("SELECT FullName FROM Belrator_DealersUser WHERE LoginName = @name OR LoginID = @name", "@name", loginName ?? "");
             return name == null || Convert.ToString(name) == "" ? loginName : Convert.ToString(name);
         }
     }

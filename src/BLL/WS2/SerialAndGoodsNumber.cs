@@ -1,12 +1,18 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using EVTAVIA.BLL.WS2;
 
 namespace BLL.Interface
 {
-    /// <summary>序列号查询/跟踪 (Belrator_SerialTrack: one row per serial number and bill).</summary>
+    /// <summary>
+    /// 序列号查询/跟踪 over the app's bills: Belrator_Billindex (head, State 1 = 经营历程, 0 = 草稿)
+    /// and Belrator_Billindex_List (rows; Serial holds the row's serial numbers, comma separated).
+    /// </summary>
     public class GetSerialTrack
     {
+        internal const string Rows = "SELECT i.BillCode, i.BillDate, i.BillName, i.BTypeName, l.PTypeID_, l.PTypeName, l.Serial, l.KTypeID_, i.KTypeName, l.BillQTY, IFNULL(n.InOutType, '0') AS InOutType, i.State FROM Belrator_Billindex_List l JOIN Belrator_Billindex i ON i.BillNumberID = l.BillNumberID LEFT JOIN Belrator_BillName n ON n.BillTypeID = i.BillTypeID WHERE i.Deleted = 0 ";
+
         public static GetSerialTrack Instance()
         {
             return new GetSerialTrack();
@@ -14,36 +20,58 @@ namespace BLL.Interface
 
         public DataTable GetSerial(string mainOrder, int pageNumber, int listNumber, string serialNumber, string goodsId)
         {
-            DataTable t = Ws2Db.Query("SELECT SerialNumber, GoodsId, GoodsName, GoodsSpecification, BillCode, BillType, BillDate, MainOrder, StockName FROM Belrator_SerialTrack WHERE (@main = '' OR MainOrder = @main) AND SerialNumber LIKE @serial AND (@goods = '' OR GoodsId = @goods) AND DeleteState = '0' ORDER BY BillDate DESC, Nub DESC",
-                "@main", mainOrder ?? "", "@serial", Ws2Db.Like(serialNumber), "@goods", goodsId ?? "");
+            DataTable t = Ws2Db.Query(Rows + "AND i.State = 1 AND l.Serial LIKE @serial AND IFNULL(l.Serial, '') <> '' AND (@main = '' OR i.BillCode = @main) AND (@goods = '' OR l.PTypeID_ = @goods) ORDER BY i.BillDate DESC, i.Num DESC",
+                "@serial", Ws2Db.Like(serialNumber), "@main", mainOrder ?? "", "@goods", goodsId ?? "");
             return Ws2Db.Page(t, pageNumber, listNumber);
         }
 
+        /// <summary>Every posted bill that moved the serial number, oldest first.</summary>
         public DataTable GetSerialTrackOnLine(string serialNumber, string goodsId, int listNumber, int pageNumber)
         {
-            DataTable t = Ws2Db.Query("SELECT SerialNumber, GoodsId, GoodsName, BillCode, BillType, BillDate, StockName, InOut FROM Belrator_SerialTrack WHERE SerialNumber = @serial AND (@goods = '' OR GoodsId = @goods) AND DeleteState = '0' ORDER BY BillDate, Nub",
-                "@serial", serialNumber ?? "", "@goods", goodsId ?? "");
+            DataTable t = Ws2Db.Query(Rows + "AND i.State = 1 AND CONCAT(',', REPLACE(l.Serial, ' ', ''), ',') LIKE @serial AND (@goods = '' OR l.PTypeID_ = @goods) ORDER BY i.BillDate, i.Num",
+                "@serial", "%," + (serialNumber ?? "").Trim() + ",%", "@goods", goodsId ?? "");
             return Ws2Db.Page(t, pageNumber, listNumber);
         }
 
-        /// <summary>Serial numbers still in stock: the in/out moves of each number sum above zero.</summary>
+        /// <summary>Serial numbers in stock: their in and out bills (Belrator_BillName.InOutType) sum above zero.</summary>
         public DataTable GetSerialStock(string mainOrder, string goodsId, int listNumber, int pageNumber, string serialNumber)
         {
-            DataTable t = Ws2Db.Query("SELECT SerialNumber, GoodsId, MAX(GoodsName) AS GoodsName, MAX(StockName) AS StockName, SUM(InOut) AS Qty FROM Belrator_SerialTrack WHERE (@main = '' OR MainOrder = @main) AND (@goods = '' OR GoodsId = @goods) AND SerialNumber LIKE @serial AND DeleteState = '0' GROUP BY SerialNumber, GoodsId HAVING SUM(InOut) > 0 ORDER BY SerialNumber",
-                "@main", mainOrder ?? "", "@goods", goodsId ?? "", "@serial", Ws2Db.Like(serialNumber));
+            DataTable rows = Ws2Db.Query(Rows + "AND i.State = 1 AND IFNULL(l.Serial, '') <> '' AND (@goods = '' OR l.PTypeID_ = @goods) AND (@main = '' OR i.BillCode = @main) ORDER BY i.BillDate, i.Num",
+                "@goods", goodsId ?? "", "@main", mainOrder ?? "");
+            Dictionary<string, object[]> stock = new Dictionary<string, object[]>();
+            List<string> order = new List<string>();
+            foreach (DataRow r in rows.Rows)
+            {
+                int inOut = Ws2Db.ToInt(r["InOutType"], 0);
+                foreach (string one in Convert.ToString(r["Serial"]).Split(','))
+                {
+                    string sn = one.Trim();
+                    if (sn == "" || (!string.IsNullOrEmpty(serialNumber) && sn.IndexOf(serialNumber, StringComparison.OrdinalIgnoreCase) < 0)) continue;
+                    string key = r["PTypeID_"] + "|" + sn;
+                    if (!stock.ContainsKey(key)) { stock[key] = new object[] { sn, r["PTypeID_"], r["PTypeName"], "", 0 }; order.Add(key); }
+                    stock[key][4] = (int)stock[key][4] + inOut;
+                    if (inOut > 0) stock[key][3] = r["KTypeName"];
+                }
+            }
+            DataTable t = new DataTable();
+            t.Columns.Add("Serial"); t.Columns.Add("PTypeID_"); t.Columns.Add("PTypeName"); t.Columns.Add("KTypeName"); t.Columns.Add("Qty", typeof(int));
+            foreach (string key in order)
+            {
+                if ((int)stock[key][4] > 0) t.Rows.Add(stock[key]);
+            }
             return Ws2Db.Page(t, pageNumber, listNumber);
         }
 
-        /// <summary>Serial numbers of bills: DeleteState 0 = 经营历程, 1 = 草稿.</summary>
+        /// <summary>Bills with the serial number: DeleteState 0 = 经营历程, 1 = 草稿.</summary>
         public DataTable GetSerialBill(string serialNumber, string goodsId, string mainOrder, string goodsSpecification, int pageNumber, int listNumber, string deleteState)
         {
-            DataTable t = Ws2Db.Query("SELECT SerialNumber, GoodsId, GoodsName, GoodsSpecification, BillCode, BillType, BillDate, MainOrder, StockName FROM Belrator_SerialTrack WHERE SerialNumber LIKE @serial AND (@goods = '' OR GoodsId = @goods) AND (@main = '' OR MainOrder = @main) AND (@spec = '' OR GoodsSpecification = @spec) AND DeleteState = @state ORDER BY BillDate DESC, Nub DESC",
-                "@serial", Ws2Db.Like(serialNumber), "@goods", goodsId ?? "", "@main", mainOrder ?? "", "@spec", goodsSpecification ?? "", "@state", string.IsNullOrEmpty(deleteState) ? "0" : deleteState);
+            DataTable t = Ws2Db.Query(Rows + "AND i.State = @state AND l.Serial LIKE @serial AND IFNULL(l.Serial, '') <> '' AND (@goods = '' OR l.PTypeID_ = @goods) AND (@main = '' OR i.BillCode = @main) AND (@spec = '' OR EXISTS (SELECT 1 FROM Belrator_PType p WHERE p.TypeID_ = l.PTypeID_ AND p.Standard = @spec)) ORDER BY i.BillDate DESC, i.Num DESC",
+                "@state", deleteState == "1" ? 0 : 1, "@serial", Ws2Db.Like(serialNumber), "@goods", goodsId ?? "", "@main", mainOrder ?? "", "@spec", goodsSpecification ?? "");
             return Ws2Db.Page(t, pageNumber, listNumber);
         }
     }
 
-    /// <summary>价格跟踪 (Belrator_PriceTrack).</summary>
+    /// <summary>价格跟踪 (Belrator_TrackPrice: last prices of a goods per customer or supplier).</summary>
     public class GetPriceTrack
     {
         public static GetPriceTrack Instance()
@@ -54,28 +82,29 @@ namespace BLL.Interface
         public DataTable GetPriceTrack(string goodsId, string providerOrCustomer, string startPrice, string endPrice, int pageNumber, int listNumber)
         {
             decimal low, high;
-            if (!decimal.TryParse(startPrice, out low)) low = decimal.MinValue;
-            if (!decimal.TryParse(endPrice, out high)) high = decimal.MaxValue;
-            DataTable t = Ws2Db.Query("SELECT GoodsID, ProviderOrCustomer, BillCode, BillDate, Price, Qty FROM Belrator_PriceTrack WHERE GoodsID = @goods AND (@pc = '' OR ProviderOrCustomer = @pc) AND Price >= @low AND Price <= @high ORDER BY BillDate DESC, Nub DESC",
+            if (!decimal.TryParse(startPrice, out low)) low = -999999999m;
+            if (!decimal.TryParse(endPrice, out high)) high = 999999999m;
+            DataTable t = Ws2Db.Query("SELECT t.BTypeID_, c.FullName AS BTypeName, t.PTypeID_, t.CostPrice, t.SalePrice, t.BuyDiscount, t.SaleDiscount, t.BuyDate, t.SaleDate FROM Belrator_TrackPrice t LEFT JOIN Belrator_Customer c ON c.TypeID_ = t.BTypeID_ WHERE t.PTypeID_ = @goods AND (@pc = '' OR t.BTypeID_ = @pc) AND ((t.SalePrice >= @low AND t.SalePrice <= @high) OR (t.CostPrice >= @low AND t.CostPrice <= @high)) ORDER BY t.SaleDate DESC, t.BuyDate DESC",
                 "@goods", goodsId ?? "", "@pc", providerOrCustomer ?? "", "@low", low, "@high", high);
             return Ws2Db.Page(t, pageNumber, listNumber);
         }
     }
 
-    /// <summary>批次查询/跟踪 (Belrator_GoodsNumberTrack: one row per batch number and bill).</summary>
+    /// <summary>批次查询/跟踪 over the app's bill rows (Belrator_Billindex_List.GoodsNumber).</summary>
     public class GetGoodsNumber
     {
         public DataTable GoodsNumber(string number, string companyCode, int pageNumber, int listNumber)
         {
-            DataTable t = Ws2Db.Query("SELECT Number, GoodsId, MAX(GoodsName) AS GoodsName, SUM(Qty) AS Qty FROM Belrator_GoodsNumberTrack WHERE Number LIKE @number AND (@company = '' OR CompanyCode = @company) GROUP BY Number, GoodsId ORDER BY Number",
-                "@number", Ws2Db.Like(number), "@company", companyCode ?? "");
+            DataTable t = Ws2Db.Query("SELECT l.GoodsNumber, l.PTypeID_, MAX(l.PTypeName) AS PTypeName, MAX(l.ProduceDate) AS ProduceDate, MAX(l.ValidDate) AS ValidDate, SUM(l.BillQTY * CAST(IFNULL(n.InOutType, '0') AS SIGNED)) AS Qty FROM Belrator_Billindex_List l JOIN Belrator_Billindex i ON i.BillNumberID = l.BillNumberID LEFT JOIN Belrator_BillName n ON n.BillTypeID = i.BillTypeID WHERE i.Deleted = 0 AND i.State = 1 AND IFNULL(l.GoodsNumber, '') <> '' AND l.GoodsNumber LIKE @number GROUP BY l.GoodsNumber, l.PTypeID_ ORDER BY l.GoodsNumber",
+                "@number", Ws2Db.Like(number));
             return Ws2Db.Page(t, pageNumber, listNumber);
         }
 
+        /// <summary>Bills of a batch; uploadState 1 = 经营历程, 0 = 草稿; storeType narrows to one store.</summary>
         public DataTable GoodsNumberTrack(string goodsId, string goodsSpecificationId, string billCode, string number, string uploadState, int listNumber, int pageNumber, string storeType)
         {
-            DataTable t = Ws2Db.Query("SELECT Number, GoodsId, GoodsName, GoodsSpecificationId, BillCode, BillType, BillDate, StockName, Qty, uploadState, storeType FROM Belrator_GoodsNumberTrack WHERE (@goods = '' OR GoodsId = @goods) AND (@spec = '' OR GoodsSpecificationId = @spec) AND BillCode LIKE @bill AND (@number = '' OR Number = @number) AND (@upload = '' OR uploadState = @upload) AND (@store = '' OR storeType = @store) ORDER BY BillDate, Nub",
-                "@goods", goodsId ?? "", "@spec", goodsSpecificationId ?? "", "@bill", Ws2Db.Like(billCode), "@number", number ?? "", "@upload", uploadState ?? "", "@store", storeType ?? "");
+            DataTable t = Ws2Db.Query(GetSerialTrack.Rows.Replace("l.Serial,", "l.GoodsNumber, l.ProduceDate, l.ValidDate,") + "AND IFNULL(l.GoodsNumber, '') <> '' AND (@goods = '' OR l.PTypeID_ = @goods) AND (@unit = '' OR l.UnitID_ = @unit) AND i.BillCode LIKE @bill AND (@number = '' OR l.GoodsNumber = @number) AND (@state = '' OR i.State = @state) AND (@store = '' OR l.KTypeID_ = @store) ORDER BY i.BillDate, i.Num",
+                "@goods", goodsId ?? "", "@unit", goodsSpecificationId ?? "", "@bill", Ws2Db.Like(billCode), "@number", number ?? "", "@state", uploadState ?? "", "@store", storeType ?? "");
             return Ws2Db.Page(t, pageNumber, listNumber);
         }
     }

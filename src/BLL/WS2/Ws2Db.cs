@@ -85,6 +85,36 @@ namespace EVTAVIA.BLL.WS2
             return page;
         }
 
+        /// <summary>The rows as name/value maps (for JavaScriptSerializer, which takes no DataTable).</summary>
+        public static List<Dictionary<string, object>> Rows(DataTable table)
+        {
+            List<Dictionary<string, object>> rows = new List<Dictionary<string, object>>();
+            foreach (DataRow row in table.Rows)
+            {
+                Dictionary<string, object> d = new Dictionary<string, object>();
+                foreach (DataColumn c in table.Columns)
+                {
+                    d[c.ColumnName] = row[c] == DBNull.Value ? null : row[c];
+                }
+                rows.Add(d);
+            }
+            return rows;
+        }
+
+        /// <summary>Start and end (exclusive) of a period code: 1 today, 2 this week, 3 this month, 4 this year; else all time.</summary>
+        public static void Period(string code, out DateTime from, out DateTime to)
+        {
+            DateTime today = DateTime.Today;
+            switch (code)
+            {
+                case "1": from = today; to = today.AddDays(1); break;
+                case "2": from = today.AddDays(-(((int)today.DayOfWeek + 6) % 7)); to = from.AddDays(7); break;
+                case "3": from = new DateTime(today.Year, today.Month, 1); to = from.AddMonths(1); break;
+                case "4": from = new DateTime(today.Year, 1, 1); to = from.AddYears(1); break;
+                default: from = new DateTime(1900, 1, 1); to = new DateTime(9999, 1, 1); break;
+            }
+        }
+
         public static int ToInt(object value, int fallback)
         {
             int n;
