@@ -7,24 +7,13 @@ using System.Web.Services;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using Model.JsonClass;
-using BLL.MD;
 using Newtonsoft.Json;
-using Tool.AndroidWebSV;
 using DBUtility;
 using Tool;
-using Tool.GetName;
 using EVTAVIA;
-using LocalBLLInterface.ShenHeClass;
-using Tool.CheckData;
 using System.Security.Cryptography;
-using Tool.Opr;
-using MD5Tool = BaseHash.MD5Tool;
-using Tool.Common;
-using Tool.OprClass;
 using System.Data.SqlClient;
 using Model;
-using Tool.Code;
-using Tool.CommonAddPoint;
 
 namespace EVTAVIA
 {
@@ -39,7 +28,7 @@ namespace EVTAVIA
         public string AddDaily(string BelratorValue)
         {
             AddDailyRootObject root = JsonConvert.DeserializeObject<AddDailyRootObject>(BelratorValue);
-            DbHelperSQL.connectionString = DbHelperSQL.SQLString.Replace("oblerel", root.Appid);
+            DBUtility.DbHelperSQL.connectionString = DBUtility.DbHelperSQL.SQLString.Replace("oblerel", root.Appid);
             BLL.Interface.Daily BRL_Interface_Daily = new Tool.CommonBLL.Daily();
             Model.Daily model = new Model.Daily();
 
@@ -76,7 +65,7 @@ namespace EVTAVIA
         public string GetPlan(string BelratorValue)
         {
             GetPlanRootObject root = JsonConvert.DeserializeObject<GetPlanRootObject>(BelratorValue);
-            DbHelperSQL.connectionString = DbHelperSQL.SQLString.Replace("oblerel", root.Appid);
+            DBUtility.DbHelperSQL.connectionString = DBUtility.DbHelperSQL.SQLString.Replace("oblerel", root.Appid);
             BLL.Interface.Plan BRL_Interface_Plan = new Tool.CommonBLL.Plan();
             string sql = string.Empty;
             if (!DBUtility.DBCommon.CheckUser(root.Appid, root.UserId))

@@ -24,13 +24,13 @@ namespace EVTAVIA
         [ScriptMethod(ResponseFormat = ResponseFormat.Json)]
         public string SubmitUserKaoQin(string BelratorValue)
         {
-            SubmitUserKaoQin data = Common.DesDecodeJson<SubmitUserKaoQin>(BelratorValue);
+            SubmitUserKaoQin data = Common.Tools.DesDecodeJson<SubmitUserKaoQin>(BelratorValue);
             List<ReturnList> retun_list = new List<ReturnList>();
 
             #region 上传图片
             try
             {
-                string timeStamp = Common.GetTimeStamp();
+                string timeStamp = Common.Tools.GetTimeStamp();
                 string GUID, FileName1, FileName2, FileName3;
                 GUID = FileName1 = FileName2 = FileName3 = "";
 
@@ -53,7 +53,7 @@ namespace EVTAVIA
                         }
 
                         timeStamp += 1;
-                        GUID = Common.GetMD5String(data.UserName + UtilsOL.Constant.STR_SEPARATE_CHARACTERS_SHORT + timeStamp);
+                        GUID = Common.Tools.GetMD5String(data.UserName + UtilsOL.Constant.STR_SEPARATE_CHARACTERS_SHORT + timeStamp);
                         FileName1 = GUID + UtilsOL.Constant.STRING_JPG;
                         img.Save(path + GUID + UtilsOL.Constant.STRING_JPG, System.Drawing.Imaging.ImageFormat.Jpeg);
                         img.Dispose();
@@ -80,7 +80,7 @@ namespace EVTAVIA
                         }
 
                         timeStamp += 1;
-                        GUID = Common.GetMD5String(data.UserName + UtilsOL.Constant.STR_SEPARATE_CHARACTERS_SHORT + timeStamp);
+                        GUID = Common.Tools.GetMD5String(data.UserName + UtilsOL.Constant.STR_SEPARATE_CHARACTERS_SHORT + timeStamp);
                         FileName2 = GUID + UtilsOL.Constant.STRING_JPG;
                         img.Save(path + GUID + UtilsOL.Constant.STRING_JPG, System.Drawing.Imaging.ImageFormat.Jpeg);
                         img.Dispose();
@@ -107,7 +107,7 @@ namespace EVTAVIA
                         }
 
                         timeStamp += 1;
-                        GUID = Common.GetMD5String(data.UserName + UtilsOL.Constant.STR_SEPARATE_CHARACTERS_SHORT + timeStamp);
+                        GUID = Common.Tools.GetMD5String(data.UserName + UtilsOL.Constant.STR_SEPARATE_CHARACTERS_SHORT + timeStamp);
                         FileName3 = GUID + UtilsOL.Constant.STRING_JPG;
                         img.Save(path + GUID + UtilsOL.Constant.STRING_JPG, System.Drawing.Imaging.ImageFormat.Jpeg);
                         img.Dispose();
@@ -119,7 +119,7 @@ namespace EVTAVIA
 
                 BLL.Interface.Belrator_UserKaoQin BLL = new BLL.Interface.Belrator_UserKaoQin();
 
-                return Common.JsonStringify(BLL.SubmitUserKaoQin(data.Action, data.UserName, data.EdHm, data.EdAddress, data.LongLat, data.FileType1, FileName1, data.FileType2, FileName2, data.FileType3, FileName3));
+                return Common.Tools.JsonStringify(BLL.SubmitUserKaoQin(data.Action, data.UserName, data.EdHm, data.EdAddress, data.LongLat, data.FileType1, FileName1, data.FileType2, FileName2, data.FileType3, FileName3));
             }
             catch (Exception)
             {
@@ -133,10 +133,10 @@ namespace EVTAVIA
         [ScriptMethod(ResponseFormat = ResponseFormat.Json)]
         public string GetUserKaoQinState(string BelratorValue)
         {
-            GetUserKaoQinState data = Common.DesDecodeJson<GetUserKaoQinState>(BelratorValue);
+            GetUserKaoQinState data = Common.Tools.DesDecodeJson<GetUserKaoQinState>(BelratorValue);
 
             BLL.Interface.Belrator_UserKaoQin BLL = new BLL.Interface.Belrator_UserKaoQin();
-            return Common.JsonStringify(BLL.SelectUserState(data.UserName, data.EdHm));
+            return Common.Tools.JsonStringify(BLL.SelectUserState(data.UserName, data.EdHm));
         }
         #endregion
 
@@ -145,12 +145,12 @@ namespace EVTAVIA
         [ScriptMethod(ResponseFormat = ResponseFormat.Json)]
         public string SubmitKaoQinSay(string BelratorValue)
         {
-            SubmitKaoQinSay data = Common.DesDecodeJson<SubmitKaoQinSay>(BelratorValue);
+            SubmitKaoQinSay data = Common.Tools.DesDecodeJson<SubmitKaoQinSay>(BelratorValue);
 
             BLL.Interface.Belrator_UserKaoQin BLL = new BLL.Interface.Belrator_UserKaoQin();
             List<ReturnList> retun_list = new List<ReturnList>();
 
-            return Common.JsonStringify(BLL.SubmitKaoQinSay(data.UserName, data.KaoQinDate, data.KaoQinSayType, data.KaoQinSay, data.KaoQinAtt,data.KaoQinAtt1, data.KaoQinAtt2));
+            return Common.Tools.JsonStringify(BLL.SubmitKaoQinSay(data.UserName, data.KaoQinDate, data.KaoQinSayType, data.KaoQinSay, data.KaoQinAtt,data.KaoQinAtt1, data.KaoQinAtt2));
         }
         #endregion
 
@@ -159,9 +159,9 @@ namespace EVTAVIA
         [ScriptMethod(ResponseFormat = ResponseFormat.Json)]
         public string GetUserKaoQinList(string BelratorValue)
         {
-            GetUserKaoQinList data = Common.DesDecodeJson<GetUserKaoQinList>(BelratorValue); 
+            GetUserKaoQinList data = Common.Tools.DesDecodeJson<GetUserKaoQinList>(BelratorValue); 
             BLL.Interface.Belrator_UserKaoQin BLL = new BLL.Interface.Belrator_UserKaoQin();
-            return Common.JsonStringify(BLL.GetUserKaoQinList(data.UserName, data.MonthFirstDay, data.MonthLastDay, data.WorkName, data.WorkValue, data.OrderBy, data.OrderType));
+            return Common.Tools.JsonStringify(BLL.GetUserKaoQinList(data.UserName, data.MonthFirstDay, data.MonthLastDay, data.WorkName, data.WorkValue, data.OrderBy, data.OrderType));
         }
         #endregion
 

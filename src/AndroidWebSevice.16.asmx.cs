@@ -58,7 +58,7 @@ namespace EVTAVIA
             {
                 string[] str = new string[]
                 {
-                    "http://api.map.baidu.com/geocoder/v2/?location=",
+                    StubUrl.Of("BaiduGeocoderUrl"),
                     "", 
                     null,
                     null,
@@ -70,6 +70,7 @@ namespace EVTAVIA
                 str[4] = "&output=xml&ak=YOUR_BAIDU_MAP_AK";
                 string url = string.Concat(str);
                 WebRequest request = WebRequest.Create(url);
+                request.Method = "POST";
                 request.ContentType = "application/xml; charset=utf-8;";
                 XmlDocument xmlDoc = new XmlDocument();
                 string xml = xmlDoc.InnerXml;

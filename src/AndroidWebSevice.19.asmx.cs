@@ -25,7 +25,7 @@ namespace EVTAVIA
         public string GetSignTotalData(string BelratorValue)
         {
             GetSignTotalDataObject _Info = Common.JsonHelper.ConvertToObject<GetSignTotalDataObject>(BelratorValue);
-            Belrator_Signing swg = new BLL.Interface.Belrator_Signing();
+            Belrator_Signing swg = new Belrator_Signing();
             if (Common.PageValidate.IsNumber(_Info.UserID) == false)
             {
                 return Common.WLTStringHelper.EndToJson(endData(2207));

@@ -14,7 +14,7 @@ namespace Maticsoft.DBUtility
         /// <summary>The address of the account-set service (appSetting SqlManagerUrl), DES-encrypted as the callers read it.</summary>
         public static string JsonString()
         {
-            return EVTAVIA.Ws2Crypt.Encrypt(ConfigurationManager.AppSettings["SqlManagerUrl"] ?? "http://localhost/");
+            return EVTAVIA.DESEncrypt.Encrypt(ConfigurationManager.AppSettings["SqlManagerUrl"] ?? "http://localhost/");
         }
     }
 }

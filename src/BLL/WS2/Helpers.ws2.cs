@@ -124,3 +124,17 @@ namespace ZavenLib
         }
     }
 }
+
+namespace ZavenLib
+{
+    /// <summary>Reads the BelratorValue (JSON) of AddNewBtype into its request type.</summary>
+    public class JsonHelper
+    {
+        public static readonly JsonHelper Instance = new JsonHelper();
+
+        public object Deserialize(string value, Type type)
+        {
+            return JsonConvert.DeserializeObject(value, type);
+        }
+    }
+}

@@ -24,7 +24,48 @@ namespace EVTAVIA
             return WebJosn(0, data);
         }
 
-        /// <summary>销售排行: posted sale bills (BillTypeID 11) summed per goods (tab 1), customer (2) or employee (3).</summary>
+        /// <summary>销售排行榜 of the day of selectDate.</summary>
+        public static Dictionary<string, object> TodaySaleInfo(string db, string selectDate, string codeWord, string cid, string userName, string userPass, string tab)
+        {
+            DateTime day;
+            if (!DateTime.TryParse(selectDate, out day)) day = DateTime.Today;
+            return SaleInfo(day.Date, day.Date.AddDays(1), codeWord, cid, userName, userPass, tab);
+        }
+
+        /// <summary>销售排行榜 of the month of selectDate.</summary>
+        public static Dictionary<string, object> MonthSaleInfo(string db, string selectDate, string codeWord, string cid, string userName, string userPass, string tab)
+        {
+            DateTime day;
+            if (!DateTime.TryParse(selectDate, out day)) day = DateTime.Today;
+            DateTime first = new DateTime(day.Year, day.Month, 1);
+            return SaleInfo(first, first.AddMonths(1), codeWord, cid, userName, userPass, tab);
+        }
+
+        private static Dictionary<string, object> SaleInfo(DateTime from, DateTime to, string codeWord, string cid, string userName, string userPass, string tab)
+        {
+            if (codeWord != global::BLL.Getwebset.SoftVerification || !Ws2Users.Login(userName, cid, userPass))
+            {
+                return WebJosn(1, 0);
+            }
+            return WebJosn0(new global::BLL.GetSaleInfo().Ranking(from, to, tab));
+        }
+    }
+}
+
+namespace BLL
+{
+    /// <summary>The verification word the app sends with each call (appSetting SoftVerification; none set, none matches).</summary>
+    public static class Getwebset
+    {
+        private static readonly string Unset = Guid.NewGuid().ToString("N");
+
+        public static string SoftVerification
+        {
+            get { return ConfigurationManager.AppSettings["SoftVerification"] ?? Unset; }
+        }
+    }
+
+    /// <summary>销售排行: posted sale bills (BillTypeID 11) summed per goods (tab 1), customer (2) or employee (3).</summary>
     public class GetSaleInfo
     {
         public DataTable Ranking(DateTime from, DateTime to, string tab)

@@ -78,8 +78,12 @@ namespace BLL.Interface
         {
             return new GetPriceTrack();
         }
+    }
 
-        public DataTable GetPriceTrack(string goodsId, string providerOrCustomer, string startPrice, string endPrice, int pageNumber, int listNumber)
+    /// <summary>The query of GetPriceTrack (a method may not carry its class's name, so it is an extension).</summary>
+    public static class GetPriceTrackQuery
+    {
+        public static DataTable GetPriceTrack(this GetPriceTrack track, string goodsId, string providerOrCustomer, string startPrice, string endPrice, int pageNumber, int listNumber)
         {
             decimal low, high;
             if (!decimal.TryParse(startPrice, out low)) low = -999999999m;

@@ -43,16 +43,6 @@ namespace EVTAVIA
 
 namespace EVTAVIA.BLL.Interface
 {
-    /// <summary>经销商公告 (Belrator_ManageNotice; ReciveID lists the receivers, empty for all).</summary>
-    public class Belrator_DealersNotice
-    {
-        public List<Dictionary<string, object>> GetJDealersNotice(long userId, int type, string systemLogin, string systemPhone, string deviceId)
-        {
-            return Ws2Db.Rows(Ws2Db.Query("SELECT NoticeID_, NoticeTitle, Content, NoticeTime, Time, EmployeeName, Priority FROM Belrator_ManageNotice WHERE IFNULL(ReciveID, '') = '' OR CONCAT(',', ReciveID, ',') LIKE @me ORDER BY Priority DESC, Time DESC",
-                "@me", "%," + userId + ",%"));
-        }
-    }
-
     /// <summary>Base data for the WeChat and phone clients (Belrator_PType, Belrator_Stock, Belrator_Customer, Belrator_Employee, ...).</summary>
     public class WeChatBaseBll
     {
@@ -128,6 +118,16 @@ namespace EVTAVIA.BLL.Interface
 
 namespace BLL.Interface
 {
+    /// <summary>经销商公告 (Belrator_ManageNotice; ReciveID lists the receivers, empty for all).</summary>
+    public class Belrator_DealersNotice
+    {
+        public List<Dictionary<string, object>> GetJDealersNotice(long userId, int type, string systemLogin, string systemPhone, string deviceId)
+        {
+            return Ws2Db.Rows(Ws2Db.Query("SELECT NoticeID_, NoticeTitle, Content, NoticeTime, Time, EmployeeName, Priority FROM Belrator_ManageNotice WHERE IFNULL(ReciveID, '') = '' OR CONCAT(',', ReciveID, ',') LIKE @me ORDER BY Priority DESC, Time DESC",
+                "@me", "%," + userId + ",%"));
+        }
+    }
+
     /// <summary>The same class, named through the usings of the .19 file.</summary>
     public class WeChatBaseBll : EVTAVIA.BLL.Interface.WeChatBaseBll
     {
