@@ -21,12 +21,12 @@ namespace Maticsoft.DBUtility
 
 namespace BLL.Interface
 {
-    /// <summary>账套 (A8ZTInfo) listed to the app and checked by code; a remote account-set service when one is named.</summary>
+    /// <summary>账套 (zt_edition) listed to the app and checked by code; a remote account-set service when one is named.</summary>
     public class TestZT
     {
         public List<Dictionary<string, object>> GetZT()
         {
-            return Ws2Db.Rows(Ws2Db.Query("SELECT ZTCode, ZTName FROM A8ZTInfo WHERE Deleted = '0' AND Display = '1' ORDER BY DispOrder, ZTCode"));
+            return Ws2Db.Rows(Ws2Db.Query("SELECT EDITION_CODE AS ZTCode, EDITION_ZH_NAME AS ZTName FROM zt_edition ORDER BY EDITION_CODE"));
         }
 
         public List<Dictionary<string, object>> GetZT(string url)
@@ -36,7 +36,7 @@ namespace BLL.Interface
 
         public bool CheckZT(string ztCode)
         {
-            return Convert.ToInt32(Ws2Db.Scalar("SELECT COUNT(*) FROM A8ZTInfo WHERE ZTCode = @code AND Deleted = '0' AND Actived = '1'", "@code", ztCode ?? "")) > 0;
+            return Convert.ToInt32(Ws2Db.Scalar("SELECT COUNT(*) FROM zt_edition WHERE EDITION_CODE = @code", "@code", ztCode ?? "")) > 0;
         }
 
         public bool CheckZT(string ztCode, string url)

@@ -45,7 +45,7 @@ namespace EVTAVIA.BLL.Interface
             object oldAddr = Ws2Db.Scalar("SELECT Address FROM Belrator_Customer WHERE TypeID_ = @code", "@code", btypeCode);
             if (!Exists(btypeCode))
             {
-                Ws2Db.Exec("INSERT INTO Belrator_Customer (TypeID_, ParID, Leveal, Sonnum, Soncount, UserCode, FullName, AreaID_, Rec, Address, Tel, Person, obligate, obligate1, obligate2, obligate3, obligate4, obligate6, obligate7, BtypeLode, Explain, Comment) VALUES (@code, '00000', 1, 0, 0, @code, @name, @area, @user, @addr, @tel, @contact, @prov, @city, @i1, @i2, @i3, @lng, @lat, @line, @remark, @now)",
+                Ws2Db.Exec("INSERT INTO Belrator_Customer (TypeID_, ParID, Leveal, Sonnum, Soncount, UserCode, FullName, AreaID_, Rec, Address, Tel, Person, obligate, obligate1, obligate2, obligate3, obligate4, obligate6, obligate7, BtypeLode, [Explain], Comment) VALUES (@code, '00000', 1, 0, 0, @code, @name, @area, @user, @addr, @tel, @contact, @prov, @city, @i1, @i2, @i3, @lng, @lat, @line, @remark, @now)",
                     "@code", btypeCode, "@name", name, "@area", areaCode, "@user", userCode, "@addr", addr, "@tel", tel, "@contact", contact, "@prov", provCode, "@city", cityCode, "@i1", image1, "@i2", image2, "@i3", image3, "@lng", longitude, "@lat", latitude, "@line", lineCode, "@remark", remark, "@now", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
             }
             int n = Ws2Db.Exec("INSERT INTO Belrator_UpdateCustomer (Btypeid, loginid, date, OldAddress, NewAddress, UpdateReason, Checkzt, Uploadzt, Person, Mobile, Image1, Image2, Image3, Longitude, Latitude, LineID, BtypeName, phone, PriceType) VALUES (@code, @user, @now, @old, @addr, @remark, '0', @status, @contact, @tel, @i1, @i2, @i3, @lng, @lat, @line, @name, @tel, @type)",
@@ -121,10 +121,10 @@ namespace BLL.Interface
             string btypeCode = string.IsNullOrEmpty(code) ? "V" + DateTime.Now.ToString("yyyyMMddHHmmssfff") : code;
             if (!EVTAVIA.BLL.Interface.AddBtypeBLL.Exists(btypeCode))
             {
-                Ws2Db.Exec("INSERT INTO Belrator_Customer (TypeID_, ParID, Leveal, Sonnum, Soncount, UserCode, FullName, CustomerID, ETypeID_, Rec, Address, Tel, Explain, obligate6, obligate7, obligate8, obligate9, Comment) VALUES (@code, '00000', 1, 0, 0, @code, @name, @no, @user, @user, @addr, @tel, @www, @lng, @lat, @ctype, @no, @now)",
+                Ws2Db.Exec("INSERT INTO Belrator_Customer (TypeID_, ParID, Leveal, Sonnum, Soncount, UserCode, FullName, CustomerID, ETypeID_, Rec, Address, Tel, [Explain], obligate6, obligate7, obligate8, obligate9, Comment) VALUES (@code, '00000', 1, 0, 0, @code, @name, @no, @user, @user, @addr, @tel, @www, @lng, @lat, @ctype, @no, @now)",
                     "@code", btypeCode, "@name", name, "@no", certificateNo, "@user", userId, "@addr", address, "@tel", tel, "@www", www, "@lng", longitude, "@lat", latitude, "@ctype", certificateType, "@now", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
             }
-            int n = Ws2Db.Exec("INSERT INTO Belrator_DispatchVisit (VisitType, VisitDateTime, CusTypeID, CusName, EmpTypeID, EmpName, Deleted, GPS, Explain) VALUES ('拜访', @now, @code, @name, @user, @ename, 0, @gps, @addr)",
+            int n = Ws2Db.Exec("INSERT INTO Belrator_DispatchVisit (VisitType, VisitDateTime, CusTypeID, CusName, EmpTypeID, EmpName, Deleted, GPS, [Explain]) VALUES ('拜访', @now, @code, @name, @user, @ename, 0, @gps, @addr)",
                 "@now", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), "@code", btypeCode, "@name", name, "@user", userId, "@ename", Ws2Users.FullName(userId), "@gps", longitude + "," + latitude, "@addr", address);
             return n > 0 ? "1" : "0";
         }

@@ -81,11 +81,10 @@ namespace ZavenLib
             return message.Time + "\n" + (string.IsNullOrEmpty(locationAddress) ? message.Address : locationAddress) + "\n" + userName;
         }
 
-        /// <summary>The full name of an app user (the login name when none is kept).</summary>
+        /// <summary>The name of the user (the login when none is kept).</summary>
         public static string UserName(string loginName)
         {
-            object name = Ws2Db.Scalar("SELECT FullName FROM Belrator_DealersUser WHERE LoginName = @name OR LoginID = @name", "@name", loginName ?? "");
-            return name == null || Convert.ToString(name) == "" ? loginName : Convert.ToString(name);
+            return Ws2Users.FullName(loginName);
         }
     }
 
@@ -119,8 +118,8 @@ namespace ZavenLib
                 SizeF size = g.MeasureString(text ?? "", font);
                 g.DrawString(text ?? "", font, Brushes.White, 4, Math.Max(0, bitmap.Height - size.Height - 4));
             }
-            Directory.CreateDirectory(Path.GetDirectoryName(path));
-            bitmap.Save(path, ImageFormat.Jpeg);
+            // GDI+ takes the path as it is: the code's backslashes become this system's separators.
+            bitmap.Save(path.Replace('\\', Path.DirectorySeparatorChar), ImageFormat.Jpeg);
         }
     }
 }

@@ -151,7 +151,7 @@ namespace BLL.Interface
 
         public List<Dictionary<string, object>> GetVisitPlanCusInfo(string bid, string timePeriodCode, string dbName)
         {
-            return Ws2Db.Rows(Ws2Db.Query("SELECT TypeID_, UserCode, FullName, Address, Tel, Person, AreaID_, ETypeID_, obligate6 AS Longitude, obligate7 AS Latitude, Explain FROM Belrator_Customer WHERE TypeID_ = @bid", "@bid", bid ?? ""));
+            return Ws2Db.Rows(Ws2Db.Query("SELECT TypeID_, UserCode, FullName, Address, Tel, Person, AreaID_, ETypeID_, obligate6 AS Longitude, obligate7 AS Latitude, [Explain] FROM Belrator_Customer WHERE TypeID_ = @bid", "@bid", bid ?? ""));
         }
 
         /// <summary>业务动态: the customer's sales in the period, per goods (one goods when given).</summary>
