@@ -185,7 +185,7 @@ namespace BLL.Interface
 
         public Dictionary<string, object> GetPtypeCollectionInfo(string pnameId, string companyId, string supplier, string userName, string startTime, string endTime, string group, Pager pager)
         {
-            DataTable t = Ws2Db.Query("SELECT c.Ptypeid_, p.UserCode, p.FullName, p.Standard, p.Type, p.Unit1, p.BarCode, c.createdate FROM Belrator_PtypeCollection c LEFT JOIN (SELECT TypeID_, MAX(UserCode) AS UserCode, MAX(FullName) AS FullName, MAX(Standard) AS Standard, MAX(Type) AS Type, MAX(Unit1) AS Unit1, MAX(BarCode) AS BarCode FROM Belrator_PType GROUP BY TypeID_) p ON p.TypeID_ = c.Ptypeid_ WHERE c.LoginId = @u AND (@start = '' OR c.createdate >= @start) AND (@end = '' OR c.createdate <= @end) ORDER BY c.createdate DESC",
+            DataTable t = Ws2Db.Query("SELECT c.Ptypeid_, p.UserCode, p.FullName, p.Standard, p.Type, p.Unit1, p.BarCode, c.createdate FROM Belrator_PtypeCollection c LEFT JOIN (SELECT TypeID_, MAX(UserCode) AS UserCode, MAX(FullName) AS FullName, MAX(Standard) AS Standard, MAX(Type) AS Type, MAX(Unit1) AS Unit1, MAX(BarCode) AS BarCode FROM Belrator_PType GROUP BY TypeID_) p ON CAST(p.TypeID_ AS SIGNED) = CAST(c.Ptypeid_ AS SIGNED) WHERE c.LoginId = @u AND (@start = '' OR c.createdate >= @start) AND (@end = '' OR c.createdate <= @end) ORDER BY c.createdate DESC",
                 "@u", pnameId ?? "", "@start", startTime ?? "", "@end", string.IsNullOrEmpty(endTime) ? "" : endTime + " 23:59:59");
             Dictionary<string, object> d = new Dictionary<string, object>();
             d["Total"] = t.Rows.Count;
