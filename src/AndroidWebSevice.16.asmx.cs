@@ -82,6 +82,7 @@ namespace EVTAVIA
                 requestStream = response.GetResponseStream();
                 StreamReader sr = new StreamReader(requestStream, Encoding.GetEncoding("utf-8"));
                 string xmlStr = sr.ReadToEnd();
+                response.Close();
                 XmlDocument xmld = new XmlDocument();
                 xmld.XmlResolver = null;
                 xmld.LoadXml(xmlStr);
