@@ -16,9 +16,11 @@ namespace SqlServerStandIn
         static readonly Regex DboPrefix = new Regex(@"(\[dbo\]|\bdbo)\s*\.\s*(?=[\[\w])", RegexOptions.IgnoreCase);
         static readonly Regex Top = new Regex(@"\bSELECT(\s+DISTINCT)?\s+TOP\s*(\(\s*)?(\d+|@\w+)(\s*\))?(\s+PERCENT)?", RegexOptions.IgnoreCase);
         static readonly Regex ScopeIdentity = new Regex(@"\b(SCOPE_IDENTITY|IDENT_CURRENT)\s*\([^)]*\)|@@IDENTITY", RegexOptions.IgnoreCase);
+        static readonly Regex IdentityAfterInsert = new Regex(@"([^;\s])(\s*\n\s*SELECT\s+(CONVERT\s*\(\s*\w+\s*,\s*)?(SCOPE_IDENTITY|@@IDENTITY))", RegexOptions.IgnoreCase);
         static readonly Regex GetDate = new Regex(@"\bGETDATE\s*\(\s*\)", RegexOptions.IgnoreCase);
         static readonly Regex IsNull = new Regex(@"\bISNULL\s*\(", RegexOptions.IgnoreCase);
         static readonly Regex Convert = new Regex(@"\bCONVERT\s*\(", RegexOptions.IgnoreCase);
+        static readonly Regex CastAs = new Regex(@"\bAS\s+(n?varchar|n?char|nvarchar|int|bigint|smallint|tinyint|bit|money|float|real|datetime|smalldatetime)\s*(\(\s*(\d+|max)\s*\))?(?=\s*\))", RegexOptions.IgnoreCase);
         static readonly Regex NoLock = new Regex(@"\bWITH\s*\(\s*NOLOCK\s*\)", RegexOptions.IgnoreCase);
 
         public static string Rewrite(string sql)
@@ -26,10 +28,13 @@ namespace SqlServerStandIn
             if (string.IsNullOrEmpty(sql)) return sql;
             sql = DboPrefix.Replace(sql, "");
             sql = NoLock.Replace(sql, "");
+            // LINQ to SQL sends the INSERT and the identity's SELECT on separate lines without a ';'.
+            sql = IdentityAfterInsert.Replace(sql, "$1;$2");
             sql = ScopeIdentity.Replace(sql, "LAST_INSERT_ID()");
             sql = GetDate.Replace(sql, "NOW()");
             sql = IsNull.Replace(sql, "IFNULL(");
             sql = RewriteConvert(sql);
+            sql = CastAs.Replace(sql, m => "AS " + CastType(m.Value.Substring(2).Trim().ToLowerInvariant().Replace(" ", "")));
             sql = RewriteTop(sql);
             return sql;
         }
@@ -151,7 +156,10 @@ namespace SqlServerStandIn
         static string CastType(string t)
         {
             if (t.StartsWith("varchar") || t.StartsWith("nvarchar") || t.StartsWith("char") || t.StartsWith("nchar") || t.StartsWith("text") || t.StartsWith("ntext"))
-                return "CHAR";
+            {
+                var len = Regex.Match(t, @"\((\d+)\)");
+                return len.Success ? "CHAR(" + len.Groups[1].Value + ")" : "CHAR";
+            }
             if (t.StartsWith("int") || t.StartsWith("bigint") || t.StartsWith("smallint") || t.StartsWith("tinyint") || t.StartsWith("bit"))
                 return "SIGNED";
             if (t.StartsWith("decimal") || t.StartsWith("numeric") || t.StartsWith("money"))
@@ -240,7 +248,7 @@ namespace SqlServerStandIn
         public override void ChangeDatabase(string databaseName) { inner.ChangeDatabase(databaseName); }
         public override void Close() { inner.Close(); }
         public override void Open() { inner.Open(); }
-        protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) { return inner.BeginTransaction(isolationLevel); }
+        protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) { return new StandInTransaction(this, inner.BeginTransaction(isolationLevel)); }
         protected override DbCommand CreateDbCommand() { return new StandInCommand { Connection = this }; }
         protected override void Dispose(bool disposing) { if (disposing) inner.Dispose(); base.Dispose(disposing); }
     }
@@ -267,7 +275,12 @@ namespace SqlServerStandIn
             set { connection = (StandInConnection)value; inner.Connection = connection == null ? null : connection.Inner; }
         }
         protected override DbParameterCollection DbParameterCollection { get { return parameters; } }
-        protected override DbTransaction DbTransaction { get { return inner.Transaction; } set { inner.Transaction = (MySqlTransaction)value; } }
+        StandInTransaction transaction;
+        protected override DbTransaction DbTransaction
+        {
+            get { return transaction; }
+            set { transaction = (StandInTransaction)value; inner.Transaction = transaction == null ? null : transaction.Inner; }
+        }
         public override void Cancel() { inner.Cancel(); }
         protected override DbParameter CreateDbParameter() { return new MySqlParameter(); }
         public override void Prepare() { }
@@ -282,6 +295,19 @@ namespace SqlServerStandIn
         public override object ExecuteScalar() { return Ready().ExecuteScalar(); }
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior) { return Ready().ExecuteReader(behavior); }
         protected override void Dispose(bool disposing) { if (disposing) inner.Dispose(); base.Dispose(disposing); }
+    }
+
+    /// <summary>A MariaDB transaction that names the stand-in connection as its own.</summary>
+    public sealed class StandInTransaction : DbTransaction
+    {
+        readonly StandInConnection connection;
+        public StandInTransaction(StandInConnection connection, MySqlTransaction inner) { this.connection = connection; Inner = inner; }
+        public MySqlTransaction Inner { get; private set; }
+        protected override DbConnection DbConnection { get { return connection; } }
+        public override IsolationLevel IsolationLevel { get { return Inner.IsolationLevel; } }
+        public override void Commit() { Inner.Commit(); }
+        public override void Rollback() { Inner.Rollback(); }
+        protected override void Dispose(bool disposing) { if (disposing) Inner.Dispose(); base.Dispose(disposing); }
     }
 
     /// <summary>Fills DataTables and DataSets through a StandInCommand, as SqlDataAdapter does.</summary>
