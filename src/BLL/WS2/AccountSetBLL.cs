@@ -11,10 +11,11 @@ namespace Maticsoft.DBUtility
 {
     public static class CommHelper
     {
-        /// <summary>The address of the account-set service (appSetting SqlManagerUrl), DES-encrypted as the callers read it.</summary>
+        /// <summary>The address of the account-set service (appSetting SqlManagerUrl, "~/" = this site), DES-encrypted as the callers read it.</summary>
         public static string JsonString()
         {
-            return EVTAVIA.DESEncrypt.Encrypt(ConfigurationManager.AppSettings["SqlManagerUrl"] ?? "http://localhost/");
+            string url = EVTAVIA.StubUrl.Of("SqlManagerUrl");
+            return EVTAVIA.DESEncrypt.Encrypt(url == "" ? "http://localhost/" : url);
         }
     }
 }
