@@ -126,7 +126,7 @@ namespace EVTAVIA.Tests
         }
 
         [Fact]
-        public void DailyIsSavedForTomorrowOnlyForAKnownUser()
+        public void DailyIsSavedForTomorrowOnlyForAUserOfTheAccountSet()
         {
             string content = "计划" + NewCode();
             Assert.Equal("{\"Code\":\"1\",\"Data\":\"成功\"}", Value("AddDaily", "{\"Appid\":\"evtavia\",\"UserId\":\"1\",\"UserName\":\"管理员\",\"Content\":\"" + content + "\"}"));
@@ -134,6 +134,7 @@ namespace EVTAVIA.Tests
             Assert.Contains(content, plans);
             Assert.Equal("{\"Code\":\"0\",\"Data\":\"请先登录\"}", Value("AddDaily", "{\"Appid\":\"evtavia\",\"UserId\":\"999\",\"Content\":\"x\"}"));
             Assert.Equal("{\"Code\":\"0\",\"Data\":\"请先登录\"}", Value("TodayDataa", "{\"Appid\":\"evtavia\",\"UserId\":\"\"}"));
+            Assert.Equal("{\"Code\":\"0\",\"Data\":\"请先登录\"}", Value("GetPlan", "{\"Appid\":\"nosuch\",\"UserId\":\"1\",\"PageIndex\":1}"));
         }
 
         [Fact]

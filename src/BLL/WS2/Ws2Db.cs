@@ -13,9 +13,17 @@ namespace EVTAVIA.BLL.WS2
     {
         public const string DatabaseName = "evtavia";
 
-        private static DbConnection Open()
+        /// <summary>The database of the account set the .13 calls name by Appid (its database or its code, from zt_edition); null when none.</summary>
+        public static string AccountSetDatabase(string appid)
         {
-            DbConnection conn = SqlServerStandIn.StandInConnection.ForDatabase(DatabaseName);
+            if (string.IsNullOrEmpty(appid)) return null;
+            object db = Scalar("SELECT PACKAGE_NAME FROM zt_edition WHERE PACKAGE_NAME = @id OR EDITION_CODE = @id ORDER BY CASE WHEN PACKAGE_NAME = @id THEN 0 ELSE 1 END", "@id", appid);
+            return db == null ? null : Convert.ToString(db);
+        }
+
+        private static DbConnection Open(string database)
+        {
+            DbConnection conn = SqlServerStandIn.StandInConnection.ForDatabase(database ?? DatabaseName);
             conn.Open();
             return conn;
         }
@@ -37,7 +45,13 @@ namespace EVTAVIA.BLL.WS2
         /// <summary>Runs a query; nameValues are pairs "@name", value.</summary>
         public static DataTable Query(string sql, params object[] nameValues)
         {
-            using (DbConnection conn = Open())
+            return QueryIn(null, sql, nameValues);
+        }
+
+        /// <summary>A query in the named database (null: the main one).</summary>
+        public static DataTable QueryIn(string database, string sql, params object[] nameValues)
+        {
+            using (DbConnection conn = Open(database))
             using (DbCommand cmd = Command(conn, sql, nameValues))
             using (DbDataReader reader = cmd.ExecuteReader())
             {
@@ -49,7 +63,12 @@ namespace EVTAVIA.BLL.WS2
 
         public static int Exec(string sql, params object[] nameValues)
         {
-            using (DbConnection conn = Open())
+            return ExecIn(null, sql, nameValues);
+        }
+
+        public static int ExecIn(string database, string sql, params object[] nameValues)
+        {
+            using (DbConnection conn = Open(database))
             using (DbCommand cmd = Command(conn, sql, nameValues))
             {
                 return cmd.ExecuteNonQuery();
@@ -58,7 +77,7 @@ namespace EVTAVIA.BLL.WS2
 
         public static object Scalar(string sql, params object[] nameValues)
         {
-            using (DbConnection conn = Open())
+            using (DbConnection conn = Open(null))
             using (DbCommand cmd = Command(conn, sql, nameValues))
             {
                 object o = cmd.ExecuteScalar();

@@ -15,6 +15,13 @@ namespace EVTAVIA.BLL.WS2
             return Convert.ToInt32(Ws2Db.Scalar("SELECT COUNT(*) FROM zt_user WHERE CAST(ID AS CHAR) = @id OR USER_CODE = @id", "@id", userId)) > 0;
         }
 
+        /// <summary>True when the user is one of the account set's (appid: its database or code).</summary>
+        public static bool Exists(string userId, string appid)
+        {
+            if (string.IsNullOrEmpty(userId)) return false;
+            return Convert.ToInt32(Ws2Db.Scalar("SELECT COUNT(*) FROM zt_user u JOIN zt_edition e ON e.EDITION_CODE = u.COMP_CODE WHERE (CAST(u.ID AS CHAR) = @id OR u.USER_CODE = @id) AND (e.PACKAGE_NAME = @app OR e.EDITION_CODE = @app)", "@id", userId, "@app", appid ?? "")) > 0;
+        }
+
         /// <summary>True when the account and password match a user (of the account set cid when one is given).</summary>
         public static bool Login(string userCode, string cid, string password)
         {
