@@ -606,7 +606,8 @@ CREATE TABLE IF NOT EXISTS [AddPrintCountRecord] (
 );
 
 -- part: ws2
--- Entity tables the web service's second half reads and writes (names and columns from the [Table]/[Column] attributes).
+-- Entity tables the web service's second half reads and writes (names and columns from the [Table]/[Column] attributes;
+-- Belrator_DispatchVisit's "[productInformation ]" and "[Price ]" lose their trailing space, which MariaDB refuses in a name).
 CREATE TABLE IF NOT EXISTS [Belrator_Signing] (
   [Nub] INT NOT NULL AUTO_INCREMENT,
   [EmployeeID] VARCHAR(100) NULL,
@@ -912,6 +913,8 @@ CREATE TABLE IF NOT EXISTS [Belrator_DispatchVisit] (
   [DeviceName] VARCHAR(160) NULL,
   [Deleted] INT NULL,
   [GPS] VARCHAR(200) NULL,
+  [productInformation] VARCHAR(200) NULL,
+  [Price] VARCHAR(200) NULL,
   [ImgIn] VARCHAR(200) NULL,
   [Explain] VARCHAR(200) NULL,
   [Comment] VARCHAR(200) NULL,

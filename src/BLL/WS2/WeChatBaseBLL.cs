@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using EVTAVIA.BLL.WS2;
 
 namespace EVTAVIA
@@ -53,9 +54,16 @@ namespace EVTAVIA.BLL.Interface
                 "@branch", branch ?? "", "@par", ptypeId ?? "", "@name", Ws2Db.Like(name)));
         }
 
-        public List<Dictionary<string, object>> GetStockList(long userId, int type, string systemPhone, string systemLogin, string deviceId, string sdCode)
+        public object GetStockList(long userId, int type, string systemPhone, string systemLogin, string deviceId, string sdCode)
         {
-            return Ws2Db.Rows(Ws2Db.Query("SELECT STypeID_, TypeID_, ParID, UserCode, FullName, NamePy FROM Belrator_Stock WHERE IFNULL(deleted, '0') = '0' AND (@branch = '' OR STypeID_ = @branch) ORDER BY rowindex, UserCode", "@branch", sdCode ?? ""));
+            using (System.Data.Linq.DataContext ctx = Ws2Db.Context())
+            {
+                string branch = sdCode ?? "";
+                return (from k in ctx.GetTable<Belrator_Stock>()
+                        where (k.deleted == null || k.deleted == "0") && (branch == "" || k.STypeID_ == branch)
+                        orderby k.rowindex, k.UserCode
+                        select new { k.STypeID_, k.TypeID_, ParID = k.ParentId, k.UserCode, k.FullName, k.NamePy }).ToList();
+            }
         }
 
         public List<Dictionary<string, object>> GetBtypeList(long userId, int type, string systemPhone, string systemLogin, string deviceId, string sdCode, string childrenSdCode, string btypeId)
@@ -63,9 +71,15 @@ namespace EVTAVIA.BLL.Interface
             return Ws2Db.Rows(Ws2Db.Query("SELECT TypeID_, ParID, Sonnum, UserCode, FullName, NamePy, Address, Tel, Person, AreaID_ FROM Belrator_Customer WHERE (@par = '' OR ParID = @par) ORDER BY RowIndex, UserCode", "@par", btypeId ?? ""));
         }
 
-        public List<Dictionary<string, object>> GetEmployeeList(long userId, int type, string systemPhone, string systemLogin, string deviceId)
+        public object GetEmployeeList(long userId, int type, string systemPhone, string systemLogin, string deviceId)
         {
-            return Ws2Db.Rows(Ws2Db.Query("SELECT TypeID_, ParID, UserCode, FullName, NamePy, Tel, MoPhone FROM Belrator_Employee WHERE IFNULL(IsUsed, 1) <> 0 ORDER BY UserCode"));
+            using (System.Data.Linq.DataContext ctx = Ws2Db.Context())
+            {
+                return (from e in ctx.GetTable<Belrator_Employee>()
+                        where e.IsUsed == null || e.IsUsed != 0
+                        orderby e.UserCode
+                        select new { e.TypeID_, e.ParID, e.UserCode, e.FullName, e.NamePy, e.Tel, e.MoPhone }).ToList();
+            }
         }
 
         /// <summary>Departments: the 部门 entries of Belrator_Sysdata.</summary>
@@ -86,9 +100,15 @@ namespace EVTAVIA.BLL.Interface
         }
 
         /// <summary>The users bound to the WeChat id (Belrator_UserWeChat).</summary>
-        public List<Dictionary<string, object>> GetUserInfoList(string openId, string systemLogin, string systemPhone, string deviceId)
+        public object GetUserInfoList(string openId, string systemLogin, string systemPhone, string deviceId)
         {
-            return Ws2Db.Rows(Ws2Db.Query("SELECT LoginID, Mobile, Person, State FROM Belrator_UserWeChat WHERE WeChatID = @open", "@open", openId ?? ""));
+            using (System.Data.Linq.DataContext ctx = Ws2Db.Context())
+            {
+                string open = openId ?? "";
+                return (from w in ctx.GetTable<Belrator_UserWeChat>()
+                        where w.WeChatID == open
+                        select new { w.LoginID, w.Mobile, w.Person, w.State }).ToList();
+            }
         }
 
         /// <summary>今日抄单汇总: today's app bills of the user per bill name.</summary>

@@ -13,6 +13,12 @@ namespace EVTAVIA.BLL.WS2
     {
         public const string DatabaseName = "evtavia";
 
+        /// <summary>LINQ to SQL over the main database, for the entity classes that map its tables.</summary>
+        public static System.Data.Linq.DataContext Context()
+        {
+            return new System.Data.Linq.DataContext(SqlServerStandIn.StandInConnection.ForDatabase(DatabaseName));
+        }
+
         /// <summary>The database of the account set the .13 calls name by Appid (its database or its code, from zt_edition); null when none.</summary>
         public static string AccountSetDatabase(string appid)
         {
