@@ -5,37 +5,6 @@ using EVTAVIA.BLL.WS2;
 
 namespace DBUtility
 {
-    /// <summary>Connection holder that the .10/.12/.16 methods set per account set.</summary>
-    public partial class DbHelperSQL
-    {
-        public string connectionString { get; set; }
-
-        public static DbHelperSQL Instance()
-        {
-            return new DbHelperSQL();
-        }
-
-        /// <summary>The connection string with the database name replaced by the account set's.</summary>
-        public string GetConStr(string connection, string oldDbName, string newDbName)
-        {
-            return string.IsNullOrEmpty(newDbName) ? connection : (connection ?? "").Replace(oldDbName, newDbName);
-        }
-    }
-
-    public static partial class PubConstant
-    {
-        public static string ConnectionString
-        {
-            get { return Setting("ConnectionString"); }
-        }
-
-        internal static string Setting(string name)
-        {
-            ConnectionStringSettings cs = ConfigurationManager.ConnectionStrings[name];
-            return cs != null ? cs.ConnectionString : (ConfigurationManager.AppSettings[name] ?? "");
-        }
-    }
-
     public static class DbConnectionString
     {
         public static string LocalSqlServer

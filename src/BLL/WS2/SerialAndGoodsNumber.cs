@@ -203,25 +203,6 @@ namespace BLL.Interface
     }
 }
 
-namespace EVTAVIA.BLL.Interface
-{
-    public partial class GetVipCard
-    {
-        public static global::BLL.Interface.GetVipCard Instance()
-        {
-            return new global::BLL.Interface.GetVipCard();
-        }
-    }
-
-    public partial class GetGoodsNumber
-    {
-        public static global::BLL.Interface.GetGoodsNumber Instance()
-        {
-            return new global::BLL.Interface.GetGoodsNumber();
-        }
-    }
-}
-
 namespace EVTAVIA.Model
 {
     public partial class Belrator_ManageNotice

@@ -130,10 +130,6 @@ namespace EVTAVIA.BLL.Interface
     public class GetProductionBill : global::BLL.Interface.GetProductionBill
     {
     }
-
-    public partial class GetPtypeInfoBLL : global::BLL.Interface.GetPtypeInfoBLL
-    {
-    }
 }
 
 namespace BLL.Interface

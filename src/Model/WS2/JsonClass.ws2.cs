@@ -228,14 +228,6 @@ namespace Model.JsonClass
         public string Message { get; set; }
     }
 
-    public partial class LoginRootObject
-    {
-        public string CodeWord { get; set; }
-        public string UserName { get; set; }
-        public string cid { get; set; }
-        public string UserPass { get; set; }
-    }
-
     public partial class GetCostReportRootObject
     {
         public string CodeWord { get; set; }
@@ -272,15 +264,6 @@ namespace Model.JsonClass
         public string UserName { get; set; }
         public string UserPass { get; set; }
         public string tab { get; set; }
-    }
-
-    public partial class LogUpdatePwdRootObject
-    {
-        public string CodeWord { get; set; }
-        public string LogName { get; set; }
-        public string OldPwd { get; set; }
-        public string NewPwd { get; set; }
-        public string ConNewPwd { get; set; }
     }
 
     public partial class MyCustomerNetworkRootObject
@@ -415,43 +398,6 @@ namespace Model.JsonClass
         public string U_startTime { get; set; }
         public string U_endTime { get; set; }
         public string U_state { get; set; }
-    }
-
-    public partial class PhoneCheckedRootObject
-    {
-        public string CodeWord { get; set; }
-        public string username { get; set; }
-        public string password { get; set; }
-        public string DbName { get; set; }
-        public string ZTCode { get; set; }
-        public string key { get; set; }
-        public string LoginName { get; set; }
-        public string code { get; set; }
-        public string PhoneModel { get; set; }
-    }
-
-    public partial class GetBusinessInReportRootObject
-    {
-        public string PageIndex { get; set; }
-        public string PageSize { get; set; }
-        public string FilterstartT { get; set; }
-        public string FilterendT { get; set; }
-        public string date { get; set; }
-        public string U_StatementtypshaPutType { get; set; }
-        public string PayStatement { get; set; }
-        public string FilterClause { get; set; }
-        public string U_B1 { get; set; }
-        public string FilterIskzy { get; set; }
-        public string Alls { get; set; }
-        public string U_SalaOrder { get; set; }
-        public string U_OperationType { get; set; }
-        public string U_E1 { get; set; }
-        public string U_XsyBM { get; set; }
-        public string U_Cardcode { get; set; }
-        public string Filterxsy { get; set; }
-        public string U_UnitOfWork { get; set; }
-        public string U_TotalOrders { get; set; }
-        public string UR_UserID { get; set; }
     }
 
     public partial class Pager

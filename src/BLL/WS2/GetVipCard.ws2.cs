@@ -1,0 +1,19 @@
+// Instance() of the shared EVTAVIA.BLL.Interface.GetVipCard (and of GetGoodsNumber): the object the .10 file works with.
+namespace EVTAVIA.BLL.Interface
+{
+    public partial class GetVipCard
+    {
+        public static global::BLL.Interface.GetVipCard Instance()
+        {
+            return new global::BLL.Interface.GetVipCard();
+        }
+    }
+
+    public partial class GetGoodsNumber
+    {
+        public static global::BLL.Interface.GetGoodsNumber Instance()
+        {
+            return new global::BLL.Interface.GetGoodsNumber();
+        }
+    }
+}

@@ -1,0 +1,12 @@
+// The members of this request type that AndroidWebSevice.1x reads (the type is shared with the first half).
+namespace Model.JsonClass
+{
+    public partial class LogUpdatePwdRootObject
+    {
+        public string CodeWord { get; set; }
+        public string LogName { get; set; }
+        public string OldPwd { get; set; }
+        public string NewPwd { get; set; }
+        public string ConNewPwd { get; set; }
+    }
+}
