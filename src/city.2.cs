@@ -1,6 +1,6 @@
 namespace EVTAVIA
 {
-    public class City
+    public partial class City
     {
 
         public City()

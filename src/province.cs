@@ -3,7 +3,7 @@ namespace EVTAVIA
     /// <summary>
     /// It carries no Table or Column attributes, so LINQ to SQL cannot query it as a mapped table.
     /// </summary>
-    public class Province
+    public partial class Province
     {
 
         public Province()

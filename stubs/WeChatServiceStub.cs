@@ -1,0 +1,42 @@
+// STAND-IN FOR THE WECHAT ASSISTANT SERVICE (the remote "wuiapi"/"WAPI" service that the
+// WeChatAssistant pages call at the host a company's WXSerUrl names). Point WXSerUrl at
+// 127.0.0.1:<site port> and the calls land here:
+//   GET /wuiapi/CRMData/CheckUserWeChat?wechatid=..&userid=..  -> "ok" or the reason it is refused
+//   GET /wuiapi/CRMData/SetUserWeChat?json=..  /wuiapi/CRMData/SetUserPCInfo?json=..  -> {"Result":true}
+//   GET /WAPI/SetUserPCZT?json=[..]  -> {"Result":true,"Count":n}
+using System.Text.RegularExpressions;
+using System.Web.Mvc;
+using Newtonsoft.Json.Linq;
+
+namespace Stubs
+{
+    public class WuiapiController : Controller
+    {
+        public ActionResult CRMData(string id)
+        {
+            if (id == "CheckUserWeChat")
+            {
+                string wechatid = Request.QueryString["wechatid"] ?? "";
+                // A WeChat id: 6 to 20 letters, digits, '-' or '_', starting with a letter.
+                if (!Regex.IsMatch(wechatid, @"^[A-Za-z][-_A-Za-z0-9]{5,19}$"))
+                    return Content("微信号格式不正确");
+                return Content("ok");
+            }
+            if (id == "SetUserWeChat" || id == "SetUserPCInfo")
+            {
+                JObject.Parse(Request.QueryString["json"] ?? "{}");
+                return Content("{\"Result\":true}");
+            }
+            return HttpNotFound();
+        }
+    }
+
+    public class WAPIController : Controller
+    {
+        public ActionResult SetUserPCZT()
+        {
+            JArray list = JArray.Parse(Request.QueryString["json"] ?? "[]");
+            return Content("{\"Result\":true,\"Count\":" + list.Count + "}");
+        }
+    }
+}
