@@ -50,6 +50,24 @@ namespace EVTAVIA.BLL.Other
             }
         }
 
+        public static int ExecuteIn(string db, string sql, params object[] nameValues)
+        {
+            using (var conn = StandInConnection.ForDatabase(string.IsNullOrEmpty(db) ? Database : db))
+            {
+                conn.Open();
+                return Command(conn, sql, nameValues).ExecuteNonQuery();
+            }
+        }
+
+        public static object ScalarIn(string db, string sql, params object[] nameValues)
+        {
+            using (var conn = StandInConnection.ForDatabase(string.IsNullOrEmpty(db) ? Database : db))
+            {
+                conn.Open();
+                return Command(conn, sql, nameValues).ExecuteScalar();
+            }
+        }
+
         /// <summary>Rows [offset, offset+count) of dt, in a table of the same layout.</summary>
         public static DataTable Slice(DataTable dt, int offset, int count)
         {

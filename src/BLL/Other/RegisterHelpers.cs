@@ -83,3 +83,33 @@ namespace EVTAVIA.BPLC.Util
         }
     }
 }
+
+namespace EVTAVIA.BPLC.Util
+{
+    public static class WebBPCommon
+    {
+        /// <summary>The logged-in user's values that the registration pages send on.</summary>
+        public static class CommFun
+        {
+            static EVTAVIA.CurrentUserInfo User(Controller c) { return EVTAVIA.CurrentUserInfo.Get(c.HttpContext); }
+
+            /// <summary>The registration database (the setting "Main"), whatever marker the install carries.</summary>
+            public static string GetConnString(string marker)
+            {
+                var cs = ConfigurationManager.ConnectionStrings["Main"];
+                return cs == null ? "Server=127.0.0.1;Database=" + OtherDb.Database : cs.ConnectionString;
+            }
+
+            public static string GetUserID(Controller c) { var u = User(c); return u == null ? "" : u.UserID; }
+            public static string GetLoginInfo(Controller c) { var u = User(c); return u == null ? "" : u.UserCode; }
+            public static string GetLogInLoginType(Controller c) { var u = User(c); return u == null ? "" : u.SysType; }
+
+            /// <summary>The user's registration serial number (Reg_Member.Shuid).</summary>
+            public static string GetShuid(Controller c)
+            {
+                object s = OtherDb.Scalar("SELECT Shuid FROM Reg_Member WHERE UserID=@u", "@u", GetUserID(c));
+                return s == null || s is DBNull ? "" : s.ToString();
+            }
+        }
+    }
+}

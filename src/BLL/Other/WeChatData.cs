@@ -255,15 +255,6 @@ namespace Model
         public string PCPort { get; set; }
         public string InterfaceURLID { get; set; }
     }
-
-    public partial class UserPCZTModel
-    {
-        public string Id { get; set; }
-        public string url { get; set; }
-        public string time { get; set; }
-        public string remarks { get; set; }
-        public int type { get; set; }
-    }
 }
 
 namespace EVTAVIA.Common
