@@ -53,3 +53,7 @@ INSERT INTO Fin_InvoiceApply (BillId, BtypeName, Amount, FeeType, InvoiceType, I
 INSERT INTO Fin_Collection (BatchNo, FullName, LoginName, UserCode, Amount, IsFunded, CollectDate) VALUES
  ('BT001', '华南商行', 'huanan', 'U001', 1200, 1, '2026-01-20 00:00:00'),
  ('BT002', '东方超市', 'dongfang', 'U002', 800, 0, '2026-01-21 00:00:00');
+-- part: base
+-- The starting account set (database evtavia) and its starting user: account 1001, password 123456.
+INSERT INTO zt_edition (EDITION_CODE, EDITION_ZH_NAME, PACKAGE_NAME, ENABLED) VALUES ('001', '演示账套', 'evtavia', '2');
+INSERT INTO zt_user (ID, USER_CODE, USER_NAME, PASSWORD, SYS_CODE, COMP_CODE, GroupID, MANAGER_DEPOSIT) VALUES (1, '1001', '管理员', '123456', '9', '001', 1, '0');
