@@ -5,7 +5,7 @@ using System.Web.Security;
 
 namespace EVTAVIA.Controllers
 {
-    public class RALMEVELManageController:BaseController
+    public partial class RALMEVELManageController:BaseController
     {
         public ActionResult NewOrUpdateUser()
         {

@@ -8,7 +8,7 @@ using EVTAVIA.Models;
 
 namespace EVTAVIA.Controllers
 {
-    public class RALMEVELManageController : BaseController
+    public partial class RALMEVELManageController : BaseController
     {
 
         public ActionResult RALMEVELMessageRightsSetting()

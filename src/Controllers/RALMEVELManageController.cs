@@ -21,7 +21,6 @@ using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using BaseHash;
 using ClassLibraryMD.Common;
-using System.Web.Optimization;
 using ClassLibraryMD;
 using System.Security.Cryptography;
 using System.Drawing.Imaging;

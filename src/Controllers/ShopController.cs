@@ -8,7 +8,7 @@ using System.Data.SqlClient;
 using EVTAVIA.DBUtility;
 namespace EVTAVIA.Controllers
 {
-    public class ShopController : BaseController
+    public partial class ShopController : BaseController
     {
         JsonHelper DataToJson = new JsonHelper();
 

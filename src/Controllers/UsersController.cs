@@ -7,7 +7,7 @@ using System.Web.Mvc;
 
 namespace EVTAVIA.Controllers
 {
-    public class UsersController : BaseController
+    public partial class UsersController : BaseController
     {
         public UsersController() { }
         public ActionResult Index()

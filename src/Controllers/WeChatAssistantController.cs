@@ -17,7 +17,7 @@ using Newtonsoft.Json.Linq;
 
 namespace EVTAVIA.Controllers
 {
-    public class WeChatAssistantController : BaseController
+    public partial class WeChatAssistantController : BaseController
     {
         public WeChatAssistantController()
         {

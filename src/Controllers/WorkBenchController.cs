@@ -20,7 +20,7 @@ namespace EVTAVIA.Controllers
         //获取 表格设置
         public ActionResult GetTableSet()
         {
-           DataTable dt= WorkBenchBll.GetTableSet(base.CustomerID(),UserID());
+           DataTable dt= WorkBenchBll.GetTableSet(base.CustomerID(),UserID);
            AjaxTableResult<object> atr = new AjaxTableResult<object>();
            atr.rows = dt;
            atr.total = dt.Rows.Count;
@@ -32,7 +32,7 @@ namespace EVTAVIA.Controllers
         //表格排序
         public ActionResult TabSetMove(string Num, string Sort, string Numon, string Sorton) 
         {
-            bool IsCanMove = WorkBenchBll.TabSetMove(CustomerID(), Num, Sort, Numon,Sorton, UserID());
+            bool IsCanMove = WorkBenchBll.TabSetMove(CustomerID(), Num, Sort, Numon,Sorton, UserID);
 
             if (IsCanMove)
             {
@@ -54,7 +54,7 @@ namespace EVTAVIA.Controllers
         [HttpPost]
         public ActionResult SetTabSetings() 
         {
-            DataTable dt = WorkBenchBll.GetTableSet(base.CustomerID(), UserID());
+            DataTable dt = WorkBenchBll.GetTableSet(base.CustomerID(), UserID);
             string str =Resource.lblCustomerGUID;
             int num = 1;
             foreach (DataRow r in dt.Rows)
@@ -94,7 +94,7 @@ namespace EVTAVIA.Controllers
         public ActionResult UpdataSetIshied(string isHide, string BillName)
         {
      
-            bool IsSetOk = WorkBenchBll.UpdataSetIshied(CustomerID(), isHide, BillName,UserID());
+            bool IsSetOk = WorkBenchBll.UpdataSetIshied(CustomerID(), isHide, BillName,UserID);
 
             if (IsSetOk)
             {

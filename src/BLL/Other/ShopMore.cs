@@ -131,7 +131,7 @@ namespace ClassLib
     }
 }
 
-namespace BLL
+namespace EVTAVIA.BLL
 {
     /// <summary>Payment plans of the stores (Shop_CallPlan, Shop_CallPlanDtl).</summary>
     public class Shop_CallPlanningBLL
