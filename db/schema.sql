@@ -26,6 +26,7 @@ CREATE TABLE IF NOT EXISTS tgjdatuserrole (
   ID int NOT NULL AUTO_INCREMENT PRIMARY KEY,
   UserName varchar(100) NULL,
   Roleid int NULL
+);
 -- part: foundation
 CREATE TABLE IF NOT EXISTS [Belrator_SignType] (
   [Num] INT NOT NULL AUTO_INCREMENT,
@@ -215,6 +216,8 @@ CREATE TABLE IF NOT EXISTS Fin_InvoiceApply (
 CREATE TABLE IF NOT EXISTS Fin_Collection (
   Id int NOT NULL AUTO_INCREMENT PRIMARY KEY, BatchNo varchar(50), FullName varchar(100), LoginName varchar(50), UserCode varchar(50),
   Amount decimal(18,2), IsFunded int NOT NULL DEFAULT 0, CollectDate datetime
+);
+-- end of part: other
 -- part: entities
 CREATE TABLE IF NOT EXISTS [CRM_BtypeShared] (
   [ID] INT NOT NULL AUTO_INCREMENT,
