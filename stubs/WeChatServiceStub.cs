@@ -1,6 +1,6 @@
 // STAND-IN FOR THE WECHAT ASSISTANT SERVICE (the remote "wuiapi"/"WAPI" service that the
-// WeChatAssistant pages call at the host a company's WXSerUrl names). Point WXSerUrl at
-// 127.0.0.1:<site port> and the calls land here:
+// WeChatAssistant pages call through DBUtility.ApiSecurityHelper). The setting WeChatServiceUrl
+// points those calls at this replacement on 127.0.0.1 ({EVTAVIA_PORT} = the site's port):
 //   GET /wuiapi/CRMData/CheckUserWeChat?wechatid=..&userid=..  -> "ok" or the reason it is refused
 //   GET /wuiapi/CRMData/SetUserWeChat?json=..  /wuiapi/CRMData/SetUserPCInfo?json=..  -> {"Result":true}
 //   GET /WAPI/SetUserPCZT?json=[..]  -> {"Result":true,"Count":n}

@@ -45,11 +45,11 @@ namespace EVTAVIA.Controllers
         /// <returns></returns>
         private string readataVirual()
         {
-            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Bin\\");
+            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "bin/");
             char[] bdt1 = { '#', '#', '#', '#' };
             string br1 = ReadDatafiletext(path, bdt1);
 
-            string path1 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Bin\\WindowsFormsApplication2.dll");
+            string path1 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "bin/WindowsFormsApplication2.dll");
             char[] chart3 = { '#', '#', '#', '#' };
             string br3 = ReadDatafiletext(path1, chart3);
 
@@ -102,7 +102,7 @@ namespace EVTAVIA.Controllers
         {
             List<Province> provincelist = new List<Province>();
             XmlDocument xdoc = new XmlDocument();//创建 XmlDocument 类的新实例。
-            xdoc.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Bin\\") + "SystemDataProvince.xml");//加载省份XML文档
+            xdoc.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "bin/") + "SystemDataProvince.xml");//加载省份XML文档
             XmlNode xn = xdoc.SelectSingleNode("Provinces");//从文档中选择第一个匹配 XPath 表达式的 XmlNode。
             foreach (XmlNode node in xn.ChildNodes)//读取Provinces节点下的所有子节点。
             {
@@ -119,7 +119,7 @@ namespace EVTAVIA.Controllers
         {
             XmlDocument xdoc = new XmlDocument();
             List<City> citylist = new List<City>();
-            xdoc.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Bin\\") + "SystemDataProvince.xml");//必须传物理路径
+            xdoc.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "bin/") + "SystemDataProvince.xml");//必须传物理路径
             string query = string.Format("//Provinces/Province[@id='{0}']/Cities/City", pid);
             XmlNodeList xnl = xdoc.SelectNodes(query);//获取Province下面的所有的City节点;
             foreach (XmlNode node in xnl)//遍历City节点;
@@ -237,11 +237,11 @@ namespace EVTAVIA.Controllers
         public ActionResult GetLoginData(string username, string telxno, string telnumber, string telno, int pagesize, int page)
         {
             string miingma = "";
-            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Bin\\");
+            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "bin/");
             char[] chart1 = { '#', '#', '#', '#' };
             string br1 = ReadDatafiletext(path, chart1);
 
-            string path1 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Bin\\WindowsFormsApplication2.dll");
+            string path1 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "bin/WindowsFormsApplication2.dll");
             char[] chart3 = { '#', '#', '#', '#' };
             string br3 = ReadDatafiletext(path1, chart3);
             int br2 = br1.LastIndexOf("=");
@@ -289,11 +289,11 @@ namespace EVTAVIA.Controllers
             try
             {
                 string miingma = "";
-                string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Bin\\");
+                string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "bin/");
                 char[] chart1 = { '#', '#', '#', '#' };
                 string br1 = ReadDatafiletext(path, chart1);
 
-                string path1 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Bin\\WindowsFormsApplication2.dll");
+                string path1 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "bin/WindowsFormsApplication2.dll");
                 char[] chart3 = { '#', '#', '#', '#' };
                 string br3 = ReadDatafiletext(path1, chart3);
                 int br2 = br1.LastIndexOf("=");
@@ -363,11 +363,11 @@ namespace EVTAVIA.Controllers
         {
             #region 判断内容区域
             string miingma = "";
-            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Bin\\");
+            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "bin/");
             char[] chart1 = { '#', '#', '#', '#' };
             string br1 = ReadDatafiletext(path, chart1);
 
-            string path1 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Bin\\WindowsFormsApplication2.dll");
+            string path1 = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "bin/WindowsFormsApplication2.dll");
             char[] chart3 = { '#', '#', '#', '#' };
             string br3 = ReadDatafiletext(path1, chart3);
 

@@ -208,15 +208,26 @@ namespace DBUtility
         }
     }
 
-    /// <summary>GET calls to the WeChat service (its host comes from the company's WXSerUrl).</summary>
+    /// <summary>
+    /// GET calls to the WeChat service. The host the caller names (from the company's data) is
+    /// replaced by the setting WeChatServiceUrl (the stand-in on 127.0.0.1); path and query stay.
+    /// </summary>
     public static class ApiSecurityHelper
     {
+        public static string ServiceUrl()
+        {
+            string url = System.Configuration.ConfigurationManager.AppSettings["WeChatServiceUrl"] ?? "http://127.0.0.1:{EVTAVIA_PORT}";
+            return url.Replace("{EVTAVIA_PORT}", Environment.GetEnvironmentVariable("EVTAVIA_PORT") ?? "8080").TrimEnd('/');
+        }
+
         public static string Get(string url)
         {
+            int start = url.IndexOf("://");
+            int path = url.IndexOf('/', start < 0 ? 0 : start + 3);
             using (var wc = new WebClient())
             {
                 wc.Encoding = Encoding.UTF8;
-                return wc.DownloadString(url);
+                return wc.DownloadString(ServiceUrl() + (path < 0 ? "/" : url.Substring(path)));
             }
         }
     }
