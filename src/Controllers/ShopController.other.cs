@@ -20,6 +20,15 @@ namespace EVTAVIA.Controllers
 
     public partial class ShopController
     {
+        /// <summary>The logged-in dealer's number (the login account) is kept in the session for the payment pages.</summary>
+        protected override void OnActionExecuting(ActionExecutingContext filterContext)
+        {
+            var u = CurrentUser;
+            if (u != null && Session != null && Session[Constant.SESSION_DEALER_NO] == null)
+                Session[Constant.SESSION_DEALER_NO] = u.UserCode;
+            base.OnActionExecuting(filterContext);
+        }
+
         /// <summary>An operation's outcome as {"result":1|0,"msg":...}.</summary>
         private ActionResult QMsg(OpeResult result)
         {
