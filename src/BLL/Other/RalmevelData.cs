@@ -117,7 +117,7 @@ namespace DataBLL
 
         public bool DelLimitGroup(string limitId, string sid)
         {
-            return OtherDb.Execute("UPDATE Belrator_UserLimitType SET Deleted=1 WHERE (Num=@id AND Sort=@g) OR Feld1=@id", "@id", limitId, "@g", Group) > 0;
+            return OtherDb.Execute("UPDATE Belrator_UserLimitType SET Deleted=1 WHERE ((Num=@id AND Sort=@g) OR Feld1=@id) AND IFNULL(Deleted,0)=0", "@id", limitId, "@g", Group) > 0;
         }
 
         public DataTable QueryLimitGroupSet(int pagesize, int page, string limitId, out int total, string sid)
