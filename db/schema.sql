@@ -23,8 +23,6 @@ CREATE TABLE IF NOT EXISTS zt_user (
 CREATE TABLE IF NOT EXISTS tgjdatuserrole (
   ID int NOT NULL AUTO_INCREMENT PRIMARY KEY,
   UserName varchar(100) NULL,
-  Roleid int NULL
-);
   Roleid int NULL);
 
 -- part: foundation
