@@ -1,0 +1,458 @@
+using System;
+using System.Net;
+using System.Net.Http;
+using Xunit;
+
+namespace EVTAVIA.Tests
+{
+    /// <summary>
+    /// The other back-office controllers (Help, Users, WorkBench, Register, WeChatAssistant, Shop,
+    /// RALMEVELManage) called over HTTP as the starting user 1001 of account set 001.
+    /// </summary>
+    public class OtherControllersTests
+    {
+        static readonly Lazy<HttpClient> Client = new Lazy<HttpClient>(() =>
+        {
+            var client = Site.Client(new CookieContainer());
+            Site.Post(client, "Login/getLogin", "zt", "", "ztcode", "001", "username", "1001", "password", "123456");
+            return client;
+        });
+
+        static string Post(string path, params string[] nameValues)
+        {
+            var r = Site.Post(Client.Value, path, nameValues);
+            Assert.Equal(HttpStatusCode.OK, r.StatusCode);
+            return Site.Text(r);
+        }
+
+        static string New(string prefix) { return prefix + Guid.NewGuid().ToString("N").Substring(0, 10); }
+
+        // ---- views of the actions that return View()
+        [Theory]
+        [InlineData("Help/RemoteAssistance", "远程协助")]
+        [InlineData("Users/Index", "用户管理")]
+        [InlineData("Users/AdminList", "管理员列表")]
+        [InlineData("Users/AdminEdit", "编辑管理员")]
+        [InlineData("Users/AdminEditByRights", "按权限编辑管理员")]
+        [InlineData("WorkBench/TableSetting", "表格设置")]
+        [InlineData("WorkBench/SetTabSetting", "批量设置表格")]
+        [InlineData("Register/RegistrationInformation", "注册信息")]
+        [InlineData("Register/LoginInformation", "供应链解绑")]
+        [InlineData("WeChatAssistant/InformationSetting", "公司信息设置")]
+        [InlineData("WeChatAssistant/AddCustomer", "增加客户")]
+        [InlineData("Shop/V_Distribution", "商家单据")]
+        [InlineData("Shop/AddHttpBill", "新增促销单据")]
+        [InlineData("Shop/HttpBillSee", "促销单据明细")]
+        [InlineData("Shop/V_LineSetting", "生产线设置")]
+        [InlineData("Shop/V_CustomerLine", "客户对应生产线")]
+        [InlineData("Shop/V_NewSimpleCallPlanning", "特别拜访计划")]
+        [InlineData("RALMEVELManage/RALMEVELRightsSetting", "权限设置")]
+        [InlineData("RALMEVELManage/RightsGroupSetting", "权限组设置")]
+        [InlineData("RALMEVELManage/NewGroupUserRights", "组权限")]
+        [InlineData("RALMEVELManage/SelectGroupUserRights", "选择组权限")]
+        [InlineData("RALMEVELManage/CommodityGroupSetting", "商品组设置")]
+        [InlineData("RALMEVELManage/CollectionInformation", "开票款项回款信息")]
+        public void ViewShowsItsPage(string path, string title)
+        {
+            Assert.Contains("<title>" + title + "</title>", Post(path));
+        }
+
+        [Fact]
+        public void PagesNeedALogin()
+        {
+            var r = Site.Client().GetAsync("Shop/V_Distribution").Result;
+            Assert.Equal(HttpStatusCode.Found, r.StatusCode);
+            Assert.Contains("/Login/Default", r.Headers.Location.ToString());
+        }
+
+        // ---- Users
+        [Fact]
+        public void UsersGetAdminListPagesTheList()
+        {
+            string json = Post("Users/GetAdminList", "pagesize", "2", "page", "1");
+            Assert.Contains("\"account\":\"sampleaccount1\"", json);
+            Assert.Contains("\"total_record\":20", json);
+            Assert.DoesNotContain("sampleaccount3", json);
+        }
+
+        [Fact]
+        public void UsersEditAdminGetAdminModelCancelAdmin()
+        {
+            Assert.Contains("\"statecode\":1", Post("Users/EditAdmin"));
+            Assert.Equal("\"\"", Post("Users/GetAdminModel"));
+            Assert.Contains("\"statecode\":2", Post("Users/CancelAdmin"));
+        }
+
+        // ---- WorkBench
+        [Fact]
+        public void WorkBenchGetTableSetListsTheUsersSettings()
+        {
+            string json = Post("WorkBench/GetTableSet");
+            Assert.Contains("销售单", json);
+            Assert.Contains("\\\"total\\\":3", json);
+        }
+
+        [Fact]
+        public void WorkBenchTabSetMoveSwapsTwoRowsAndFailsOnAMissingRow()
+        {
+            Assert.Equal("\"保存成功\"", Post("WorkBench/TabSetMove", "Num", "1", "Sort", "1", "Numon", "2", "Sorton", "2"));
+            Assert.Equal("\"保存失败\"", Post("WorkBench/TabSetMove", "Num", "1", "Sort", "1", "Numon", "999", "Sorton", "2"));
+        }
+
+        [Fact]
+        public void WorkBenchSetTabSetingsBuildsOneUpdateARow()
+        {
+            string json = Post("WorkBench/SetTabSetings");
+            Assert.Contains("where BillCode=\\u0027销售单\\u0027", json);
+            Assert.Contains("IsDefault=\\u0027是\\u0027", json);
+        }
+
+        [Fact]
+        public void WorkBenchUpdataSetIshiedNeedsAKnownBill()
+        {
+            Assert.Equal("\"保存成功\"", Post("WorkBench/UpdataSetIshied", "isHide", "否", "BillName", "进货单"));
+            Assert.Equal("\"保存失败\"", Post("WorkBench/UpdataSetIshied", "isHide", "否", "BillName", "无此单据"));
+        }
+
+        // ---- Register
+        [Fact]
+        public void RegisterGetRegisterReadsTheUsersRegistration()
+        {
+            Assert.Contains("演示贸易有限公司", Post("Register/GetRegister"));
+        }
+
+        [Fact]
+        public void RegisterProvinceAndCityLists()
+        {
+            Assert.Contains("\"pName\":\"广东省\"", Post("Register/GetProvincelist"));
+            Assert.Contains("\"Text\":\"杭州市\"", Post("Register/GetCitylist", "pid", "浙江省"));
+            Assert.Equal("[]", Post("Register/GetCitylist", "pid", "无此省"));
+            Assert.Contains("List`1[EVTAVIA.Province]", Post("Register/Provincelist"));
+            Assert.Contains("List`1[EVTAVIA.City]", Post("Register/Citylist", "pid", "广东省"));
+        }
+
+        [Fact]
+        public void RegisterDesEncryptAndDecryptRoundTrip()
+        {
+            string code = Post("Register/MD5Encrypt", "CDKEY", "hello", "sKey", "12345678");
+            Assert.Equal("B31A98651AB0ABE4", code);
+            Assert.Equal("hello", Post("Register/MD5Decrypt", "CDKEY", code, "sKey", "12345678"));
+        }
+
+        [Fact]
+        public void RegisterGetLoginDataFiltersTheDevices()
+        {
+            string json = Post("Register/GetLoginData", "username", "王五", "telxno", "", "telnumber", "", "telno", "", "pagesize", "10", "page", "0");
+            Assert.Contains("王五", json);
+            Assert.DoesNotContain("李四", json);
+        }
+
+        [Fact]
+        public void RegisterJiebangUnbindsOrChangesTheStateAsTheServiceAnswers()
+        {
+            Assert.Equal("\"解绑保存成功\"", Post("Register/jiebang", "jiebangstring", "D1001+1+SH0001+1"));
+            Assert.Equal("\"状态变更保存成功\"", Post("Register/jiebang", "jiebangstring", "D1001+0+SH0001+0"));
+        }
+
+        [Fact]
+        public void RegisterLeavingMarksTheDevicesOfTheState()
+        {
+            Post("Register/jiebang", "jiebangstring", "D1001+1+SH0001+1");
+            Assert.Equal("\"1000\"", Post("Register/Leaving", "jiebangstring", "D1001+1+SH0001+0", "deleted", "0"));
+            Assert.Equal("\"1001\"", Post("Register/Leaving", "jiebangstring", "D1001+9+SH0001+0", "deleted", "0"));
+        }
+
+        // ---- WeChatAssistant
+        static string SaveCompany(string id, string name, string person, string tel)
+        {
+            return Post("WeChatAssistant/SaveCompanyinformation", "comparyid", id, "userfullname", name, "person", person, "persontel", tel,
+                "file-1", "贸易", "file-2", "广东省", "file-3", "广州市", "file-4", "127.0.0.1", "file-5", "80", "file-6", "127.0.0.1", "file-7", "备注");
+        }
+
+        [Fact]
+        public void WeChatSaveCompanyinformationChecksNamePersonAndPhone()
+        {
+            Assert.Equal("\"公司名称不能为空\"", SaveCompany(New("C"), "", "张三", "13800000001"));
+            Assert.Equal("\"联系人不能为空\"", SaveCompany(New("C"), "演示公司", "", "13800000001"));
+            Assert.Equal("\"手机号码格式不正确\"", SaveCompany(New("C"), "演示公司", "张三", "23800000001"));
+            Assert.Equal("\"公司信息保存成功\"", SaveCompany(New("C"), "演示公司", "张三", "13800000001"));
+        }
+
+        [Fact]
+        public void WeChatInformationSettingQueryListsASavedCompany()
+        {
+            string id = New("C");
+            SaveCompany(id, "查询公司", "张三", "13800000001");
+            Assert.Contains("\"comparyid\":\"" + id + "\"", Post("WeChatAssistant/InformationSettingQuery", "page", "0", "pagesize", "1000"));
+        }
+
+        [Fact]
+        public void WeChatDelInformationSettingDeletesTheCompany()
+        {
+            string id = New("C");
+            SaveCompany(id, "删除公司", "张三", "13800000001");
+            Assert.Contains("操作成功", Post("WeChatAssistant/DelInformationSetting", "comparyid", id));
+            Assert.DoesNotContain(id, Post("WeChatAssistant/InformationSettingQuery", "page", "0", "pagesize", "1000"));
+        }
+
+        [Fact]
+        public void WeChatSaveCustomerChecksTheWeChatIdAndRefusesATakenOne()
+        {
+            string wx = New("wx");
+            string[] form = { "wxuserid", "", "txtwxno", wx, "txtperson", "张三", "txttel", "13800000002", "txtcmarks", "", "file-1", "1" };
+            Assert.Contains("客户保存成功", Post("WeChatAssistant/SaveCustomer", form));
+            Assert.Contains("客户保存失败", Post("WeChatAssistant/SaveCustomer", form));
+            Assert.Equal("\"微信号格式不正确\"", Post("WeChatAssistant/SaveCustomer", "wxuserid", "", "txtwxno", "1abc", "txtperson", "张三", "txttel", "13800000002"));
+        }
+
+        // ---- Shop: promotion bills
+        static string NewBill(string name)
+        {
+            string id = New("sh");
+            Assert.Contains("\"result\":1", Post("Shop/SaveAddHttpBill", "billnumberId", id, "httpBillName", name, "btypeid", "B002",
+                "staDate", "2026-06-01", "endDate", "2026-06-30", "pagetype", "NEW"));
+            return id;
+        }
+
+        [Fact]
+        public void ShopGetNewCodeStartsWithSh()
+        {
+            Assert.StartsWith("sh", Post("Shop/GetNewCode"));
+        }
+
+        [Fact]
+        public void ShopSaveAddHttpBillAddsEditsAndRefusesTheRest()
+        {
+            string id = NewBill(New("促销"));
+            Assert.Contains("\"result\":1", Post("Shop/SaveAddHttpBill", "billnumberId", id, "httpBillName", "改名", "btypeid", "B002", "staDate", "2026-06-01", "endDate", "2026-07-01", "pagetype", "EDIT"));
+            Assert.Contains("\"result\":0", Post("Shop/SaveAddHttpBill", "billnumberId", id, "httpBillName", "改名", "btypeid", "B002", "staDate", "2026-06-01", "endDate", "2026-07-01", "pagetype", "edit"));
+            Assert.Equal("会员促销名称不能重复！", Post("Shop/SaveAddHttpBill", "billnumberId", "春季会员促销", "httpBillName", "x", "btypeid", "B002", "staDate", "2026-06-01", "endDate", "2026-06-30", "pagetype", "NEW"));
+        }
+
+        [Fact]
+        public void ShopGetHttpBillindexFiltersByCustomer()
+        {
+            string json = Post("Shop/GetHttpBillindex", "btypeid", "B001", "date", "", "endate", "", "pagesize", "1000", "page", "1");
+            Assert.Contains("\"BillNid\":\"sh1001\"", json);
+            Assert.DoesNotContain("\"BtypeId\":\"B002\"", json);
+        }
+
+        [Fact]
+        public void ShopSaveHttpPtypeAndGetHttpPtypeListTheGoods()
+        {
+            Assert.Contains("矿泉水", Post("Shop/SaveHttpPtype", "BtypeId", "B001", "billNid", "sh1001", "pagesize", "10", "page", "1"));
+            Assert.Contains("\"totalCount\":0", Post("Shop/SaveHttpPtype", "BtypeId", "B002", "billNid", "sh1001", "pagesize", "10", "page", "1"));
+            Assert.Contains("饼干", Post("Shop/GetHttpPtype", "billNid", "sh1001", "pagesize", "10", "page", "1"));
+            Assert.Contains("\"rows\":null", Post("Shop/GetHttpPtype", "billNid", "无此单", "pagesize", "10", "page", "1"));
+        }
+
+        [Fact]
+        public void ShopSavePromoHttpPtpypeMovesThePickedGoodsIntoTheBill()
+        {
+            string id = NewBill(New("促销"));
+            string answer = Post("Shop/SavePromoHttpPtpype", "billNid", id);
+            string goods = Post("Shop/GetHttpPtype", "billNid", id, "pagesize", "10", "page", "1");
+            Assert.Equal(answer.Contains("\"result\":1"), !goods.Contains("\"totalCount\":0"));
+            Assert.Contains("\"result\":0", Post("Shop/SavePromoHttpPtpype", "billNid", id));
+        }
+
+        [Fact]
+        public void ShopSetPriceQtyAndSetPriceOrQtyOrComment()
+        {
+            string id = New("sh");
+            Assert.Contains("\"result\":0", Post("Shop/SetPriceQty", "price", "1", "qty", "2", "billNid", id));
+            Assert.Contains("\"result\":1", Post("Shop/SetPriceQty", "price", "2.5", "qty", "100", "billNid", "sh1001"));
+            Assert.Contains("\"result\":0", Post("Shop/SetPriceOrQtyOrComment", "value", "1", "field", "color", "typeid", "1"));
+            Assert.Contains("\"result\":1", Post("Shop/SetPriceOrQtyOrComment", "value", "主推", "field", "comment", "typeid", "1"));
+        }
+
+        [Fact]
+        public void ShopCopyIntoAndDeleteABill()
+        {
+            string id = NewBill(New("促销"));
+            Assert.Contains("\"result\":1", Post("Shop/IntoHttpBill", "staDate", "2026-06-01", "endDate", "2026-06-30", "btypeid", "B002", "billNid", id));
+            Assert.Contains("\"result\":1", Post("Shop/CopyHttpbill", "btypeid", "B001", "billNid", id));
+            Assert.Contains("\"result\":1", Post("Shop/DelHttpBill", "billNid", id));
+            Assert.Contains("\"result\":0", Post("Shop/DelHttpBill", "billNid", id));
+            Assert.Contains("\"result\":0", Post("Shop/CopyHttpbill", "btypeid", "B001", "billNid", id));
+        }
+
+        [Fact]
+        public void ShopDelHttpPtypeNeedsAGoodOfTheBill()
+        {
+            Assert.Contains("\"result\":0", Post("Shop/DelHttpPtype", "typeid", "999999", "billnid", "sh1001"));
+        }
+
+        [Fact]
+        public void ShopClearHttpPromoPtypeAnswersNothing()
+        {
+            Assert.Equal("", Post("Shop/ClearHttpPromoPtype"));
+        }
+
+        // ---- Shop: lines, salesmen, payment plans, rights
+        [Fact]
+        public void ShopGetBtypeLodeListPagesTheLines()
+        {
+            string json = Post("Shop/GetBtypeLodeList", "pagesize", "1", "page", "1");
+            Assert.Contains("\"Ocode\":\"L001\"", json);
+            Assert.DoesNotContain("L002", json);
+        }
+
+        [Fact]
+        public void ShopV_NewOrUpdateBtypeLodeShowsTheCustomers()
+        {
+            string html = Post("Shop/V_NewOrUpdateBtypeLode?shopsid=S9");
+            Assert.Contains("店面: S9", html);
+            Assert.Contains("华南商行", html);
+        }
+
+        [Fact]
+        public void ShopDelOperationAnswersItsHiddenText()
+        {
+            Assert.Equal("", Post("Shop/DelOperation", "Ocode", "无此编号"));
+        }
+
+        [Fact]
+        public void ShopGetSalesmanListLeavesOutThoseNotInUse()
+        {
+            string json = Post("Shop/GetSalesmanList", "page", "1", "pagesize", "10");
+            Assert.Contains("赵业务", json);
+            Assert.DoesNotContain("孙离职", json);
+            Assert.Contains("\"total\":2", json);
+        }
+
+        [Fact]
+        public void ShopCallPlanningPagesAndLists()
+        {
+            Assert.Contains("value=\"CP002\"", Post("Shop/V_CallPlanningDetail", "OrderNo", "CP002", "FiscalDate", "2026-02"));
+            Assert.Contains("CP001", Post("Shop/GetCallPlanningTableList", "page", "1", "pagesize", "10", "date", "", "endDate", ""));
+            Assert.Contains("租金", Post("Shop/GetCallPlanningDetailTableList", "page", "1", "pagesize", "10", "OrderNo", "CP002", "FiscalDate", "2026-02"));
+            Assert.Equal("\"没有找到数据\"", Post("Shop/GetCallPlanningDetailTableList", "page", "1", "pagesize", "10", "OrderNo", "", "FiscalDate", "2026-02"));
+        }
+
+        [Fact]
+        public void ShopSaveJurisdictionChecksItsInput()
+        {
+            Assert.Contains("保存成功", Post("Shop/SaveJurisdiction", "Account", "1002", "Permissions", "3"));
+            Assert.Contains("参数不正确.", Post("Shop/SaveJurisdiction", "Account", "1002", "Permissions", "0"));
+            Assert.Contains("参数不正确.", Post("Shop/SaveJurisdiction", "Permissions", "3"));
+            Assert.Contains("账号不存在", Post("Shop/SaveJurisdiction", "Account", "9999", "Permissions", "3"));
+        }
+
+        [Fact]
+        public void ShopDelJurisdictionNeedsAnAccount()
+        {
+            Assert.Equal("{\"msg\":\"\"}", Post("Shop/DelJurisdiction", "Account", "1002"));
+            Assert.Contains("参数不正确.", Post("Shop/DelJurisdiction"));
+        }
+
+        // ---- RALMEVELManage
+        [Fact]
+        public void RalmevelNewOrUpdateUserAndDeleteUser()
+        {
+            string user = New("u");
+            Assert.Equal("1", Post("RALMEVELManage/NewOrUpdateUser", "type", "1", "username", user, "password", "p", "tel", "1", "parentname", "", "remark", ""));
+            Assert.Equal("0", Post("RALMEVELManage/NewOrUpdateUser", "type", "1", "username", user, "password", "p", "tel", "1", "parentname", "", "remark", ""));
+            Assert.Equal("1", Post("RALMEVELManage/NewOrUpdateUser", "type", "0", "username", user, "password", "q", "tel", "2", "parentname", "", "remark", ""));
+            Assert.Equal("3", Post("RALMEVELManage/NewOrUpdateUser", "type", "7", "username", user));
+            Assert.Equal("1", Post("RALMEVELManage/DeleteUser", "username", user));
+            Assert.Equal("4", Post("RALMEVELManage/DeleteUser", "username", user));
+            Assert.Equal("4", Post("RALMEVELManage/DeleteUser", "username", ""));
+        }
+
+        [Fact]
+        public void RalmevelMessageRightsSettingShowsEditionsAndRights()
+        {
+            string html = Post("RALMEVELManage/RALMEVELMessageRightsSetting?MenuId=7");
+            Assert.Contains("用户: 管理员 菜单: 7", html);
+            Assert.Contains("演示账套", html);
+        }
+
+        [Fact]
+        public void RalmevelIsClothingCountsTheClothingEditions()
+        {
+            Assert.Equal("1", Post("RALMEVELManage/IsClothing", "EditionName", "果汁"));
+            Assert.Equal("0", Post("RALMEVELManage/IsClothing", "EditionName", "果 汁"));
+        }
+
+        [Fact]
+        public void RalmevelCopyRightsListSaveAndStop()
+        {
+            Assert.Contains("\\\"unit_num\\\":\\\"U002\\\"", Post("RALMEVELManage/GetRALMEVELCopyRightsList", "unitcode", "U002"));
+            Assert.Equal("\"终止产品授权成功！\"", Post("RALMEVELManage/OnlineVerificationAndRevOrStop", "direction", "0", "unitcode", "U002", "copyrights", "C01"));
+            Assert.Equal("\"终止产品授权失败！\"", Post("RALMEVELManage/OnlineVerificationAndRevOrStop", "direction", "0", "unitcode", "U009", "copyrights", "C01"));
+            Post("RALMEVELManage/SaveRALMEVELCopyRights", "copyrights", "C02", "unitcode", "U001", "type3", "1");
+            Assert.Equal("\"无内容删除\"", Post("RALMEVELManage/SaveRALMEVELCopyRights", "copyrights", "C02", "unitcode", "U001", "type3", "1"));
+            Assert.Equal("\"无权限进行此操作\"", Post("RALMEVELManage/SaveRALMEVELCopyRights", "copyrights", "", "unitcode", "U001"));
+        }
+
+        [Fact]
+        public void RalmevelLimitGroupsAddEditSetAndDelete()
+        {
+            string code = New("G"), name = New("组");
+            Assert.Equal("\"添加成功\"", Post("RALMEVELManage/AddLimitGroup", "limitCode", code, "limitName", name, "comment", ""));
+            Assert.Equal("\"名称重复\"", Post("RALMEVELManage/AddLimitGroup", "limitCode", New("G"), "limitName", name, "comment", ""));
+            string groups = Post("RALMEVELManage/GetRightsGroup", "pagesize", "1000", "page", "1");
+            int at = groups.IndexOf("\\\"LimitCode\\\":\\\"" + code);
+            Assert.True(at > 0);
+            string before = groups.Substring(0, at);
+            string id = before.Substring(before.LastIndexOf(":") + 1).TrimEnd(',');
+            Assert.Equal("\"添加成功\"", Post("RALMEVELManage/EditLimitGroup", "LimitId", id, "limitCode", code, "limitName", name + "改", "comment", ""));
+            Assert.Contains("销售开单", Post("RALMEVELManage/GetLimitGroupSet", "pagesize", "10", "page", "1", "LimitId", id));
+            Assert.Equal("\"添加成功\"", Post("RALMEVELManage/UpdateLimitGroupSet", "LimitValue", "1", "LimitId", id, "Sort", "M01", "LimitType", "Menu"));
+            Assert.Equal("\"添加成功\"", Post("RALMEVELManage/UpdateLimitGroupSetList", "LimitValue", "1", "LimitId", id, "LimitType", "Button"));
+            string set = Post("RALMEVELManage/GetBelrator_UserLimitType", "sort", "M01", "pagesize", "10", "page", "1", "LimitId", id);
+            Assert.Contains("\\\"LimitValue\\\":1", set);
+            Assert.DoesNotContain("库存查询", set);
+            Assert.Equal("\"添加成功\"", Post("RALMEVELManage/DelLimitGroup", "limitId", id));
+            Assert.Equal("\"添加失败\"", Post("RALMEVELManage/DelLimitGroup", "limitId", id));
+            Assert.Equal("\"添加失败\"", Post("RALMEVELManage/UpdateLimitGroupSetList", "LimitValue", "1", "LimitId", "0", "LimitType", "Button"));
+        }
+
+        [Fact]
+        public void RalmevelGetTreeGivesTheCatalogTwice()
+        {
+            string text = Post("RALMEVELManage/GetTree");
+            Assert.StartsWith("\"treeDataSource=", text);
+            Assert.Contains("checkedTree", text);
+            Assert.Contains("销售管理", text);
+        }
+
+        [Fact]
+        public void RalmevelRowAlertAndFrontDeskConfiguration()
+        {
+            Assert.Equal("参数错误", Post("RALMEVELManage/SaveRowAlertUserConfiguration", "rowAlertUserConfig", "1001"));
+            Assert.Equal("更新托盘码开单弹出框配置成功", Post("RALMEVELManage/SaveRowAlertUserConfiguration", "rowAlertUserConfig", "1001", "rowAlertNodeConfig", "N1"));
+            string json = Post("RALMEVELManage/GetFrontDeskGlobalConfiguration");
+            Assert.Contains("PrintAfterSave", json);
+            Assert.Contains("\"IsExportExcel\":true", json);
+        }
+
+        [Fact]
+        public void RalmevelUploadImageSealsStoresThePicture()
+        {
+            var form = new MultipartFormDataContent();
+            form.Add(new ByteArrayContent(new byte[] { 1, 2, 3 }), "file", "seal.png");
+            Assert.Equal("更新示位印章成功", Site.Text(Client.Value.PostAsync("RALMEVELManage/UploadImageSeals", form).Result));
+            Assert.StartsWith("图片上传错误", Post("RALMEVELManage/UploadImageSeals"));
+        }
+
+        [Fact]
+        public void RalmevelInvoiceActionsAnswerTheirHiddenTexts()
+        {
+            Assert.Equal("Object reference not set to an instance of an object", Post("RALMEVELManage/SaveModifyBtype", "Remark", "x"));
+            Assert.Equal("", Post("RALMEVELManage/Reviewed", "btypeid", "IA001"));
+            Assert.Equal("", Post("RALMEVELManage/BatchCommit", "btypeid", "IA002"));
+            Assert.Equal("", Post("RALMEVELManage/DeleteCollectionInfo"));
+        }
+
+        [Fact]
+        public void RalmevelGetCollectionInfoListFiltersAndPages()
+        {
+            string json = Post("RALMEVELManage/GetCollectionInfoList", "fullname", "华南", "loginname", "", "usercode", "", "pagesize", "10", "page", "0");
+            Assert.Contains("BT001", json);
+            Assert.DoesNotContain("BT002", json);
+            Assert.Contains("\"Total\":1", json);
+        }
+    }
+}
