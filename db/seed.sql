@@ -58,6 +58,62 @@ INSERT INTO Fin_Collection (BatchNo, FullName, LoginName, UserCode, Amount, IsFu
 INSERT INTO zt_edition (EDITION_CODE, EDITION_ZH_NAME, PACKAGE_NAME, ENABLED) VALUES ('001', '演示账套', 'evtavia', '2');
 INSERT INTO zt_user (ID, USER_CODE, USER_NAME, PASSWORD, SYS_CODE, COMP_CODE, GroupID, MANAGER_DEPOSIT) VALUES (1, '1001', '管理员', '123456', '9', '001', 1, '0');
 
+-- part: dataquery
+INSERT INTO DQ_VisitImage (UserID, AppUserID, custmerext, imageTypeID, VisitDate, wltimgname) VALUES
+ ('1', 'E01', 'C001', 'T1', '2026-12-10', 'dq-a.jpg'),
+ ('1', 'E02', 'C002', 'T2', '2026-12-11', 'dq-b.jpg'),
+ ('1', 'E01', 'C001', 'T1', '2026-11-20', 'dq-c.jpg');
+INSERT INTO DQ_Attendance (CompCode, EmployeeId, Name, Jobnumber, StartTime, LocalUserId, dutyState, onworktime, offworktime, lxdkab, jst, jsx, gst, gsx) VALUES
+ ('001', 'E01', '张三', 'J001', '2026-12-01 08:55:00', '已完成', '正常', '08:55', '18:02', '王保安', '08:00', '20:00', '08:30', '18:00'),
+ ('001', 'E01', '张三', 'J001', '2026-12-02 09:20:00', '未完成', '迟到', '09:20', '18:00', '王保安', '08:00', '20:00', '08:30', '18:00'),
+ ('001', 'E02', '李四', 'J002', '2026-12-01 08:40:00', '已完成', '正常', '08:40', '17:50', '刘保安', '08:00', '20:00', '08:30', '18:00');
+INSERT INTO DQ_SignTrack (BranchCode, EmployeeId, signtime, lat, lng, PlaceName, Remark) VALUES
+ ('001', 'E01', '2026-12-05 08:30:00', '31.2304', '121.4737', '公司', '上班签到'),
+ ('001', 'E01', '2026-12-05 10:15:00', '31.2400', '121.4800', '客户甲', '拜访'),
+ ('001', 'E01', '2026-12-05 17:45:00', '31.2304', '121.4737', '公司', '下班签退');
+INSERT INTO DQ_SignLog (OrgId, EmployeeId, PositionTime, X, Y, PlaceName, Address, Remark) VALUES
+ ('001', 'E01', '2026-12-05 08:30:00', '121.4737', '31.2304', '公司', '南京路1号', '上班'),
+ ('001', 'E01', '2026-12-05 09:00:00', '121.4740', '31.2306', '公司', '南京路1号', '在公司'),
+ ('001', 'E01', '2026-12-05 10:15:00', '121.4800', '31.2400', '客户甲', '西藏路8号', '拜访客户甲'),
+ ('001', 'E01', '2026-12-05 17:45:00', '121.4737', '31.2304', '公司', '南京路1号', '下班');
+INSERT INTO DQ_StockSet (UserID, DayType) VALUES ('1', '1,2,3,4,5');
+INSERT INTO DQ_StockDate (UserID, SDate, IsWork) VALUES ('1', '2026-12-25', 0), ('1', '2026-12-26', 1);
+INSERT INTO DQ_CustomerCard (UserID, BillNumberID, LoginID, CardCode, PersonName, BTypeId, BranchName, PayType, TotalAmount, BillDate, BeginDate, EndDate) VALUES
+ ('1', 'B1001', 'LG001', 'C-001', '王五', 'S01', '一号店', '现金', 100.00, '2026-12-03 10:00:00', '2026-12-01', '2027-11-30'),
+ ('1', 'B1001', 'LG001', 'C-001', '王五', 'S01', '一号店', '微信', 50.00, '2026-12-03 10:00:00', '2026-12-01', '2027-11-30'),
+ ('1', 'B1002', 'LG002', 'C-002', '赵六', 'S02', '二号店', '现金', 200.00, '2026-12-05 15:30:00', '2026-12-05', '2027-12-04'),
+ ('1', 'B1003', 'LG001', 'C-001', '王五', 'S01', '一号店', '现金', 30.00, '2026-11-20 09:00:00', '2026-11-20', '2027-11-19');
+INSERT INTO DQ_UserKaoQin (CompanyID, LoginID, UserName, InDate, InTime, Tag, Flag, ImgUrl) VALUES
+ ('001', 'U01', '张三', '2026-12-01', '2026-12-01 08:50:00', 'A', 'in', 'Upload/KaoQin/u01-in.jpg'),
+ ('001', 'U01', '张三', '2026-12-01', '2026-12-01 18:05:00', 'A', 'out', 'Upload/KaoQin/u01-out.jpg'),
+ ('001', 'U01', '张三', '2026-12-01', '2026-12-01 12:00:00', 'B', 'in', 'Upload/KaoQin/u01-noon.jpg'),
+ ('001', 'U02', '李四', '2026-12-01', '2026-12-01 09:10:00', 'C', 'in', 'Upload/KaoQin/u02-in.jpg');
+INSERT INTO DQ_StRdRecord (CompanyID, BillCode, BillDate, BillType, CusId, CusName, EmpId, EmpName, PtypeName, Qty) VALUES
+ ('001', 'TH001', '2026-12-02', '退换货入库单', 'C001', '客户甲', 'E01', '张三', '商品A', 5),
+ ('001', 'TH002', '2026-12-04', '退换货出库单', 'C002', '客户乙', 'E02', '李四', '商品B', 2),
+ ('001', 'TH003', '2026-12-06', '退换货入库单', 'C001', '客户甲', 'E02', '李四', '商品C', 1);
+INSERT INTO DQ_CusPtypeAlarmSet (CompCode, BtypeId, Remark, UserId) VALUES
+ ('001', 'C001', '用品A预警30天', '1'),
+ ('001', 'C001', '用品B预警60天', '1'),
+ ('001', 'C002', '用品A预警15天', '1');
+INSERT INTO DQ_CusSignImage (CompCode, CusCode, CusName, CusTypeCaption, BillDate, IStock, ISign) VALUES
+ ('001', 'C001', '客户甲', 'A级', '2026-12-01', 10, 8),
+ ('001', 'C001', '客户甲', 'A级', '2026-12-05', 10, 2),
+ ('001', 'C002', '客户乙', 'B级', '2026-12-02', 5, 5),
+ ('001', 'C003', '客户丙', 'A级', '2026-12-03', 4, 0);
+INSERT INTO DQ_Etype (EtypeId, EtypeName, CompCode) VALUES ('E01', '张三', '001'), ('E02', '李四', '001');
+INSERT INTO DQ_Customer (BtypeId, ParId, CusName, Address, lng, lat, CompCode) VALUES
+ ('C001', 'P01', '客户甲', '西藏路8号', '121.4800', '31.2400', '001'),
+ ('C002', 'P01', '客户乙', '福州路3号', '121.4850', '31.2350', '001'),
+ ('C003', 'P02', '客户丙', '延安路5号', '121.4600', '31.2200', '001');
+INSERT INTO DQ_CusSign (CompCode, EtypeId, BtypeId, SignTime, EtypeAddress, EtypeName, SignAddress, Accuracy, parCustomer, BtypeCustomer, UserName, userphone, VisitAddress, ShopName) VALUES
+ ('001', 'E01', 'C001', '2026-12-01 09:00:00', '黄浦区', '张三', '西藏路8号', 15, '总部甲', '客户甲', '陈店长', '13800000001', '西藏路8号', '甲店'),
+ ('001', 'E01', 'C002', '2026-12-02 10:00:00', '黄浦区', '张三', '福州路3号', 80, '总部甲', '客户乙', '周店长', '13800000002', '福州路3号', '乙店'),
+ ('001', 'E02', 'C003', '2026-12-03 11:00:00', '静安区', '李四', '延安路5号', 30, '总部乙', '客户丙', '吴店长', '13800000003', '延安路5号', '丙店');
+INSERT INTO DQ_SaleReportPrice (OwnerId, billid, [Date], UserId, UserName, goodsName, btypeId, btypeName, Qty, unitName, ArPrice, TransferFeeAmount, Amount, NoTaxAmount, Flag) VALUES
+ ('1', 'XS001', '2026-12-01 09:00:00', 'U01', '张三', '商品A', 'W01', '物流甲', 10, '箱', 2.50, 1.00, 100.00, 88.50, 1),
+ ('1', 'XS001', '2026-12-01 09:00:00', 'U01', '张三', '商品B', 'W01', '物流甲', 4, '箱', 1.25, 0.50, 40.00, 35.40, 0),
+ ('1', 'XS002', '2026-12-03 14:00:00', 'U02', '李四', '商品C', 'W02', '物流乙', 6, '件', 0.00, 2.00, 60.00, 53.10, 0);
 -- part: dealer
 -- The starting user 1001 works for dealer D001 (store S01, operator E01); two more users of D001.
 INSERT INTO Belrator_DealersUser (Num, SysType, STypeID_, LoginID, LoginName, TypeID_, PassWord, FullName, ETypeID_, EFullName, BTypePriceType, IsStop, Deleted, xiwamaxtime, loginset, loginuserid, loginusername) VALUES
@@ -99,3 +155,53 @@ INSERT INTO Notice (GJSID, Title, Type, Content, CityName, Remark, StartTime, En
 INSERT INTO NoticeRead (GJSID, UserId, CompanyCode, IsRead, ReadTime) VALUES ('N-0001', '1', '001', '1', '2026-12-02 10:00:00');
 INSERT INTO DealerSaleAllocation (Guid, UserCode, State, UpUser, UpdateTime) VALUES ('G-0001', '1001', '1', '', '2026-12-01 09:00:00');
 -- end of part: dealer
+
+-- part: wlt
+-- The starting user's WLT profile (user code 1001 of the base part's starting account set) and the rows the WLT screens start from.
+INSERT INTO WLT_UserProfile (LoginName, CompanyId, EmpId, EmpName, Distribution, DistributionName, HotelCode, HotelID, SignID, OperID, DepType, OPCode, OPID, OPName, ShopId, WindowID, DbName, UserNo, Province, hasLocation, LoginId, mQLC, CusshPwd, CusUserPhone)
+VALUES ('1001', 'C01', '42', '管理员', 'D01', '华东配送中心', 'AS', 1, 'S01', 'admin', 2, 'STEP_07', '1', '管理员', 'SH01', 'W01', 'evtavia', 'U1001', '浙江', '31.2,121.5', '2', '', 'pwd1001', '');
+INSERT INTO WLT_RoomPrice (HotelCode, HotelID, Description) VALUES ('AS', 1, '标准价'), ('AS', 1, '会员价');
+INSERT INTO WLT_PricePriority (CompanyId, PriceKey, PriceName, Sort) VALUES ('C01', 'P1', '零售价', 1), ('C01', 'P2', '批发价', 2), ('C01', 'P3', '会员价', 3);
+INSERT INTO WLT_UserGroup (GroupID, GroupName, CompanyId, Distribution) VALUES ('G1', '销售组', 'C01', 'D01');
+INSERT INTO WLT_Department (DepID, DepName, SignID) VALUES ('D1', '销售部', 'S01'), ('D2', '仓储部', 'S01');
+INSERT INTO WLT_Function (FunctionID, FunctionName, ParentID, SubID) VALUES ('F1', '销售开单', '0', ''), ('F2', '库存查询', '0', ''), ('F21', '库存明细', 'F2', 'F2');
+INSERT INTO WLT_GroupRights (DepID, FunctionID, Flag, SignID) VALUES ('D1', 'F1', 1, 'S01'), ('D1', 'F2', 1, 'S01');
+INSERT INTO WLT_PriceType (PriceKey, PriceName) VALUES ('P1', '零售价'), ('P2', '批发价');
+INSERT INTO WLT_UserPower (UserName, PowerKey, PowerValue, IsModify) VALUES ('1001', 'BankType', '1', '1'), ('1001', 'CommodityGroupManage', '1', '1');
+INSERT INTO WLT_Bank (BankID, BankName, BankType, Account, DistrID) VALUES ('B1', '工商银行', '1', '6222000011112222', '1'), ('B2', '建设银行', '2', '6227000033334444', '1'), ('B3', '农业银行', '1', '6228000055556666', '1');
+INSERT INTO WLT_Commodity (TypeID, ParID, sku, FullName, sex, Price, IsActive, Label, IsFastSale) VALUES
+  ('T01', '0', 'SKU001', '运动鞋', '1', 299.00, '1', '新品', 1), ('T02', '0', 'SKU002', '连衣裙', '2', 199.00, '1', '热销', 1), ('T03', '0', 'SKU003', '围巾', '0', 59.00, '0', '热销', 0);
+INSERT INTO WLT_SexType (Code, Name) VALUES ('0', '通用'), ('1', '男'), ('2', '女');
+INSERT INTO WLT_PtypeGroup (PtypeCode, PtypeName, Comment) VALUES ('G001', '鞋类', '所有鞋');
+INSERT INTO WLT_PtypeGroupSet (PtypeId, TypeID) VALUES (1, 'T01');
+INSERT INTO WLT_AutoCheckIn (CustomerName, TriggerCustomer, BeginTime, EndTime, CheckInHs, AutoCheckIn) VALUES ('杭州门店', '客户A', '08:00', '18:00', '9,12', '08:00,18:00');
+INSERT INTO WLT_CheckInPerson (UserCode, UserName, WLTGJshopId) VALUES ('E01', '张三', 'SH01'), ('E02', '李四', 'SH01');
+INSERT INTO WLT_NewCheckInPerson (PersonID, PersonName, CenterCode, CheckInTime) VALUES ('P001', '王五', '', '2026-01-05 09:00:00');
+INSERT INTO WLT_AttendanceSetting (Username, MenuID, workdays, normal_classt_Punchin, normal_classt_Godown, flash_classt_Punchin, flash_classt_Godown, pro_classt_Punchin, pro_classt_Godown, normal_rest_StartTime, normal_rest_EndTime, allowlate, enablesign)
+VALUES ('1001', 394, '84568,84573,84578,84583,84588', '09:00', '18:00', '10:00', '19:00', '08:30', '17:30', '12:00', '13:00', '10', '84603');
+INSERT INTO WLT_Person (LoginID, PersonName, SaveUser) VALUES ('E01', '张三', '1001');
+INSERT INTO WLT_Holiday (HolidayDate, HolidayType, SaveUser) VALUES ('2026-10-01', '节假', '1001');
+INSERT INTO WLT_PromotionType (TypeID, TypeName) VALUES ('1', '分时段促销'), ('2', '赠送促销');
+INSERT INTO WLT_Shop (ShopID, ShopName) VALUES ('SH01', '杭州门店'), ('SH02', '宁波门店');
+INSERT INTO Belrator_PromoRule (BillNumberID, BillCode, PromoName, PromoType, Loginid, CreateDate, StartDate, EndDate, Commet, deleted, isstop, obligate2, obligate3)
+VALUES ('B0001', 'CX01050001', '元旦促销', '1', '1', '2026-01-05', '2026-01-01', '2026-01-31', '', '0', '0', '0', 'SH01'),
+       ('B0002', 'CX01060001', '春节促销', '1', '1', '2026-01-06', '2026-02-01', '2026-02-20', '', '0', '0', '1', 'SH01');
+INSERT INTO Belrator_PromoPtype (BillNumberID, PtypeID, price, unitid, unitname, comment, QTY) VALUES ('B0001', 'T01', '259', '1', '双', '', '10'), ('B0001', 'T02', '179', '2', '件', '', '5');
+INSERT INTO Belrator_PromoBtype (BillNumberID, BtypeID, type) VALUES ('B0001', 'K001', 'B'), ('B0001', 'K002', 'B');
+INSERT INTO Belrator_PromoEtype (BillNumberID, EtypeID, type) VALUES ('B0001', 'E01', 'E');
+INSERT INTO Belrator_PromoStock (BillNumberID, KtypeID, type) VALUES ('B0001', 'ST01', 'N'), ('B0001', 'ST02', 'N');
+INSERT INTO Belrator_Units (UnitID_, UserCode, FullName) VALUES ('1', '001', '双'), ('2', '002', '件');
+INSERT INTO WLT_PromoGive (BillNumberID, BtypeID, PtypeID, Qty, StaDate, EndDate, OPID, OPCode, SaveTime) VALUES ('B0001', 'K001', 'T02', '1', '2026-01-01', '2026-01-31', '1', 'STEP_07', '2026-01-05 10:00:00');
+INSERT INTO WLT_StockStandard (WindowID, WarnValue, RemainValue) VALUES ('W01', '10', '5');
+INSERT INTO WLT_Tags (TagTable, Tags, Category, searchCont, Property, ImageName, ImagePath) VALUES ('shoes', '鞋', '服饰', 'shoes', 'A', 'shoes.jpg', '/UploadFile/Tags/shoes.jpg'), ('hat', '帽', '服饰', 'hat', 'A', 'hat.jpg', '/UploadFile/Tags/hat.jpg');
+INSERT INTO WLT_TagType (Tag) VALUES ('VIP'), ('新客户');
+INSERT INTO WLT_GoodsPhoto (GoodsNo, TimeStamp, PhotoPath) VALUES ('G100', '20260105', '/UploadFile/Goods/G100.jpg');
+INSERT INTO WLT_Customer (TypeID, ParID, FullName, Address, City, Lat, Lng) VALUES ('K001', '0', '客户A', '文三路1号', '杭州', '30.28', '120.13'), ('K002', '0', '客户B', '', '杭州', '', '');
+INSERT INTO WLT_MapStubPlace (Address, City, Lat, Lng) VALUES ('西湖区文一路100号', '杭州', 30.289000, 120.121000), ('鄞州区中山路1号', '宁波', 29.870000, 121.550000);
+INSERT INTO WLT_BtypeModify (TypeID, BtypeID, UploadLoginID, ShenHeZT, UploadZT, UploadDate, Field01, Field02, Field03, Field04, FlagField, IdColumn, ImagePath)
+VALUES ('M1', 'K001', '1001', '0', '1', '2026-01-05', '客户A', '13800000001', '文三路1号', '杭州', 'FlagValue', 'K001', '/UploadFile/Btype/K001.jpg'),
+       ('M2', 'K002', '1001', '0', '1', '2026-01-06', '客户B', '13800000002', '', '杭州', '', 'K002', '');
+INSERT INTO WLT_User (LoginID, UserName, PwdHash, IsZdy, AllPower, Phone, BindGuid, GroupID) VALUES ('2', '操作员甲', 'pwd1001', '0', '0', '13900000001', NULL, 'G1'), ('3', '操作员乙', 'pwd1003', '0', '1', '13900000002', 'abc', 'G1');
+INSERT INTO WLT_UserPowerMx (LoginID, PowerID, Flag) VALUES ('2', '1555', 1), ('2', 'YL', 1);
+INSERT INTO WLT_Employee (EmpID, EmpName, StockID) VALUES ('E01', '张三', 'ST01'), ('E02', '李四', 'ST02');
+INSERT INTO WLT_Employee (EmpID, EmpName, StockID) VALUES ('E901', '员工1', 'ST09'), ('E902', '员工2', 'ST09'), ('E903', '员工3', 'ST09'), ('E904', '员工4', 'ST09'), ('E905', '员工5', 'ST09'), ('E906', '员工6', 'ST09'), ('E907', '员工7', 'ST09'), ('E908', '员工8', 'ST09'), ('E909', '员工9', 'ST09'), ('E910', '员工10', 'ST09'), ('E911', '员工11', 'ST09'), ('E912', '员工12', 'ST09'), ('E913', '员工13', 'ST09'), ('E914', '员工14', 'ST09'), ('E915', '员工15', 'ST09'), ('E916', '员工16', 'ST09'), ('E917', '员工17', 'ST09'), ('E918', '员工18', 'ST09'), ('E919', '员工19', 'ST09'), ('E920', '员工20', 'ST09');
