@@ -791,6 +791,183 @@ CREATE TABLE IF NOT EXISTS [WS_MaterialIn_List] (
   [WorkOrderId] VARCHAR(200) NULL,
   KEY ([Id])
 );
+-- part: other
+CREATE TABLE IF NOT EXISTS [Belrator_UserLimitType] (
+  [Num] bigint NOT NULL AUTO_INCREMENT,
+  [Sort] varchar(120),
+  [SortName] varchar(120),
+  [LimitType] varchar(120),
+  [LimitName] varchar(120),
+  [LimitValue] int,
+  [IsUsed] int,
+  [Deleted] int,
+  [Comment] varchar(150),
+  [Feld1] varchar(120),
+  [Feld2] varchar(120),
+  [Feld3] varchar(120),
+  [Feld4] varchar(120),
+  [Feld5] varchar(120),
+  PRIMARY KEY ([Num])
+);
+CREATE TABLE IF NOT EXISTS [Belrator_UserLimit] (
+  [Num] bigint NOT NULL AUTO_INCREMENT,
+  [TypeID_] varchar(120),
+  [Sort] varchar(120),
+  [SortName] varchar(120),
+  [LimitType] varchar(120),
+  [LimitName] varchar(120),
+  [LimitValue] int,
+  [xiwamaxtime] varchar(100),
+  [Deleted] int,
+  [Comment] varchar(150),
+  [Feld1] varchar(120),
+  [Feld2] varchar(120),
+  [Feld3] varchar(120),
+  [Feld4] varchar(120),
+  [Feld5] varchar(120),
+  PRIMARY KEY ([Num])
+);
+CREATE TABLE IF NOT EXISTS [Belrator_Sysdata] (
+  [SysID] int NOT NULL AUTO_INCREMENT,
+  [TypeClass] varchar(120),
+  [SysValues] int,
+  [ValueType] varchar(120),
+  [Deleted] int,
+  [TypeName] varchar(200),
+  [FullName] varchar(200),
+  [TypeValues] varchar(200),
+  [Comment] varchar(500),
+  [Say] varchar(500),
+  [Feld1] varchar(100),
+  [Feld2] varchar(100),
+  [xiwamaxtime] varchar(100),
+  [Feld3] varchar(100),
+  PRIMARY KEY ([SysID])
+);
+CREATE TABLE IF NOT EXISTS [Belrator_Employee] (
+  [Num] int NOT NULL AUTO_INCREMENT,
+  [TypeID_] varchar(100) NOT NULL,
+  [ParID] varchar(100) NOT NULL,
+  [Leveal] decimal(5,0),
+  [Sonnum] decimal(5,0),
+  [Soncount] decimal(5,0),
+  [UserCode] varchar(100),
+  [FullName] varchar(160),
+  [NamePy] varchar(100),
+  [Rec] varchar(20),
+  [ParRec] varchar(20),
+  [IsUsed] int,
+  [Address] varchar(200),
+  [Tel] varchar(100),
+  [MoPhone] varchar(100),
+  [Explain] varchar(200),
+  [DBTimesTamp] varbinary(8) NOT NULL,
+  [Comment] varchar(200),
+  [obligate] varchar(200),
+  [obligate1] varchar(200),
+  [obligate2] varchar(200),
+  [obligate3] varchar(200),
+  [obligate4] varchar(200),
+  [obligate5] varchar(200),
+  [obligate6] varchar(200),
+  [obligate7] varchar(200),
+  [obligate8] varchar(200),
+  [obligate9] varchar(200),
+  PRIMARY KEY ([Num])
+);
+CREATE TABLE IF NOT EXISTS [Belrator_UserWeChat] (
+  [SysID] varchar(50) NOT NULL,
+  [WeChatID] varchar(1000) NOT NULL,
+  [LoginID] varchar(50),
+  [Mobile] varchar(50),
+  [Person] varchar(50),
+  [State] varchar(50),
+  [cfilldt] varchar(50),
+  [Comment] varchar(50)
+);
+-- Belrator_UserWeChat as the WeChat assistant reads it (by UserID, its Id).
+ALTER TABLE [Belrator_UserWeChat] ADD COLUMN IF NOT EXISTS [Id] varchar(50), ADD COLUMN IF NOT EXISTS [UserID] varchar(50);
+-- Work bench table settings per account set and user.
+CREATE TABLE IF NOT EXISTS Bsc_Sheet_Set (
+  Num int NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  CustomerID varchar(50), UserID varchar(50), BillCode varchar(100), SheetDesc varchar(100),
+  IsDefault int NOT NULL DEFAULT 0, Sort int NOT NULL DEFAULT 0, IsHide varchar(10) NOT NULL DEFAULT '否'
+);
+-- Registration and supply-chain binding.
+CREATE TABLE IF NOT EXISTS Reg_Business (BusinessName varchar(100) NOT NULL PRIMARY KEY, IsOpen int NOT NULL DEFAULT 0);
+CREATE TABLE IF NOT EXISTS Reg_Registration (
+  Id int NOT NULL AUTO_INCREMENT PRIMARY KEY, UserID varchar(50), BusinessName varchar(100), CompanyName varchar(200),
+  Province varchar(50), City varchar(50), Contact varchar(50), Tel varchar(50), RegDate datetime
+);
+CREATE TABLE IF NOT EXISTS Reg_Member (UserID varchar(50) NOT NULL PRIMARY KEY, Serial varchar(50), Shuid varchar(50), DeviceID varchar(50));
+CREATE TABLE IF NOT EXISTS ServiceDevice (
+  Id int NOT NULL AUTO_INCREMENT PRIMARY KEY, Code varchar(50), Shuid varchar(50), UserID varchar(50), State varchar(10),
+  UserName varchar(100), TelNumber varchar(50), TelXno varchar(50), TelNo varchar(50), Leaving varchar(10) NOT NULL DEFAULT '0',
+  Marker varchar(50) NOT NULL DEFAULT ''
+);
+-- WeChat assistant: companies, customers, top customers, PC states, the operators' interface data.
+CREATE TABLE IF NOT EXISTS WX_CompanyInfo (
+  comparyid varchar(50) NOT NULL PRIMARY KEY, UserID varchar(50), UserPCID varchar(100), userfullname varchar(200), hy varchar(100),
+  city varchar(100), person varchar(50), Telephone varchar(50), PCUrl varchar(200), PCPort varchar(20), CustomerNotes varchar(500),
+  WXSerUrl varchar(200), Operator varchar(100), PushInformation varchar(200), CRMApi varchar(200), AppRequest varchar(200),
+  GetChatLog varchar(200), seconduserforcompany varchar(100), seconduserurlforcompany varchar(200), seconduserportforcompany varchar(20),
+  seconduserpassforcompany varchar(100), WuiPublicKey varchar(500), Remark varchar(500), CreateTime datetime
+);
+CREATE TABLE IF NOT EXISTS WX_Customer (
+  UserId varchar(50) NOT NULL PRIMARY KEY, OwnerID varchar(50), WXNumber varchar(50), IsLogin varchar(10), Telephone varchar(50),
+  CustomerName varchar(100), CustomerNotes varchar(500), comparyid varchar(50)
+);
+CREATE TABLE IF NOT EXISTS WX_TopCustomer (Id varchar(50) NOT NULL PRIMARY KEY, OwnerID varchar(50), SecondUser varchar(100), CustomerUserId varchar(50));
+CREATE TABLE IF NOT EXISTS User_PCZT (type int NOT NULL PRIMARY KEY, Name varchar(50));
+CREATE TABLE IF NOT EXISTS Belrator_UserPCInfo (UserId varchar(50) NOT NULL PRIMARY KEY, UserFullName varchar(100), PasswordSetId varchar(100), SValue varchar(100));
+-- Shop: member promotion bills, household lines, special calls, payment plans, user rights.
+CREATE TABLE IF NOT EXISTS Shop_HttpBill (
+  BillNid varchar(60) NOT NULL PRIMARY KEY, BillName varchar(100), BtypeId varchar(50), StaDate date, EndDate date,
+  IsInto int NOT NULL DEFAULT 0, Operator varchar(50), CreateTime datetime
+);
+CREATE TABLE IF NOT EXISTS Shop_HttpBillDtl (
+  Id int NOT NULL AUTO_INCREMENT PRIMARY KEY, BillNid varchar(60), PtypeId varchar(50), PtypeName varchar(100),
+  Price decimal(18,4), Qty decimal(18,4), Comment varchar(200)
+);
+CREATE TABLE IF NOT EXISTS Shop_HttpPromoPtype (
+  Id int NOT NULL AUTO_INCREMENT PRIMARY KEY, Operator varchar(50), PtypeId varchar(50), PtypeName varchar(100),
+  Price decimal(18,4), Qty decimal(18,4), Comment varchar(200)
+);
+CREATE TABLE IF NOT EXISTS Shop_BtypeLode (Ocode varchar(50) NOT NULL PRIMARY KEY, BtypeId varchar(50), BtypeName varchar(100), LineName varchar(100), Comment varchar(200));
+CREATE TABLE IF NOT EXISTS Shop_SpecialCall (
+  Id int NOT NULL AUTO_INCREMENT PRIMARY KEY, EmpID varchar(50), BranchCode varchar(50), BtypeId varchar(50), BtypeName varchar(100),
+  CallDate date, State int NOT NULL DEFAULT 0
+);
+CREATE TABLE IF NOT EXISTS Shop_CallPlan (
+  OrderNo varchar(50) NOT NULL, FiscalDate varchar(20) NOT NULL, DealerNo varchar(50), PlanDate date, Amount decimal(18,2),
+  PaidAmount decimal(18,2), State int NOT NULL DEFAULT 0, PRIMARY KEY (OrderNo, FiscalDate)
+);
+CREATE TABLE IF NOT EXISTS Shop_CallPlanDtl (
+  Id int NOT NULL AUTO_INCREMENT PRIMARY KEY, OrderNo varchar(50), FiscalDate varchar(20), ItemName varchar(100),
+  Amount decimal(18,2), PaidAmount decimal(18,2), DueDate date
+);
+CREATE TABLE IF NOT EXISTS users (Account varchar(50) NOT NULL PRIMARY KEY, UserName varchar(100), UpdateTime datetime);
+CREATE TABLE IF NOT EXISTS Jurisdiction (Id int NOT NULL AUTO_INCREMENT PRIMARY KEY, account varchar(50), right_id int);
+-- RALMEVEL management: database users, copyrights, seal pictures, invoice applications, collections.
+CREATE TABLE IF NOT EXISTS DBUser (
+  UserName varchar(50) NOT NULL PRIMARY KEY, Password varchar(100), Tel varchar(50), Remark varchar(200), Comment varchar(200),
+  ParentName varchar(50), UserType int, Deleted int NOT NULL DEFAULT 0, Operator varchar(50), UpdateTime datetime
+);
+CREATE TABLE IF NOT EXISTS BWLT_DY (
+  Id int NOT NULL AUTO_INCREMENT PRIMARY KEY, unit_num varchar(50), copyright varchar(50), rights_type varchar(10),
+  state int NOT NULL DEFAULT 1, UpdateTime datetime
+);
+CREATE TABLE IF NOT EXISTS ModePrintingPicture (SecretKey varchar(50) NOT NULL PRIMARY KEY, PicturePath varchar(200), Picture longblob, UpdateTime datetime);
+CREATE TABLE IF NOT EXISTS Fin_InvoiceApply (
+  BillId varchar(50) NOT NULL PRIMARY KEY, BtypeName varchar(100), Amount decimal(18,2), FeeType varchar(50), InvoiceType varchar(50),
+  InvoiceNum varchar(50), NCInvoiceCode varchar(50), Remark varchar(200), State int NOT NULL DEFAULT 0, FlowName varchar(50),
+  Operator varchar(50), UpdateTime datetime
+);
+CREATE TABLE IF NOT EXISTS Fin_Collection (
+  Id int NOT NULL AUTO_INCREMENT PRIMARY KEY, BatchNo varchar(50), FullName varchar(100), LoginName varchar(50), UserCode varchar(50),
+  Amount decimal(18,2), IsFunded int NOT NULL DEFAULT 0, CollectDate datetime
+);
+-- end of part: other
 -- part: dataquery
 CREATE TABLE IF NOT EXISTS [DQ_VisitImage] (
   [ID] INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
@@ -1355,4 +1532,834 @@ CREATE TABLE IF NOT EXISTS [AddPrintCountRecord] (
   [BillNumberId] DECIMAL(10,0) NOT NULL,
   [etypeid] VARCHAR(50) NOT NULL,
   [addprintcount] INT NOT NULL
+);
+
+-- part: ws2
+-- Entity tables the web service's second half reads and writes (names and columns from the [Table]/[Column] attributes;
+-- Belrator_DispatchVisit's "[productInformation ]" and "[Price ]" lose their trailing space, which MariaDB refuses in a name).
+CREATE TABLE IF NOT EXISTS [Belrator_Signing] (
+  [Nub] INT NOT NULL AUTO_INCREMENT,
+  [EmployeeID] VARCHAR(100) NULL,
+  [EmployeeName] VARCHAR(100) NULL,
+  [DepartmentID] VARCHAR(100) NULL,
+  [DepartmentName] VARCHAR(100) NULL,
+  [BtypeID] VARCHAR(100) NULL,
+  [Time] VARCHAR(100) NULL,
+  [EndTime] VARCHAR(100) NULL,
+  [longitude] VARCHAR(100) NULL,
+  [latitude] VARCHAR(100) NULL,
+  [Address] VARCHAR(100) NULL,
+  [Accuracy] VARCHAR(100) NULL,
+  [SignTimeCount] VARCHAR(100) NULL,
+  [Comment] VARCHAR(500) NULL,
+  [obligate] VARCHAR(500) NULL,
+  [obligate1] VARCHAR(100) NULL,
+  [obligate2] VARCHAR(100) NULL,
+  [obligate3] VARCHAR(100) NULL,
+  [obligate4] VARCHAR(100) NULL,
+  [obligate5] VARCHAR(100) NULL,
+  [obligate6] VARCHAR(100) NULL,
+  [QianType] INT NOT NULL,
+  [OnLineType] INT NOT NULL,
+  [LeaveAddress] VARCHAR(1500) NULL,
+  [Mileage] VARCHAR(1500) NULL,
+  [DayMileage] VARCHAR(1500) NULL,
+  [BetweenTime] VARCHAR(1500) NULL,
+  [LoadTime] VARCHAR(1500) NULL,
+  [LodeID] VARCHAR(500) NULL,
+  KEY ([Nub])
+);
+CREATE TABLE IF NOT EXISTS [Belrator_ManageNotice] (
+  [Num] INT NOT NULL AUTO_INCREMENT,
+  [NoticeID_] VARCHAR(100) NULL,
+  [NoticeTitle] VARCHAR(160) NULL,
+  [Content] TEXT NULL,
+  [NoticeTime] VARCHAR(100) NULL,
+  [Time] VARCHAR(100) NULL,
+  [EmployeeID] VARCHAR(100) NULL,
+  [EmployeeName] VARCHAR(100) NULL,
+  [Priority] VARCHAR(100) NULL,
+  [DBTimesTamp] VARBINARY(8) NULL,
+  [Comment] VARCHAR(200) NULL,
+  [obligate] VARCHAR(200) NULL,
+  [obligate1] VARCHAR(200) NULL,
+  [obligate2] VARCHAR(200) NULL,
+  [obligate3] VARCHAR(200) NULL,
+  [obligate4] VARCHAR(200) NULL,
+  [ReciveName] TEXT NULL,
+  [ReciveID] TEXT NULL,
+  PRIMARY KEY ([Num])
+);
+CREATE TABLE IF NOT EXISTS [Belrator_Billindex] (
+  [Num] INT NOT NULL AUTO_INCREMENT,
+  [BillNumberID] VARCHAR(100) NOT NULL,
+  [STypeID_] VARCHAR(100) NULL,
+  [STypeID2_] VARCHAR(100) NULL,
+  [LoginID] VARCHAR(100) NULL,
+  [LoginName] VARCHAR(100) NULL,
+  [UserTypeID] VARCHAR(100) NULL,
+  [UserFullName] VARCHAR(100) NULL,
+  [LoginDate] DATETIME NULL,
+  [BillDate] VARCHAR(100) NULL,
+  [DeviceName] VARCHAR(100) NULL,
+  [BillType] VARCHAR(100) NULL,
+  [BillTypeID] VARCHAR(100) NULL,
+  [BillName] VARCHAR(100) NULL,
+  [Vchcode] DECIMAL(20,0) NULL,
+  [BillCode] VARCHAR(100) NULL,
+  [BillCheckID] VARCHAR(100) NULL,
+  [BillCheckCode] VARCHAR(100) NULL,
+  [BTypeID_] VARCHAR(100) NULL,
+  [BTypeName] VARCHAR(200) NULL,
+  [KTypeID_] VARCHAR(100) NULL,
+  [KTypeName] VARCHAR(100) NULL,
+  [KTypeID2_] VARCHAR(100) NULL,
+  [KTypeName2] VARCHAR(100) NULL,
+  [ETypeID_] VARCHAR(100) NULL,
+  [ETypeName] VARCHAR(100) NULL,
+  [DTypeID_] VARCHAR(100) NULL,
+  [DTypeName] VARCHAR(100) NULL,
+  [ArriveDate] DATETIME NULL,
+  [BarterType] VARCHAR(300) NULL,
+  [DlySumQty] DECIMAL(20,8) NULL,
+  [DlySumTotal] DECIMAL(20,8) NULL,
+  [PreferenceMoney] DECIMAL(12,8) NULL,
+  [PayATypeID_] VARCHAR(100) NULL,
+  [PayATypeName] VARCHAR(100) NULL,
+  [PayMoney] DECIMAL(20,8) NULL,
+  [PriceTrack] VARCHAR(2) NULL,
+  [Comment] VARCHAR(300) NULL,
+  [Deleted] INT NULL,
+  [State] DECIMAL(5,0) NULL,
+  [Feld2] VARCHAR(200) NULL,
+  [VipCardID] VARCHAR(200) NULL,
+  [OrderCode] VARCHAR(100) NULL,
+  [IfEditBill] VARCHAR(100) NULL,
+  [Pictuers] LONGBLOB NULL,
+  [BillGuid] VARCHAR(100) NULL,
+  [Size] VARCHAR(100) NULL,
+  [DetailCounts] DECIMAL(12,0) NULL,
+  [PosID] VARCHAR(100) NULL,
+  [BillImage] LONGBLOB NULL,
+  PRIMARY KEY ([BillNumberID]),
+  KEY ([Num])
+);
+CREATE TABLE IF NOT EXISTS [Belrator_Billindex_List] (
+  [Num] INT NOT NULL AUTO_INCREMENT,
+  [BillNumberID] VARCHAR(100) NOT NULL,
+  [DetailRowID] INT NULL,
+  [STypeID_] VARCHAR(100) NULL,
+  [IsPayAType] DECIMAL(12,0) NULL,
+  [PTypeID_] VARCHAR(100) NULL,
+  [PTypeUserCode] VARCHAR(100) NULL,
+  [PTypeName] VARCHAR(100) NULL,
+  [KTypeID_] VARCHAR(100) NULL,
+  [KTypeID2_] VARCHAR(100) NULL,
+  [UnitID_] VARCHAR(100) NULL,
+  [UintNum] VARCHAR(100) NULL,
+  [UintName] VARCHAR(100) NULL,
+  [UintRate] DECIMAL(12,8) NULL,
+  [PDAQty] DECIMAL(10,4) NULL,
+  [PDAPrice] DECIMAL(12,4) NULL,
+  [PDADiscount] DECIMAL(12,2) NULL,
+  [PDADistPrice] DECIMAL(12,4) NULL,
+  [UnitPrice] DECIMAL(12,4) NULL,
+  [GoodsNumber] VARCHAR(120) NULL,
+  [ProduceDate] VARCHAR(120) NULL,
+  [ValidDate] VARCHAR(120) NULL,
+  [Serial] TEXT NULL,
+  [ColorID] VARCHAR(100) NULL,
+  [ColorName] VARCHAR(100) NULL,
+  [SizeID] VARCHAR(100) NULL,
+  [SizeName] VARCHAR(100) NULL,
+  [OrderCode] VARCHAR(100) NULL,
+  [OrderDlyID] VARCHAR(100) NULL,
+  [OrderBakID] VARCHAR(100) NULL,
+  [CostPrice] DECIMAL(20,8) NULL,
+  [StockQty] DECIMAL(20,8) NULL,
+  [RetailPrice] DECIMAL(20,8) NULL,
+  [Discount] DECIMAL(20,8) NULL,
+  [BillQTY] DECIMAL(20,4) NULL,
+  [BillPrice] DECIMAL(20,8) NULL,
+  [BillDistPrice] DECIMAL(20,8) NULL,
+  [BillTotal] DECIMAL(20,8) NULL,
+  [BillDistTotal] DECIMAL(20,8) NULL,
+  [TaxRate] DECIMAL(20,8) NULL,
+  [Tax] DECIMAL(20,4) NULL,
+  [TaxTotal] DECIMAL(20,8) NULL,
+  [PriceTrack] VARCHAR(2) NULL,
+  [DlyOrder] VARCHAR(100) NULL,
+  [GoodSorder] VARCHAR(1000) NULL,
+  [OrderID] VARCHAR(100) NULL,
+  [DetailType] VARCHAR(100) NULL,
+  [UsedType] VARCHAR(100) NULL,
+  [ParBarcode] VARCHAR(1000) NULL,
+  [stockuniqueid] VARCHAR(1000) NULL,
+  [Feld3] VARCHAR(100) NULL,
+  [PackQty] VARCHAR(1000) NULL,
+  [Comment] VARCHAR(300) NULL,
+  [Uint2Rate] DECIMAL(20,8) NULL,
+  [DistTotal] VARCHAR(1000) NULL,
+  [Feld1] TEXT NULL,
+  [Feld2] TEXT NULL,
+  [PreferenTotal] VARCHAR(200) NULL,
+  PRIMARY KEY ([Num])
+);
+CREATE TABLE IF NOT EXISTS [Belrator_BillName] (
+  [SysID] INT NOT NULL AUTO_INCREMENT,
+  [BillType] VARCHAR(120) NULL,
+  [BillTypeID] VARCHAR(120) NULL,
+  [BillName] VARCHAR(120) NULL,
+  [BillHead] VARCHAR(120) NULL,
+  [Type] VARCHAR(120) NULL,
+  [TypeName] VARCHAR(120) NULL,
+  [InOutType] VARCHAR(120) NULL,
+  [Deleted] INT NULL,
+  [Say] VARCHAR(200) NULL,
+  [Comment] VARCHAR(200) NULL,
+  PRIMARY KEY ([SysID])
+);
+CREATE TABLE IF NOT EXISTS [Belrator_PType] (
+  [STypeID_] VARCHAR(100) NULL,
+  [TypeID_] VARCHAR(500) NULL,
+  [ParID] VARCHAR(600) NULL,
+  [Leveal] VARCHAR(10) NULL,
+  [Sonnum] VARCHAR(10) NULL,
+  [Soncount] VARCHAR(10) NULL,
+  [UserCode] VARCHAR(2000) NULL,
+  [FullName] VARCHAR(600) NULL,
+  [BarCode] VARCHAR(600) NULL,
+  [Standard] VARCHAR(600) NULL,
+  [Type] VARCHAR(60) NULL,
+  [Area] VARCHAR(60) NULL,
+  [NamePy] VARCHAR(60) NULL,
+  [Unit1] VARCHAR(60) NULL,
+  [ColorIdList] VARCHAR(2000) NULL,
+  [SizeIdList] VARCHAR(2000) NULL,
+  [UseLifeDay] DECIMAL(6,0) NULL,
+  [PerMitNo] VARCHAR(200) NULL,
+  [Comment] VARCHAR(300) NULL,
+  [Address] TEXT NULL,
+  [Tel] TEXT NULL,
+  [obligate] VARCHAR(500) NULL,
+  [obligate1] VARCHAR(500) NULL,
+  [obligate2] VARCHAR(500) NULL,
+  [obligate3] VARCHAR(500) NULL,
+  [obligate4] VARCHAR(500) NULL,
+  [obligate5] VARCHAR(500) NULL,
+  [obligate6] VARCHAR(500) NULL,
+  [obligate7] VARCHAR(500) NULL,
+  [obligate8] VARCHAR(500) NULL,
+  [obligate9] VARCHAR(500) NULL,
+  [obligate10] VARCHAR(500) NULL,
+  [obligate11] VARCHAR(500) NULL,
+  [obligate12] VARCHAR(500) NULL,
+  [RowIndex] INT NULL
+);
+CREATE TABLE IF NOT EXISTS [Belrator_TrackPrice] (
+  [BTypeID_] VARCHAR(150) NULL,
+  [PTypeID_] VARCHAR(150) NULL,
+  [Ucode] INT NULL,
+  [CostPrice] DECIMAL(18,2) NULL,
+  [SalePrice] DECIMAL(18,2) NULL,
+  [BuyDiscount] DECIMAL(18,2) NULL,
+  [SaleDiscount] DECIMAL(18,2) NULL,
+  [BuyDate] VARCHAR(150) NULL,
+  [SaleDate] VARCHAR(150) NULL
+);
+CREATE TABLE IF NOT EXISTS [Belrator_Customer] (
+  [Num] INT NOT NULL AUTO_INCREMENT,
+  [TypeID_] VARCHAR(100) NOT NULL,
+  [ParID] VARCHAR(100) NOT NULL,
+  [Leveal] DECIMAL(5,0) NULL,
+  [Sonnum] DECIMAL(5,0) NULL,
+  [Soncount] DECIMAL(5,0) NULL,
+  [UserCode] VARCHAR(100) NULL,
+  [FullName] VARCHAR(160) NULL,
+  [NamePy] VARCHAR(100) NULL,
+  [CustomerID] VARCHAR(100) NULL,
+  [ETypeID_] VARCHAR(100) NULL,
+  [AreaID_] VARCHAR(100) NULL,
+  [Rec] VARCHAR(20) NULL,
+  [ParRec] VARCHAR(20) NULL,
+  [Address] VARCHAR(200) NULL,
+  [Tel] VARCHAR(100) NULL,
+  [Person] VARCHAR(100) NULL,
+  [Explain] VARCHAR(200) NULL,
+  [DBTimesTamp] VARBINARY(8) NULL,
+  [Comment] VARCHAR(200) NULL,
+  [BtypeLode] VARCHAR(200) NULL,
+  [MonSignNum] VARCHAR(200) NULL,
+  [obligate] VARCHAR(200) NULL,
+  [obligate1] VARCHAR(200) NULL,
+  [obligate2] VARCHAR(200) NULL,
+  [obligate3] VARCHAR(200) NULL,
+  [obligate4] VARCHAR(200) NULL,
+  [obligate5] VARCHAR(200) NULL,
+  [obligate6] VARCHAR(200) NULL,
+  [obligate7] VARCHAR(200) NULL,
+  [obligate8] VARCHAR(200) NULL,
+  [obligate9] VARCHAR(200) NULL,
+  [RowIndex] INT NULL,
+  PRIMARY KEY ([Num])
+);
+CREATE TABLE IF NOT EXISTS [Belrator_UpdateCustomer] (
+  [Nub] INT NOT NULL AUTO_INCREMENT,
+  [Btypeid] VARCHAR(500) NULL,
+  [loginid] VARCHAR(500) NULL,
+  [date] VARCHAR(100) NULL,
+  [OldAddress] TEXT NULL,
+  [NewAddress] TEXT NULL,
+  [UpdateReason] TEXT NULL,
+  [Checkid] VARCHAR(100) NULL,
+  [CheckDate] VARCHAR(100) NULL,
+  [Checkzt] VARCHAR(100) NULL,
+  [Uploadzt] VARCHAR(100) NULL,
+  [Person] VARCHAR(100) NULL,
+  [Mobile] VARCHAR(100) NULL,
+  [Image1] VARCHAR(1000) NULL,
+  [Image2] VARCHAR(1000) NULL,
+  [Image3] VARCHAR(1000) NULL,
+  [Longitude] VARCHAR(100) NULL,
+  [Latitude] VARCHAR(100) NULL,
+  [Distance] VARCHAR(100) NULL,
+  [LineID] VARCHAR(100) NULL,
+  [BtypeName] VARCHAR(1500) NULL,
+  [phone] VARCHAR(500) NULL,
+  [OldPriceType] VARCHAR(500) NULL,
+  [PriceType] VARCHAR(500) NULL,
+  KEY ([Nub])
+);
+CREATE TABLE IF NOT EXISTS [Belrator_DispatchVisit] (
+  [Num] INT NOT NULL AUTO_INCREMENT,
+  [VisitType] VARCHAR(100) NULL,
+  [VisitDateTime] VARCHAR(100) NULL,
+  [CusTypeID] VARCHAR(100) NULL,
+  [CusName] VARCHAR(160) NULL,
+  [EmpTypeID] VARCHAR(100) NULL,
+  [EmpName] VARCHAR(160) NULL,
+  [DeviceID] VARCHAR(100) NULL,
+  [DeviceName] VARCHAR(160) NULL,
+  [Deleted] INT NULL,
+  [GPS] VARCHAR(200) NULL,
+  [productInformation] VARCHAR(200) NULL,
+  [Price] VARCHAR(200) NULL,
+  [ImgIn] VARCHAR(200) NULL,
+  [Explain] VARCHAR(200) NULL,
+  [Comment] VARCHAR(200) NULL,
+  [obligate] VARCHAR(200) NULL,
+  [obligate1] VARCHAR(200) NULL,
+  [obligate2] VARCHAR(200) NULL,
+  [obligate3] VARCHAR(200) NULL,
+  [obligate4] VARCHAR(200) NULL,
+  [obligate5] VARCHAR(200) NULL,
+  [obligate6] VARCHAR(200) NULL,
+  [obligate7] VARCHAR(200) NULL,
+  [obligate8] VARCHAR(200) NULL,
+  [obligate9] VARCHAR(200) NULL,
+  [obligate10] VARCHAR(200) NULL,
+  [obligate11] VARCHAR(200) NULL,
+  [obligate12] VARCHAR(200) NULL,
+  PRIMARY KEY ([Num])
+);
+CREATE TABLE IF NOT EXISTS [Belrator_EmBaiCusPlan] (
+  [Num] INT NOT NULL AUTO_INCREMENT,
+  [BillId] VARCHAR(150) NULL,
+  [ETypeid] VARCHAR(150) NULL,
+  [Name] VARCHAR(150) NULL,
+  [ETypeName] VARCHAR(150) NULL,
+  [BillDate] VARCHAR(150) NULL,
+  [comment] VARCHAR(150) NULL,
+  [deleted] VARCHAR(150) NULL,
+  [isstop] VARCHAR(150) NULL,
+  [obgate1] VARCHAR(150) NULL,
+  [obgate2] VARCHAR(150) NULL,
+  [obgate3] VARCHAR(150) NULL,
+  [obgate4] VARCHAR(150) NULL,
+  [obgate5] VARCHAR(150) NULL,
+  [xiwamaxtime] VARCHAR(1000) NULL,
+  [EndDate] VARCHAR(150) NULL,
+  [LoginID] VARCHAR(150) NULL,
+  [Days] INT NULL,
+  KEY ([Num])
+);
+CREATE TABLE IF NOT EXISTS [Belrator_EmBaiCusPlan_list] (
+  [Num] INT NOT NULL AUTO_INCREMENT,
+  [BillId] VARCHAR(150) NULL,
+  [Customerid] VARCHAR(150) NULL,
+  [CustomerName] VARCHAR(150) NULL,
+  [comment] VARCHAR(150) NULL,
+  [deleted] VARCHAR(150) NULL,
+  [isstop] VARCHAR(150) NULL,
+  [obgate4] VARCHAR(150) NULL,
+  [obgate5] VARCHAR(150) NULL,
+  [xiwamaxtime] VARCHAR(1000) NULL,
+  [Sort] INT NULL,
+  [Address] VARCHAR(1500) NULL,
+  [Lodeid] VARCHAR(500) NULL,
+  KEY ([Num])
+);
+CREATE TABLE IF NOT EXISTS [recorKaoQin] (
+  [id] VARCHAR(150) NULL,
+  [LoginID] VARCHAR(150) NULL,
+  [FullName] VARCHAR(150) NULL,
+  [SignIn] VARCHAR(150) NULL,
+  [SignInState] VARCHAR(150) NULL,
+  [SignInTimer] VARCHAR(150) NULL,
+  [SignInSay] VARCHAR(150) NULL,
+  [QInAddress] VARCHAR(150) NULL,
+  [QInImage] VARCHAR(150) NULL,
+  [SignOut] VARCHAR(150) NULL,
+  [SignOutState] VARCHAR(150) NULL,
+  [SignOutTimer] VARCHAR(150) NULL,
+  [SignOutSay] VARCHAR(150) NULL,
+  [QWeek] VARCHAR(150) NULL,
+  [QDate] VARCHAR(150) NULL,
+  [QOutAddress] VARCHAR(150) NULL,
+  [QOutImage] VARCHAR(150) NULL
+);
+CREATE TABLE IF NOT EXISTS [belrator_userkaoqinset] (
+  [Num] INT NOT NULL AUTO_INCREMENT,
+  [KaoqinWeeks] VARCHAR(150) NULL,
+  [KaoqinEndTime] VARCHAR(150) NULL,
+  [KaoqinLAteTime] VARCHAR(150) NULL,
+  [KaoqinLAteTime2] VARCHAR(150) NULL,
+  [KaoqinoverTime] VARCHAR(150) NULL,
+  [KaoqinoverTime2] VARCHAR(150) NULL,
+  [Kaoqincompanyaddress] VARCHAR(150) NULL,
+  [Kaoqincompanylat] VARCHAR(150) NULL,
+  [Kaoqinrange] VARCHAR(150) NULL,
+  [ifPhoto] VARCHAR(150) NULL,
+  [xiwamaxtime] VARCHAR(150) NULL,
+  [KaoqinBeginTime] VARCHAR(150) NULL,
+  KEY ([Num])
+);
+CREATE TABLE IF NOT EXISTS [ptype] (
+  [typeId] VARCHAR(50) NULL,
+  [ParId] VARCHAR(50) NULL,
+  [leveal] SMALLINT NOT NULL,
+  [sonnum] INT NOT NULL,
+  [soncount] INT NOT NULL,
+  [CanModify] CHAR(1) NULL,
+  [UserCode] VARCHAR(200) NULL,
+  [FullName] VARCHAR(200) NOT NULL,
+  [Name] VARCHAR(200) NULL,
+  [Standard] VARCHAR(200) NULL,
+  [Type] VARCHAR(200) NULL,
+  [Area] VARCHAR(200) NULL,
+  [Unit1] VARCHAR(8) NULL,
+  [Unit2] VARCHAR(8) NULL,
+  [UnitRate1] DECIMAL(24,10) NULL,
+  [UnitRate2] DECIMAL(24,10) NULL,
+  [preprice1] DECIMAL(24,10) NULL,
+  [preprice2] DECIMAL(24,10) NULL,
+  [preprice3] DECIMAL(24,10) NULL,
+  [preprice4] DECIMAL(24,10) NULL,
+  [preprice5] DECIMAL(24,10) NULL,
+  [UsefulLifeMonth] SMALLINT NULL,
+  [UsefulLifeDay] SMALLINT NULL,
+  [Comment] VARCHAR(250) NULL,
+  [recPrice] DECIMAL(24,10) NULL,
+  [deleted] BIT NOT NULL,
+  [ColorGroupID] INT NULL,
+  [SizeGroupID] INT NULL,
+  [EntryCode] VARCHAR(200) NULL,
+  [IfSerial] CHAR(1) NULL,
+  [PyCode] VARCHAR(500) NULL,
+  [SerialCount] INT NULL,
+  [ValidDays] INT NULL,
+  [XiWaMaxNumber] DECIMAL(18,0) NULL,
+  [DwgNo] VARCHAR(100) NULL,
+  [ImgURL] VARCHAR(200) NULL,
+  [IsDownLoad] BIT NULL,
+  [PosDataVersion] VARBINARY(8) NULL,
+  [CreateDate] DATETIME NULL,
+  [IsService] INT NOT NULL,
+  [SortID] INT NOT NULL,
+  [OmUse] BIT NULL,
+  [OmPrice] DECIMAL(24,10) NULL,
+  [BuyDefaultRate] DECIMAL(24,10) NULL,
+  [SaleDefaultRate] DECIMAL(24,10) NULL,
+  [PtypeCategoryID] VARCHAR(50) NULL,
+  [weight] DECIMAL(24,10) NULL,
+  [volume] DECIMAL(24,10) NULL,
+  [InventoryTypeID] INT NULL,
+  [Integral] DECIMAL(24,10) NULL,
+  [StopBuy] INT NULL,
+  [IsOm] INT NULL,
+  [customitemid] VARCHAR(20) NULL,
+  [customitemfrom] VARCHAR(20) NULL,
+  [customitemname] TEXT NULL,
+  [customitemrefid] TEXT NULL,
+  [UnitsType] INT NULL,
+  [AssistantUnitId] INT NULL,
+  [SaleUnitId] INT NULL,
+  [BuyUnitId] INT NULL,
+  [ProduceUnitId] INT NULL,
+  [StockUnitId] INT NULL,
+  [JobUnitId] INT NULL,
+  [baseUnitId] INT NULL,
+  [IfUseEntryCode] BIT NULL,
+  [IfUseGoodsNum] BIT NULL,
+  [Pid] INT NOT NULL AUTO_INCREMENT,
+  [isyapi] BIT NULL,
+  [iscombinationproduct] INT NOT NULL,
+  [IsScaleWeight] BIT NOT NULL,
+  [ScaleWeightType] INT NOT NULL,
+  KEY ([Pid])
+);
+CREATE TABLE IF NOT EXISTS [Belrator_MyCustomerNetwork] (
+  [Nub] INT NOT NULL AUTO_INCREMENT,
+  [BillNumberID] VARCHAR(100) NULL,
+  [LoginID] VARCHAR(100) NULL,
+  [LoginName] VARCHAR(100) NULL,
+  [CustomID] VARCHAR(100) NULL,
+  [CustomName] VARCHAR(100) NULL,
+  [tel] VARCHAR(100) NULL,
+  [Typeid] TEXT NULL,
+  [Person] TEXT NULL,
+  [address] VARCHAR(100) NULL,
+  [longitude] VARCHAR(100) NULL,
+  [latitude] VARCHAR(100) NULL,
+  [deleted] VARCHAR(100) NULL,
+  [isstop] VARCHAR(100) NULL,
+  [Comment] VARCHAR(100) NULL,
+  [obligate] VARCHAR(100) NULL,
+  [obligate1] VARCHAR(100) NULL,
+  [obligate2] VARCHAR(100) NULL,
+  [obligate3] VARCHAR(100) NULL,
+  [obligate4] VARCHAR(100) NULL,
+  [obligate5] VARCHAR(100) NULL,
+  [obligate6] VARCHAR(100) NULL,
+  KEY ([Nub])
+);
+CREATE TABLE IF NOT EXISTS [Belrator_MyCustomerCommunicate] (
+  [Nub] INT NOT NULL AUTO_INCREMENT,
+  [LoginID] VARCHAR(1500) NULL,
+  [CustomName] VARCHAR(1500) NULL,
+  [tel] VARCHAR(100) NULL,
+  [Content] TEXT NULL,
+  [Person] TEXT NULL,
+  [Date] VARCHAR(1000) NULL,
+  KEY ([Nub])
+);
+CREATE TABLE IF NOT EXISTS [Belrator_PtypeCollection] (
+  [Nub] VARCHAR(50) NOT NULL,
+  [LoginId] VARCHAR(50) NULL,
+  [Ptypeid_] VARCHAR(50) NULL,
+  [createdate] VARCHAR(50) NULL,
+  [xiwamaxtime] VARCHAR(1000) NULL
+);
+CREATE TABLE IF NOT EXISTS [Belrator_UpLoadImage] (
+  [Num] INT NOT NULL AUTO_INCREMENT,
+  [BillId] VARCHAR(150) NULL,
+  [Btypeid] VARCHAR(150) NULL,
+  [ImageTypeID] VARCHAR(150) NULL,
+  [billdate] VARCHAR(150) NULL,
+  [DeviceID] VARCHAR(150) NULL,
+  [GPS] VARCHAR(150) NULL,
+  [etypeid] VARCHAR(150) NULL,
+  [COMMENT] VARCHAR(150) NULL,
+  [deleted] VARCHAR(150) NULL,
+  [isstop] VARCHAR(150) NULL,
+  [zt] VARCHAR(150) NULL,
+  [obgate1] VARCHAR(150) NULL,
+  [obgate2] VARCHAR(150) NULL,
+  [address] VARCHAR(150) NULL,
+  KEY ([Num])
+);
+CREATE TABLE IF NOT EXISTS [Belrator_UserLimit] (
+  [Num] BIGINT NOT NULL AUTO_INCREMENT,
+  [TypeID_] VARCHAR(120) NULL,
+  [Sort] VARCHAR(120) NULL,
+  [SortName] VARCHAR(120) NULL,
+  [LimitType] VARCHAR(120) NULL,
+  [LimitName] VARCHAR(120) NULL,
+  [LimitValue] INT NULL,
+  [xiwamaxtime] VARCHAR(100) NULL,
+  [Deleted] INT NULL,
+  [Comment] VARCHAR(150) NULL,
+  [Feld1] VARCHAR(120) NULL,
+  [Feld2] VARCHAR(120) NULL,
+  [Feld3] VARCHAR(120) NULL,
+  [Feld4] VARCHAR(120) NULL,
+  [Feld5] VARCHAR(120) NULL,
+  PRIMARY KEY ([Num])
+);
+CREATE TABLE IF NOT EXISTS [Belrator_Stock] (
+  [Num] INT NOT NULL AUTO_INCREMENT,
+  [STypeID_] VARCHAR(50) NULL,
+  [TypeID_] VARCHAR(50) NULL,
+  [ParID] VARCHAR(50) NULL,
+  [leveal] VARCHAR(50) NULL,
+  [Sonnum] VARCHAR(50) NULL,
+  [Soncount] VARCHAR(50) NULL,
+  [UserCode] VARCHAR(50) NULL,
+  [FullName] VARCHAR(500) NULL,
+  [NamePy] VARCHAR(500) NULL,
+  [Comment] VARCHAR(500) NULL,
+  [deleted] VARCHAR(100) NULL,
+  [rowindex] VARCHAR(100) NULL,
+  KEY ([Num])
+);
+CREATE TABLE IF NOT EXISTS [Belrator_Employee] (
+  [Num] INT NOT NULL AUTO_INCREMENT,
+  [TypeID_] VARCHAR(100) NOT NULL,
+  [ParID] VARCHAR(100) NOT NULL,
+  [Leveal] DECIMAL(5,0) NULL,
+  [Sonnum] DECIMAL(5,0) NULL,
+  [Soncount] DECIMAL(5,0) NULL,
+  [UserCode] VARCHAR(100) NULL,
+  [FullName] VARCHAR(160) NULL,
+  [NamePy] VARCHAR(100) NULL,
+  [Rec] VARCHAR(20) NULL,
+  [ParRec] VARCHAR(20) NULL,
+  [IsUsed] INT NULL,
+  [Address] VARCHAR(200) NULL,
+  [Tel] VARCHAR(100) NULL,
+  [MoPhone] VARCHAR(100) NULL,
+  [Explain] VARCHAR(200) NULL,
+  [DBTimesTamp] VARBINARY(8) NULL,
+  [Comment] VARCHAR(200) NULL,
+  [obligate] VARCHAR(200) NULL,
+  [obligate1] VARCHAR(200) NULL,
+  [obligate2] VARCHAR(200) NULL,
+  [obligate3] VARCHAR(200) NULL,
+  [obligate4] VARCHAR(200) NULL,
+  [obligate5] VARCHAR(200) NULL,
+  [obligate6] VARCHAR(200) NULL,
+  [obligate7] VARCHAR(200) NULL,
+  [obligate8] VARCHAR(200) NULL,
+  [obligate9] VARCHAR(200) NULL,
+  PRIMARY KEY ([Num])
+);
+CREATE TABLE IF NOT EXISTS [Belrator_Sysdata] (
+  [SysID] INT NOT NULL AUTO_INCREMENT,
+  [TypeClass] VARCHAR(120) NULL,
+  [SysValues] INT NULL,
+  [ValueType] VARCHAR(120) NULL,
+  [Deleted] INT NULL,
+  [TypeName] VARCHAR(200) NULL,
+  [FullName] VARCHAR(200) NULL,
+  [TypeValues] VARCHAR(200) NULL,
+  [Comment] VARCHAR(500) NULL,
+  [Say] VARCHAR(500) NULL,
+  [Feld1] VARCHAR(100) NULL,
+  [Feld2] VARCHAR(100) NULL,
+  [xiwamaxtime] VARCHAR(100) NULL,
+  [Feld3] VARCHAR(100) NULL,
+  PRIMARY KEY ([SysID])
+);
+CREATE TABLE IF NOT EXISTS [SType] (
+  [TypeId] VARCHAR(50) NULL,
+  [parid] VARCHAR(50) NULL,
+  [leveal] SMALLINT NOT NULL,
+  [sonnum] INT NOT NULL,
+  [soncount] INT NOT NULL,
+  [FullName] VARCHAR(66) NOT NULL,
+  [Name] VARCHAR(30) NOT NULL,
+  [UserCode] VARCHAR(26) NOT NULL,
+  [Comment] VARCHAR(256) NOT NULL,
+  [LinkMan] VARCHAR(100) NULL,
+  [Address] VARCHAR(100) NULL,
+  [Tel] VARCHAR(100) NULL,
+  [PostCode] VARCHAR(100) NULL,
+  [TaxNo] VARCHAR(100) NULL,
+  [Bank] VARCHAR(100) NULL,
+  [Account] VARCHAR(100) NULL,
+  [deleted] BIT NOT NULL,
+  [PyCode] VARCHAR(100) NULL,
+  [BTypeID1] VARCHAR(50) NULL,
+  [BTypeID2] VARCHAR(50) NULL,
+  [PriceType] TINYINT NULL,
+  [XiWaMaxNumber] DECIMAL(18,0) NULL,
+  [ATypeID] VARCHAR(50) NULL,
+  [ATypeID2] VARCHAR(50) NULL,
+  [IfAssetsIni] INT NOT NULL,
+  [IsUpLoad] INT NULL,
+  [ATypeID3] VARCHAR(50) NULL,
+  [IsSelfVerify] INT NOT NULL,
+  [VerifyID] VARCHAR(50) NULL,
+  [ATypeID4] VARCHAR(50) NULL,
+  [calcFullName] VARCHAR(100) NULL,
+  [Sid] INT NOT NULL AUTO_INCREMENT,
+  KEY ([Sid])
+);
+CREATE TABLE IF NOT EXISTS [Belrator_UserWeChat] (
+  [SysID] VARCHAR(50) NOT NULL,
+  [WeChatID] VARCHAR(1000) NOT NULL,
+  [LoginID] VARCHAR(50) NULL,
+  [Mobile] VARCHAR(50) NULL,
+  [Person] VARCHAR(50) NULL,
+  [State] VARCHAR(50) NULL,
+  [cfilldt] VARCHAR(50) NULL,
+  [Comment] VARCHAR(50) NULL
+);
+-- Tables of the web service's second half that no entity class maps (columns as the code reads and writes them).
+CREATE TABLE IF NOT EXISTS [Merchant_ShenPiDaily] (
+  [Id] INT NOT NULL AUTO_INCREMENT,
+  [Days] DATETIME NULL,
+  [UserId] VARCHAR(50) NULL,
+  [UserName] VARCHAR(100) NULL,
+  [BuMenId] VARCHAR(50) NULL,
+  [BuMenName] VARCHAR(100) NULL,
+  [PostId] VARCHAR(50) NULL,
+  [PostName] VARCHAR(100) NULL,
+  [DailyType] VARCHAR(20) NULL,
+  [Content] TEXT NULL,
+  [Summary] TEXT NULL,
+  [IsOver] INT NULL,
+  [Remark] VARCHAR(500) NULL,
+  [SuggestID] VARCHAR(50) NULL,
+  [SuggestName] VARCHAR(100) NULL,
+  [IsFeedback] INT NULL,
+  [FBdate] DATETIME NULL,
+  [JsCounts] INT NULL,
+  [Addtime] DATETIME NULL,
+  [DirectorID] VARCHAR(50) NULL,
+  [DirectorName] VARCHAR(100) NULL,
+  [IsXt] INT NULL,
+  [TplName] VARCHAR(100) NULL,
+  [Attachment] VARCHAR(500) NULL,
+  [Relevance] VARCHAR(500) NULL,
+  [TpyeId] INT NULL,
+  [Type] VARCHAR(50) NULL,
+  [Token] VARCHAR(100) NULL,
+  PRIMARY KEY ([Id])
+);
+CREATE TABLE IF NOT EXISTS [Belrator_TimePlan] (
+  [Nub] INT NOT NULL AUTO_INCREMENT,
+  [UserCode] VARCHAR(50) NULL,
+  [Plan_Type] VARCHAR(50) NULL,
+  [B_Type_CD] VARCHAR(50) NULL,
+  [SalesArea_CD] VARCHAR(50) NULL,
+  [Plan_Detail] VARCHAR(1000) NULL,
+  [Plan_CD] VARCHAR(50) NULL,
+  [To_Time] VARCHAR(50) NULL,
+  [Time_CST] VARCHAR(50) NULL,
+  [Longitude] VARCHAR(50) NULL,
+  [Latitude] VARCHAR(50) NULL,
+  [Addr] VARCHAR(200) NULL,
+  [Tel] VARCHAR(50) NULL,
+  PRIMARY KEY ([Nub])
+);
+CREATE TABLE IF NOT EXISTS [Belrator_AppNotice] (
+  [Nub] INT NOT NULL AUTO_INCREMENT,
+  [CompanyCode] VARCHAR(50) NULL,
+  [InformPerson] VARCHAR(100) NULL,
+  [InformPhone] VARCHAR(50) NULL,
+  [NoticeType] VARCHAR(50) NULL,
+  [MessageType] VARCHAR(50) NULL,
+  [PhoneType] VARCHAR(50) NULL,
+  [SendNumber] VARCHAR(50) NULL,
+  [SendName] VARCHAR(100) NULL,
+  [CreateTime] DATETIME NULL,
+  PRIMARY KEY ([Nub])
+);
+CREATE TABLE IF NOT EXISTS [Belrator_VipCard] (
+  [VipCard] VARCHAR(50) NOT NULL,
+  [VipName] VARCHAR(100) NULL,
+  [Tel] VARCHAR(50) NULL,
+  [Sex] VARCHAR(10) NULL,
+  [Birthday] VARCHAR(20) NULL,
+  [Address] VARCHAR(200) NULL,
+  [Level] VARCHAR(50) NULL,
+  [Discount] DECIMAL(18,4) NULL,
+  [Points] DECIMAL(18,2) NOT NULL DEFAULT 0,
+  [Balance] DECIMAL(18,2) NOT NULL DEFAULT 0,
+  [CompanyCode] VARCHAR(50) NULL,
+  [CreateDate] VARCHAR(20) NULL,
+  [Remark] VARCHAR(200) NULL,
+  [UserName] VARCHAR(50) NULL,
+  [LogisticsState] VARCHAR(10) NULL,
+  [uploadState] VARCHAR(10) NULL,
+  [IsLogistics] VARCHAR(10) NULL,
+  [IsSend] VARCHAR(10) NULL,
+  PRIMARY KEY ([VipCard])
+);
+CREATE TABLE IF NOT EXISTS [Belrator_VipCardBill] (
+  [Nub] INT NOT NULL AUTO_INCREMENT,
+  [BillGuid] VARCHAR(50) NULL,
+  [VipCard] VARCHAR(50) NULL,
+  [BillDate] VARCHAR(20) NULL,
+  [FeeType] VARCHAR(50) NULL,
+  [TransferIn] VARCHAR(50) NULL,
+  [BusinessType] VARCHAR(50) NULL,
+  [Amount] DECIMAL(18,2) NULL,
+  [SendAmount] DECIMAL(18,2) NULL,
+  [PayType] VARCHAR(50) NULL,
+  [Remark] VARCHAR(200) NULL,
+  [UserId] VARCHAR(50) NULL,
+  [CompanyId] VARCHAR(50) NULL,
+  [BillKind] INT NULL,
+  [CreateTime] DATETIME NULL,
+  PRIMARY KEY ([Nub])
+);
+CREATE TABLE IF NOT EXISTS [Belrator_AppPigeon] (
+  [mac_id] VARCHAR(100) NOT NULL,
+  [dw_mc] VARCHAR(100) NULL,
+  [dw_id] VARCHAR(50) NULL,
+  [dw_bm] VARCHAR(50) NULL,
+  [mc] VARCHAR(100) NULL,
+  [gm_cj] VARCHAR(100) NULL,
+  [MYSJKID] VARCHAR(50) NULL,
+  [wareid] VARCHAR(50) NULL,
+  [djid] VARCHAR(50) NULL,
+  [ModifyDate] VARCHAR(20) NULL,
+  PRIMARY KEY ([mac_id])
+);
+CREATE TABLE IF NOT EXISTS [Belrator_PhoneBind] (
+  [Nub] INT NOT NULL AUTO_INCREMENT,
+  [LoginName] VARCHAR(50) NULL,
+  [ZTCode] VARCHAR(50) NULL,
+  [PhoneCode] VARCHAR(100) NULL,
+  [PhoneModel] VARCHAR(100) NULL,
+  [BindTime] DATETIME NULL,
+  PRIMARY KEY ([Nub])
+);
+CREATE TABLE IF NOT EXISTS [Belrator_AppVersion] (
+  [Nub] INT NOT NULL AUTO_INCREMENT,
+  [DbName] VARCHAR(50) NULL,
+  [Version] VARCHAR(50) NULL,
+  [DownloadUrl] VARCHAR(200) NULL,
+  [UpdateTime] VARCHAR(20) NULL,
+  PRIMARY KEY ([Nub])
+);
+CREATE TABLE IF NOT EXISTS [Belrator_PtypeCollectionIndex] (
+  [Uniqueness] VARCHAR(50) NOT NULL,
+  [PnameId] VARCHAR(50) NULL,
+  [CompanyId] VARCHAR(50) NULL,
+  [CreateTime] DATETIME NULL,
+  PRIMARY KEY ([Uniqueness])
+);
+CREATE TABLE IF NOT EXISTS [Belrator_ProductionBill] (
+  [FBillID] VARCHAR(50) NOT NULL,
+  [FBillNumber] VARCHAR(50) NULL,
+  [FBillDate] VARCHAR(20) NULL,
+  [FBillStCaption] VARCHAR(20) NULL,
+  [BillEmpName] VARCHAR(100) NULL,
+  [BillDepName] VARCHAR(100) NULL,
+  [FBTypeName] VARCHAR(100) NULL,
+  [Remark] VARCHAR(200) NULL,
+  PRIMARY KEY ([FBillID])
+);
+CREATE TABLE IF NOT EXISTS [Belrator_ProductionBillDetail] (
+  [Nub] INT NOT NULL AUTO_INCREMENT,
+  [FBillID] VARCHAR(50) NULL,
+  [PTypeID] VARCHAR(50) NULL,
+  [PTypeName] VARCHAR(200) NULL,
+  [PTypePYM] VARCHAR(100) NULL,
+  [Standard] VARCHAR(100) NULL,
+  [Unit] VARCHAR(20) NULL,
+  [Qty] DECIMAL(18,4) NULL,
+  [FinishQty] DECIMAL(18,4) NULL,
+  PRIMARY KEY ([Nub])
+);
+-- The places the Baidu geocoder stand-in (stubs/BaiduGeocoderStub.cs) answers from.
+CREATE TABLE IF NOT EXISTS [stub_BaiduGeocoder] (
+  [Nub] INT NOT NULL AUTO_INCREMENT,
+  [Lat] DOUBLE NULL,
+  [Lng] DOUBLE NULL,
+  [Address] VARCHAR(200) NULL,
+  PRIMARY KEY ([Nub])
 );

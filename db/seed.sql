@@ -45,11 +45,104 @@ UPDATE Belrator_Billindex_List SET Serial = 'SN-001,SN-002' WHERE BillNumberID =
 INSERT INTO WS_UploadPicture (Compno, PictureID, Picture, FileAddress, RecordTime) VALUES
  ('COMP1', 'PIC1', 'iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mNkYPhfDwAChwGA60e6kgAAAABJRU5ErkJggg==', 'SHOP1', '2026-03-05 10:20:30');
 INSERT INTO WS_FileAddress (FileAddress, ResidentID) VALUES ('SHOP1', 'shop1');
+-- part: other
+-- Work bench table settings of the starting user (account set 001, user ID 1).
+INSERT INTO Bsc_Sheet_Set (CustomerID, UserID, BillCode, SheetDesc, IsDefault, Sort, IsHide) VALUES
+ ('001', '1', '销售单', '销售管理', 1, 1, '否'), ('001', '1', '进货单', '采购管理', 0, 2, '否'), ('001', '1', '调拨单', '库存管理', 0, 3, '是');
+-- Registration: the open business, the starting user's registration, serial and bound devices.
+INSERT INTO Reg_Business (BusinessName, IsOpen) VALUES ('年际险交易', 1);
+INSERT INTO Reg_Registration (UserID, BusinessName, CompanyName, Province, City, Contact, Tel, RegDate) VALUES
+ ('1', '年际险交易', '演示贸易有限公司', '广东省', '广州市', '张三', '13800000001', '2026-01-05 09:00:00');
+INSERT INTO Reg_Member (UserID, Serial, Shuid, DeviceID) VALUES ('1', 'SN1001', 'SH0001', 'DEV01');
+INSERT INTO ServiceDevice (Code, Shuid, UserID, State, UserName, TelNumber, TelXno, TelNo, Leaving, Marker) VALUES
+ ('SH0001', 'D1001', '1', '0', '李四', '13900000001', 'X01', '020-1001', '0', ''),
+ ('SH0001', 'D1002', '1', '0', '王五', '13900000002', 'X02', '020-1002', '0', '');
+-- WeChat assistant: PC state types and the starting user's interface data.
+INSERT INTO User_PCZT (type, Name) VALUES (1, 'PC'), (2, 'APP');
+INSERT INTO Belrator_UserPCInfo (UserId, UserFullName, PasswordSetId, SValue) VALUES ('1', '管理员', 'PWD-1001', 'EVT001');
+-- Shop: household lines, a promotion bill with goods, goods picked for promotion, salesmen, payment plans, rights users.
+INSERT INTO Shop_BtypeLode (Ocode, BtypeId, BtypeName, LineName, Comment) VALUES
+ ('L001', 'B001', '华南商行', '一号线', ''), ('L002', 'B001', '华南商行', '二号线', ''), ('L003', 'B002', '东方超市', '一号线', '');
+INSERT INTO Shop_HttpBill (BillNid, BillName, BtypeId, StaDate, EndDate, IsInto, Operator, CreateTime) VALUES
+ ('sh1001', '春季会员促销', 'B001', '2026-03-01', '2026-03-31', 0, '1', '2026-02-20 10:00:00');
+INSERT INTO Shop_HttpBillDtl (BillNid, PtypeId, PtypeName, Price, Qty, Comment) VALUES
+ ('sh1001', 'P001', '矿泉水', 2.5, 100, ''), ('sh1001', 'P002', '饼干', 6.8, 50, '');
+INSERT INTO Shop_HttpPromoPtype (Operator, PtypeId, PtypeName, Price, Qty, Comment) VALUES
+ ('1', 'P003', '果汁', 4.5, 60, ''), ('1', 'P004', '方便面', 3.2, 80, '');
+INSERT INTO Belrator_Employee (TypeID_, ParID, UserCode, FullName, Tel, MoPhone, IsUsed, DBTimesTamp) VALUES
+ ('00001', '00000', 'E01', '赵业务', '020-2001', '13700000001', 0, 0x00),
+ ('00002', '00000', 'E02', '钱业务', '020-2002', '13700000002', 0, 0x00),
+ ('00003', '00000', 'E03', '孙离职', '020-2003', '13700000003', 1, 0x00);
+INSERT INTO Shop_CallPlan (OrderNo, FiscalDate, DealerNo, PlanDate, Amount, PaidAmount, State) VALUES
+ ('CP001', '2026-01', '1001', '2026-01-15', 5000, 5000, 1), ('CP002', '2026-02', '1001', '2026-02-15', 5000, 0, 0);
+INSERT INTO Shop_CallPlanDtl (OrderNo, FiscalDate, ItemName, Amount, PaidAmount, DueDate) VALUES
+ ('CP002', '2026-02', '租金', 4000, 0, '2026-02-15'), ('CP002', '2026-02', '管理费', 1000, 0, '2026-02-15');
+INSERT INTO Shop_SpecialCall (EmpID, BranchCode, BtypeId, BtypeName, CallDate, State) VALUES ('2', '001', 'B002', '东方超市', '2026-02-10', 1);
+INSERT INTO users (Account, UserName, UpdateTime) VALUES ('1001', '管理员', '2026-01-01 00:00:00'), ('1002', '收银员', '2026-01-01 00:00:00');
+-- RALMEVEL management: database users, copyrights of unit U001, rights catalog, settings, invoice applications, collections.
+INSERT INTO DBUser (UserName, Password, Tel, Remark, Comment, ParentName, UserType, Deleted, Operator, UpdateTime) VALUES
+ ('dbuser1', '123456', '13600000001', '演示', '', '', 3, 0, '1001', '2026-01-01 00:00:00');
+INSERT INTO BWLT_DY (unit_num, copyright, rights_type, state, UpdateTime) VALUES
+ ('U001', 'C01', 'TH', 1, '2026-01-01 00:00:00'), ('U001', 'C01', 'ZH', 1, '2026-01-01 00:00:00'),
+ ('U001', 'C02', 'LB', 1, '2026-01-01 00:00:00'), ('U002', 'C01', 'TH', 1, '2026-01-01 00:00:00');
+INSERT INTO Belrator_UserLimitType (Sort, SortName, LimitType, LimitName, LimitValue, IsUsed, Deleted, Comment, Feld1) VALUES
+ ('M01', '销售管理', 'Menu', '销售开单', 0, 1, 0, '', ''), ('M01', '销售管理', 'Button', '销售单删除', 0, 1, 0, '', ''),
+ ('M02', '库存管理', 'Menu', '库存查询', 0, 1, 0, '', '');
+INSERT INTO Belrator_UserLimit (TypeID_, Sort, SortName, LimitType, LimitName, LimitValue, Deleted) VALUES
+ ('1', 'M02', '库存管理', 'Data', '全部仓库', 1, 0);
+INSERT INTO Belrator_Sysdata (TypeClass, SysValues, ValueType, Deleted, TypeName, FullName, TypeValues, Comment, Feld1) VALUES
+ ('FrontDesk', 1, 'int', 0, 'PrintAfterSave', '保存后打印', '1', '', ''), ('FrontDesk', 0, 'int', 0, 'ShowStock', '开单显示库存', '0', '', '');
+INSERT INTO Fin_InvoiceApply (BillId, BtypeName, Amount, FeeType, InvoiceType, InvoiceNum, NCInvoiceCode, Remark, State, FlowName, Operator, UpdateTime) VALUES
+ ('IA001', '华南商行', 1200, '服务费', '普票', '', '', '', 0, '', '', '2026-01-10 00:00:00'),
+ ('IA002', '东方超市', 800, '服务费', '专票', '', '', '', 1, '开票申请', '1001', '2026-01-11 00:00:00');
+INSERT INTO Fin_Collection (BatchNo, FullName, LoginName, UserCode, Amount, IsFunded, CollectDate) VALUES
+ ('BT001', '华南商行', 'huanan', 'U001', 1200, 1, '2026-01-20 00:00:00'),
+ ('BT002', '东方超市', 'dongfang', 'U002', 800, 0, '2026-01-21 00:00:00');
 -- part: base
 -- The starting account set (database evtavia) and its starting user: account 1001, password 123456.
 INSERT INTO zt_edition (EDITION_CODE, EDITION_ZH_NAME, PACKAGE_NAME, ENABLED) VALUES ('001', '演示账套', 'evtavia', '2');
 INSERT INTO zt_user (ID, USER_CODE, USER_NAME, PASSWORD, SYS_CODE, COMP_CODE, GroupID, MANAGER_DEPOSIT) VALUES (1, '1001', '管理员', '123456', '9', '001', 1, '0');
 
+-- part: ws2
+-- Starting rows of the web service's second half (user 1 = account 1001 of account set 001).
+INSERT INTO Belrator_BillName (BillType, BillTypeID, BillName, BillHead, Type, TypeName, InOutType, Deleted) VALUES ('11', '11', '销售单', 'XS', '1', '销售', '-1', 0), ('34', '34', '进货单', 'JH', '2', '采购', '1', 0), ('45', '45', '销售退货单', 'XT', '1', '销售', '1', 0), ('6', '6', '进货退货单', 'JT', '2', '采购', '-1', 0), ('4', '4', '费用单', 'FY', '3', '费用', '0', 0);
+INSERT INTO Belrator_PType (STypeID_, TypeID_, ParID, Leveal, Sonnum, Soncount, UserCode, FullName, BarCode, Standard, Type, Area, NamePy, Unit1, Comment, RowIndex) VALUES ('0001', '00001', '00000', '1', '0', '0', 'P001', '可口可乐500ml', '6901234567001', '500ml', '可口可乐', '上海', 'KKKL', '瓶', '', 1), ('0001', '00002', '00000', '1', '0', '0', 'P002', '康师傅红烧牛肉面', '6901234567002', '105g', '康师傅', '天津', 'KSFHSNRM', '袋', '', 2), ('0001', '00003', '00000', '1', '0', '0', 'P003', '华为手机P60', '', '8+256G', '华为', '深圳', 'HWSJ', '台', '带序列号', 3);
+INSERT INTO Belrator_Customer (TypeID_, ParID, Leveal, Sonnum, Soncount, UserCode, FullName, NamePy, CustomerID, ETypeID_, AreaID_, Address, Tel, Person, Comment, RowIndex) VALUES ('C001', '00000', 1, 0, 0, 'C001', '华联超市', 'HLCS', '', '1', '华东', '上海市南京路100号', '021-5550001', '王经理', '', 1), ('C002', '00000', 1, 0, 0, 'C002', '好又多便利店', 'HYDBLD', '', '1', '华东', '上海市淮海路20号', '021-5550002', '李店长', '', 2), ('S001', '00000', 1, 0, 0, 'S001', '可口可乐上海分公司', 'KKKLSH', '', '', '华东', '上海市浦东新区1号', '021-5550003', '张经理', '供应商', 3);
+INSERT INTO Belrator_Stock (STypeID_, TypeID_, ParID, leveal, Sonnum, Soncount, UserCode, FullName, NamePy, Comment, deleted, rowindex) VALUES ('0001', 'K001', '00000', '1', '0', '0', 'K001', '总仓', 'ZC', '', '0', '1'), ('0001', 'K002', '00000', '1', '0', '0', 'K002', '门店仓', 'MDC', '', '0', '2');
+INSERT INTO Belrator_Employee (TypeID_, ParID, Leveal, Sonnum, Soncount, UserCode, FullName, NamePy, IsUsed, Tel, MoPhone) VALUES ('1', '00000', 1, 0, 0, 'E001', '管理员', 'GLY', 1, '021-5551000', '13800000001'), ('2', '00000', 1, 0, 0, 'E002', '业务员小陈', 'YWYXC', 1, '', '13800000002');
+INSERT INTO Belrator_Sysdata (TypeClass, SysValues, ValueType, Deleted, TypeName, FullName, TypeValues) VALUES ('部门', 1, '', 0, '部门', '销售部', 'D01'), ('部门', 2, '', 0, '部门', '采购部', 'D02');
+INSERT INTO SType (TypeId, parid, leveal, sonnum, soncount, FullName, Name, UserCode, Comment, deleted, IfAssetsIni, IsSelfVerify) VALUES ('0001', '00000', 1, 0, 0, '上海总部', '总部', 'S01', '', 0, 0, 0);
+INSERT INTO Belrator_Billindex (BillNumberID, STypeID_, LoginID, LoginName, UserTypeID, UserFullName, BillDate, BillType, BillTypeID, BillName, BillCode, BTypeID_, BTypeName, KTypeID_, KTypeName, ETypeID_, ETypeName, DTypeID_, DTypeName, DlySumQty, DlySumTotal, Comment, Deleted, State, BillGuid) VALUES
+ ('B0001', '0001', '1', '1001', '1', '管理员', '2026-12-01', '34', '34', '进货单', 'JH-20261201-001', 'S001', '可口可乐上海分公司', 'K001', '总仓', '1', '管理员', 'D02', '采购部', 102, 5200, '', 0, 1, 'g-B0001'),
+ ('B0002', '0001', '1', '1001', '1', '管理员', '2026-12-05', '11', '11', '销售单', 'XS-20261205-001', 'C001', '华联超市', 'K001', '总仓', '1', '管理员', 'D01', '销售部', 21, 3360, '', 0, 1, 'g-B0002'),
+ ('B0003', '0001', '1', '1001', '1', '管理员', '2026-12-06', '11', '11', '销售单', 'XS-20261206-001', 'C002', '好又多便利店', 'K001', '总仓', '1', '管理员', 'D01', '销售部', 10, 30, '草稿', 0, 0, 'g-B0003'),
+ ('B0004', '0001', '1', '1001', '1', '管理员', '2026-12-07', '4', '4', '费用单', 'FY-20261207-001', 'C001', '华联超市', '', '', '1', '管理员', 'D01', '销售部', 1, 200, '', 0, 1, 'g-B0004'),
+ ('B0005', '0001', '1', '1001', '1', '管理员', DATE_FORMAT(CURDATE(), '%Y-%m-%d'), '11', '11', '销售单', 'XS-TODAY-001', 'C002', '好又多便利店', 'K002', '门店仓', '1', '管理员', 'D01', '销售部', 6, 18, '', 0, 1, 'g-B0005');
+INSERT INTO Belrator_Billindex_List (BillNumberID, DetailRowID, STypeID_, PTypeID_, PTypeUserCode, PTypeName, KTypeID_, UintName, BillQTY, BillPrice, BillTotal, GoodsNumber, ProduceDate, ValidDate, Serial, Comment) VALUES
+ ('B0001', 1, '0001', '00001', 'P001', '可口可乐500ml', 'K001', '瓶', 100, 2, 200, 'PH20261101', '2026-11-01', '2027-11-01', '', ''),
+ ('B0001', 2, '0001', '00003', 'P003', '华为手机P60', 'K001', '台', 2, 2500, 5000, '', '', '', 'SN1001,SN1002', ''),
+ ('B0002', 1, '0001', '00001', 'P001', '可口可乐500ml', 'K001', '瓶', 20, 3, 60, 'PH20261101', '2026-11-01', '2027-11-01', '', ''),
+ ('B0002', 2, '0001', '00003', 'P003', '华为手机P60', 'K001', '台', 1, 3300, 3300, '', '', '', 'SN1001', ''),
+ ('B0003', 1, '0001', '00001', 'P001', '可口可乐500ml', 'K001', '瓶', 10, 3, 30, 'PH20261101', '2026-11-01', '2027-11-01', '', ''),
+ ('B0004', 1, '0001', '', '', '运输费', '', '', 1, 200, 200, '', '', '', '', '送货运费'),
+ ('B0005', 1, '0001', '00001', 'P001', '可口可乐500ml', 'K002', '瓶', 6, 3, 18, 'PH20261101', '2026-11-01', '2027-11-01', '', '');
+INSERT INTO Belrator_TrackPrice (BTypeID_, PTypeID_, Ucode, CostPrice, SalePrice, BuyDiscount, SaleDiscount, BuyDate, SaleDate) VALUES ('C001', '00001', 1, 2, 3, 1, 1, '2026-12-01', '2026-12-05'), ('S001', '00001', 1, 2, 0, 1, 1, '2026-12-01', '');
+INSERT INTO Belrator_EmBaiCusPlan (BillId, ETypeid, Name, ETypeName, BillDate, EndDate, comment, deleted, isstop, LoginID, Days) VALUES ('PL001', '1', '华东区周拜访', '管理员', '2026-01-01', '2027-12-31', '每周拜访重点客户', '0', '0', '1001', 7);
+INSERT INTO Belrator_EmBaiCusPlan_list (BillId, Customerid, CustomerName, comment, deleted, isstop, Sort, Address) VALUES ('PL001', 'C001', '华联超市', '', '0', '0', 1, '上海市南京路100号'), ('PL001', 'C002', '好又多便利店', '', '0', '0', 2, '上海市淮海路20号');
+INSERT INTO Belrator_DispatchVisit (VisitType, VisitDateTime, CusTypeID, CusName, EmpTypeID, EmpName, Deleted, GPS, [Explain]) VALUES ('拜访', '2026-12-10 10:00:00', 'C001', '华联超市', '1', '管理员', 0, '121.47,31.23', '上海市南京路100号');
+INSERT INTO belrator_userkaoqinset (KaoqinWeeks, KaoqinBeginTime, KaoqinEndTime, Kaoqincompanyaddress, Kaoqinrange, ifPhoto) VALUES ('1,2,3,4,5', '09:00', '18:00', '上海市南京路1号', '500', '0');
+INSERT INTO Belrator_UserLimit (TypeID_, Sort, SortName, LimitType, LimitName, LimitValue, Deleted) VALUES ('1', '1', '抄单', '1', '销售单', 1, 0), ('1', '2', '抄单', '1', '进货单', 1, 0), ('1', '1', '业务', '2', '客户拜访', 1, 0), ('1', '1', '报表', '5', 'GetProcurementGoodsStat', 1, 0), ('1', '2', '报表', '5', 'GetProcurementSupplierStat', 1, 0), ('1', '3', '报表', '5', 'GetProcurementDetail', 1, 0), ('1', '4', '报表', '5', 'GetPhotoList', 1, 0);
+INSERT INTO Belrator_UpLoadImage (BillId, Btypeid, ImageTypeID, billdate, DeviceID, GPS, etypeid, COMMENT, deleted, isstop, obgate1, address) VALUES ('g-B0002', 'C001', '门头照', '2026-12-05 10:30:00', 'DEV01', '121.47,31.23', '1', '送货签收', '0', '0', '/Upload/photo/B0002-1.jpg', '上海市南京路100号'), ('', 'C002', '陈列照', '2026-12-06 15:00:00', 'DEV01', '121.45,31.22', '1', '货架陈列', '0', '0', '/Upload/photo/C002-1.jpg', '上海市淮海路20号');
+INSERT INTO Belrator_ManageNotice (NoticeID_, NoticeTitle, Content, NoticeTime, Time, EmployeeID, EmployeeName, Priority, Comment, ReciveName, ReciveID) VALUES ('N001', '年终盘点通知', '12月28日起各仓年终盘点，暂停出入库。', '2026-12-20', '2026-12-10 09:00:00', '1', '管理员', '1', '', '', ''), ('N002', '经销商返利政策', '第四季度返利按销量阶梯计算。', '2026-12-01', '2026-12-01 09:00:00', '1', '管理员', '2', '', '业务员小陈', '2');
+INSERT INTO Belrator_Signing (EmployeeID, EmployeeName, DepartmentID, DepartmentName, BtypeID, Time, EndTime, longitude, latitude, Address, QianType, OnLineType, Mileage, DayMileage, BetweenTime, LoadTime) VALUES ('1', '管理员', 'D01', '销售部', 'C001', '2026-12-10 10:00:00', '2026-12-10 10:40:00', '121.47', '31.23', '上海市南京路100号', 1, 1, '12.5', '12.5', '40', '25'), ('1', '管理员', 'D01', '销售部', 'C002', '2026-12-10 14:00:00', '2026-12-10 14:30:00', '121.45', '31.22', '上海市淮海路20号', 1, 1, '8.3', '20.8', '30', '18');
+INSERT INTO Belrator_ProductionBill (FBillID, FBillNumber, FBillDate, FBillStCaption, BillEmpName, BillDepName, FBTypeName, Remark) VALUES ('PB001', 'SC-20261201-001', '2026-12-01', '下达', '管理员', '生产部', '华联超市', '年货订单'), ('PB002', 'SC-20261208-001', '2026-12-08', '计划', '管理员', '生产部', '好又多便利店', '');
+INSERT INTO Belrator_ProductionBillDetail (FBillID, PTypeID, PTypeName, PTypePYM, Standard, Unit, Qty, FinishQty) VALUES ('PB001', '00001', '可口可乐500ml', 'KKKL', '500ml', '瓶', 1000, 400), ('PB001', '00002', '康师傅红烧牛肉面', 'KSFHSNRM', '105g', '袋', 500, 500), ('PB002', '00002', '康师傅红烧牛肉面', 'KSFHSNRM', '105g', '袋', 300, 0);
+INSERT INTO Belrator_UserWeChat (SysID, WeChatID, LoginID, Mobile, Person, State, cfilldt, Comment) VALUES ('1', 'oWx-1001', '1001', '13800000001', '管理员', '1', '2026-12-01', '');
+INSERT INTO Belrator_AppVersion (DbName, Version, DownloadUrl, UpdateTime) VALUES ('', '3.2.1', '/Upload/app/evtavia-3.2.1.apk', '2026-12-01');
+INSERT INTO Belrator_VipCard (VipCard, VipName, Tel, Sex, Birthday, Address, Level, Discount, Points, Balance, CompanyCode, CreateDate, Remark, UserName, LogisticsState, uploadState, IsLogistics, IsSend) VALUES ('V0001', '赵会员', '13900000001', '女', '1990-12-15', '上海市', '金卡', 0.9, 120, 500, '001', '2026-01-10', '', '1001', '0', '0', '0', '0');
+INSERT INTO Belrator_VipCardBill (BillGuid, VipCard, BillDate, FeeType, TransferIn, BusinessType, Amount, SendAmount, PayType, Remark, UserId, CompanyId, BillKind, CreateTime) VALUES ('vc-0000', 'V0001', '2026-12-02', '现金', '', '充值', 300, 30, '现金', '', '1', '001', 1, '2026-12-02 10:00:00'), ('vc-0001', 'V0001', '2026-12-08', '', '', '消费', 88, 0, '储值', '购买饮料', '1', '001', 2, '2026-12-08 16:00:00');
+INSERT INTO Merchant_ShenPiDaily (Days, UserId, UserName, BuMenId, BuMenName, PostId, PostName, DailyType, Content, Summary, IsOver, IsFeedback, Addtime) VALUES ('2026-12-10', '1', '管理员', 'D01', '销售部', '1', '经理', 'day', '拜访华联超市，确认年货订单', '订单已确认', 0, 0, '2026-12-09 18:00:00');
+INSERT INTO stub_BaiduGeocoder (Lat, Lng, Address) VALUES (31.23, 121.47, '上海市黄浦区南京东路100号'), (39.91, 116.40, '北京市东城区东长安街1号');
 -- part: dataquery
 INSERT INTO DQ_VisitImage (UserID, AppUserID, custmerext, imageTypeID, VisitDate, wltimgname) VALUES
  ('1', 'E01', 'C001', 'T1', '2026-12-10', 'dq-a.jpg'),
