@@ -14,9 +14,11 @@ namespace BLL
             get { return System.Web.Configuration.WebConfigurationManager.AppSettings["ConnectionString"] ?? System.Web.Configuration.WebConfigurationManager.ConnectionStrings["Main"].ConnectionString; }
         }
 
+        /// <summary>The account sets of these calls live in the main database (the dealer calls switch
+        /// EVTAVIA.DBUtility.DbHelperSQL.connectionString to it, see BLL.PubConstant.SqlConnectionStringBack).</summary>
         public static string ConnectionString
         {
-            get { return EVTAVIA.DBUtility.DbHelperSQL.connectionString ?? MainConnectionString; }
+            get { return MainConnectionString; }
         }
 
         static StandInCommand Command(StandInConnection conn, string sql, object[] args)
