@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Net;
 using System.Net.Http;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace EVTAVIA.Tests
 {
     /// <summary>The site that ./run started (EVTAVIA_URL, default http://127.0.0.1:8080).</summary>

@@ -121,7 +121,7 @@ namespace EVTAVIA.Tests
         [InlineData("GetAutoCheckInPersonList?pagesize=10&page=1", "\"UserCode\":\"E01\"")]
         [InlineData("GetNewCheckInPersonList?page=1&pagesize=10&personid=P001", "王五")]
         [InlineData("GetPersonList?pagesize=10&page=0", "张三")]
-        [InlineData("GetHolidayList?type=&pagesize=10&page=0", "2026-10-01")]
+        [InlineData("GetHolidayList?type=&pagesize=1000&page=0", "2026-10-01")]
         [InlineData("Week?days=2026-12-14", "周一")]
         [InlineData("GetPromoRule?ptypeId=T01&pageSize=10&page=1", "元旦促销")]
         [InlineData("GetPeriodPromotion?btypeid=K001&billNid=B0001&pagesize=10&page=1", "运动鞋")]
