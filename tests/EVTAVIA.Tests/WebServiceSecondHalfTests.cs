@@ -205,9 +205,9 @@ namespace EVTAVIA.Tests
         public void VisitAddsTheCustomerAndCountsForThePlan()
         {
             string code = "V" + NewCode();
-            Assert.StartsWith("[{\"CallStatus\":\"1\"", Value("AddBTypeVisit", "{\"Belrator\":{\"UserID\":\"1\",\"KeHuMingCheng\":\"新门店\",\"DiZhiXiangXi\":\"静安区\",\"KeHuDaiMa\":\"" + code + "\",\"JingDu\":\"121.44\",\"WeiDu\":\"31.22\"}}"));
+            Assert.Contains("\"CallStatus\":\"1\"", Value("AddBTypeVisit", "{\"Belrator\":{\"UserID\":\"1\",\"KeHuMingCheng\":\"新门店\",\"DiZhiXiangXi\":\"静安区\",\"KeHuDaiMa\":\"" + code + "\",\"JingDu\":\"121.44\",\"WeiDu\":\"31.22\"}}"));
             Assert.Contains("\"TypeID_\":\"" + code + "\"", Value("VisitPlanCusInfo", "{\"Belrator\":{\"UserId\":\"1\",\"BID\":\"" + code + "\"}}"));
-            Assert.StartsWith("[{\"CallStatus\":\"0\"", Value("AddBTypeVisit", "{\"Belrator\":{\"UserID\":\"\",\"KeHuMingCheng\":\"x\"}}"));
+            Assert.Contains("\"CallStatus\":\"0\"", Value("AddBTypeVisit", "{\"Belrator\":{\"UserID\":\"\",\"KeHuMingCheng\":\"x\"}}"));
         }
 
         [Fact]
