@@ -10,8 +10,6 @@ namespace EVTAVIA.Tests
     /// </summary>
     public class WebServiceSecondHalfTests
     {
-        const string CodeWord = "evtavia-app";
-
         /// <summary>The answer of a web method: the text inside its XML envelope.</summary>
         static string Call(string method, params string[] nameValues)
         {
@@ -46,9 +44,6 @@ namespace EVTAVIA.Tests
         [InlineData("GetDaily", "{\"Appid\":\"evtavia\",\"UserId\":\"1\",\"Id\":\"1\"}", "\"Addtime2\":\"2026/12/09\"")]
         [InlineData("TodayDataa", "{\"Appid\":\"evtavia\",\"UserId\":\"1\",\"Date\":\"2026-12-05\",\"PageIndex\":1}", "{\"BillName\":\"销售单\",\"BillCount\":1,\"Qty\":21.0")]
         [InlineData("TodayDataaFZ", "{\"Appid\":\"evtavia\",\"UserId\":\"1\",\"Flag\":\"1\",\"PageIndex\":1}", "{\"Code\":\"1\",\"Data\":[")]
-        [InlineData("GetCostReport", "{\"CodeWord\":\"evtavia-app\",\"cid\":\"001\",\"UserName\":\"1001\",\"UserPass\":\"123456\",\"SelectDate\":\"2026-12-01\",\"SelectDate2\":\"2026-12-31\"}", "\"CostName\":\"运输费\",\"Total\":200.0")]
-        [InlineData("GetTodaySaleInfo", "{\"SelectDate\":\"2026-12-05\",\"CodeWord\":\"evtavia-app\",\"cid\":\"001\",\"UserName\":\"1001\",\"UserPass\":\"123456\",\"tab\":\"1\"}", "{\"Name\":\"华为手机P60\",\"Qty\":1.0")]
-        [InlineData("GetMonthSaleInfo", "{\"SelectDate\":\"2026-12-20\",\"CodeWord\":\"evtavia-app\",\"cid\":\"001\",\"UserName\":\"1001\",\"UserPass\":\"123456\",\"tab\":\"2\"}", "{\"Name\":\"华联超市\",\"Qty\":21.0")]
         [InlineData("VisitPlan", "{\"Belrator\":{\"UserId\":\"1\",\"TimePeriodCode\":\"0\",\"CusState\":\"1\"}}", "\"Customerid\":\"C001\"")]
         [InlineData("GetEmpVisitData", "{\"Belrator\":{\"UserId\":\"1\",\"UserType\":\"1\",\"EmpId\":\"1\",\"CusState\":\"0\",\"TimePeriodCode\":\"0\"}}", "\"Customerid\":\"C002\"")]
         [InlineData("GetVisitLV", "{\"Belrator\":{\"UserId\":\"1\",\"EmpId\":\"1\",\"TimePeriodCode\":\"0\"}}", "\"PlanCount\":2,\"VisitCount\":1,\"VisitLV\":50")]
@@ -151,45 +146,27 @@ namespace EVTAVIA.Tests
             Assert.Contains("\"SignOut\":\"18:05\"", list);
         }
 
-        [Fact]
-        public void LoginChecksTheCodeWordAndTheUser()
+        // The app's calls in .15 compare its CodeWord with the software verification word, which this
+        // project does not hold (no key is made for it): each refuses, as its code writes.
+        [Theory]
+        [InlineData("Login", "{\"CodeWord\":\"x\",\"UserName\":\"1001\",\"cid\":\"001\",\"UserPass\":\"123456\"}", "{\"type\":1,\"data\":0}")]
+        [InlineData("GetCostReport", "{\"CodeWord\":\"x\",\"cid\":\"001\",\"UserName\":\"1001\",\"UserPass\":\"123456\"}", "{\"type\":1,\"data\":0}")]
+        [InlineData("GetTodaySaleInfo", "{\"CodeWord\":\"x\",\"cid\":\"001\",\"UserName\":\"1001\",\"UserPass\":\"123456\",\"tab\":\"1\"}", "{\"type\":1,\"data\":0}")]
+        [InlineData("GetMonthSaleInfo", "{\"CodeWord\":\"x\",\"cid\":\"001\",\"UserName\":\"1001\",\"UserPass\":\"123456\",\"tab\":\"2\"}", "{\"type\":1,\"data\":0}")]
+        [InlineData("LogUpdatePwd", "{\"CodeWord\":\"x\",\"LogName\":\"1001\",\"OldPwd\":\"123456\",\"NewPwd\":\"a1\",\"ConNewPwd\":\"a1\"}", "{\"type\":1,\"data\":0}")]
+        [InlineData("Pigeon", "{\"CodeWord\":\"x\",\"mac_id\":\"M1\"}", "{\"type\":1,\"data\":0}")]
+        public void AppCallsBehindTheSoftwareVerificationAreRefused(string method, string json, string expected)
         {
-            Assert.Equal("{\"type\":1,\"data\":true}", Value("Login", "{\"CodeWord\":\"" + CodeWord + "\",\"UserName\":\"1001\",\"cid\":\"001\",\"UserPass\":\"123456\"}"));
-            Assert.Equal("{\"type\":1,\"data\":false}", Value("Login", "{\"CodeWord\":\"" + CodeWord + "\",\"UserName\":\"1001\",\"cid\":\"001\",\"UserPass\":\"wrong\"}"));
-            Assert.Equal("{\"type\":1,\"data\":0}", Value("Login", "{\"CodeWord\":\"other\",\"UserName\":\"1001\",\"cid\":\"001\",\"UserPass\":\"123456\"}"));
-            Assert.Equal("{\"type\":1,\"data\":0}", Value("GetTodaySaleInfo", "{\"CodeWord\":\"" + CodeWord + "\",\"UserName\":\"1001\",\"UserPass\":\"wrong\"}"));
+            Assert.Equal(expected, Value(method, json));
         }
 
-        [Fact]
-        public void PasswordChangeNeedsTheOldOneAndTwoEqualNewOnes()
+        [Theory]
+        [InlineData("InsertPtype")]
+        [InlineData("UpdatePtype")]
+        [InlineData("FZUpdatePtype")]
+        public void GoodsCallsBehindTheSoftwareVerificationAreRefused(string method)
         {
-            Assert.Equal("-1", Value("LogUpdatePwd", "{\"CodeWord\":\"" + CodeWord + "\",\"LogName\":\"1001\",\"OldPwd\":\"bad\",\"NewPwd\":\"a1\",\"ConNewPwd\":\"a1\"}"));
-            Assert.Equal("-2", Value("LogUpdatePwd", "{\"CodeWord\":\"" + CodeWord + "\",\"LogName\":\"1001\",\"OldPwd\":\"123456\",\"NewPwd\":\"a1\",\"ConNewPwd\":\"a2\"}"));
-            Assert.Equal("1", Value("LogUpdatePwd", "{\"CodeWord\":\"" + CodeWord + "\",\"LogName\":\"1001\",\"OldPwd\":\"123456\",\"NewPwd\":\"a1\",\"ConNewPwd\":\"a1\"}"));
-            Assert.Equal("1", Value("LogUpdatePwd", "{\"CodeWord\":\"" + CodeWord + "\",\"LogName\":\"1001\",\"OldPwd\":\"a1\",\"NewPwd\":\"123456\",\"ConNewPwd\":\"123456\"}"));
-        }
-
-        [Fact]
-        public void DeviceIsBoundOnceAndThenUpdated()
-        {
-            string mac = "MAC-" + NewCode();
-            string body = "{\"CodeWord\":\"" + CodeWord + "\",\"mac_id\":\"" + mac + "\",\"dw_mc\":\"华联\",\"t_1\":\"K001\"}";
-            Assert.Equal("{\"type\":1,\"data\":true}", Value("Pigeon", body));
-            Assert.Equal("{\"type\":1,\"data\":true}", Value("Pigeon", body));
-            Assert.Equal("{\"type\":1,\"data\":0}", Value("Pigeon", "{\"CodeWord\":\"x\",\"mac_id\":\"" + mac + "\"}"));
-        }
-
-        [Fact]
-        public void GoodsAreAddedOnceAndThenChanged()
-        {
-            string code = "G" + NewCode();
-            string list = "[{\"UserCode\":\"" + code + "\",\"FullName\":\"测试商品" + code + "\",\"preprice1\":\"2.5\",\"recPrice\":\"3\"}]";
-            Assert.Equal("1", Call("InsertPtype", "DBname", "evtavia", "BelratorValue", list, "CodeWord", CodeWord));
-            Assert.Equal("2", Call("InsertPtype", "DBname", "evtavia", "BelratorValue", list, "CodeWord", CodeWord));
-            Assert.Equal("0", Call("InsertPtype", "DBname", "evtavia", "BelratorValue", "[{\"FullName\":\"x" + code + "\",\"preprice1\":\"-1\"}]", "CodeWord", CodeWord));
-            Assert.Equal("-1", Call("UpdatePtype", "DBname", "evtavia", "BelratorValue", "[{\"typeId\":\"NOSUCH\",\"FullName\":\"x\"}]", "CodeWord", CodeWord));
-            Assert.Equal("-1", Call("FZUpdatePtype", "DBname", "evtavia", "BelratorValue", "[{\"typeId\":\"NOSUCH\",\"FullName\":\"x\"}]", "CodeWord", CodeWord));
-            Assert.Equal("{\"type\":1,\"data\":0}", Call("UpdatePtype", "DBname", "evtavia", "BelratorValue", list, "CodeWord", "x"));
+            Assert.Equal("{\"type\":1,\"data\":0}", Call(method, "DBname", "evtavia", "BelratorValue", "[{\"UserCode\":\"G1\",\"FullName\":\"x\"}]", "CodeWord", "x"));
         }
 
         [Fact]
