@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using SqlServerStandIn;
+using EVTAVIA.DBUtility;
 
 namespace EVTAVIA.BLL
 {
@@ -12,56 +12,30 @@ namespace EVTAVIA.BLL
     {
         public const string MainDb = "evtavia";
 
-        static StandInConnection Connect(string conn)
+        // a connection string, a database name, or nothing for the logged-in user's account set
+        static string Db(string conn)
         {
-            // a connection string, a database name, or nothing for the logged-in user's account set
             if (string.IsNullOrEmpty(conn))
             {
                 EVTAVIA.CurrentUserInfo u = EVTAVIA.CurrentUserInfo.Current;
-                return StandInConnection.ForDatabase(u == null || string.IsNullOrEmpty(u.DBName) ? MainDb : u.DBName);
+                return u == null || string.IsNullOrEmpty(u.DBName) ? MainDb : u.DBName;
             }
-            return conn.Contains("=") ? new StandInConnection(conn) : StandInConnection.ForDatabase(conn);
-        }
-
-        static StandInCommand Command(StandInConnection c, string sql, object[] args)
-        {
-            var cmd = new StandInCommand(sql, c);
-            for (int i = 0; i + 1 < args.Length; i += 2)
-            {
-                var p = cmd.CreateParameter();
-                p.ParameterName = (string)args[i];
-                p.Value = args[i + 1] ?? DBNull.Value;
-                cmd.Parameters.Add(p);
-            }
-            return cmd;
+            return conn;
         }
 
         public static DataTable Query(string conn, string sql, params object[] args)
         {
-            using (var c = Connect(conn))
-            {
-                var dt = new DataTable();
-                new StandInDataAdapter(Command(c, sql, args)).Fill(dt);
-                return dt;
-            }
+            return StandInDb.Query(Db(conn), sql, args);
         }
 
         public static object Scalar(string conn, string sql, params object[] args)
         {
-            using (var c = Connect(conn))
-            {
-                c.Open();
-                return Command(c, sql, args).ExecuteScalar();
-            }
+            return StandInDb.Scalar(Db(conn), sql, args);
         }
 
         public static int Execute(string conn, string sql, params object[] args)
         {
-            using (var c = Connect(conn))
-            {
-                c.Open();
-                return Command(c, sql, args).ExecuteNonQuery();
-            }
+            return StandInDb.Execute(Db(conn), sql, args);
         }
 
         public static int Count(string conn, string sql, params object[] args)

@@ -1,4 +1,5 @@
 using System.Data;
+using EVTAVIA.DBUtility;
 using SqlServerStandIn;
 
 namespace BLL
@@ -16,16 +17,6 @@ namespace BLL
             }
         }
 
-        static StandInCommand Command(StandInConnection cn, string sql, object[] args)
-        {
-            StandInCommand cmd = new StandInCommand(sql, cn);
-            for (int i = 0; i + 1 < args.Length; i += 2)
-            {
-                StandInParameterHelper.Add(cmd, (string)args[i], args[i + 1]);
-            }
-            return cmd;
-        }
-
         /// <summary>Runs a query; args are name/value pairs ("@name", value, ...).</summary>
         public static DataTable Query(string sql, params object[] args)
         {
@@ -34,16 +25,7 @@ namespace BLL
 
         public static DataTable QueryDb(string database, string sql, params object[] args)
         {
-            using (StandInConnection cn = StandInConnection.ForDatabase(database))
-            {
-                cn.Open();
-                DataTable dt = new DataTable();
-                using (StandInCommand cmd = Command(cn, sql, args))
-                {
-                    new StandInDataAdapter(cmd).Fill(dt);
-                }
-                return dt;
-            }
+            return StandInDb.Query(database, sql, args);
         }
 
         /// <summary>LINQ to SQL over the same database, for the tables that entity classes map.</summary>
@@ -59,37 +41,12 @@ namespace BLL
 
         public static int ExecuteDb(string database, string sql, params object[] args)
         {
-            using (StandInConnection cn = StandInConnection.ForDatabase(database))
-            {
-                cn.Open();
-                using (StandInCommand cmd = Command(cn, sql, args))
-                {
-                    return cmd.ExecuteNonQuery();
-                }
-            }
+            return StandInDb.Execute(database, sql, args);
         }
 
         public static object Scalar(string sql, params object[] args)
         {
-            using (StandInConnection cn = StandInConnection.ForDatabase(MainDb))
-            {
-                cn.Open();
-                using (StandInCommand cmd = Command(cn, sql, args))
-                {
-                    return cmd.ExecuteScalar();
-                }
-            }
-        }
-    }
-
-    internal static class StandInParameterHelper
-    {
-        public static void Add(StandInCommand cmd, string name, object value)
-        {
-            System.Data.Common.DbParameter p = cmd.CreateParameter();
-            p.ParameterName = name;
-            p.Value = value ?? System.DBNull.Value;
-            cmd.Parameters.Add(p);
+            return StandInDb.Scalar(MainDb, sql, args);
         }
     }
 }

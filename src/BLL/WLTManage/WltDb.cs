@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using System.Data.Common;
+using EVTAVIA.DBUtility;
 
 namespace EVTAVIA.BLL.WLTManage
 {
@@ -11,27 +11,6 @@ namespace EVTAVIA.BLL.WLTManage
     {
         public const string MainDb = "evtavia";
 
-        private static DbConnection Open(string db)
-        {
-            DbConnection conn = SqlServerStandIn.StandInConnection.ForDatabase(string.IsNullOrEmpty(db) ? MainDb : db);
-            conn.Open();
-            return conn;
-        }
-
-        private static DbCommand Command(DbConnection conn, string sql, object[] args)
-        {
-            DbCommand cmd = conn.CreateCommand();
-            cmd.CommandText = sql;
-            for (int i = 0; i + 1 < args.Length; i += 2)
-            {
-                DbParameter p = cmd.CreateParameter();
-                p.ParameterName = (string)args[i];
-                p.Value = args[i + 1] ?? DBNull.Value;
-                cmd.Parameters.Add(p);
-            }
-            return cmd;
-        }
-
         /// <summary>Rows of a query; args are name/value pairs ("@name", value, ...).</summary>
         public static DataTable Query(string sql, params object[] args)
         {
@@ -40,17 +19,11 @@ namespace EVTAVIA.BLL.WLTManage
 
         public static DataTable QueryIn(string db, string sql, params object[] args)
         {
-            using (DbConnection conn = Open(db))
-            using (DbCommand cmd = Command(conn, sql, args))
-            using (DbDataReader reader = cmd.ExecuteReader())
-            {
-                DataTable dt = new DataTable();
-                dt.Load(reader);
-                dt.PrimaryKey = new DataColumn[0];
-                dt.Constraints.Clear();
-                foreach (DataColumn c in dt.Columns) { c.ReadOnly = false; c.AllowDBNull = true; c.Unique = false; c.AutoIncrement = false; }
-                return dt;
-            }
+            DataTable dt = StandInDb.Load(string.IsNullOrEmpty(db) ? MainDb : db, sql, args);
+            dt.PrimaryKey = new DataColumn[0];
+            dt.Constraints.Clear();
+            foreach (DataColumn c in dt.Columns) { c.ReadOnly = false; c.AllowDBNull = true; c.Unique = false; c.AutoIncrement = false; }
+            return dt;
         }
 
         public static int Execute(string sql, params object[] args)
@@ -60,21 +33,13 @@ namespace EVTAVIA.BLL.WLTManage
 
         public static int ExecuteIn(string db, string sql, params object[] args)
         {
-            using (DbConnection conn = Open(db))
-            using (DbCommand cmd = Command(conn, sql, args))
-            {
-                return cmd.ExecuteNonQuery();
-            }
+            return StandInDb.Execute(string.IsNullOrEmpty(db) ? MainDb : db, sql, args);
         }
 
         public static object Scalar(string sql, params object[] args)
         {
-            using (DbConnection conn = Open(MainDb))
-            using (DbCommand cmd = Command(conn, sql, args))
-            {
-                object o = cmd.ExecuteScalar();
-                return o == DBNull.Value ? null : o;
-            }
+            object o = StandInDb.Scalar(MainDb, sql, args);
+            return o == DBNull.Value ? null : o;
         }
 
         public static int Count(string sql, params object[] args)
@@ -85,11 +50,8 @@ namespace EVTAVIA.BLL.WLTManage
         /// <summary>Rows [page*size, page*size+size) of a table; page counts from 1 when from1 is set, else from 0.</summary>
         public static DataTable Page(DataTable dt, int page, int pagesize, bool from1)
         {
-            DataTable r = dt.Clone();
-            if (pagesize <= 0) { foreach (DataRow row in dt.Rows) r.ImportRow(row); return r; }
-            int start = (from1 ? Math.Max(page, 1) - 1 : Math.Max(page, 0)) * pagesize;
-            for (int i = start; i < start + pagesize && i < dt.Rows.Count; i++) r.ImportRow(dt.Rows[i]);
-            return r;
+            if (pagesize <= 0) return StandInDb.Slice(dt, 0, dt.Rows.Count);
+            return StandInDb.Slice(dt, (from1 ? Math.Max(page, 1) - 1 : Math.Max(page, 0)) * pagesize, pagesize);
         }
     }
 }

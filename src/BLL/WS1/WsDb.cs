@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using SqlServerStandIn;
+using EVTAVIA.DBUtility;
 
 namespace BLL
 {
@@ -21,59 +21,26 @@ namespace BLL
             get { return MainConnectionString; }
         }
 
-        static StandInCommand Command(StandInConnection conn, string sql, object[] args)
-        {
-            var cmd = new StandInCommand(sql, conn);
-            for (int i = 0; i + 1 < args.Length; i += 2)
-            {
-                var p = cmd.CreateParameter();
-                p.ParameterName = (string)args[i];
-                p.Value = args[i + 1] ?? DBNull.Value;
-                cmd.Parameters.Add(p);
-            }
-            return cmd;
-        }
-
         public static DataTable Query(string sql, params object[] args)
         {
-            using (var conn = new StandInConnection(ConnectionString))
-            {
-                var table = new DataTable();
-                new StandInDataAdapter(Command(conn, sql, args)).Fill(table);
-                return table;
-            }
+            return StandInDb.Query(ConnectionString, sql, args);
         }
 
         /// <summary>The rows as name/value dictionaries (what JavaScriptSerializer can write).</summary>
         public static System.Collections.Generic.List<System.Collections.Generic.Dictionary<string, object>> Rows(DataTable table)
         {
-            var list = new System.Collections.Generic.List<System.Collections.Generic.Dictionary<string, object>>();
-            foreach (DataRow r in table.Rows)
-            {
-                var d = new System.Collections.Generic.Dictionary<string, object>();
-                foreach (DataColumn c in table.Columns) d[c.ColumnName] = r[c] == DBNull.Value ? null : (r[c] is byte[] ? Convert.ToBase64String((byte[])r[c]) : r[c]);
-                list.Add(d);
-            }
-            return list;
+            return StandInDb.Rows(table, true);
         }
 
         public static int Execute(string sql, params object[] args)
         {
-            using (var conn = new StandInConnection(ConnectionString))
-            {
-                conn.Open();
-                return Command(conn, sql, args).ExecuteNonQuery();
-            }
+            return StandInDb.Execute(ConnectionString, sql, args);
         }
 
         public static object Scalar(string sql, params object[] args)
         {
-            using (var conn = new StandInConnection(ConnectionString))
-            {
-                conn.Open();
-                object o = Command(conn, sql, args).ExecuteScalar();
-                return o == DBNull.Value ? null : o;
-            }
+            object o = StandInDb.Scalar(ConnectionString, sql, args);
+            return o == DBNull.Value ? null : o;
         }
     }
 }

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.Common;
+using EVTAVIA.DBUtility;
 
 namespace EVTAVIA.BLL.WS2
 {
@@ -27,27 +27,6 @@ namespace EVTAVIA.BLL.WS2
             return db == null ? null : Convert.ToString(db);
         }
 
-        private static DbConnection Open(string database)
-        {
-            DbConnection conn = SqlServerStandIn.StandInConnection.ForDatabase(database ?? DatabaseName);
-            conn.Open();
-            return conn;
-        }
-
-        private static DbCommand Command(DbConnection conn, string sql, object[] nameValues)
-        {
-            DbCommand cmd = conn.CreateCommand();
-            cmd.CommandText = sql;
-            for (int i = 0; i + 1 < nameValues.Length; i += 2)
-            {
-                DbParameter p = cmd.CreateParameter();
-                p.ParameterName = (string)nameValues[i];
-                p.Value = nameValues[i + 1] ?? DBNull.Value;
-                cmd.Parameters.Add(p);
-            }
-            return cmd;
-        }
-
         /// <summary>Runs a query; nameValues are pairs "@name", value.</summary>
         public static DataTable Query(string sql, params object[] nameValues)
         {
@@ -57,14 +36,7 @@ namespace EVTAVIA.BLL.WS2
         /// <summary>A query in the named database (null: the main one).</summary>
         public static DataTable QueryIn(string database, string sql, params object[] nameValues)
         {
-            using (DbConnection conn = Open(database))
-            using (DbCommand cmd = Command(conn, sql, nameValues))
-            using (DbDataReader reader = cmd.ExecuteReader())
-            {
-                DataTable table = new DataTable();
-                table.Load(reader);
-                return table;
-            }
+            return StandInDb.Load(database ?? DatabaseName, sql, nameValues);
         }
 
         public static int Exec(string sql, params object[] nameValues)
@@ -74,21 +46,13 @@ namespace EVTAVIA.BLL.WS2
 
         public static int ExecIn(string database, string sql, params object[] nameValues)
         {
-            using (DbConnection conn = Open(database))
-            using (DbCommand cmd = Command(conn, sql, nameValues))
-            {
-                return cmd.ExecuteNonQuery();
-            }
+            return StandInDb.Execute(database ?? DatabaseName, sql, nameValues);
         }
 
         public static object Scalar(string sql, params object[] nameValues)
         {
-            using (DbConnection conn = Open(null))
-            using (DbCommand cmd = Command(conn, sql, nameValues))
-            {
-                object o = cmd.ExecuteScalar();
-                return o == DBNull.Value ? null : o;
-            }
+            object o = StandInDb.Scalar(DatabaseName, sql, nameValues);
+            return o == DBNull.Value ? null : o;
         }
 
         /// <summary>Rows of one page (pages count from 1; a size under 1 means all rows).</summary>
@@ -98,32 +62,13 @@ namespace EVTAVIA.BLL.WS2
             {
                 return table;
             }
-            if (pageNumber < 1)
-            {
-                pageNumber = 1;
-            }
-            DataTable page = table.Clone();
-            for (int i = (pageNumber - 1) * pageSize; i < table.Rows.Count && i < pageNumber * pageSize; i++)
-            {
-                page.ImportRow(table.Rows[i]);
-            }
-            return page;
+            return StandInDb.Slice(table, (Math.Max(pageNumber, 1) - 1) * pageSize, pageSize);
         }
 
         /// <summary>The rows as name/value maps (for JavaScriptSerializer, which takes no DataTable).</summary>
         public static List<Dictionary<string, object>> Rows(DataTable table)
         {
-            List<Dictionary<string, object>> rows = new List<Dictionary<string, object>>();
-            foreach (DataRow row in table.Rows)
-            {
-                Dictionary<string, object> d = new Dictionary<string, object>();
-                foreach (DataColumn c in table.Columns)
-                {
-                    d[c.ColumnName] = row[c] == DBNull.Value ? null : row[c];
-                }
-                rows.Add(d);
-            }
-            return rows;
+            return StandInDb.Rows(table, false);
         }
 
         /// <summary>Start and end (exclusive) of a period code: 1 today, 2 this week, 3 this month, 4 this year; else all time.</summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Configuration;
 using System.Data;
-using SqlServerStandIn;
 
 namespace BLL.en
 {
@@ -82,15 +81,7 @@ namespace BLL.en
     {
         internal static DataTable Query(string conn, string sql, params object[] nameValues)
         {
-            DataTable dt = new DataTable();
-            using (StandInConnection connection = new StandInConnection(conn))
-            using (StandInCommand cmd = new StandInCommand(sql, connection))
-            {
-                for (int i = 0; i + 1 < nameValues.Length; i += 2)
-                    cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter((string)nameValues[i], nameValues[i + 1]));
-                new StandInDataAdapter(cmd).Fill(dt);
-            }
-            return dt;
+            return EVTAVIA.DBUtility.StandInDb.Query(conn, sql, nameValues);
         }
     }
 }
