@@ -269,8 +269,8 @@ INSERT INTO WLT_Holiday (HolidayDate, HolidayType, SaveUser) VALUES ('2026-10-01
 INSERT INTO WLT_PromotionType (TypeID, TypeName) VALUES ('1', '分时段促销'), ('2', '赠送促销');
 INSERT INTO WLT_Shop (ShopID, ShopName) VALUES ('SH01', '杭州门店'), ('SH02', '宁波门店');
 INSERT INTO Belrator_PromoRule (BillNumberID, BillCode, PromoName, PromoType, Loginid, CreateDate, StartDate, EndDate, Commet, deleted, isstop, obligate2, obligate3)
-VALUES ('B0001', 'CX01050001', '元旦促销', '1', '1', '2026-01-05', '2026-01-01', '2026-01-31', '', '0', '0', '0', 'SH01'),
-       ('B0002', 'CX01060001', '春节促销', '1', '1', '2026-01-06', '2026-02-01', '2026-02-20', '', '0', '0', '1', 'SH01');
+VALUES ('B0001', 'CX01050001', '元旦促销', '1', '1001', '2026-01-05', '2026-01-01', '2026-01-31', '', '0', '0', '0', 'SH01'),
+       ('B0002', 'CX01060001', '春节促销', '1', '1001', '2026-01-06', '2026-02-01', '2026-02-20', '', '0', '0', '1', 'SH01');
 INSERT INTO Belrator_PromoPtype (BillNumberID, PtypeID, price, unitid, unitname, comment, QTY) VALUES ('B0001', 'T01', '259', '1', '双', '', '10'), ('B0001', 'T02', '179', '2', '件', '', '5');
 INSERT INTO Belrator_PromoBtype (BillNumberID, BtypeID, type) VALUES ('B0001', 'K001', 'B'), ('B0001', 'K002', 'B');
 INSERT INTO Belrator_PromoEtype (BillNumberID, EtypeID, type) VALUES ('B0001', 'E01', 'E');

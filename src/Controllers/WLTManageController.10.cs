@@ -212,7 +212,7 @@ namespace EVTAVIA.Controllers
         {
             // A null bill id falls back to the user's new bill number, but an empty string is
             // passed through unchanged.
-            if (billNid == null) billNid = WLTlibrary.GetNewBillNumber(UserID, WLTlibrary.PAGE_BILL);
+            if (billNid == null) billNid = WLTlibrary.GetNewBillNumber(LoginName, WLTlibrary.PAGE_BILL);
             int totalCount = 0;
             DataTable dtM = WLTlibrary.GetPeriodPromotion(UserID, btypeid, billNid, pagesize, page, out totalCount, shop);
             AjaxTableResult<object> dataResult = new AjaxTableResult<object>();
@@ -238,9 +238,7 @@ namespace EVTAVIA.Controllers
         /// <returns></returns>
         public ActionResult DelPromoPtypeByID(string typeid, string billnumberid)
         {
-            // This fallback passes UserName, while GetPeriodPromotion passes UserID to the same
-            // lookup.
-            if (string.IsNullOrEmpty(billnumberid)) billnumberid = WLTlibrary.GetNewBillNumber(UserName, WLTlibrary.PAGE_BILL);
+            if (string.IsNullOrEmpty(billnumberid)) billnumberid = WLTlibrary.GetNewBillNumber(LoginName, WLTlibrary.PAGE_BILL);
             return WLTlibrary.DelPromoPtypeByID(UserID, typeid, billnumberid, shop) ?
             SuccessJson(WLTMessage.UPDATE_SUCCESS) : SuccessJson(WLTMessage.UPDATE_FAILURE);
         }

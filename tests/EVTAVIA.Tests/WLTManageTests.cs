@@ -357,26 +357,67 @@ namespace EVTAVIA.Tests
             Assert.Equal("lng", Post("UpdateLatitudeLongitude"));
         }
 
-        [Fact]
-        public void PromotionWorkbookIsImported()
+        /// <summary>Posts a promotion workbook (a header row, then the rows: goods id, price, quantity) for the customers; the answer.</summary>
+        static string ImportWorkbook(NPOI.SS.UserModel.IWorkbook book, string fileName, string btypeids, params string[][] rows)
         {
-            var book = new XSSFWorkbook();
             var sheet = book.CreateSheet("s");
             sheet.CreateRow(0).CreateCell(0).SetCellValue("商品");
-            var row = sheet.CreateRow(1);
-            row.CreateCell(0).SetCellValue("T03");
-            row.CreateCell(1).SetCellValue("45");
-            row.CreateCell(2).SetCellValue("4");
+            for (int i = 0; i < rows.Length; i++)
+            {
+                var row = sheet.CreateRow(i + 1);
+                for (int j = 0; j < rows[i].Length; j++) row.CreateCell(j).SetCellValue(rows[i][j]);
+            }
             var ms = new MemoryStream();
             book.Write(ms);
-            string m = Mark();
             var form = new MultipartFormDataContent();
             form.Add(new StringContent("2027-03-01"), "staDate");
             form.Add(new StringContent("2027-03-31"), "endDate");
-            form.Add(new StringContent(m), "btypeids");
-            form.Add(new ByteArrayContent(ms.ToArray()), "file", "promo.xlsx");
-            Assert.Equal("\"操作成功\"", Site.Text(client.Value.PostAsync("WLTManage/ImportPeriodPromotionData", form).Result));
-            Assert.Equal("45", Convert.ToString(Sql("SELECT p.price FROM Belrator_PromoBtype b JOIN Belrator_PromoPtype p ON p.BillNumberID=b.BillNumberID WHERE b.BtypeID=@b", "@b", m)));
+            form.Add(new StringContent(btypeids), "btypeids");
+            form.Add(new ByteArrayContent(ms.ToArray()), "file", fileName);
+            return Site.Text(client.Value.PostAsync("WLTManage/ImportPeriodPromotionData", form).Result);
+        }
+
+        [Theory]
+        [InlineData("promo.xlsx")]
+        [InlineData("promo.xls")]
+        public void PromotionWorkbookIsImported(string fileName)
+        {
+            string m = Mark();
+            NPOI.SS.UserModel.IWorkbook book = fileName.EndsWith(".xls") ? (NPOI.SS.UserModel.IWorkbook)new NPOI.HSSF.UserModel.HSSFWorkbook() : new XSSFWorkbook();
+            Assert.Equal("\"操作成功\"", ImportWorkbook(book, fileName, m, new[] { "T03", "45", "4" }));
+            Assert.Equal("45|4", Convert.ToString(Sql("SELECT CONCAT(p.price, '|', p.QTY) FROM Belrator_PromoBtype b JOIN Belrator_PromoPtype p ON p.BillNumberID=b.BillNumberID WHERE b.BtypeID=@b", "@b", m)));
+            // The bill's creator is the login name and its shop the user's shop, as every promotion bill holds them.
+            Assert.Equal("1|1001|SH01|2027-03-01", Convert.ToString(Sql("SELECT CONCAT(r.PromoType, '|', r.Loginid, '|', r.obligate3, '|', r.StartDate) FROM Belrator_PromoBtype b JOIN Belrator_PromoRule r ON r.BillNumberID=b.BillNumberID WHERE b.BtypeID=@b", "@b", m)));
+        }
+
+        [Fact]
+        public void PromotionWorkbookWithoutGoodsIsRefused()
+        {
+            string m = Mark();
+            Assert.Equal("\"操作失败,不存在促销导入的方法!\"", ImportWorkbook(new XSSFWorkbook(), "promo.xlsx", m));
+            Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM Belrator_PromoBtype WHERE BtypeID=@b", "@b", m)));
+        }
+
+        [Fact]
+        public void WithoutABillIdTheUsersNewestBillIsOpenedAndEdited()
+        {
+            string m = Mark();
+            Assert.Equal("\"操作成功\"", ImportWorkbook(new XSSFWorkbook(), "promo.xlsx", "K001", new[] { m, "12", "3" }));
+            Assert.Contains("\\\"PtypeID\\\":\\\"" + m + "\\\"", Post("GetPeriodPromotion?pagesize=10&page=1"));
+            Assert.Equal("\"更新成功\"", Post("DelPromoPtypeByID", "typeid", m));
+            Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM Belrator_PromoPtype WHERE PtypeID=@p", "@p", m)));
+        }
+
+        [Fact]
+        public void PromoRuleListsNoGiftBills()
+        {
+            string m = Mark(), period = Mark(), gift = Mark();
+            Assert.Equal("删除成功", Post("SavePeriod", "check", "0", "pmStartDate", "2027-05-01", "pmEndDate", "2027-05-31", "txtbfullname", m + "p", "billnumberId", period, "type", "save"));
+            Assert.Equal("\"保存成功\"", Post("SaveAddOrEditPromo", "check", "0", "pmStartDate", "2027-05-01", "pmEndDate", "2027-05-31", "txtbfullname", m + "g", "billnumberId", gift, "type", "newPromo"));
+            Sql("INSERT INTO Belrator_PromoPtype (BillNumberID, PtypeID, price, QTY) VALUES (@b1, @p, '1', '1'), (@b2, @p, '1', '1')", "@b1", period, "@b2", gift, "@p", m);
+            string list = Post("GetPromoRule?ptypeId=" + m + "&pageSize=10&page=1");
+            Assert.Contains(m + "p", list);
+            Assert.DoesNotContain(m + "g", list);
         }
 
         static string NewBill()
@@ -403,10 +444,13 @@ namespace EVTAVIA.Tests
         }
 
         [Fact]
-        public void ClearPromoAlwaysReportsSuccess()
+        public void ClearPromoEmptiesTheUsersList()
         {
+            string bill = NewBill();
+            Assert.Equal("\"更新成功\"", Post("InsertIntoPromo", "billNumberID", bill));
+            Assert.Equal(1L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM WLT_XMSPEC WHERE BillNumberID=@b", "@b", bill)));
             Assert.Equal("\"更新成功\"", Post("ClearPromo"));
-            Assert.Equal("\"更新成功\"", Post("ClearPromo"));
+            Assert.Equal(0L, Convert.ToInt64(Sql("SELECT COUNT(*) FROM WLT_XMSPEC WHERE BillNumberID=@b", "@b", bill)));
         }
 
         [Fact]
@@ -452,17 +496,22 @@ namespace EVTAVIA.Tests
             Assert.Equal("已经审核不可修改", Post("SavePeriod", "billnumberId", "B0002", "type", "save"));
             string bill = Mark();
             Assert.Equal("删除成功", Post("SavePeriod", "check", "0", "pmStartDate", "2027-04-01", "pmEndDate", "2027-04-30", "txtbfullname", "清明", "billnumberId", bill, "type", "save"));
-            Assert.Equal("清明", Convert.ToString(Sql("SELECT PromoName FROM Belrator_PromoRule WHERE BillNumberID=@b", "@b", bill)));
+            Assert.Equal("清明|1001|SH01", Convert.ToString(Sql("SELECT CONCAT(PromoName, '|', Loginid, '|', obligate3) FROM Belrator_PromoRule WHERE BillNumberID=@b", "@b", bill)));
             Assert.Equal("删除成功", Post("SavePeriod", "billnumberId", bill, "type", "del"));
             Assert.Equal("1", Convert.ToString(Sql("SELECT deleted FROM Belrator_PromoRule WHERE BillNumberID=@b", "@b", bill)));
             Assert.Equal("操作失败", Post("SavePeriod", "billnumberId", bill, "type", "other"));
         }
 
         [Fact]
-        public void GiftsAreMadeFromRunningPromotions()
+        public void GiftsAreMadeFromRunningPromotionsOnce()
         {
-            Assert.Equal("true", Post("ImportWaysOfGivingData", "staDate", "2026-01-01", "endDate", "2026-12-31"));
-            Assert.Equal("false", Post("ImportWaysOfGivingData", "staDate", "2030-01-01", "endDate", "2030-01-02"));
+            string bill = Mark();
+            Sql("INSERT INTO Belrator_PromoRule (BillNumberID, BillCode, PromoName, PromoType, StartDate, EndDate, deleted) VALUES (@b, 'CX00000001', 'test', '1', '2035-05-01', '2035-05-02', '0')", "@b", bill);
+            Sql("INSERT INTO Belrator_PromoBtype (BillNumberID, BtypeID, type) VALUES (@b, 'K001', 'B'), (@b, 'K002', 'B')", "@b", bill);
+            Sql("INSERT INTO Belrator_PromoPtype (BillNumberID, PtypeID, price, QTY) VALUES (@b, 'T02', '1', '3')", "@b", bill);
+            Assert.Equal("true", Post("ImportWaysOfGivingData", "staDate", "2035-05-01", "endDate", "2035-05-02"));
+            Assert.Equal("false", Post("ImportWaysOfGivingData", "staDate", "2035-05-01", "endDate", "2035-05-02"));
+            Assert.Equal("K001:3,K002:3", Convert.ToString(Sql("SELECT GROUP_CONCAT(CONCAT(BtypeID, ':', Qty) ORDER BY BtypeID) FROM WLT_PromoGive WHERE BillNumberID=@b AND PtypeID='T02'", "@b", bill)));
         }
 
         [Fact]

@@ -68,16 +68,16 @@ namespace EVTAVIA.BLL
             return row.GetCell(i) == null ? "" : row.GetCell(i).ToString().Trim();
         }
 
-        /// <summary>Undeleted bills (page counts from 1) holding the goods, created (LD) and running (CX) within the dates given.</summary>
+        /// <summary>Undeleted period-promotion bills (page counts from 1) holding the goods, created (LD) and running (CX) within the dates given.</summary>
         public static DataTable GetPromoRule(object userId, string ptypeId, string strDateLD, string endDateLD, string strDateCX, string endDateCX, int pageSize, int page, out int totalCount, string shop)
         {
             DataTable all = WltDb.Query(
                 "SELECT Nub, BillNumberID, BillCode, PromoName, PromoType, Loginid, CreateDate, StartDate, EndDate, Commet, isstop, obligate2 AS Audited FROM Belrator_PromoRule r " +
-                "WHERE COALESCE(deleted,'0')<>'1' " +
+                "WHERE COALESCE(deleted,'0')<>'1' AND PromoType=@t " +
                 "AND (@p='' OR EXISTS (SELECT 1 FROM Belrator_PromoPtype p WHERE p.BillNumberID=r.BillNumberID AND p.PtypeID=@p)) " +
                 "AND (@l1='' OR CreateDate>=@l1) AND (@l2='' OR CreateDate<=@l2) AND (@c1='' OR StartDate>=@c1) AND (@c2='' OR EndDate<=@c2) " +
                 "ORDER BY BillCode DESC",
-                "@p", ptypeId ?? "", "@l1", strDateLD ?? "", "@l2", endDateLD ?? "", "@c1", strDateCX ?? "", "@c2", endDateCX ?? "");
+                "@t", PAGE_BILL, "@p", ptypeId ?? "", "@l1", strDateLD ?? "", "@l2", endDateLD ?? "", "@c1", strDateCX ?? "", "@c2", endDateCX ?? "");
             totalCount = all.Rows.Count;
             return WltDb.Page(all, page, pageSize, true);
         }
@@ -105,7 +105,7 @@ namespace EVTAVIA.BLL
             return WltDb.Execute("DELETE FROM WLT_XMSPEC WHERE UserID=@u", "@u", Convert.ToString(userId)) > 0;
         }
 
-        /// <summary>The user's latest bill of the type ("" when none).</summary>
+        /// <summary>The user's latest bill of the type, by the login name every promotion bill holds ("" when none).</summary>
         public static string GetNewBillNumber(object user, string promoType)
         {
             return Convert.ToString(WltDb.Scalar("SELECT BillNumberID FROM Belrator_PromoRule WHERE Loginid=@u AND PromoType=@t ORDER BY Nub DESC LIMIT 1",
@@ -219,10 +219,12 @@ namespace BLL
             return WltDb.Execute("UPDATE Belrator_PromoRule SET deleted='1' WHERE BillNumberID=@b", "@b", billnumberId) > 0;
         }
 
-        /// <summary>Stores the bill head: updates the bill when it exists, else creates it.</summary>
+        /// <summary>Stores the bill head: updates the bill when it exists, else creates it, by the user's login name and shop.</summary>
         public static bool SavePeriodOrderEtitem(object user, string check, string pmStartDate, string pmEndDate, string strdatename, string enddatename, string txtbfullname, string rsRemark, string billNid, string billnumberId, object ip, object station)
         {
-            return PromoRuleStore.Save(Convert.ToString(user), check, pmStartDate, pmEndDate, strdatename, enddatename, txtbfullname, rsRemark, billNid, billnumberId, Convert.ToString(station), EVTAVIA.BLL.WLTlibrary.PAGE_BILL);
+            string login = user is EVTAVIA.CurrentUserInfo ? ((EVTAVIA.CurrentUserInfo)user).UserCode : Convert.ToString(user);
+            string shop = Convert.ToString(WltDb.Scalar("SELECT ShopId FROM WLT_UserProfile WHERE LoginName=@n", "@n", login));
+            return PromoRuleStore.Save(login, check, pmStartDate, pmEndDate, strdatename, enddatename, txtbfullname, rsRemark, billNid, billnumberId, shop, EVTAVIA.BLL.WLTlibrary.PAGE_BILL);
         }
     }
 
@@ -273,7 +275,8 @@ namespace BLL
                 "INSERT INTO WLT_PromoGive (BillNumberID, BtypeID, PtypeID, Qty, StaDate, EndDate, OPID, OPCode) " +
                 "SELECT r.BillNumberID, b.BtypeID, p.PtypeID, p.QTY, r.StartDate, r.EndDate, @op, @code FROM Belrator_PromoRule r " +
                 "JOIN Belrator_PromoBtype b ON b.BillNumberID=r.BillNumberID JOIN Belrator_PromoPtype p ON p.BillNumberID=r.BillNumberID " +
-                "WHERE COALESCE(r.deleted,'0')<>'1' AND r.StartDate>=@s AND r.EndDate<=@e",
+                "WHERE COALESCE(r.deleted,'0')<>'1' AND r.StartDate>=@s AND r.EndDate<=@e " +
+                "AND NOT EXISTS (SELECT 1 FROM WLT_PromoGive g WHERE g.BillNumberID=r.BillNumberID AND g.BtypeID=b.BtypeID AND g.PtypeID=p.PtypeID)",
                 "@op", opId, "@code", opCode, "@s", staDate ?? "", "@e", endDate ?? "") > 0;
         }
 
