@@ -144,10 +144,13 @@ INSERT INTO Belrator_VipCardBill (BillGuid, VipCard, BillDate, FeeType, Transfer
 INSERT INTO Merchant_ShenPiDaily (Days, UserId, UserName, BuMenId, BuMenName, PostId, PostName, DailyType, Content, Summary, IsOver, IsFeedback, Addtime) VALUES ('2026-12-10', '1', '管理员', 'D01', '销售部', '1', '经理', 'day', '拜访华联超市，确认年货订单', '订单已确认', 0, 0, '2026-12-09 18:00:00');
 INSERT INTO stub_BaiduGeocoder (Lat, Lng, Address) VALUES (31.23, 121.47, '上海市黄浦区南京东路100号'), (39.91, 116.40, '北京市东城区东长安街1号');
 -- part: dataquery
+-- A second user of account set 001 (ID 1402, account 1402) with a photo and a card of their own.
+INSERT INTO zt_user (ID, USER_CODE, USER_NAME, PASSWORD, SYS_CODE, COMP_CODE, GroupID, MANAGER_DEPOSIT) VALUES (1402, '1402', '查询员', '123456', '9', '001', 1, '0');
 INSERT INTO DQ_VisitImage (UserID, AppUserID, custmerext, imageTypeID, VisitDate, wltimgname) VALUES
  ('1', 'E01', 'C001', 'T1', '2026-12-10', 'dq-a.jpg'),
  ('1', 'E02', 'C002', 'T2', '2026-12-11', 'dq-b.jpg'),
- ('1', 'E01', 'C001', 'T1', '2026-11-20', 'dq-c.jpg');
+ ('1', 'E01', 'C001', 'T1', '2026-11-20', 'dq-c.jpg'),
+ ('1402', 'E03', 'C003', 'T3', '2026-12-12', 'dq-u2.jpg');
 INSERT INTO DQ_Attendance (CompCode, EmployeeId, Name, Jobnumber, StartTime, LocalUserId, dutyState, onworktime, offworktime, lxdkab, jst, jsx, gst, gsx) VALUES
  ('001', 'E01', '张三', 'J001', '2026-12-01 08:55:00', '已完成', '正常', '08:55', '18:02', '王保安', '08:00', '20:00', '08:30', '18:00'),
  ('001', 'E01', '张三', 'J001', '2026-12-02 09:20:00', '未完成', '迟到', '09:20', '18:00', '王保安', '08:00', '20:00', '08:30', '18:00'),
@@ -167,7 +170,8 @@ INSERT INTO DQ_CustomerCard (UserID, BillNumberID, LoginID, CardCode, PersonName
  ('1', 'B1001', 'LG001', 'C-001', '王五', 'S01', '一号店', '现金', 100.00, '2026-12-03 10:00:00', '2026-12-01', '2027-11-30'),
  ('1', 'B1001', 'LG001', 'C-001', '王五', 'S01', '一号店', '微信', 50.00, '2026-12-03 10:00:00', '2026-12-01', '2027-11-30'),
  ('1', 'B1002', 'LG002', 'C-002', '赵六', 'S02', '二号店', '现金', 200.00, '2026-12-05 15:30:00', '2026-12-05', '2027-12-04'),
- ('1', 'B1003', 'LG001', 'C-001', '王五', 'S01', '一号店', '现金', 30.00, '2026-11-20 09:00:00', '2026-11-20', '2027-11-19');
+ ('1', 'B1003', 'LG001', 'C-001', '王五', 'S01', '一号店', '现金', 30.00, '2026-11-20 09:00:00', '2026-11-20', '2027-11-19'),
+ ('1402', 'B1402', 'LG009', 'C-009', '孙七', 'S01', '一号店', '现金', 70.00, '2026-12-04 11:00:00', '2026-12-04', '2027-12-03');
 INSERT INTO DQ_UserKaoQin (CompanyID, LoginID, UserName, InDate, InTime, Tag, Flag, ImgUrl) VALUES
  ('001', 'U01', '张三', '2026-12-01', '2026-12-01 08:50:00', 'A', 'in', 'Upload/KaoQin/u01-in.jpg'),
  ('001', 'U01', '张三', '2026-12-01', '2026-12-01 18:05:00', 'A', 'out', 'Upload/KaoQin/u01-out.jpg'),

@@ -18,10 +18,10 @@ namespace EVTAVIA.Controllers
         /// <summary>Default range of the query pages: today.</summary>
         private string endDate { get { return DateTime.Today.ToString("yyyy-MM-dd"); } }
 
-        /// <summary>The photo pages read the user's ID from the session: it is filled from the login.</summary>
+        /// <summary>The photo pages read the user's ID from the session: it is set from the current login on each request.</summary>
         protected override void OnActionExecuting(System.Web.Mvc.ActionExecutingContext filterContext)
         {
-            if (Session != null && Session["User_ID"] == null && CurrentUser != null)
+            if (Session != null && CurrentUser != null)
                 Session["User_ID"] = CurrentUser.UserID;
             base.OnActionExecuting(filterContext);
         }

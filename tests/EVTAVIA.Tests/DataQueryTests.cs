@@ -72,6 +72,35 @@ namespace EVTAVIA.Tests
         }
 
         [Fact]
+        public void PhotoListByCustomerListsOnlyTheirPhotos()
+        {
+            string html = Get("PhotoList?pagetype=MHeZuoFang&btypeid=C002");
+            Assert.Contains("dq-b.jpg", html);
+            Assert.DoesNotContain("dq-a.jpg", html);
+            Assert.DoesNotContain("dq-c.jpg", html);
+        }
+
+        [Fact]
+        public void PhotoListByTypeListsOnlyThatTypesPhotosOfTheUser()
+        {
+            string html = Get("PhotoList?pagetype=MZhaoPianLeiXing&imgType=T1");
+            Assert.Contains("dq-a.jpg", html);
+            Assert.Contains("dq-c.jpg", html);
+            Assert.DoesNotContain("dq-b.jpg", html);
+            Assert.DoesNotContain("dq-u2.jpg", html);
+        }
+
+        [Fact]
+        public void PhotoListByDateKeepsPhotosWhoseDateHoldsBothTexts()
+        {
+            // Each date is matched as a part of VisitDate: "2026-12" and "11" together fit only 2026-12-11.
+            string html = Get("PhotoList?pagetype=MRiQi&tdate=2026-12&endate=11");
+            Assert.Contains("dq-b.jpg", html);
+            Assert.DoesNotContain("dq-a.jpg", html);
+            Assert.DoesNotContain("dq-c.jpg", html);
+        }
+
+        [Fact]
         public void ImageDataShowsThePostedDates()
         {
             string html = Post("ImageData", "StartDate", "2026-12-01", "Tdateend", "2026-12-31");
@@ -204,8 +233,13 @@ namespace EVTAVIA.Tests
         [Fact]
         public void GetDetailsListsTheBillsLines()
         {
-            var j = JObject.Parse(Get("GetDetails?billnumberid=B1001&pageSize=10&page=1"));
+            var j = JObject.Parse(Get("GetDetails?billnumberid=B1001&pageSize=1&page=2"));
             Assert.Equal(2, (int)j["total"]);
+            var rows = (JArray)j["rows"];
+            Assert.Single(rows);
+            Assert.Equal("B1001", (string)rows[0]["BillNumberID"]);
+            Assert.Equal("微信", (string)rows[0]["PayType"]);
+            Assert.Equal(50m, (decimal)rows[0]["TotalAmount"]);
         }
 
         [Fact]
@@ -390,6 +424,32 @@ namespace EVTAVIA.Tests
                 "pagesize", "10", "page", "0", "chk1", "1", "chk2", "1"));
             Assert.Equal(1, (int)j["total"]);
             Assert.Equal("C001", (string)j["rows"][0]["cuscode"]);
+        }
+
+        [Fact]
+        public void GetExcelCustomerCardStatLeavesOutAFilterHoldingAQuote()
+        {
+            // A value that cannot stand between the condition's quotes is no filter: the export is the
+            // user's own cards, neither a SQL error nor another user's card (LG009 is user 1402's).
+            foreach (string q in new[] { "btypeid=a%27b&loginid=", "btypeid=&loginid=" + Uri.EscapeDataString("LG002' or '1'='1") })
+            {
+                ISheet s = Sheet("GetExcelCustomerCardStat?" + q + "&begindate=&enddate=");
+                Assert.Equal(2, s.LastRowNum);
+                Assert.Equal("LG001", Cell(s, 1, 1));
+                Assert.Equal("LG002", Cell(s, 2, 1));
+            }
+        }
+
+        [Fact]
+        public void ThePhotoPagesFollowANewLoginInTheSameSession()
+        {
+            Assert.Contains("<span id=\"STotalCount\">3</span>", Get("PhotoSummary"));
+            var login = Site.Post(client, "Login/getLogin", "zt", "", "ztcode", "001", "username", "1402", "password", "123456");
+            Assert.Equal(HttpStatusCode.OK, login.StatusCode);
+            Assert.Contains("<span id=\"STotalCount\">1</span>", Get("PhotoSummary"));
+            string html = Get("PhotoList?pagetype=MGuanDian&userid=");
+            Assert.Contains("dq-u2.jpg", html);
+            Assert.DoesNotContain("dq-a.jpg", html);
         }
 
         [Fact]

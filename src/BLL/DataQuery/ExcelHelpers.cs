@@ -122,10 +122,10 @@ namespace EVTAVIA.Common
 {
     public partial class Tools
     {
-        /// <summary>1 when the value is given, else 0.</summary>
+        /// <summary>1 when the value is given and can stand between the condition's single quotes (holds no quote), else 0.</summary>
         public static int CheckBtype(string value)
         {
-            return string.IsNullOrEmpty(value) ? 0 : 1;
+            return string.IsNullOrEmpty(value) || value.IndexOf('\'') >= 0 ? 0 : 1;
         }
     }
 
