@@ -40,9 +40,11 @@ namespace BLL
             return dt;
         }
 
-        /// <summary>Swaps the sort places of two price keys.</summary>
+        /// <summary>Swaps the sort places of two price keys; changes nothing unless both keys exist.</summary>
         public static bool PricePrioritySetMove(string companyId, string pricekey, string sort, string pricekeyon, string sorton, string empId)
         {
+            if (WltDb.Count("SELECT COUNT(*) FROM WLT_PricePriority WHERE CompanyId=@c AND PriceKey=@k", "@c", companyId, "@k", pricekey) == 0
+                || WltDb.Count("SELECT COUNT(*) FROM WLT_PricePriority WHERE CompanyId=@c AND PriceKey=@k", "@c", companyId, "@k", pricekeyon) == 0) return false;
             int a = WltDb.Execute("UPDATE WLT_PricePriority SET Sort=@s WHERE CompanyId=@c AND PriceKey=@k", "@s", sorton, "@c", companyId, "@k", pricekey);
             int b = WltDb.Execute("UPDATE WLT_PricePriority SET Sort=@s WHERE CompanyId=@c AND PriceKey=@k", "@s", sort, "@c", companyId, "@k", pricekeyon);
             return a > 0 && b > 0;

@@ -22,14 +22,12 @@ namespace BLL
         public static string ConnectionCylaNexSql { get { return WltDb.MainDb; } }
 
         /// <summary>
-        /// A login cookie of the user; when the browser has none, the value kept for the logged-in user
-        /// in WLT_UserProfile (column of the same name).
+        /// A login value of the user: the one kept for the logged-in user in WLT_UserProfile (column of
+        /// the same name); the browser's cookies are not read, nothing in the site sets them.
         /// </summary>
         public static string GetCookie(string name, string userHash)
         {
             HttpContext ctx = HttpContext.Current;
-            HttpCookie c = ctx.Request.Cookies[name + (userHash ?? "")] ?? ctx.Request.Cookies[name];
-            if (c != null && !string.IsNullOrEmpty(c.Value)) return HttpUtility.UrlDecode(c.Value);
             DataTable dt = WltDb.Query("SELECT * FROM WLT_UserProfile WHERE LoginName=@n", "@n", WltSession.LoginName(new HttpContextWrapper(ctx)));
             if (dt.Rows.Count == 0 || !dt.Columns.Contains(name)) return "";
             return Convert.ToString(dt.Rows[0][name]);

@@ -17,9 +17,10 @@ namespace EVTAVIA.BLL
             return WltDb.Query("SELECT ID, Content, SaveTime FROM WLT_AlertUser WHERE HotelCode=@c AND HotelID=@h ORDER BY ID", "@c", hotelCode, "@h", hotelId);
         }
 
-        /// <summary>Replaces the hotel's alert rows by one row per posted part.</summary>
+        /// <summary>Replaces the hotel's alert rows by one row per posted part; with no part it changes nothing.</summary>
         public static bool SaveAlertMessage(string hotelCode, int hotelId, string[] parts)
         {
+            if (Array.TrueForAll(parts, string.IsNullOrEmpty)) return false;
             WltDb.Execute("DELETE FROM WLT_AlertUser WHERE HotelCode=@c AND HotelID=@h", "@c", hotelCode, "@h", hotelId);
             int n = 0;
             foreach (string part in parts)
