@@ -3,6 +3,7 @@ using System.Data.Common;
 using System.IO;
 using System.Net;
 using System.Net.Http;
+using Newtonsoft.Json.Linq;
 using NPOI.XSSF.UserModel;
 using SqlServerStandIn;
 using Xunit;
@@ -70,7 +71,6 @@ namespace EVTAVIA.Tests
         [InlineData("AttendanceSetting", "正常班: 09:00 - 18:00")]
         [InlineData("PersonList", "GetPersonList")]
         [InlineData("SelectHoliday", "GetHolidayList")]
-        [InlineData("KQShowMap", "纬度: ")]
         [InlineData("PeriodPromotion", "<option value=\"SH02\">宁波门店</option>")]
         [InlineData("NewPeriodPromotion", "ImportPeriodPromotionData")]
         [InlineData("SelectPeriodPromotion", "InsertIntoPromo")]
@@ -78,7 +78,6 @@ namespace EVTAVIA.Tests
         [InlineData("NewWaysOfGiving", "SaveAddOrEditPromo")]
         [InlineData("CommodityInformation", "<li>新品</li>")]
         [InlineData("SetStandard", "SaveStockStandard")]
-        [InlineData("UpLoadImages?path=", "表: WLT_Tags")]
         [InlineData("CustomerInformation", "SingleAddressResolution")]
         [InlineData("UpdateMap", "SaveLatLong")]
         [InlineData("ModifyCustomer", "<option value=\"1001\">1001</option>")]
@@ -86,6 +85,25 @@ namespace EVTAVIA.Tests
         public void PageShowsItsData(string path, string expected)
         {
             Assert.Contains(expected, Get(path));
+        }
+
+        [Fact]
+        public void UpLoadImagesListsTheFolderImages()
+        {
+            string root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(root, "EVTAVIA.csproj"))) root = Path.GetDirectoryName(root.TrimEnd(Path.DirectorySeparatorChar));
+            string m = Mark();
+            string dir = Path.Combine(root, "UploadFile", "Tags", m);
+            Directory.CreateDirectory(dir);
+            File.WriteAllBytes(Path.Combine(dir, "a.jpg"), new byte[] { 1 });
+            try
+            {
+                Assert.Contains("<li><img src=\"/UploadFile/Tags/" + m + "/a.jpg\"", Get("UpLoadImages?path=" + m));
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
         }
 
         [Fact]
@@ -115,7 +133,6 @@ namespace EVTAVIA.Tests
         [InlineData("GetPricePriority", "零售价")]
         [InlineData("GetWLTRightsTableList?page=1&pagesize=10&depid=D1", "销售开单")]
         [InlineData("GetPriceRightsList?depid=D1", "批发价")]
-        [InlineData("IsDistribution?EditionName=Wj_os_hb", "1")]
         [InlineData("GetPtypeGroup?pagesize=10&page=1", "鞋类")]
         [InlineData("GetPtypeGroupSet?ptypeCode=1&pagesize=10&page=1", "SKU001")]
         [InlineData("GetAutoCheckInPersonList?pagesize=10&page=1", "\"UserCode\":\"E01\"")]
@@ -142,12 +159,30 @@ namespace EVTAVIA.Tests
         }
 
         [Theory]
+        [InlineData("Wj_os_hb", "1")]
+        [InlineData("wj_os_hb", "0")]
+        public void IsDistributionFlagsTheListedEditions(string edition, string expected)
+        {
+            Assert.Equal(expected, Post("IsDistribution", "EditionName", edition));
+        }
+
+        [Theory]
         [InlineData("GetBindingPnoneMode?pagesize=10&page=0&typeid=G1", "操作员甲")]
         [InlineData("GetUserRightsList?pagesize=10&page=1", "\"PowerCount\":2")]
         [InlineData("SetProducer", "\"value\":\"Success\"")]
         public void GetJobAnswersFromTheDatabase(string path, string expected)
         {
             Assert.Contains(expected, Get(path));
+        }
+
+        [Fact]
+        public void SetProducerTakesTheLoggedInUserNotACookie()
+        {
+            var cookies = new CookieContainer();
+            var c = Site.Client(cookies);
+            Site.Post(c, "Login/getLogin", "zt", "", "ztcode", "001", "username", "1001", "password", "123456");
+            cookies.Add(new Uri(Site.Url), new Cookie("LoginId", "1"));
+            Assert.Equal("{\"success\":true,\"value\":\"Success\",\"isYl\":true}", Site.Text(c.GetAsync("WLTManage/SetProducer").Result));
         }
 
         [Fact]
@@ -174,9 +209,11 @@ namespace EVTAVIA.Tests
         [Fact]
         public void CommoditiesListSortsAndNamesTheSex()
         {
-            string json = Post("GetCommoditiesTableTableList", "page", "1", "pagesize", "1", "sidx", "Price", "sord", "desc");
-            Assert.Contains("\"FullName\":\"运动鞋\",\"sex\":\"男\"", json);
-            Assert.Contains("\"records\":3", json);
+            JObject json = JObject.Parse(Post("GetCommoditiesTableTableList", "page", "1", "pagesize", "1", "sidx", "Price", "sord", "desc"));
+            Assert.Equal(3, (int)json["records"]);
+            Assert.Single((JArray)json["rows"]);
+            Assert.Equal("运动鞋", (string)json["rows"][0]["FullName"]);
+            Assert.Equal("男", (string)json["rows"][0]["sex"]);
         }
 
         // ---- writing jobs ----
@@ -186,6 +223,8 @@ namespace EVTAVIA.Tests
         {
             string m = Mark();
             Assert.Equal("OK", Site.Text(client.Value.PostAsync("WLTManage/SaveAlertUserConfiguration", new StringContent("phone=" + m)).Result));
+            Assert.Contains("phone=" + m, Post("GetAlertUserConfiguration"));
+            Assert.Equal("Error", Site.Text(client.Value.PostAsync("WLTManage/SaveAlertUserConfiguration", new StringContent("")).Result));
             Assert.Contains("phone=" + m, Post("GetAlertUserConfiguration"));
         }
 
@@ -200,19 +239,26 @@ namespace EVTAVIA.Tests
         }
 
         [Fact]
-        public void DeletingSealsOfAnEmployeeWithoutSealsFails()
+        public void SealDeleteRemovesTheStoredSeal()
         {
-            Sql("DELETE FROM WLT_Seal WHERE EmpId='42'");
+            var form = new MultipartFormDataContent();
+            form.Add(new ByteArrayContent(new byte[] { 1, 2, 3 }), "file", "seal.png");
+            Assert.Equal("\"上传成功\"", Site.Text(client.Value.PostAsync("WLTManage/UploadImageSealsGy", form).Result));
+            Assert.Equal("\"删除成功\"", Post("DelImageSeals"));
+            Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM WLT_Seal WHERE CompanyId='C01' AND EmpId='42'")));
             Assert.Equal("\"操作失败\"", Post("DelImageSeals"));
         }
 
         [Fact]
-        public void PricePriorityMoveSwapsTwoKeys()
+        public void PricePriorityMoveSwapsTwoKeysOrChangesNothing()
         {
-            Sql("INSERT INTO WLT_PricePriority (CompanyId, PriceKey, PriceName, Sort) VALUES ('C01', 'M1', 'm1', 91), ('C01', 'M2', 'm2', 92)");
-            Assert.Equal("\"删除成功\"", Post("PricePrioritySetMove", "Pricekey", "M1", "Sort", "91", "Pricekeyon", "M2", "Sorton", "92"));
-            Assert.Equal(92, Convert.ToInt32(Sql("SELECT Sort FROM WLT_PricePriority WHERE PriceKey='M1'")));
-            Sql("DELETE FROM WLT_PricePriority WHERE PriceKey IN ('M1','M2')");
+            string m1 = Mark(), m2 = Mark();
+            Sql("INSERT INTO WLT_PricePriority (CompanyId, PriceKey, PriceName, Sort) VALUES ('C01', @a, 'm1', 91), ('C01', @b, 'm2', 92)", "@a", m1, "@b", m2);
+            Assert.Equal("\"删除成功\"", Post("PricePrioritySetMove", "Pricekey", m1, "Sort", "91", "Pricekeyon", m2, "Sorton", "92"));
+            Assert.Equal(92, Convert.ToInt32(Sql("SELECT Sort FROM WLT_PricePriority WHERE PriceKey=@k", "@k", m1)));
+            Assert.Equal("\"操作失败\"", Post("PricePrioritySetMove", "Pricekey", m1, "Sort", "92", "Pricekeyon", Mark(), "Sorton", "5"));
+            Assert.Equal(92, Convert.ToInt32(Sql("SELECT Sort FROM WLT_PricePriority WHERE PriceKey=@k", "@k", m1)));
+            Sql("DELETE FROM WLT_PricePriority WHERE PriceKey IN (@a, @b)", "@a", m1, "@b", m2);
         }
 
         [Fact]
@@ -351,10 +397,15 @@ namespace EVTAVIA.Tests
         }
 
         [Fact]
-        public void MapPositionIsStored()
+        public void MapPositionIsStoredAndShown()
         {
-            Assert.Equal("lat", Post("UpdateLatitudeLongitude", "ulongitude", "31.2,121.5"));
+            string lat = "30." + new Random().Next(1000, 9999), lng = "120." + new Random().Next(1000, 9999);
+            Assert.Equal("lat", Post("UpdateLatitudeLongitude", "ulongitude", lat + "," + lng));
+            string html = Get("KQShowMap");
+            Assert.Contains("纬度: " + lat + "</p>", html);
+            Assert.Contains("经度: " + lng + "</p>", html);
             Assert.Equal("lng", Post("UpdateLatitudeLongitude"));
+            Assert.Equal("lat", Post("UpdateLatitudeLongitude", "ulongitude", "31.2,121.5"));
         }
 
         [Fact]
