@@ -244,8 +244,10 @@ namespace EVTAVIA.Tests
             var form = new MultipartFormDataContent();
             form.Add(new ByteArrayContent(new byte[] { 1, 2, 3 }), "file", "seal.png");
             Assert.Equal("\"上传成功\"", Site.Text(client.Value.PostAsync("WLTManage/UploadImageSealsGy", form).Result));
+            Assert.Equal(HttpStatusCode.OK, client.Value.GetAsync("UploadFile/WltSeal/42.png").Result.StatusCode);
             Assert.Equal("\"删除成功\"", Post("DelImageSeals"));
             Assert.Equal(0, Convert.ToInt32(Sql("SELECT COUNT(*) FROM WLT_Seal WHERE CompanyId='C01' AND EmpId='42'")));
+            Assert.Equal(HttpStatusCode.NotFound, client.Value.GetAsync("UploadFile/WltSeal/42.png").Result.StatusCode);
             Assert.Equal("\"操作失败\"", Post("DelImageSeals"));
         }
 

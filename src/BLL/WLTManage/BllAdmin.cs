@@ -19,12 +19,21 @@ namespace BLL
 
         public static bool DelSealImges(string companyId, string empId)
         {
-            return WltDb.Execute("DELETE FROM WLT_Seal WHERE CompanyId=@c AND EmpId=@e", "@c", companyId, "@e", empId) > 0;
+            return WltDb.Execute("DELETE FROM WLT_Seal WHERE CompanyId=@c AND EmpId=@e", "@c", companyId, "@e", empId) > 0 && DelSealFiles(empId);
         }
 
         public static bool DelSealImgesGy(string companyId, string empId)
         {
-            return WltDb.Execute("DELETE FROM WLT_Seal WHERE CompanyId=@c AND EmpId=@e AND SealType='GY'", "@c", companyId, "@e", empId) > 0;
+            return WltDb.Execute("DELETE FROM WLT_Seal WHERE CompanyId=@c AND EmpId=@e AND SealType='GY'", "@c", companyId, "@e", empId) > 0 && DelSealFiles(empId);
+        }
+
+        /// <summary>Removes the employee's uploaded seal files ({empid}.{ext} under Model.PublicMatters.httpWlt).</summary>
+        static bool DelSealFiles(string empId)
+        {
+            string dir = System.Web.Hosting.HostingEnvironment.MapPath(Model.PublicMatters.httpWlt);
+            if (dir != null && System.IO.Directory.Exists(dir))
+                foreach (string f in System.IO.Directory.GetFiles(dir, empId + ".*")) System.IO.File.Delete(f);
+            return true;
         }
     }
 
