@@ -1,6 +1,7 @@
 // STAND-IN FOR SQL SERVER. The project was written for Microsoft SQL Server, which can't be had
 // here; this file lets its data layer and LINQ to SQL run on MariaDB (sql_mode=MSSQL) through
-// MySqlConnector. It rewrites only the T-SQL that the code sends and MariaDB refuses.
+// MySqlConnector. It rewrites only the T-SQL that the code sends and MariaDB refuses. Its connections
+// run with NO_BACKSLASH_ESCAPES, so that a literal ends where SQL Server ends it ('' is the only escape).
 using System;
 using System.Collections;
 using System.Data;
@@ -236,6 +237,7 @@ namespace SqlServerStandIn
             b.ConvertZeroDateTime = true;
             b.CharacterSet = "utf8mb4";
             b.SslMode = MySqlSslMode.None;
+            b.NoBackslashEscapes = true; // parameters are written for the session's NO_BACKSLASH_ESCAPES (Open)
             return b.ConnectionString;
         }
 
@@ -247,7 +249,12 @@ namespace SqlServerStandIn
         public override ConnectionState State { get { return inner.State; } }
         public override void ChangeDatabase(string databaseName) { inner.ChangeDatabase(databaseName); }
         public override void Close() { inner.Close(); }
-        public override void Open() { inner.Open(); }
+        public override void Open()
+        {
+            inner.Open();
+            // A backslash is no escape in SQL Server's literals: the session reads them the same way.
+            using (var set = new MySqlCommand("SET SESSION sql_mode = CONCAT(@@sql_mode, ',NO_BACKSLASH_ESCAPES')", inner)) set.ExecuteNonQuery();
+        }
         protected override DbTransaction BeginDbTransaction(IsolationLevel isolationLevel) { return new StandInTransaction(this, inner.BeginTransaction(isolationLevel)); }
         protected override DbCommand CreateDbCommand() { return new StandInCommand { Connection = this }; }
         protected override void Dispose(bool disposing) { if (disposing) inner.Dispose(); base.Dispose(disposing); }
