@@ -6,6 +6,15 @@ namespace EVTAVIA.Controllers
 {
     public partial class RALMEVELManageController
     {
+        /// <summary>The login account is kept in the session as the operator (admin1) of the user deletions.</summary>
+        protected override void OnActionExecuting(System.Web.Mvc.ActionExecutingContext filterContext)
+        {
+            var u = CurrentUser;
+            if (u != null && Session != null && Session["admin1"] == null)
+                Session["admin1"] = u.UserCode;
+            base.OnActionExecuting(filterContext);
+        }
+
         /// <summary>One upload of a seal at a time.</summary>
         private static readonly object objs = new object();
 

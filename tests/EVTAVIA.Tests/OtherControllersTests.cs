@@ -84,6 +84,27 @@ namespace EVTAVIA.Tests
         }
 
         // ---- WorkBench
+        /// <summary>The first column of the first row of a query on the main database (values as @p0, @p1, ...).</summary>
+        static string DbValue(string sql, params object[] values)
+        {
+            using (var conn = SqlServerStandIn.StandInConnection.ForDatabase("evtavia"))
+            {
+                conn.Open();
+                var cmd = conn.CreateCommand();
+                cmd.CommandText = sql;
+                for (int i = 0; i < values.Length; i++)
+                {
+                    var p = cmd.CreateParameter();
+                    p.ParameterName = "@p" + i;
+                    p.Value = values[i];
+                    cmd.Parameters.Add(p);
+                }
+                return Convert.ToString(cmd.ExecuteScalar());
+            }
+        }
+
+        static string SheetSort(int num) { return DbValue("SELECT Sort FROM Bsc_Sheet_Set WHERE Num=@p0", num); }
+
         [Fact]
         public void WorkBenchGetTableSetListsTheUsersSettings()
         {
@@ -93,10 +114,16 @@ namespace EVTAVIA.Tests
         }
 
         [Fact]
-        public void WorkBenchTabSetMoveSwapsTwoRowsAndFailsOnAMissingRow()
+        public void WorkBenchTabSetMoveSwapsTwoRowsAndAFailedMoveChangesNothing()
         {
-            Assert.Equal("\"保存成功\"", Post("WorkBench/TabSetMove", "Num", "1", "Sort", "1", "Numon", "2", "Sorton", "2"));
-            Assert.Equal("\"保存失败\"", Post("WorkBench/TabSetMove", "Num", "1", "Sort", "1", "Numon", "999", "Sorton", "2"));
+            string sort1 = SheetSort(1), sort2 = SheetSort(2);
+            Assert.Equal("\"保存成功\"", Post("WorkBench/TabSetMove", "Num", "1", "Sort", "7", "Numon", "2", "Sorton", "8"));
+            Assert.Equal("8", SheetSort(1));
+            Assert.Equal("7", SheetSort(2));
+            Assert.Equal("\"保存失败\"", Post("WorkBench/TabSetMove", "Num", "1", "Sort", "8", "Numon", "999", "Sorton", "5"));
+            Assert.Equal("8", SheetSort(1));
+            Assert.Equal("7", SheetSort(2));
+            Assert.Equal("\"保存成功\"", Post("WorkBench/TabSetMove", "Num", "1", "Sort", sort2, "Numon", "2", "Sorton", sort1));
         }
 
         [Fact]
@@ -108,9 +135,13 @@ namespace EVTAVIA.Tests
         }
 
         [Fact]
-        public void WorkBenchUpdataSetIshiedNeedsAKnownBill()
+        public void WorkBenchUpdataSetIshiedStoresTheFlagOfAKnownBill()
         {
-            Assert.Equal("\"保存成功\"", Post("WorkBench/UpdataSetIshied", "isHide", "否", "BillName", "进货单"));
+            const string flag = "SELECT IsHide FROM Bsc_Sheet_Set WHERE CustomerID='001' AND UserID='1' AND BillCode=@p0";
+            string before = DbValue(flag, "进货单"), other = before == "是" ? "否" : "是";
+            Assert.Equal("\"保存成功\"", Post("WorkBench/UpdataSetIshied", "isHide", other, "BillName", "进货单"));
+            Assert.Equal(other, DbValue(flag, "进货单"));
+            Assert.Equal("\"保存成功\"", Post("WorkBench/UpdataSetIshied", "isHide", before, "BillName", "进货单"));
             Assert.Equal("\"保存失败\"", Post("WorkBench/UpdataSetIshied", "isHide", "否", "BillName", "无此单据"));
         }
 
@@ -361,6 +392,25 @@ namespace EVTAVIA.Tests
         }
 
         [Fact]
+        public void RalmevelDeleteUserStoresTheLoggedInUserAsOperator()
+        {
+            string user = New("u");
+            Assert.Equal("1", Post("RALMEVELManage/NewOrUpdateUser", "type", "1", "username", user, "password", "p", "tel", "1", "parentname", "", "remark", ""));
+            Assert.Equal("1", Post("RALMEVELManage/DeleteUser", "username", user));
+            Assert.Equal("1001", DbValue("SELECT Operator FROM DBUser WHERE UserName=@p0 AND Deleted=1", user));
+        }
+
+        [Fact]
+        public void RalmevelDeletedUserNameCanBeAddedAgain()
+        {
+            string user = New("u");
+            Assert.Equal("1", Post("RALMEVELManage/NewOrUpdateUser", "type", "1", "username", user, "password", "p", "tel", "1", "parentname", "", "remark", ""));
+            Assert.Equal("1", Post("RALMEVELManage/DeleteUser", "username", user));
+            Assert.Equal("1", Post("RALMEVELManage/NewOrUpdateUser", "type", "1", "username", user, "password", "q", "tel", "2", "parentname", "", "remark", ""));
+            Assert.Equal("q", DbValue("SELECT Password FROM DBUser WHERE UserName=@p0 AND Deleted=0", user));
+        }
+
+        [Fact]
         public void RalmevelMessageRightsSettingShowsEditionsAndRights()
         {
             string html = Post("RALMEVELManage/RALMEVELMessageRightsSetting?MenuId=7");
@@ -381,9 +431,21 @@ namespace EVTAVIA.Tests
             Assert.Contains("\\\"unit_num\\\":\\\"U002\\\"", Post("RALMEVELManage/GetRALMEVELCopyRightsList", "unitcode", "U002"));
             Assert.Equal("\"终止产品授权成功！\"", Post("RALMEVELManage/OnlineVerificationAndRevOrStop", "direction", "0", "unitcode", "U002", "copyrights", "C01"));
             Assert.Equal("\"终止产品授权失败！\"", Post("RALMEVELManage/OnlineVerificationAndRevOrStop", "direction", "0", "unitcode", "U009", "copyrights", "C01"));
-            Post("RALMEVELManage/SaveRALMEVELCopyRights", "copyrights", "C02", "unitcode", "U001", "type3", "1");
-            Assert.Equal("\"无内容删除\"", Post("RALMEVELManage/SaveRALMEVELCopyRights", "copyrights", "C02", "unitcode", "U001", "type3", "1"));
+            string unit = New("U");
+            DbValue("INSERT INTO BWLT_DY (unit_num, copyright, rights_type, state) VALUES (@p0, 'C02', 'LB', 1)", unit);
+            Assert.Equal("\"删除成功\"", Post("RALMEVELManage/SaveRALMEVELCopyRights", "copyrights", "C02", "unitcode", unit, "type3", "1"));
+            Assert.Equal("0", DbValue("SELECT COUNT(*) FROM BWLT_DY WHERE unit_num=@p0", unit));
+            Assert.Equal("\"无内容删除\"", Post("RALMEVELManage/SaveRALMEVELCopyRights", "copyrights", "C02", "unitcode", unit, "type3", "1"));
             Assert.Equal("\"无权限进行此操作\"", Post("RALMEVELManage/SaveRALMEVELCopyRights", "copyrights", "", "unitcode", "U001"));
+        }
+
+        [Fact]
+        public void RalmevelCopyRightsListTakesABackslashAsPartOfTheUnit()
+        {
+            // SQL Server has no backslash escapes: \' does not end the quoted unit code, so no unit matches
+            string json = Post("RALMEVELManage/GetRALMEVELCopyRightsList", "unitcode", "\\' OR 1=1 -- ");
+            Assert.Contains("\\\"ResultSet\\\":[]", json);
+            Assert.Contains("\\\"TotalCount\\\":0", json);
         }
 
         [Fact]

@@ -19,8 +19,12 @@ namespace EVTAVIA.DAL
         public static int NewOrUpdateUser(string type, int userType, string userName, string password, string tel, string remark, string comment, string parentName, string db)
         {
             if (type == "1")
+            {
+                // the name is the row's key: a deleted user's row gives way to the new one
+                OtherDb.ExecuteIn(db, "DELETE FROM DBUser WHERE UserName=@n AND Deleted=1", "@n", userName);
                 return OtherDb.ExecuteIn(db, "INSERT INTO DBUser(UserName, Password, Tel, Remark, Comment, ParentName, UserType, Deleted, UpdateTime) VALUES(@n,@p,@t,@r,@c,@pa,@ut,0,NOW())",
                     "@n", userName, "@p", password, "@t", tel, "@r", remark, "@c", comment, "@pa", parentName, "@ut", userType);
+            }
             return OtherDb.ExecuteIn(db, "UPDATE DBUser SET Password=@p, Tel=@t, Remark=@r, ParentName=@pa, UpdateTime=NOW() WHERE UserName=@n AND Deleted=0",
                 "@n", userName, "@p", password, "@t", tel, "@r", remark, "@pa", parentName);
         }

@@ -16,6 +16,9 @@ namespace EVTAVIA.BLL
         public static bool TabSetMove(object customerId, string Num, string Sort, string Numon, string Sorton, object userId)
         {
             const string sql = "UPDATE Bsc_Sheet_Set SET Sort=@s WHERE Num=@n AND CustomerID=@c AND UserID=@u";
+            // a move that fails changes nothing: both rows must be there before either moves
+            if (System.Convert.ToInt32(OtherDb.Scalar("SELECT COUNT(*) FROM Bsc_Sheet_Set WHERE Num IN (@n,@m) AND CustomerID=@c AND UserID=@u",
+                "@n", Num, "@m", Numon, "@c", S(customerId), "@u", S(userId))) < (Num == Numon ? 1 : 2)) return false;
             int a = OtherDb.Execute(sql, "@s", Sorton, "@n", Num, "@c", S(customerId), "@u", S(userId));
             int b = OtherDb.Execute(sql, "@s", Sort, "@n", Numon, "@c", S(customerId), "@u", S(userId));
             return a > 0 && b > 0;
