@@ -115,6 +115,25 @@ namespace EVTAVIA.Tests
         }
 
         // ---- Register
+        /// <summary>Runs SQL on the site's database (rows a test makes for itself, and what a job wrote).</summary>
+        static System.Data.DataTable Db(string sql, params object[] nameValues)
+        {
+            return EVTAVIA.BLL.Other.OtherDb.Query(sql, nameValues);
+        }
+
+        /// <summary>The JSON of an answer (an answer that is a JSON string holding JSON is read inside).</summary>
+        static Newtonsoft.Json.Linq.JToken Json(string text)
+        {
+            var t = Newtonsoft.Json.Linq.JToken.Parse(text);
+            return t.Type == Newtonsoft.Json.Linq.JTokenType.String ? Newtonsoft.Json.Linq.JToken.Parse((string)t) : t;
+        }
+
+        /// <summary>The one row of rows whose key has the value.</summary>
+        static Newtonsoft.Json.Linq.JToken Row(Newtonsoft.Json.Linq.JToken rows, string key, string value)
+        {
+            return System.Linq.Enumerable.Single(rows, r => (string)r[key] == value);
+        }
+
         [Fact]
         public void RegisterGetRegisterReadsTheUsersRegistration()
         {
@@ -162,6 +181,18 @@ namespace EVTAVIA.Tests
             Assert.Equal("\"1001\"", Post("Register/Leaving", "jiebangstring", "D1001+9+SH0001+0", "deleted", "0"));
         }
 
+        [Fact]
+        public void RegisterLeavingDeletedUnbindsTheDeviceAndMarksItBack()
+        {
+            string shuid = New("D"), name = New("离职");
+            Db("INSERT INTO ServiceDevice (Code, Shuid, UserID, State, UserName, TelNumber, TelXno, TelNo, Leaving, Marker) VALUES (@c, @s, '1', '0', @n, '', '', '', '1', '')",
+                "@c", New("SH"), "@s", shuid, "@n", name);
+            Assert.Equal("\"1000\"", Post("Register/Leaving", "jiebangstring", shuid + "+1+SH0001+1", "deleted", "1"));
+            var device = Row(Json(Post("Register/GetLoginData", "username", name, "telxno", "", "telnumber", "", "telno", "", "pagesize", "10", "page", "0"))["aaData"], "Shuid", shuid);
+            Assert.Equal("1", (string)device["State"]);
+            Assert.Equal("0", (string)device["Leaving"]);
+        }
+
         // ---- WeChatAssistant
         static string SaveCompany(string id, string name, string person, string tel)
         {
@@ -176,6 +207,21 @@ namespace EVTAVIA.Tests
             Assert.Equal("\"联系人不能为空\"", SaveCompany(New("C"), "演示公司", "", "13800000001"));
             Assert.Equal("\"手机号码格式不正确\"", SaveCompany(New("C"), "演示公司", "张三", "23800000001"));
             Assert.Equal("\"公司信息保存成功\"", SaveCompany(New("C"), "演示公司", "张三", "13800000001"));
+        }
+
+        [Fact]
+        public void WeChatSaveCompanyinformationAgainStoresTheNewValuesOfTheUsersCompany()
+        {
+            string id = New("C");
+            Assert.Equal("\"公司信息保存成功\"", SaveCompany(id, "旧公司", "张三", "13800000001"));
+            Assert.Equal("\"公司信息保存成功\"", SaveCompany(id, "新公司", "李四", "13800000002"));
+            var company = Row(Json(Post("WeChatAssistant/InformationSettingQuery", "page", "0", "pagesize", "1000"))["data"], "comparyid", id);
+            Assert.Equal("新公司", (string)company["userfullname"]);
+            Assert.Equal("13800000002", (string)company["Telephone"]);
+            string other = New("C");
+            Db("INSERT INTO WX_CompanyInfo (comparyid, UserID, userfullname) VALUES (@c, 'other', '别人的公司')", "@c", other);
+            Assert.Equal("\"公司信息保存失败\"", SaveCompany(other, "新公司", "李四", "13800000002"));
+            Assert.Equal("别人的公司", Db("SELECT userfullname FROM WX_CompanyInfo WHERE comparyid=@c", "@c", other).Rows[0][0]);
         }
 
         [Fact]
@@ -205,6 +251,39 @@ namespace EVTAVIA.Tests
             Assert.Equal("\"微信号格式不正确\"", Post("WeChatAssistant/SaveCustomer", "wxuserid", "", "txtwxno", "1abc", "txtperson", "张三", "txttel", "13800000002"));
         }
 
+        static string SaveCustomer(string id, string wx, string person, string tel, string notes, string login)
+        {
+            return Post("WeChatAssistant/SaveCustomer", "wxuserid", id, "txtwxno", wx, "txtperson", person, "txttel", tel, "txtcmarks", notes, "file-1", login);
+        }
+
+        [Fact]
+        public void WeChatAddCustomerShowsAStoredCustomer()
+        {
+            string id = New("U"), wx = New("wx");
+            Assert.Contains("客户保存成功", SaveCustomer(id, wx, "张三", "13800000002", "老客户", "1"));
+            string html = Post("WeChatAssistant/AddCustomer", "wxuserid", id);
+            Assert.Contains("name=\"wxuserid\" value=\"" + id + "\"", html);
+            Assert.Contains("name=\"txtwxno\" value=\"" + wx + "\"", html);
+            Assert.Contains("name=\"txtperson\" value=\"张三\"", html);
+            Assert.Contains("name=\"txttel\" value=\"13800000002\"", html);
+            Assert.Contains("name=\"txtcmarks\" value=\"老客户\"", html);
+            Assert.Contains("name=\"file-1\" value=\"1\"", html);
+        }
+
+        [Fact]
+        public void WeChatSaveCustomerEditsAnExistingCustomer()
+        {
+            string id = New("U"), wx = New("wx");
+            Assert.Contains("客户保存成功", SaveCustomer(id, New("wx"), "张三", "13800000002", "老客户", "1"));
+            Assert.Contains("客户保存成功", SaveCustomer(id, wx, "李四", "13800000003", "改过", "0"));
+            string html = Post("WeChatAssistant/AddCustomer", "wxuserid", id);
+            Assert.Contains("name=\"txtwxno\" value=\"" + wx + "\"", html);
+            Assert.Contains("name=\"txtperson\" value=\"李四\"", html);
+            Assert.Contains("name=\"txttel\" value=\"13800000003\"", html);
+            Assert.Contains("name=\"txtcmarks\" value=\"改过\"", html);
+            Assert.Contains("name=\"file-1\" value=\"0\"", html);
+        }
+
         // ---- Shop: promotion bills
         static string NewBill(string name)
         {
@@ -212,6 +291,24 @@ namespace EVTAVIA.Tests
             Assert.Contains("\"result\":1", Post("Shop/SaveAddHttpBill", "billnumberId", id, "httpBillName", name, "btypeid", "B002",
                 "staDate", "2026-06-01", "endDate", "2026-06-30", "pagetype", "NEW"));
             return id;
+        }
+
+        /// <summary>Picks a good of its own for the starting user's promotion (no job here picks one) and gives its name.</summary>
+        static string Pick()
+        {
+            string name = New("促销品");
+            Db("INSERT INTO Shop_HttpPromoPtype (Operator, PtypeId, PtypeName, Price, Qty, Comment) VALUES ('1', @p, @n, 3.5, 12, '')", "@p", New("P"), "@n", name);
+            return name;
+        }
+
+        static int Picked(string name)
+        {
+            return Db("SELECT Id FROM Shop_HttpPromoPtype WHERE PtypeName=@n", "@n", name).Rows.Count;
+        }
+
+        static Newtonsoft.Json.Linq.JToken Goods(string billNid)
+        {
+            return Json(Post("Shop/GetHttpPtype", "billNid", billNid, "pagesize", "1000", "page", "1"))["rows"];
         }
 
         [Fact]
@@ -227,6 +324,15 @@ namespace EVTAVIA.Tests
             Assert.Contains("\"result\":1", Post("Shop/SaveAddHttpBill", "billnumberId", id, "httpBillName", "改名", "btypeid", "B002", "staDate", "2026-06-01", "endDate", "2026-07-01", "pagetype", "EDIT"));
             Assert.Contains("\"result\":0", Post("Shop/SaveAddHttpBill", "billnumberId", id, "httpBillName", "改名", "btypeid", "B002", "staDate", "2026-06-01", "endDate", "2026-07-01", "pagetype", "edit"));
             Assert.Equal("会员促销名称不能重复！", Post("Shop/SaveAddHttpBill", "billnumberId", "春季会员促销", "httpBillName", "x", "btypeid", "B002", "staDate", "2026-06-01", "endDate", "2026-06-30", "pagetype", "NEW"));
+        }
+
+        [Fact]
+        public void ShopSaveAddHttpBillNewWithABillNumberThatExistsKeepsTheBill()
+        {
+            string id = NewBill(New("促销"));
+            Assert.Contains("\"result\":0", Post("Shop/SaveAddHttpBill", "billnumberId", id, "httpBillName", New("促销"), "btypeid", "B001", "staDate", "2026-06-01", "endDate", "2026-06-30", "pagetype", "NEW"));
+            var bill = Row(Json(Post("Shop/GetHttpBillindex", "btypeid", "", "date", "", "endate", "", "pagesize", "100000", "page", "1"))["rows"], "BillNid", id);
+            Assert.Equal("B002", (string)bill["BtypeId"]);
         }
 
         [Fact]
@@ -249,10 +355,13 @@ namespace EVTAVIA.Tests
         [Fact]
         public void ShopSavePromoHttpPtpypeMovesThePickedGoodsIntoTheBill()
         {
+            string a = Pick(), b = Pick();
             string id = NewBill(New("促销"));
-            string answer = Post("Shop/SavePromoHttpPtpype", "billNid", id);
-            string goods = Post("Shop/GetHttpPtype", "billNid", id, "pagesize", "10", "page", "1");
-            Assert.Equal(answer.Contains("\"result\":1"), !goods.Contains("\"totalCount\":0"));
+            Assert.Contains("\"result\":1", Post("Shop/SavePromoHttpPtpype", "billNid", id));
+            var goods = Goods(id);
+            Assert.Equal(12m, (decimal)Row(goods, "PtypeName", a)["Qty"]);
+            Assert.Equal(3.5m, (decimal)Row(goods, "PtypeName", b)["Price"]);
+            Assert.Equal(0, Picked(a) + Picked(b));
             Assert.Contains("\"result\":0", Post("Shop/SavePromoHttpPtpype", "billNid", id));
         }
 
@@ -269,24 +378,38 @@ namespace EVTAVIA.Tests
         [Fact]
         public void ShopCopyIntoAndDeleteABill()
         {
+            string good = Pick(), customer = New("B");
             string id = NewBill(New("促销"));
+            Assert.Contains("\"result\":1", Post("Shop/SavePromoHttpPtpype", "billNid", id));
             Assert.Contains("\"result\":1", Post("Shop/IntoHttpBill", "staDate", "2026-06-01", "endDate", "2026-06-30", "btypeid", "B002", "billNid", id));
-            Assert.Contains("\"result\":1", Post("Shop/CopyHttpbill", "btypeid", "B001", "billNid", id));
+            Assert.Contains("\"result\":1", Post("Shop/CopyHttpbill", "btypeid", customer, "billNid", id));
+            string copy = (string)Row(Json(Post("Shop/GetHttpBillindex", "btypeid", customer, "date", "", "endate", "", "pagesize", "10", "page", "1"))["rows"], "BtypeId", customer)["BillNid"];
+            Assert.NotEqual(id, copy);
+            Assert.Equal(12m, (decimal)Row(Goods(copy), "PtypeName", good)["Qty"]);
             Assert.Contains("\"result\":1", Post("Shop/DelHttpBill", "billNid", id));
             Assert.Contains("\"result\":0", Post("Shop/DelHttpBill", "billNid", id));
             Assert.Contains("\"result\":0", Post("Shop/CopyHttpbill", "btypeid", "B001", "billNid", id));
         }
 
         [Fact]
-        public void ShopDelHttpPtypeNeedsAGoodOfTheBill()
+        public void ShopDelHttpPtypeDeletesAGoodOfTheBill()
         {
-            Assert.Contains("\"result\":0", Post("Shop/DelHttpPtype", "typeid", "999999", "billnid", "sh1001"));
+            string name = Pick();
+            string id = NewBill(New("促销"));
+            Assert.Contains("\"result\":1", Post("Shop/SavePromoHttpPtpype", "billNid", id));
+            string good = (string)Row(Goods(id), "PtypeName", name)["Id"];
+            Assert.Contains("\"result\":0", Post("Shop/DelHttpPtype", "typeid", good, "billnid", "sh1001"));
+            Assert.Contains("\"result\":1", Post("Shop/DelHttpPtype", "typeid", good, "billnid", id));
+            Assert.DoesNotContain(name, Goods(id).ToString());
+            Assert.Contains("\"result\":0", Post("Shop/DelHttpPtype", "typeid", good, "billnid", id));
         }
 
         [Fact]
-        public void ShopClearHttpPromoPtypeAnswersNothing()
+        public void ShopClearHttpPromoPtypeClearsThePickedGoodsAndAnswersNothing()
         {
+            string name = Pick();
             Assert.Equal("", Post("Shop/ClearHttpPromoPtype"));
+            Assert.Equal(0, Picked(name));
         }
 
         // ---- Shop: lines, salesmen, payment plans, rights
@@ -331,9 +454,15 @@ namespace EVTAVIA.Tests
         }
 
         [Fact]
-        public void ShopSaveJurisdictionChecksItsInput()
+        public void ShopSaveJurisdictionReplacesTheAccountsRightsAndChecksItsInput()
         {
-            Assert.Contains("保存成功", Post("Shop/SaveJurisdiction", "Account", "1002", "Permissions", "3"));
+            string account = New("A");
+            Db("INSERT INTO users (Account, UserName, UpdateTime) VALUES (@a, '测试', '2026-01-01')", "@a", account);
+            Func<string> rights = () => string.Join(",", System.Linq.Enumerable.Select(Db("SELECT right_id FROM Jurisdiction WHERE account=@a ORDER BY right_id", "@a", account).Select(), r => r[0].ToString()));
+            Assert.Contains("保存成功", Post("Shop/SaveJurisdiction", "Account", account, "Permissions", "3"));
+            Assert.Equal("1,10,11,12,13", rights());
+            Assert.Contains("保存成功", Post("Shop/SaveJurisdiction", "Account", account, "Permissions", "8"));
+            Assert.Equal("30,31", rights());
             Assert.Contains("参数不正确.", Post("Shop/SaveJurisdiction", "Account", "1002", "Permissions", "0"));
             Assert.Contains("参数不正确.", Post("Shop/SaveJurisdiction", "Permissions", "3"));
             Assert.Contains("账号不存在", Post("Shop/SaveJurisdiction", "Account", "9999", "Permissions", "3"));

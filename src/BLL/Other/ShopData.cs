@@ -80,6 +80,7 @@ namespace MODEL
 
         public bool SAddHttpBillheand(object user, string billNid, string name, string btypeid, string staDate, string endDate, object user2, object user3)
         {
+            if (ShopbillIsEmpty(user, billNid, user2)) return false;
             return OtherDb.Execute("INSERT INTO Shop_HttpBill(BillNid, BillName, BtypeId, StaDate, EndDate, IsInto, Operator, CreateTime) VALUES(@b,@n,@bt,@s,@e,0,@op,NOW())",
                 "@n", name, "@bt", btypeid, "@s", staDate, "@e", endDate, "@b", billNid, "@op", OtherUser.Key(user)) > 0;
         }

@@ -75,7 +75,7 @@ namespace DBUtility.CustomerRelation
 
     public static class NoticeHelp
     {
-        /// <summary>Companies are added under the id the page gives (no edit statement by SQL).</summary>
+        /// <summary>Companies are saved under the id the page gives (AddCompany; an id already saved is updated).</summary>
         public static bool IsSql = false;
         public static string CTrim(object s) { return s == null ? "" : s.ToString().Trim(); }
         /// <summary>The part before the first '-' (the whole value when it has none).</summary>
@@ -142,6 +142,8 @@ namespace DBUtility.WEBEditionName
         public bool AddCompany(string userId, string comparyid, string userfullname, string hy, string city, string person, string tel,
             string pcUrl, string pcPort, string comment, string wxSerUrl, string operate)
         {
+            if (Convert.ToInt64(OtherDb.Scalar("SELECT COUNT(*) FROM WX_CompanyInfo WHERE comparyid=@c", "@c", comparyid)) > 0)
+                return EditCompany(userId, comparyid, userfullname, hy, city, person, tel, pcUrl, pcPort, comment, wxSerUrl, operate);
             return OtherDb.Execute("INSERT INTO WX_CompanyInfo(comparyid, UserID, UserPCID, userfullname, hy, city, person, Telephone, PCUrl, PCPort, CustomerNotes, WXSerUrl, Operator, CreateTime)" +
                 " VALUES(@c,@u,@op,@n,@hy,@city,@p,@t,@url,@port,@note,@wx,@op,NOW())",
                 "@c", comparyid, "@u", userId, "@op", operate, "@n", userfullname, "@hy", hy, "@city", city, "@p", person, "@t", tel,
