@@ -32,9 +32,18 @@ namespace EVTAVIA.Tests
             return Site.Text(r);
         }
 
-        static int Sql(string sql, params object[] args)
+        static int Sql(string sql, params object[] args) { return (int)Run("evtavia", sql, args, false); }
+
+        static int SqlIn(string database, string sql, params object[] args) { return (int)Run(database, sql, args, false); }
+
+        /// <summary>The first value of the query's first row, as text ("" for none).</summary>
+        static string Read(string sql, params object[] args) { return ReadIn("evtavia", sql, args); }
+
+        static string ReadIn(string database, string sql, params object[] args) { return Convert.ToString(Run(database, sql, args, true)); }
+
+        static object Run(string database, string sql, object[] args, bool scalar)
         {
-            using (var cn = StandInConnection.ForDatabase("evtavia"))
+            using (var cn = StandInConnection.ForDatabase(database))
             {
                 cn.Open();
                 var cmd = new StandInCommand(sql, cn);
@@ -45,8 +54,45 @@ namespace EVTAVIA.Tests
                     p.Value = args[i + 1];
                     cmd.Parameters.Add(p);
                 }
-                return cmd.ExecuteNonQuery();
+                return scalar ? cmd.ExecuteScalar() : cmd.ExecuteNonQuery();
             }
+        }
+
+        /// <summary>A fresh number that fits an int (the login takes only such accounts).</summary>
+        static string Unique() { return (1000000000L + DateTime.Now.Ticks % 1000000000L).ToString(); }
+
+        /// <summary>A new user of account set 001 (account = password = a fresh number), logged in.</summary>
+        static HttpClient NewUser(out string code, CookieContainer cookies = null)
+        {
+            code = Unique();
+            Sql("INSERT INTO zt_user (USER_CODE, USER_NAME, PASSWORD, SYS_CODE, COMP_CODE, GroupID, MANAGER_DEPOSIT) VALUES (@c, @c, @c, '9', '001', 1, '0')", "@c", code);
+            var client = Site.Client(cookies ?? new CookieContainer());
+            Site.Post(client, "Login/getLogin", "zt", "", "ztcode", "001", "username", code, "password", code);
+            return client;
+        }
+
+        /// <summary>A new user who runs a dealer of its own with one more user; gives that user's Num.</summary>
+        static HttpClient NewDealer(out string member)
+        {
+            string code;
+            var client = NewUser(out code);
+            const string insert = "INSERT INTO Belrator_DealersUser (SysType, STypeID_, LoginID, LoginName, TypeID_, FullName, IsStop, Deleted, loginset, loginuserid, loginusername) VALUES (1, 'S01', @l, @l, @d, @d, 0, 0, '0', '', '')";
+            Sql(insert, "@l", code, "@d", "T" + code);
+            Sql(insert, "@l", code + "m", "@d", "T" + code);
+            member = Read("SELECT Num FROM Belrator_DealersUser WHERE LoginID=@l", "@l", code + "m");
+            return client;
+        }
+
+        static string Post(HttpClient client, string action, params string[] nameValues)
+        {
+            return Site.Text(Site.Post(client, C + action, nameValues));
+        }
+
+        static HttpStatusCode Fetch(string path) { return Site.Client().GetAsync(path.TrimStart('/')).Result.StatusCode; }
+
+        static void PostsTo(string html, string action)
+        {
+            Assert.Contains("<form method=\"post\" action=\"/DealerEdition/" + action + "\">", html);
         }
 
         static byte[] Png(int side)
@@ -68,7 +114,7 @@ namespace EVTAVIA.Tests
 
         // ---- one test a job ----
 
-        [Fact] public void DealerUserConfigurationPage() { Assert.Contains("经销商参数设置", Get("DealerUserConfiguration")); }
+        [Fact] public void DealerUserConfigurationPostsForTheSettings() { PostsTo(Get("DealerUserConfiguration"), "GetDealersSysdata"); }
 
         [Fact]
         public void GetDealersSysdataListsTheStoreAndOperatorSettings()
@@ -80,7 +126,13 @@ namespace EVTAVIA.Tests
 
         [Fact] public void UpdataUserConfigurationPage() { Assert.Contains("SaveUserConfiguration", Get("UpdataUserConfiguration")); }
 
-        [Fact] public void FimgUploadPage() { Assert.Contains("UplodaFirstImg", Get("FimgUpload")); }
+        [Fact]
+        public void FimgUploadPostsItsForms()
+        {
+            string html = Get("FimgUpload");
+            PostsTo(html, "GetFirstImgs");
+            PostsTo(html, "UplodaFirstImg");
+        }
 
         [Fact] public void GetFirstImgsListsTheStoresImages() { Assert.Contains("FirstImg1.png", Post("GetFirstImgs")); }
 
@@ -100,7 +152,27 @@ namespace EVTAVIA.Tests
         }
 
         [Fact]
-        public void DelFirstImgAnswersOne() { Assert.Equal("1", Post("DelFirstImg", "imgname", "/ATTACHMENT/D001/first/none.png")); }
+        public void DelFirstImgDeletesTheFile()
+        {
+            string name = "first-" + Unique() + ".png";
+            Assert.Equal("D001", Upload("UplodaLogoImg", Png(4), name));
+            string path = "/ATTACHMENT/D001/logo/" + name;
+            Assert.Equal(HttpStatusCode.OK, Fetch(path));
+            Assert.Equal("1", Post("DelFirstImg", "imgname", path));
+            Assert.Equal(HttpStatusCode.NotFound, Fetch(path));
+        }
+
+        [Fact]
+        public void DelUplodaLogoImgDeletesTheLogoAndItsRecord()
+        {
+            string name = "logo-" + Unique() + ".png";
+            Assert.Equal("D001", Upload("UplodaLogoImg", Png(4), name));
+            string path = "/ATTACHMENT/D001/logo/" + name;
+            // The path ends at the marker 馬 (the code cuts it there).
+            Assert.Equal("true", Post("DelUplodaLogoImg", "path", path + "馬1"));
+            Assert.Equal(HttpStatusCode.NotFound, Fetch(path));
+            Assert.Equal("0", Read("SELECT COUNT(*) FROM DealerLogo WHERE ClientCode='D001'"));
+        }
 
         [Fact]
         public void DelUplodaLogoImgWithoutTheMarkerAnswersFalse() { Assert.Equal("false", Post("DelUplodaLogoImg", "path", "/ATTACHMENT/D001/logo/x.png")); }
@@ -124,15 +196,66 @@ namespace EVTAVIA.Tests
             Assert.DoesNotContain("\"LoginID\":\"1001\"", json);
         }
 
-        [Fact] public void LoginSetAndIsStopSaves() { Assert.Equal("1-10086", Post("LoginSetAndIsStop", "id", "2", "isStop", "0")); }
+        [Fact]
+        public void LoginSetAndIsStopSavesTheStopAndTheRegistrationSetting()
+        {
+            string member;
+            var client = NewDealer(out member);
+            Assert.Equal("1-10086", Post(client, "LoginSetAndIsStop", "id", member, "isStop", "1"));
+            Assert.Equal("1", Read("SELECT IsStop FROM Belrator_DealersUser WHERE Num=@n", "@n", member));
+            Assert.Equal("0", Read("SELECT loginset FROM Belrator_DealersUser WHERE Num=@n", "@n", member));
+            Assert.Equal("1-10086", Post(client, "LoginSetAndIsStop", "id", member, "isStop", "1", "type", "add"));
+            Assert.Equal("1", Read("SELECT loginset FROM Belrator_DealersUser WHERE Num=@n", "@n", member));
+        }
 
-        [Fact] public void DelDealerEditionRestores() { Assert.Equal("搞定", Post("DelDealerEdition", "id", "3", "state", "0")); }
+        [Fact]
+        public void DelDealerEditionDeletesAndRestores()
+        {
+            string member;
+            var client = NewDealer(out member);
+            Assert.Equal("搞定", Post(client, "DelDealerEdition", "id", member, "state", "1"));
+            Assert.Equal("1", Read("SELECT Deleted FROM Belrator_DealersUser WHERE Num=@n", "@n", member));
+            Assert.Equal("搞定", Post(client, "DelDealerEdition", "id", member, "state", "0"));
+            Assert.Equal("0", Read("SELECT Deleted FROM Belrator_DealersUser WHERE Num=@n", "@n", member));
+        }
 
         [Fact] public void SetDealerUsersTakesTheUsers() { Assert.Equal("3-10091", Post("SetDealerUsers", "ids", "2,3")); }
 
-        [Fact] public void SetNextDealerUsersMovesTheUsers() { Assert.Equal("3-10091", Post("SetNextDealerUsers", "ids", "3", "nextId", "S02")); }
+        [Fact]
+        public void SetNextDealerUsersMovesTheUsers()
+        {
+            string member;
+            var client = NewDealer(out member);
+            Assert.Equal("3-10091", Post(client, "SetNextDealerUsers", "ids", member, "nextId", "S09"));
+            Assert.Equal("S09", Read("SELECT STypeID_ FROM Belrator_DealersUser WHERE Num=@n", "@n", member));
+        }
 
-        [Fact] public void SetProducerRunsTheRule() { Assert.Contains("已改为服务商", Post("SetProducer")); }
+        /// <summary>A new user of company (a fresh number) with the given type extensions; the company has a provider record when agent.</summary>
+        static HttpClient ProducerUser(bool ext23717, bool ext20638, bool agent, out string company)
+        {
+            string code;
+            var client = NewUser(out code);
+            company = code;
+            Sql("INSERT INTO DealerUserGrade (LoginID, CompanyId, UserGrade) VALUES (@l, @c, '10亿')", "@l", code, "@c", long.Parse(company));
+            if (ext23717) Sql("INSERT INTO DealerUserTypeExtend (LoginID, ExtendType, ExtendValue) VALUES (@l, 23717, 1)", "@l", code);
+            if (ext20638) Sql("INSERT INTO DealerUserTypeExtend (LoginID, ExtendType, ExtendValue) VALUES (@l, 20638, 1)", "@l", code);
+            if (agent) Sql("INSERT INTO minguo_agent (company_id, name, create_time) VALUES (@c, 'p', NOW())", "@c", company);
+            return client;
+        }
+
+        static string ProducerRules(string company)
+        {
+            return Read("SELECT COUNT(*) FROM minguo_dealer_producer WHERE company_id=@c AND rule_id=11480", "@c", long.Parse(company));
+        }
+
+        [Fact]
+        public void SetProducerRunsTheRuleForTheCompany()
+        {
+            string company;
+            var client = ProducerUser(true, true, true, out company);
+            Assert.Contains("已改为服务商", Post(client, "SetProducer"));
+            Assert.Equal("1", ProducerRules(company));
+        }
 
         [Fact] public void UpdateDealerUserRightsPage() { Assert.Contains("修改用户权限", Get("UpdateDealerUserRights")); }
 
@@ -166,12 +289,24 @@ namespace EVTAVIA.Tests
         }
 
         [Fact]
-        public void SaveDealerCopyRightsGivesTheRight()
+        public void SaveDealerCopyRightsTakesAndGivesTheRights()
         {
-            Assert.Contains("保存成功", Post("SaveDealerCopyRights", "CopyDealers", "C02", "OpenId", "wx-open-2", "DelRight", "1", "AddRight", "1"));
+            string openId = "wx-" + Unique();
+            SqlIn("BasicData", "INSERT INTO DealerCopRights (UserID, DealerCorp, DealerCorpName, RightValue, CreateUser, CreateTime) VALUES (@o, 'C01', '广州车行', '1', '1', NOW())", "@o", openId);
+            Assert.Contains("保存成功", Post("SaveDealerCopyRights", "CopyDealers", "C01", "OpenId", openId, "DelRight", "1"));
+            Assert.Equal("0", ReadIn("BasicData", "SELECT COUNT(*) FROM DealerCopRights WHERE UserID=@o", "@o", openId));
+            Assert.Contains("保存成功", Post("SaveDealerCopyRights", "CopyDealers", "C02", "OpenId", openId, "AddRight", "1"));
+            Assert.Equal("杭州车行|1|1", ReadIn("BasicData", "SELECT CONCAT(DealerCorpName, '|', RightValue, '|', CreateUser) FROM DealerCopRights WHERE UserID=@o AND DealerCorp='C02'", "@o", openId));
         }
 
-        [Fact] public void UpdateDealerRightsSaves() { Assert.Contains("保存成功", Post("UpdateDealerRights", "DealerCopRightJson", "x,C01,wx-open-1,2")); }
+        [Fact]
+        public void UpdateDealerRightsSetsTheRightValue()
+        {
+            string openId = "wx-" + Unique();
+            SqlIn("BasicData", "INSERT INTO DealerCopRights (UserID, DealerCorp, DealerCorpName, RightValue, CreateUser, CreateTime) VALUES (@o, 'C01', '广州车行', '1', '1', NOW())", "@o", openId);
+            Assert.Contains("保存成功", Post("UpdateDealerRights", "DealerCopRightJson", "x,C01," + openId + ",2"));
+            Assert.Equal("2", ReadIn("BasicData", "SELECT RightValue FROM DealerCopRights WHERE UserID=@o AND DealerCorp='C01'", "@o", openId));
+        }
 
         [Fact] public void DealerSetUsersPage() { Assert.Contains("车商版的用户设置", Get("DealerSetUsers")); }
 
@@ -179,7 +314,7 @@ namespace EVTAVIA.Tests
 
         [Fact] public void DealerSetProducerPage() { Assert.Contains("设置代理人的权限", Get("DealerSetProducer")); }
 
-        [Fact] public void DealerRegistrInfoPage() { Assert.Contains("车商注册情况", Get("DealerRegistrInfo")); }
+        [Fact] public void DealerRegistrInfoPostsForTheList() { PostsTo(Get("DealerRegistrInfo"), "GetDealerRegistrInfo"); }
 
         [Fact]
         public void GetDealerRegistrInfoIsEmptyForAUserWhoseIdIsNotDealer()
@@ -229,7 +364,20 @@ namespace EVTAVIA.Tests
             Assert.Equal("\"设备G-0002解绑成功\"", Post("jiebang", "jiebangstring", "&&G-0002&"));
         }
 
-        [Fact] public void LeavingWithdrawsTheOrder() { Assert.Equal("1", Post("Leaving", "jiebangstring", "B1,G-0001,860000000000001,13800000001", "delete", "delete")); }
+        [Fact]
+        public void LeavingWithdrawsTheOrderOfTheLoggedInUserWhateverCmsuserCookieIsSent()
+        {
+            string code;
+            var cookies = new CookieContainer();
+            var client = NewUser(out code, cookies);
+            string guid = "G-" + Unique();
+            Sql("INSERT INTO DealerSaleAllocation (Guid, UserCode, State, UpUser, UpdateTime) VALUES (@g, '1001', '1', '', NOW()), (@g, @u, '1', '', NOW())", "@g", guid, "@u", code);
+            // A cmsuser cookie left by another login (user 1001 of dealer D001).
+            cookies.Add(new Uri(Site.Url), new Cookie("cmsuser", global::BLL.UserGL.AtCmsdBLL.Encrypt(new Dictionary<string, string> { { "ABC", "1001,2001" }, { "guuid", "1001,D001" } })));
+            Assert.Equal("1", Post(client, "Leaving", "jiebangstring", "B1," + guid + ",860000000000009,13800000009", "delete", "delete"));
+            Assert.Equal("", Read("SELECT State FROM DealerSaleAllocation WHERE Guid=@g AND UserCode=@u", "@g", guid, "@u", code));
+            Assert.Equal("1", Read("SELECT State FROM DealerSaleAllocation WHERE Guid=@g AND UserCode='1001'", "@g", guid));
+        }
 
         [Fact] public void NoticePage() { Assert.Contains("GetNoticesList", Get("Notice")); }
 
@@ -277,6 +425,24 @@ namespace EVTAVIA.Tests
             Assert.Equal("j2-10000", Post("DelDealerEdition"));
             Assert.Equal("j2-10000", Post("SetDealerUsers"));
             Assert.Equal("j2-10000", Post("SetNextDealerUsers", "ids", "2"));
+        }
+
+        [Fact]
+        public void SetProducerRefusesWithoutRunningTheRule()
+        {
+            string company;
+            // Type extension 23717 is checked first: without it the user is refused though all else would pass.
+            var client = ProducerUser(false, true, true, out company);
+            Assert.Contains("服务商不能操作，请核实您的身份！", Post(client, "SetProducer"));
+            Assert.Equal("0", ProducerRules(company));
+            // With 20638 but no provider record of the company: the account must be opened first.
+            client = ProducerUser(true, true, false, out company);
+            Assert.Contains("改为服务商(未开户),请去管理服务商处开户！", Post(client, "SetProducer"));
+            Assert.Equal("0", ProducerRules(company));
+            // Without 20638: the user's grade is too low.
+            client = ProducerUser(true, false, true, out company);
+            Assert.Contains("50亿或更高权限账号才能操作,您的账号是10亿！", Post(client, "SetProducer"));
+            Assert.Equal("0", ProducerRules(company));
         }
 
         [Fact] public void UsersOfAnotherDealerAreNotTaken() { Assert.Equal("2-10083", Post("SetDealerUsers", "ids", "999")); }

@@ -158,11 +158,11 @@ namespace EVTAVIA.Controllers
 
         /// <summary>
         /// The dealer back office's user cookie cmsuser (see AtCmsdBLL): ABC = "login,direct superior",
-        /// guuid = "login,dealer". Made for the signed-in user when the browser has none.
+        /// guuid = "login,dealer". Made for the signed-in user on each call, in place of any the browser sent.
         /// </summary>
         protected override void OnActionExecuting(ActionExecutingContext filterContext)
         {
-            if (Request.Cookies["cmsuser"] == null && CurrentUser != null)
+            if (CurrentUser != null)
             {
                 DealerSession s = DealerSession.Current();
                 string superior = Convert.ToString(DealerDb.Scalar("SELECT loginuserid FROM Belrator_DealersUser WHERE LoginID=@l", "@l", s.LoginID));
@@ -171,8 +171,8 @@ namespace EVTAVIA.Controllers
                     { "ABC", s.LoginID + "," + superior }, { "guuid", s.LoginID + "," + s.TypeID }
                 }));
                 cookie.HttpOnly = true;
-                Request.Cookies.Add(cookie);
-                Response.Cookies.Add(cookie);
+                Request.Cookies.Set(cookie);
+                Response.Cookies.Set(cookie);
             }
             base.OnActionExecuting(filterContext);
         }
