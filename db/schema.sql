@@ -1569,6 +1569,13 @@ CREATE TABLE IF NOT EXISTS [Belrator_Signing] (
   [LodeID] VARCHAR(500) NULL,
   KEY ([Nub])
 );
+-- What the where text of GetBaiduSignBySignType (.10) names: the sign's type and user, and the user's department.
+ALTER TABLE [Belrator_Signing] ADD COLUMN IF NOT EXISTS [SignType] INT NULL, ADD COLUMN IF NOT EXISTS [UserID] VARCHAR(100) NULL;
+CREATE TABLE IF NOT EXISTS [ManageUser] (
+  [UserID] VARCHAR(100) NOT NULL,
+  [DeptId] VARCHAR(100) NULL,
+  PRIMARY KEY ([UserID])
+);
 CREATE TABLE IF NOT EXISTS [Belrator_ManageNotice] (
   [Num] INT NOT NULL AUTO_INCREMENT,
   [NoticeID_] VARCHAR(100) NULL,

@@ -473,29 +473,20 @@ namespace EVTAVIA.Tests
             Assert.Equal(2, Rows("GetBusinessBillListReport", "{\"AppID\":\"APP1\",\"Page\":1,\"RowSum\":10,\"Data\":{\"BillID\":\"BN1\",\"Data\":{}}}").Count);
         }
 
-        [Theory]
-        [InlineData("GetFZSaleDetailReport")]
-        [InlineData("GetFZlxSaleDetailReport")]
-        [InlineData("FZSearchFZGetBillCourse")]
-        [InlineData("FZSearchFZGetBillCourseDetail")]
-        public void ClothingCalls_NeedAClientRegisteredAsVersion4(string method)
+        // The one refusal of TYXT.GetSecretKey(...) != "4.0"; the jobs behind it: WebServiceCheckedJobsTests.
+        [Fact]
+        public void ClothingCalls_NeedAClientRegisteredAsVersion4()
         {
-            Assert.Equal("你的威图管家版本不支持此功能,请升级", Call(method, "{\"AppID\":\"APP1\",\"Page\":1,\"RowSum\":10,\"Data\":{\"Data\":{}}}"));
+            Assert.Equal("你的威图管家版本不支持此功能,请升级", Call("GetFZSaleDetailReport", "{\"AppID\":\"APP1\",\"Page\":1,\"RowSum\":10,\"Data\":{\"Data\":{}}}"));
         }
 
         // AndroidWebSevice.asmx_aspx.cs
 
-        [Theory]
-        [InlineData("GetPTypeUnitList")]
-        [InlineData("GetSaleOrderPTypeSumReport")]
-        [InlineData("GetSaleOrderPTypeDetailReport")]
-        [InlineData("GetFZStockAreaReport")]
-        [InlineData("GetFZStockAreaDetailReport")]
-        [InlineData("GetFZVipCardConsumptionDetail")]
-        [InlineData("GetBillCodeFromGrasp")]
-        public void ClothingReports_AnswerNothingForAnUnregisteredUserCode(string method)
+        // The one refusal of BaseHelp.CheckUserCode; the jobs behind it: WebServiceCheckedJobsTests.
+        [Fact]
+        public void ClothingReports_AnswerNothingForAnUnregisteredUserCode()
         {
-            Assert.Equal("", Call(method, "{\"UserCode\":\"U1\",\"TemplateNum\":\"\",\"PageSize\":10,\"PageIndex\":1}"));
+            Assert.Equal("", Call("GetPTypeUnitList", "{\"UserCode\":\"U1\",\"TemplateNum\":\"\",\"PageSize\":10,\"PageIndex\":1}"));
         }
 
         [Fact]

@@ -89,12 +89,11 @@ namespace EVTAVIA.Tests
             Assert.DoesNotContain("SN1001", stock);
         }
 
+        // The one refusal of .10's DESEncrypt.Encrypt(ID) != "-1948" and of AddPlan's key; the jobs behind them: WebServiceCheckedJobsTests.
         [Fact]
         public void CallsBehindTheUserCodeCheckAreRefused()
         {
-            foreach (string m in new[] { "GetBaiduSignBySignType", "AppSendNotice", "GetVipCard", "GetGoodsNumber", "GetStockGoodsNumber" })
-                Assert.Contains("-2206", Value(m, "{\"ID\":\"1948\",\"CompanyCode\":\"001\",\"Number\":\"PH\"}"));
-            Assert.Equal("", Value("GetPriceTrackOnLine", "{\"ID\":\"1948\",\"GoodsID\":\"00001\"}"));
+            Assert.Equal("\"-2206\"", Value("GetBaiduSignBySignType", "{\"ID\":\"1948\",\"CompanyCode\":\"001\",\"SignType\":\"(1,2)\",\"Account\":\"1\"}"));
             Assert.Equal("\"[]\"", Value("AddPlan", "{\"key\":\"1948\",\"usercode\":\"1001\",\"btype_cd\":\"C001\"}"));
         }
 
@@ -147,32 +146,17 @@ namespace EVTAVIA.Tests
         }
 
         // The app's calls in .15 compare its CodeWord with the software verification word, which this
-        // project does not hold (no key is made for it): each refuses, as its code writes.
-        [Theory]
-        [InlineData("Login", "{\"CodeWord\":\"x\",\"UserName\":\"1001\",\"cid\":\"001\",\"UserPass\":\"123456\"}", "{\"type\":1,\"data\":0}")]
-        [InlineData("GetCostReport", "{\"CodeWord\":\"x\",\"cid\":\"001\",\"UserName\":\"1001\",\"UserPass\":\"123456\"}", "{\"type\":1,\"data\":0}")]
-        [InlineData("GetTodaySaleInfo", "{\"CodeWord\":\"x\",\"cid\":\"001\",\"UserName\":\"1001\",\"UserPass\":\"123456\",\"tab\":\"1\"}", "{\"type\":1,\"data\":0}")]
-        [InlineData("GetMonthSaleInfo", "{\"CodeWord\":\"x\",\"cid\":\"001\",\"UserName\":\"1001\",\"UserPass\":\"123456\",\"tab\":\"2\"}", "{\"type\":1,\"data\":0}")]
-        [InlineData("LogUpdatePwd", "{\"CodeWord\":\"x\",\"LogName\":\"1001\",\"OldPwd\":\"123456\",\"NewPwd\":\"a1\",\"ConNewPwd\":\"a1\"}", "{\"type\":1,\"data\":0}")]
-        [InlineData("Pigeon", "{\"CodeWord\":\"x\",\"mac_id\":\"M1\"}", "{\"type\":1,\"data\":0}")]
-        public void AppCallsBehindTheSoftwareVerificationAreRefused(string method, string json, string expected)
+        // project does not hold (no key is made for it): they refuse, as their code writes. The one refusal
+        // test of that check; the jobs behind it: WebServiceCheckedJobsTests.
+        [Fact]
+        public void AppCallsBehindTheSoftwareVerificationAreRefused()
         {
-            Assert.Equal(expected, Value(method, json));
-        }
-
-        [Theory]
-        [InlineData("InsertPtype")]
-        [InlineData("UpdatePtype")]
-        [InlineData("FZUpdatePtype")]
-        public void GoodsCallsBehindTheSoftwareVerificationAreRefused(string method)
-        {
-            Assert.Equal("{\"type\":1,\"data\":0}", Call(method, "DBname", "evtavia", "BelratorValue", "[{\"UserCode\":\"G1\",\"FullName\":\"x\"}]", "CodeWord", "x"));
+            Assert.Equal("{\"type\":1,\"data\":0}", Value("Login", "{\"CodeWord\":\"x\",\"UserName\":\"1001\",\"cid\":\"001\",\"UserPass\":\"123456\"}"));
         }
 
         [Fact]
         public void CustomerNetworkAndTalksAreSaved()
         {
-            Assert.Equal("false", Value("MyCustomerNetwork", "{\"CodeWord\":\"x\",\"Name\":\"客户网\"}"));
             Assert.Equal("true", Value("MyCustomerCommunicate", "{\"Belrator\":{\"UserId\":\"1\",\"CompCus\":\"华联超市\",\"Beizhu\":\"年货\",\"MyCustomerCommunicateDetatilList\":[{\"PersonName\":\"管理员\",\"Jine\":\"50\"}]}}"));
             Assert.Equal("false", Value("MyCustomerCommunicate", "{\"Belrator\":{\"UserId\":\"999\",\"MyCustomerCommunicateDetatilList\":[{\"Jine\":\"1\"}]}}"));
             Assert.Equal("-200", Value("VisitPlan", "{\"Belrator\":{\"UserId\":\"999\"}}"));
