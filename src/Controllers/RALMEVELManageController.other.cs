@@ -6,11 +6,11 @@ namespace EVTAVIA.Controllers
 {
     public partial class RALMEVELManageController
     {
-        /// <summary>The login account is kept in the session as the operator (admin1) of the user deletions.</summary>
+        /// <summary>The current login's account is kept in the session as the operator (admin1) of the user deletions, on each request.</summary>
         protected override void OnActionExecuting(System.Web.Mvc.ActionExecutingContext filterContext)
         {
             var u = CurrentUser;
-            if (u != null && Session != null && Session["admin1"] == null)
+            if (u != null && Session != null)
                 Session["admin1"] = u.UserCode;
             base.OnActionExecuting(filterContext);
         }
