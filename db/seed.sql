@@ -2,20 +2,20 @@
 
 -- part: ws1
 INSERT INTO ptype (typeId, ParId, UserCode, FullName, Name, Standard, Type, Unit1, deleted) VALUES
- ('00001', '00000', 'P001', 'Green tea 250g', 'Green tea', '250g', 'Tea', 'box', 0),
- ('00002', '00000', 'P002', 'Black tea 500g', 'Black tea', '500g', 'Tea', 'box', 0);
+ ('00001', '00000', 'P001', '可口可乐500ml', '可口可乐', '500ml', '可口可乐', '瓶', 0),
+ ('00002', '00000', 'P002', '康师傅红烧牛肉面', '康师傅', '105g', '康师傅', '袋', 0);
 INSERT INTO GOODSSTOCKS_QTY (PTypeID, KTypeID, CargoID, GoodsNumber, ProduceDate, ValidDate, Qty, GoodsCostPrice) VALUES
  ('00001', 'K01', 1, 'B2026-01', '2026-01-10', '2027-01-10', 10, 12.5),
  ('00001', 'K02', 2, 'B2026-02', '2026-02-10', '2027-02-10', 5, 12.5),
  ('00002', 'K01', 1, 'B2026-03', '2026-03-01', '2027-03-01', 8, 30);
-INSERT INTO Belrator_BillIndex (BillNumberID, BillCode, BillType, BillName, BillDate, BTypeID_, BTypeName, KTypeID_, KTypeName, ETypeName, DlySumQty, DlySumTotal, PayMoney, Deleted) VALUES
- ('BN1', 'XS-2026-0001', 'Sale', 'Sale', '2026-03-05', 'B01', 'Shop One', 'K01', 'Main store', 'Li', 3, 120, 100, 0),
- ('BN2', 'XS-2026-0002', 'Sale', 'Sale', '2026-03-06', 'B02', 'Shop Two', 'K01', 'Main store', 'Li', 2, 60, 0, 0),
- ('BN3', 'JH-2026-0001', 'Buy', 'Purchase', '2026-03-02', 'B01', 'Shop One', 'K01', 'Main store', 'Li', 10, 200, 50, 0);
+INSERT INTO Belrator_BillIndex (BillNumberID, BillCode, BillType, BillTypeID, BillName, BillDate, BTypeID_, BTypeName, KTypeID_, KTypeName, ETypeName, DlySumQty, DlySumTotal, PayMoney, Deleted) VALUES
+ ('BN1', 'XS-2026-0001', '11', '11', '销售单', '2026-03-05', 'B01', 'Shop One', 'K01', 'Main store', 'Li', 3, 120, 100, 0),
+ ('BN2', 'XS-2026-0002', '11', '11', '销售单', '2026-03-06', 'B02', 'Shop Two', 'K01', 'Main store', 'Li', 2, 60, 0, 0),
+ ('BN3', 'JH-2026-0001', '34', '34', '进货单', '2026-03-02', 'B01', 'Shop One', 'K01', 'Main store', 'Li', 10, 200, 50, 0);
 INSERT INTO Belrator_Billindex_List (BillNumberID, DetailRowID, PTypeID_, PTypeUserCode, PTypeName, BillQTY, BillPrice, BillTotal) VALUES
- ('BN1', 1, '00001', 'P001', 'Green tea 250g', 2, 40, 80),
- ('BN1', 2, '00002', 'P002', 'Black tea 500g', 1, 40, 40),
- ('BN2', 1, '00002', 'P002', 'Black tea 500g', 2, 30, 60);
+ ('BN1', 1, '00001', 'P001', '可口可乐500ml', 2, 40, 80),
+ ('BN1', 2, '00002', 'P002', '康师傅红烧牛肉面', 1, 40, 40),
+ ('BN2', 1, '00002', 'P002', '康师傅红烧牛肉面', 2, 30, 60);
 INSERT INTO Belrator_ManageNotice (NoticeID_, NoticeTitle, Content, NoticeTime, EmployeeName, Priority, ReciveID) VALUES
  ('N1', 'Stock check on Friday', 'All stores count stock on Friday.', '2026-03-01', 'Wang', '1', ''),
  ('N2', 'Price change', 'New prices for tea from April.', '2026-03-02', 'Wang', '2', 'C9');

@@ -36,7 +36,7 @@ namespace EVTAVIA
 
         string GetReceivableListReportP(string userId, string userName, string depId, string startDate, string endDate, string sktIds, string customerIds, string buyerIds, string remarkHeadId, string approverStatus, string salesManIds)
         {
-            return JsonConvert.SerializeObject(FinanceQueries.BillList("Sale", customerIds, startDate, endDate));
+            return JsonConvert.SerializeObject(FinanceQueries.BillList("11", customerIds, startDate, endDate));
         }
 
         string GetReceivableListReportPfl(string userId, string userName, string depId, string startDate, string endDate, string sktIds, string customerIds, string buyerIds, string remarkHeadId, string approverStatus, string salesManIds)
@@ -46,7 +46,7 @@ namespace EVTAVIA
 
         string GetPayableListReportP(string userId, string userName, string depId, string startDate, string endDate, string sktIds, string customerIds, string buyerIds, string remarkHeadId, string approverStatus, string salesManIds)
         {
-            return JsonConvert.SerializeObject(FinanceQueries.BillList("Buy", customerIds, startDate, endDate));
+            return JsonConvert.SerializeObject(FinanceQueries.BillList("34", customerIds, startDate, endDate));
         }
 
         string GetPayableListReportPfz(string userId, string userName, string depId, string startDate, string endDate, string sktIds, string customerIds, string buyerIds, string remarkHeadId, string approverStatus, string salesManIds)

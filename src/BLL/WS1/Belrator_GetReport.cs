@@ -22,12 +22,12 @@ namespace EVTAVIA.BLL.Interface
                 "@ktype", V(storeNo), "@name", V(cName));
         }
 
-        /// <summary>Sales per goods from the app's sale bills of the customer (BTypeID_).</summary>
+        /// <summary>Sales per goods from the app's sale bills (BillTypeID '11') of the customer (BTypeID_).</summary>
         public static DataTable GetSaleTotalReport(string cCode, string cCodeKh, string storeNo, string cName)
         {
             return WsDb.Query("SELECT l.PTypeID_ AS PTypeID, l.PTypeUserCode, l.PTypeName, SUM(l.BillQTY) AS Qty, SUM(l.BillTotal) AS Total" +
                 " FROM Belrator_Billindex_List l JOIN Belrator_BillIndex b ON b.BillNumberID = l.BillNumberID" +
-                " WHERE IFNULL(b.Deleted, 0) = 0 AND (@btype = '' OR b.BTypeID_ = @btype) AND (@ktype = '' OR b.KTypeID_ = @ktype)" +
+                " WHERE IFNULL(b.Deleted, 0) = 0 AND b.BillTypeID = '11' AND (@btype = '' OR b.BTypeID_ = @btype) AND (@ktype = '' OR b.KTypeID_ = @ktype)" +
                 " AND (@name = '' OR l.PTypeName LIKE CONCAT('%', @name, '%'))" +
                 " GROUP BY l.PTypeID_, l.PTypeUserCode, l.PTypeName ORDER BY l.PTypeUserCode",
                 "@btype", V(cCodeKh), "@ktype", V(storeNo), "@name", V(cName));

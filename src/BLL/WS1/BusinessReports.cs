@@ -56,7 +56,7 @@ namespace EVTAVIA.BLL
         public RowList GetReportDataBusinessInReport(string appId, int page, int rowSum, string accountId, string searchType, string userId, string sortType, int startNum, int endNum, string beginDate, string endDate, string beginTime, string endTime, string billType, string accountIdSource, string isAll, string keyword, string billNumber, string sourceBillNumber, string customerId, string sortColName, string sortType2)
         {
             return WsDb.Rows(WsDb.Query("SELECT BillNumberID, BillCode, BillType, BillName, BillDate, BTypeID_, BTypeName, KTypeName, ETypeName, DlySumQty, DlySumTotal, PayMoney, State, Comment FROM Belrator_BillIndex" +
-                " WHERE IFNULL(Deleted, 0) = 0 AND (@type = '' OR BillType = @type) AND (@begin = '' OR BillDate >= @begin) AND (@end = '' OR BillDate <= @end)" +
+                " WHERE IFNULL(Deleted, 0) = 0 AND (@type = '' OR BillTypeID = @type) AND (@begin = '' OR BillDate >= @begin) AND (@end = '' OR BillDate <= @end)" +
                 " AND (@code = '' OR BillCode LIKE CONCAT('%', @code, '%')) AND (@cust = '' OR BTypeID_ = @cust)" +
                 " AND (@key = '' OR BillCode LIKE CONCAT('%', @key, '%') OR BTypeName LIKE CONCAT('%', @key, '%') OR Comment LIKE CONCAT('%', @key, '%'))" +
                 " ORDER BY BillDate DESC, BillCode DESC LIMIT @skip, @take",
@@ -69,7 +69,7 @@ namespace EVTAVIA.BLL
     {
         public RowList GetReportDataBusinessBillReport(string appId, int page, int rowSum, string accountId, string billId, string billType, string accountId2)
         {
-            return WsDb.Rows(WsDb.Query("SELECT * FROM Belrator_BillIndex WHERE BillNumberID = @id AND (@type = '' OR BillType = @type)", "@id", billId ?? "", "@type", billType ?? ""));
+            return WsDb.Rows(WsDb.Query("SELECT * FROM Belrator_BillIndex WHERE BillNumberID = @id AND (@type = '' OR BillTypeID = @type)", "@id", billId ?? "", "@type", billType ?? ""));
         }
     }
 

@@ -6,8 +6,8 @@ using Newtonsoft.Json;
 namespace BLL
 {
     /// <summary>Report queries of AndroidWebSevice.3.asmx.cs. Id lists are comma separated; an empty list or
-    /// date leaves that filter out. Receivables are the app's sale bills (BillType 'Sale'), payables its
-    /// purchase bills (BillType 'Buy'): total, paid (PayMoney) and still due.</summary>
+    /// date leaves that filter out. Receivables are the app's sale bills (BillTypeID '11'), payables its
+    /// purchase bills (BillTypeID '34'), as Belrator_BillName names them: total, paid (PayMoney) and still due.</summary>
     internal static class FinanceQueries
     {
         public static string Ids(string ids)
@@ -27,7 +27,7 @@ namespace BLL
         public static DataTable BillList(string billType, string customerIds, string begin, string end)
         {
             return WsDb.Query("SELECT BillCode, BillDate, BTypeID_, BTypeName, ETypeName, DlySumTotal AS Total, IFNULL(PayMoney, 0) AS Paid, DlySumTotal - IFNULL(PayMoney, 0) AS Due, Comment" +
-                " FROM Belrator_BillIndex WHERE IFNULL(Deleted, 0) = 0 AND BillType = @type" +
+                " FROM Belrator_BillIndex WHERE IFNULL(Deleted, 0) = 0 AND BillTypeID = @type" +
                 " AND (@cust = '' OR FIND_IN_SET(BTypeID_, @cust) > 0) AND (@begin = '' OR BillDate >= @begin) AND (@end = '' OR BillDate <= @end)" +
                 " ORDER BY BillDate, BillCode",
                 "@type", billType, "@cust", Ids(customerIds), "@begin", begin ?? "", "@end", end ?? "");

@@ -14,13 +14,13 @@ namespace Model
 
 namespace BLL
 {
-    /// <summary>Sale statistics over the app's sale bills (Belrator_BillIndex BillType 'Sale' with their
+    /// <summary>Sale statistics over the app's sale bills (Belrator_BillIndex BillTypeID '11', as Belrator_BillName names them, with their
     /// Belrator_Billindex_List rows) and the bank ledger (bills paid through an account, PayATypeID_).
     /// Empty filters are left out; pages start at 1.</summary>
     public class SaleQueries
     {
         const string SaleFrom = " FROM Belrator_Billindex_List l JOIN Belrator_BillIndex b ON b.BillNumberID = l.BillNumberID" +
-            " WHERE IFNULL(b.Deleted, 0) = 0 AND b.BillType = 'Sale'" +
+            " WHERE IFNULL(b.Deleted, 0) = 0 AND b.BillTypeID = '11'" +
             " AND (@ktype = '' OR b.KTypeID_ = @ktype) AND (@etype = '' OR b.ETypeID_ = @etype) AND (@btype = '' OR b.BTypeID_ = @btype)" +
             " AND (@begin = '' OR b.BillDate >= @begin) AND (@end = '' OR b.BillDate <= @end)";
 
@@ -46,7 +46,7 @@ namespace BLL
         {
             int page = Num(pageIndex, 1), size = Num(pageSize, 20);
             return WsDb.Query("SELECT BillDate, BillCode, BillName, BTypeName, PayATypeID_ AS ATypeID," +
-                " CASE WHEN BillType = 'Buy' THEN 0 ELSE IFNULL(PayMoney, 0) END AS InMoney, CASE WHEN BillType = 'Buy' THEN IFNULL(PayMoney, 0) ELSE 0 END AS OutMoney" +
+                " CASE WHEN BillTypeID = '34' THEN 0 ELSE IFNULL(PayMoney, 0) END AS InMoney, CASE WHEN BillTypeID = '34' THEN IFNULL(PayMoney, 0) ELSE 0 END AS OutMoney" +
                 " FROM Belrator_BillIndex WHERE IFNULL(Deleted, 0) = 0 AND IFNULL(PayMoney, 0) <> 0 AND (@a = '' OR PayATypeID_ = @a) AND (@b = '' OR BTypeID_ = @b)" +
                 " AND (@begin = '' OR BillDate >= @begin) AND (@end = '' OR BillDate <= @end) ORDER BY BillDate, BillCode LIMIT @skip, @take",
                 "@a", aTypeId ?? "", "@b", btypeId ?? "", "@begin", begin ?? "", "@end", end ?? "", "@skip", (page - 1) * size, "@take", size);
