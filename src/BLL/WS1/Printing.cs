@@ -129,10 +129,10 @@ namespace EVTAVIA.BLL.Interface
             return Convert.ToInt32(WsDb.Scalar("SELECT COUNT(*) FROM WS_MaterialIn WHERE PackageId = @p AND ManufactureTime = @t", "@p", packageId ?? "", "@t", manufactureTime ?? "")) > 0 ? 2 : 1;
         }
 
-        /// <summary>2 when the finished-goods stack (store 7000) already holds the package, else 1.</summary>
+        /// <summary>2 when the finished-goods stack (store 7000) already holds the package (its registration, WS_MaterialForward), else 1.</summary>
         public int Exists7000(string packageId, string manufactureTime, string iCode)
         {
-            return Convert.ToInt32(WsDb.Scalar("SELECT COUNT(*) FROM WS_MaterialIn WHERE PackageId = @p AND ManufactureTime = @t AND ICode = @i AND StorageLocation = '7000'",
+            return Convert.ToInt32(WsDb.Scalar("SELECT COUNT(*) FROM WS_MaterialForward WHERE PackageId = @p AND ManufactureTime = @t AND ICode = @i AND StorageLocation = '7000'",
                 "@p", packageId ?? "", "@t", manufactureTime ?? "", "@i", iCode ?? "")) > 0 ? 2 : 1;
         }
 
