@@ -31,11 +31,12 @@ namespace BLL.Interface
                 "@cls", ptypeClass ?? "", "@days", days));
         }
 
-        /// <summary>One goods picture: the file ~/OMSFile/{AttachType}/{fileName}.{fileType}, else the stored picture of goods fileName; Base64.</summary>
+        /// <summary>One goods picture: the file ~/OMSFile/{AttachType}/{fileName}.{fileType} (AttachType a folder inside ~/OMSFile), else the stored picture of goods fileName; Base64.</summary>
         public string GetPTypeImage(string fileName, string fileType, string realName, string attachType)
         {
             string name = Path.GetFileName((fileName ?? "") + (string.IsNullOrEmpty(fileType) ? "" : "." + fileType.TrimStart('.')));
-            string file = HttpContext.Current.Server.MapPath("~/OMSFile/" + Path.GetFileName(attachType ?? "") + "/" + name);
+            string folder = Path.GetFileName(attachType ?? "");
+            string file = HttpContext.Current.Server.MapPath("~/OMSFile/" + (folder == ".." ? "" : folder) + "/" + name);
             if (name.Length > 0 && File.Exists(file))
                 return Convert.ToBase64String(File.ReadAllBytes(file));
             object image = WsDb.Scalar("SELECT Image FROM Belrator_PtypeImage WHERE PtypeID_ = @id ORDER BY Nub DESC LIMIT 1", "@id", fileName ?? "");
