@@ -103,7 +103,7 @@ namespace BLL.Interface
     {
         public void 审核(string uid, string psn, string ztid, string posid, string reasonId, string table, string billCode, string checkDate, string checkRemark)
         {
-            WsDb.Execute("UPDATE Belrator_BillIndex SET State = 1 WHERE BillCode = @code", "@code", billCode ?? "");
+            if (WsDb.Execute("UPDATE Belrator_BillIndex SET State = 1 WHERE BillCode = @code", "@code", billCode ?? "") == 0) return;
             WsDb.Execute("INSERT INTO WS_BillAudit (TableName, BillCode, ZTID, POSID, Auditor, AuditDate, Reason, CheckDate, CheckRemark) VALUES (@t, @code, @zt, @pos, @uid, NOW(), @reason, @cdate, @remark)",
                 "@t", table ?? "", "@code", billCode ?? "", "@zt", ztid ?? "", "@pos", posid ?? "", "@uid", uid ?? "", "@reason", reasonId ?? "", "@cdate", checkDate ?? "", "@remark", checkRemark ?? "");
         }
