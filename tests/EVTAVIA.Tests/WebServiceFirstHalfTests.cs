@@ -1,8 +1,10 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Net.Http;
 using System.Xml.Linq;
 using Newtonsoft.Json.Linq;
+using SqlServerStandIn;
 using Xunit;
 
 namespace EVTAVIA.Tests
@@ -29,12 +31,39 @@ namespace EVTAVIA.Tests
 
         static string Unique() { return Guid.NewGuid().ToString("N").Substring(0, 10); }
 
+        /// <summary>Runs SQL on the site's database (evtavia); args are name/value pairs. Gives the first value.</summary>
+        static object Sql(string sql, params object[] args)
+        {
+            using (var cn = StandInConnection.ForDatabase("evtavia"))
+            {
+                cn.Open();
+                var cmd = cn.CreateCommand();
+                cmd.CommandText = sql;
+                for (int i = 0; i + 1 < args.Length; i += 2)
+                {
+                    var p = cmd.CreateParameter();
+                    p.ParameterName = (string)args[i];
+                    p.Value = args[i + 1];
+                    cmd.Parameters.Add(p);
+                }
+                return cmd.ExecuteScalar();
+            }
+        }
+
+        /// <summary>The site's root folder (the one ./run serves), found above the test's folder.</summary>
+        static string SiteRoot()
+        {
+            var dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!File.Exists(Path.Combine(dir.FullName, "AndroidWebSevice.asmx"))) dir = dir.Parent;
+            return dir.FullName;
+        }
+
         // AndroidWebSevice.cs
 
         [Fact]
         public void GetStockARTotalReport_SumsStockPerGoods()
         {
-            var rows = Rows("GetStockARTotalReport", "{\"UserType\":\"1\",\"C_NAME\":\"Green tea\"}");
+            var rows = Rows("GetStockARTotalReport", "{\"UserType\":\"1\",\"C_NAME\":\"可口可乐\"}");
             var row = rows.Single();
             Assert.Equal(15m, (decimal)row["Qty"]);
             Assert.Equal(187.5m, (decimal)row["Total"]);
@@ -52,6 +81,32 @@ namespace EVTAVIA.Tests
             var rows = Rows("GetSaleTotalReport", "{\"UserType\":\"1\",\"C_CODE_KH\":\"B01\"}");
             Assert.Equal(2, rows.Count);
             Assert.Equal(80m, (decimal)rows.Single(r => (string)r["PTypeID"] == "00001")["Total"]);
+        }
+
+        /// <summary>Stores a bill with one line as the second half stores them: BillType = BillTypeID as
+        /// Belrator_BillName names them ('11' sale, '34' purchase), posted (State 1).</summary>
+        static void StoreBill(string id, string typeId, string billName, string customer, decimal qty, decimal price)
+        {
+            Sql("INSERT INTO Belrator_Billindex (BillNumberID, STypeID_, LoginID, BillDate, BillType, BillTypeID, BillName, BillCode, BTypeID_, BTypeName, KTypeID_, KTypeName, ETypeID_, DlySumQty, DlySumTotal, Deleted, State, BillGuid)" +
+                " VALUES (@id, '0001', '1', '2024-07-01', @t, @t, @name, @id, @c, @c, 'K001', '总仓', '1', @q, @q * @p, 0, 1, @id)",
+                "@id", id, "@t", typeId, "@name", billName, "@c", customer, "@q", qty, "@p", price);
+            Sql("INSERT INTO Belrator_Billindex_List (BillNumberID, DetailRowID, STypeID_, PTypeID_, PTypeUserCode, PTypeName, KTypeID_, BillQTY, BillPrice, BillTotal)" +
+                " VALUES (@id, 1, '0001', '00001', 'P001', '可口可乐500ml', 'K001', @q, @p, @q * @p)", "@id", id, "@q", qty, "@p", price);
+        }
+
+        [Fact]
+        public void SaleAndPayableReports_ReadTheBillsAsBothHalvesCodeThem()
+        {
+            string customer = "T" + Unique();
+            StoreBill("XS" + customer, "11", "销售单", customer, 7, 3);
+            StoreBill("JH" + customer, "34", "进货单", customer, 5, 40);
+            var sales = Rows("GetSaleTotalReport", "{\"UserType\":\"1\",\"C_CODE_KH\":\"" + customer + "\"}");
+            Assert.Equal(7m, (decimal)sales.Single()["Qty"]);
+            Assert.Equal(21m, (decimal)sales.Single()["Total"]);
+            Assert.Equal("XS" + customer, (string)Rows("GetReceivableListReport", "{\"UserID\":\"E01\",\"UserName\":\"Li\",\"SelectCustomerIDs\":\"" + customer + "\"}").Single()["BillCode"]);
+            Assert.Equal("JH" + customer, (string)Rows("GetPayableListReport", "{\"UserID\":\"E01\",\"UserName\":\"Li\",\"SelectCustomerIDs\":\"" + customer + "\"}").Single()["BillCode"]);
+            // the starting purchase of 5200 from supplier S001 is no sale
+            Assert.Empty(Rows("GetSaleTotalReport", "{\"UserType\":\"1\",\"C_CODE_KH\":\"S001\"}"));
         }
 
         [Fact]
@@ -257,19 +312,20 @@ namespace EVTAVIA.Tests
         [Fact]
         public void GetReceivableListReportfz_FiltersByDate()
         {
-            Assert.Empty(Rows("GetReceivableListReportfz", "{\"UserID\":\"E01\",\"UserName\":\"Li\",\"SelectStartDate\":\"2026-04-01\"}"));
+            var rows = Rows("GetReceivableListReportfz", "{\"UserID\":\"E01\",\"UserName\":\"Li\",\"SelectStartDate\":\"2026-03-06\",\"SelectEndDate\":\"2026-03-06\"}");
+            Assert.Equal("XS-2026-0002", (string)rows.Single()["BillCode"]);
         }
 
         [Fact]
         public void GetPayableListReport_GivesPurchaseBills()
         {
-            Assert.Equal(150m, (decimal)Rows("GetPayableListReport", "{\"UserID\":\"E01\",\"UserName\":\"Li\"}").Single()["Due"]);
+            Assert.Equal(150m, (decimal)Rows("GetPayableListReport", "{\"UserID\":\"E01\",\"UserName\":\"Li\",\"SelectCustomerIDs\":\"B01\"}").Single()["Due"]);
         }
 
         [Fact]
         public void GetPayableListReportfz_GivesPurchaseBills()
         {
-            Assert.Equal("JH-2026-0001", (string)Rows("GetPayableListReportfz", "{\"UserID\":\"E01\",\"UserName\":\"Li\"}").Single()["BillCode"]);
+            Assert.Equal("JH-2026-0001", (string)Rows("GetPayableListReportfz", "{\"UserID\":\"E01\",\"UserName\":\"Li\",\"SelectCustomerIDs\":\"B01\"}").Single()["BillCode"]);
         }
 
         [Fact]
@@ -309,8 +365,26 @@ namespace EVTAVIA.Tests
         }
 
         [Fact]
-        public void GetImages_GivesNoPictureForUnknownGoods()
+        public void GetPTypeImage_GivesTheFileOfTheFolderInsideOMSFile()
         {
+            string folder = "T" + Unique();
+            Directory.CreateDirectory(Path.Combine(SiteRoot(), "OMSFile", folder));
+            File.WriteAllBytes(Path.Combine(SiteRoot(), "OMSFile", folder, "00001.jpg"), new byte[] { 1, 2, 3 });
+            Assert.Equal("AQID", (string)JToken.Parse(Call("GetPTypeImage", "{\"data\":{\"fileName\":\"00001\",\"fileType\":\"jpg\",\"AttachType\":\"" + folder + "\"}}")));
+        }
+
+        [Fact]
+        public void GetPTypeImage_ReadsNoFileOutsideOMSFile()
+        {
+            Assert.Equal("", (string)JToken.Parse(Call("GetPTypeImage", "{\"data\":{\"fileName\":\"Web\",\"fileType\":\"config\",\"AttachType\":\"..\"}}")));
+        }
+
+        [Fact]
+        public void GetImages_GivesTheGoodsPicturesInTheirOrder()
+        {
+            string goods = "G" + Unique();
+            Sql("INSERT INTO Belrator_PtypeImage (PtypeID_, NubCount, Image) VALUES (@g, '1', @a), (@g, '2', @b)", "@g", goods, "@a", new byte[] { 1 }, "@b", new byte[] { 2, 2 });
+            Assert.Equal(new[] { "AQ==", "AgI=" }, Rows("GetImages", "{\"data\":{\"KeyId\":\"" + goods + "\"}}").Select(i => (string)i).ToArray());
             Assert.Empty(Rows("GetImages", "{\"data\":{\"KeyId\":\"nothing\"}}"));
         }
 
@@ -342,7 +416,7 @@ namespace EVTAVIA.Tests
         [Fact]
         public void GetRecommended_GivesRecommendedGoods()
         {
-            Assert.Equal("Black tea 500g", (string)Rows("GetRecommended", "{\"UID\":\"u1\"}").Single()["FullName"]);
+            Assert.Equal("康师傅红烧牛肉面", (string)Rows("GetRecommended", "{\"UID\":\"u1\"}").Single()["FullName"]);
         }
 
         [Fact]
@@ -372,6 +446,15 @@ namespace EVTAVIA.Tests
             Assert.Empty(Rows("GetAndits", bill + "}"));
         }
 
+        [Fact]
+        public void BillAudit_RecordsNothingForABillThatDoesNotExist()
+        {
+            string bill = "{\"UID\":\"auditor\",\"审核表名\":\"K" + Unique() + "\",\"单据编号\":\"NO-" + Unique() + "\"";
+            Assert.Equal("此单据已审核", Call("GetReview", bill + "}"));
+            Assert.Empty(Rows("GetAndits", bill + "}"));
+            Assert.Empty(Rows("GetBillDateorPerson", bill + "}"));
+        }
+
         // AndroidWebSevice.4.asmx.cs
 
         [Fact]
@@ -399,7 +482,7 @@ namespace EVTAVIA.Tests
         public void GetBTypeSaleReport_SumsPerCustomer()
         {
             var rows = Rows("GetBTypeSaleReport", "{\"UserName\":\"Li\",\"PageIndex\":\"1\",\"PropertyA\":\"\",\"PageSize\":\"1\"}");
-            Assert.Equal("B01", (string)rows.Single()["BTypeID_"]);
+            Assert.Equal("C001", (string)rows.Single()["BTypeID_"]);
         }
 
         [Fact]
@@ -412,7 +495,7 @@ namespace EVTAVIA.Tests
         [Fact]
         public void GetStockSaleReport_SumsPerWarehouse()
         {
-            Assert.Equal(180m, (decimal)Rows("GetStockSaleReport", "{\"UserName\":\"Li\",\"PageIndex\":\"1\",\"BeginTime\":\"\"}").Single()["Total"]);
+            Assert.Equal(180m, (decimal)Rows("GetStockSaleReport", "{\"UserName\":\"Li\",\"PageIndex\":\"1\",\"BeginTime\":\"\"}").Single(r => (string)r["KTypeID_"] == "K01")["Total"]);
         }
 
         [Fact]
@@ -429,11 +512,18 @@ namespace EVTAVIA.Tests
 
         // AndroidWebSevice.5.asmx.cs
 
+        static string StoredPage(string appId, int page)
+        {
+            return (string)Sql("SELECT Data FROM WS_WltDatabaseUpload WHERE AppID = @a AND Page = @p", "@a", appId, "@p", page);
+        }
+
         [Fact]
         public void UpdateWltDatabase_StoresThePage()
         {
-            var answer = Rows("UpdateWltDatabase", "{\"AppID\":\"APP" + Unique() + "\",\"Page\":1,\"DataTable\":\"[]\"}");
+            string app = "APP" + Unique();
+            var answer = Rows("UpdateWltDatabase", "{\"AppID\":\"" + app + "\",\"Page\":1,\"DataTable\":\"[1]\"}");
             Assert.Equal("", (string)answer.Single()["error"]);
+            Assert.Equal("[1]", StoredPage(app, 1));
         }
 
         [Fact]
@@ -451,13 +541,15 @@ namespace EVTAVIA.Tests
         [Fact]
         public void UpdateWltPicDatabase_StoresThePage()
         {
-            Assert.Equal("", (string)Rows("UpdateWltPicDatabase", "{\"AppID\":\"PIC" + Unique() + "\",\"Page\":2,\"DataTable\":\"pics\"}").Single()["error"]);
+            string app = "PIC" + Unique();
+            Assert.Equal("", (string)Rows("UpdateWltPicDatabase", "{\"AppID\":\"" + app + "\",\"Page\":2,\"DataTable\":\"pics\"}").Single()["error"]);
+            Assert.Equal("pics", StoredPage(app, 2));
         }
 
         [Fact]
         public void GetBusinessInReport_ListsTheBillsOfAType()
         {
-            var rows = Rows("GetBusinessInReport", "{\"AppID\":\"APP1\",\"Page\":1,\"RowSum\":10,\"Data\":{\"Data\":{\"BillType\":\"Buy\"}}}");
+            var rows = Rows("GetBusinessInReport", "{\"AppID\":\"APP1\",\"Page\":1,\"RowSum\":10,\"Data\":{\"Data\":{\"BillType\":\"34\",\"CostomerID\":\"B01\"}}}");
             Assert.Equal("JH-2026-0001", (string)rows.Single()["BillCode"]);
         }
 
@@ -579,7 +671,7 @@ namespace EVTAVIA.Tests
             "Label Reel_Num|DateTime BARCODE|Barcode_number State|EQUIPMENT PrintingPersonnel|REELSEQUENCENUMBER|Reel_Num REELSEQUENCENUMBER_H PureWeight|" +
             "ZMATERIALNUMBER Barcode|BACHNUMBERS_Small|EQUIPMENT_CN").Split('|');
 
-        static string PrintRequest(int seria, string labelNo, string packageId)
+        static string PrintRequest(int seria, string labelNo, string packageId, string store = "6000")
         {
             var parameters = new JArray();
             foreach (string names in PrintParameterNames)
@@ -589,7 +681,7 @@ namespace EVTAVIA.Tests
                     values[name] = name == "Reel" ? "2" : name == "Reel_Num" ? "3" : name == "REELSEQUENCENUMBER" ? "1" : name == "ReelNumber" ? "S12" : name + "-v";
                 parameters.Add(new JObject { ["Values"] = new JArray(values) });
             }
-            var package = new JObject { ["PackageId"] = packageId, ["ManufactureTime"] = "2026-03-01", ["StorageLocation"] = "6000", ["ICode"] = "I1", ["BarCode"] = "BC1" };
+            var package = new JObject { ["PackageId"] = packageId, ["ManufactureTime"] = "2026-03-01", ["StorageLocation"] = store, ["ICode"] = "I1", ["BarCode"] = "BC1" };
             foreach (string name in "WorkOrderId WorkCenter BatchNumber StoreManagePerson StoreKeeper PackageType PackageGrossWeight PackageNetWeight PackageMiniNumber S_RCode ECatalogueCode CustomerOrderCode Spec Grade PackagePrinterPerson".Split(' '))
                 package[name] = name + "-v";
             parameters.Add(new JObject { ["Values"] = new JArray(package) });
@@ -600,18 +692,40 @@ namespace EVTAVIA.Tests
             }.ToString();
         }
 
+        static int Count(string sql, params object[] args) { return Convert.ToInt32(Sql(sql, args)); }
+
         [Fact]
         public void UpLoadPrintBelratorBillServer_StoresAndExportsTheLabel()
         {
-            Assert.Equal("200", (string)Rows("UpLoadPrintBelratorBillServer", PrintRequest(1, "L" + Unique(), "PK" + Unique())).Single()["Code"]);
+            string label = "L" + Unique(), package = "PK" + Unique();
+            Assert.Equal("200", (string)Rows("UpLoadPrintBelratorBillServer", PrintRequest(1, label, package)).Single()["Code"]);
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM WS_PrintLabel WHERE Code LIKE CONCAT('%', @l, '%') AND Printed = 1", "@l", label));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM WS_PrintDS WHERE Code LIKE CONCAT('%', @l, '%') AND Printed = 1", "@l", label));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM WS_MaterialIn WHERE PackageId = @p AND StorageLocation = '6000'", "@p", package));
+            var export = Directory.GetFiles(Path.Combine(SiteRoot(), "OMSFile", "Print"), "P_11_3_*.json").Select(f => JObject.Parse(File.ReadAllText(f)))
+                .Single(j => j["Label"].Any(l => ((string)l["Code"]).Contains(label)));
+            Assert.Equal("P_11_3", (string)export["RDLC"]);
+            Assert.Equal("ODAT-v", (string)export["Data"].Single()["ODAT"]);
+        }
+
+        [Fact]
+        public void UpLoadPrintBelratorBillServer_RegistersAFinishedGoodsPackageOfStore7000Once()
+        {
+            string package = "PK" + Unique();
+            Assert.Equal("200", (string)Rows("UpLoadPrintBelratorBillServer", PrintRequest(1, "L" + Unique(), package, "7000")).Single()["Code"]);
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM WS_MaterialForward WHERE PackageId = @p AND StorageLocation = '7000'", "@p", package));
+            Assert.Equal("471", (string)Rows("UpLoadPrintBelratorBillServer", PrintRequest(1, "L" + Unique(), package, "7000")).Single()["Code"]);
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM WS_MaterialForward WHERE PackageId = @p", "@p", package));
         }
 
         [Fact]
         public void UpLoadPrintBelratorBillServer_AnswersTheSameForALabelPrintedBefore()
         {
-            string request = PrintRequest(1, "L" + Unique(), "PK" + Unique());
+            string label = "L" + Unique();
+            string request = PrintRequest(1, label, "PK" + Unique());
             Call("UpLoadPrintBelratorBillServer", request);
             Assert.Equal("200", (string)Rows("UpLoadPrintBelratorBillServer", request).Single()["Code"]);
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM WS_PrintLabel WHERE Code LIKE CONCAT('%', @l, '%')", "@l", label));
         }
 
         [Fact]

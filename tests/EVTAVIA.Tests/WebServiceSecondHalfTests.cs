@@ -72,7 +72,7 @@ namespace EVTAVIA.Tests
         [InlineData("GetBillTypeList", "{\"UserID\":\"1\",\"CustomerType\":\"2\"}", "\"BillName\":\"进货单\"")]
         [InlineData("GetSTypeList", "{\"UserID\":\"1\"}", "\"FullName\":\"上海总部\"")]
         [InlineData("GetUserInfoList", "{\"OpenID\":\"oWx-1001\"}", "\"LoginID\":\"1001\"")]
-        [InlineData("GetReportDaySumMary", "{\"UserID\":\"1\"}", "[")]
+        [InlineData("GetReportDaySumMary", "{\"UserID\":\"1\"}", "[{\"BillName\":\"销售单\",\"BillCount\":1,\"Qty\":6.0")]
         [InlineData("GetReportPower", "{\"UserID\":\"1\",\"UserTypeKind\":\"1\"}", "\"LimitName\":\"进货单\"")]
         [InlineData("GetReportALLPower", "{\"UserID\":\"1\",\"UserTypeKind\":\"2\"}", "\"LimitName\":\"客户拜访\"")]
         [InlineData("GetPTypeInfoList", "{\"UserID\":\"1\",\"Pageindex\":\"1\",\"Pagesize\":\"5\",\"InputCode\":\"6901234567002\"}", "{\"Total\":1,\"Rows\":[{\"TypeID_\":\"00002\"")]
@@ -113,11 +113,12 @@ namespace EVTAVIA.Tests
         public void AddressChangeIsHandedInAndItsPhotosListed()
         {
             string code = "T" + NewCode();
-            Assert.Equal("1", Value("AddNewBtype", "{\"ImageFlag_BusinessLicense\":\"\",\"ImageFlag_ShopHead\":\"\",\"ImageFlag_ShopDisplay\":\"\",\"code\":\"" + code + "\",\"name\":\"搬迁客户\",\"address\":\"旧址1号\"}"));
+            string png = "iVBORw0KGgoAAAANSUhEUgAAAAIAAAACCAIAAAD91JpzAAAAEElEQVR4nGM4kWIERAwQCgAorgV5QuEn7gAAAABJRU5ErkJggg==";
+            Assert.Equal("1", Value("AddNewBtype", "{\"ImageFlag_BusinessLicense\":\"\",\"ImageFlag_ShopHead\":\"" + png + "\",\"ImageFlag_ShopDisplay\":\"\",\"code\":\"" + code + "\",\"name\":\"搬迁客户\",\"address\":\"旧址1号\"}"));
             Assert.Equal("true", Value("UploadBtypeAddress", "{\"image1\":\"\",\"image2\":\"\",\"image3\":\"\",\"btype_cd\":\"" + code + "\",\"usercode\":\"1001\",\"btype_name\":\"搬迁客户\",\"addr\":\"新址2号\"}"));
             Assert.Contains("\"ErrorCode\":0", Value("FZUploadBtypeAddress", "{\"btype_cd\":\"" + code + "\",\"tar_addr\":\"新址3号\",\"line_code\":\"L1\"}"));
             Assert.Contains("\"ErrorCode\":1", Value("FZUploadBtypeAddress", "{\"btype_cd\":\"NOSUCH\",\"tar_addr\":\"x\"}"));
-            Assert.Equal("[]", Value("LookBtypeImage", "{\"btype_cd\":\"" + code + "\",\"type\":\"2\"}"));
+            Assert.Matches("^\\[\"[0-9a-f]{32}\\.jpg\"\\]$", Value("LookBtypeImage", "{\"btype_cd\":\"" + code + "\",\"type\":\"2\"}"));
         }
 
         [Fact]
