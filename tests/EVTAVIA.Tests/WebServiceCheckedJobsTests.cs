@@ -297,7 +297,7 @@ namespace EVTAVIA.Tests
         {
             var bll = new global::EVTAVIA.BLL.Interface.GetPtypeInfoBLL();
             var goods = bll.GetPtypeGroup("", "", "", 100, 1, "0");
-            Assert.Equal("box", goods.Single(r => (string)r["UserCode"] == "P001")["Unit1"]);
+            Assert.Equal("瓶", goods.Single(r => (string)r["UserCode"] == "P001")["Unit1"]);
             Assert.Single(bll.GetPtypeGroup("", "", "", 1, 2, "0"));
             Assert.DoesNotContain(bll.GetPtypeGroup("", "", "", 100, 1, "1"), r => (string)r["UserCode"] == "P001");
         }
@@ -334,10 +334,10 @@ namespace EVTAVIA.Tests
         public void FZStockAreaDetail_PagesTheBatches()
         {
             var bll = new global::EVTAVIA.BLL.Interface.GetFZStockReport();
-            var rows = bll.GetFZStockAreaDetailReport("U1", "", "", "", "", "", "Green tea", "", "", 2, 10, 1);
+            var rows = bll.GetFZStockAreaDetailReport("U1", "", "", "", "", "", "可口可乐", "", "", 2, 10, 1);
             Assert.Equal(new[] { "B2026-01", "B2026-02" }, rows.Select(r => (string)r["GoodsNumber"]));
             Assert.Equal(7m, Dec(rows[0]["AvailableQty"]));
-            Assert.Equal("B2026-02", Assert.Single(bll.GetFZStockAreaDetailReport("U1", "", "", "", "", "", "Green tea", "", "", 2, 1, 2))["GoodsNumber"]);
+            Assert.Equal("B2026-02", Assert.Single(bll.GetFZStockAreaDetailReport("U1", "", "", "", "", "", "可口可乐", "", "", 2, 1, 2))["GoodsNumber"]);
         }
 
         [Fact]
@@ -381,7 +381,7 @@ namespace EVTAVIA.Tests
         [Fact]
         public void FZSearchFZGetBillCourse_ListsTheBillsOfTheType()
         {
-            var rows = new global::EVTAVIA.BLL.GetSaleDetailReport().GetReportDataSaleDetailReportFZSearchFZGetBillCourse("APP1", 1, 10, "", "", "", 0, 0, "2026-03-01", "2026-03-31", "", "", "Buy", "", "", "", "", "", "", "", "", "", "", "", "", "", "");
+            var rows = new global::EVTAVIA.BLL.GetSaleDetailReport().GetReportDataSaleDetailReportFZSearchFZGetBillCourse("APP1", 1, 10, "", "", "", 0, 0, "2026-03-01", "2026-03-31", "", "", "34", "", "", "", "", "", "", "", "", "", "", "", "", "", "");
             var bill = Assert.Single(rows);
             Assert.Equal("JH-2026-0001", bill["BillCode"]);
             Assert.Equal(200m, Dec(bill["DlySumTotal"]));
