@@ -17,6 +17,17 @@ namespace EVTAVIA.Tests
     /// </summary>
     public class WebServiceCheckedJobsTests
     {
+        // Under Mono, the first use of System.Web's HttpRuntime in this process (some business classes
+        // touch it) puts in a web configuration system that, outside a site, reads no App.config. Run
+        // that first, then give the process back its own configuration (App.config), whatever test ran before.
+        static WebServiceCheckedJobsTests()
+        {
+            System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(typeof(System.Web.HttpRuntime).TypeHandle);
+            Type client = typeof(System.Configuration.ConfigurationManager).Assembly.GetType("System.Configuration.ClientConfigurationSystem");
+            typeof(System.Configuration.ConfigurationManager).GetField("configSystem", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                .SetValue(null, Activator.CreateInstance(client, true));
+        }
+
         static string NewCode()
         {
             return Guid.NewGuid().ToString("N").Substring(0, 10);

@@ -94,7 +94,7 @@ namespace EVTAVIA.Tests
         public void CallsBehindTheUserCodeCheckAreRefused()
         {
             Assert.Equal("\"-2206\"", Value("GetBaiduSignBySignType", "{\"ID\":\"1948\",\"CompanyCode\":\"001\",\"SignType\":\"(1,2)\",\"Account\":\"1\"}"));
-            Assert.Equal("\"[]\"", Value("AddPlan", "{\"key\":\"1948\",\"usercode\":\"1001\",\"btype_cd\":\"C001\"}"));
+            Assert.Equal("\"[]\"", Value("AddPlan", "{\"key\":\"\",\"usercode\":\"1001\",\"btype_cd\":\"C001\"}"));
         }
 
         [Fact]

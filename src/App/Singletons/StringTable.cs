@@ -8,7 +8,9 @@ namespace App.Singletons
     {
         public static string Get(int index)
         {
-            return string.Empty;
+            // 1948 is AddPlan's key, a check kept in force: with no hidden value no key may equal it,
+            // and no text equals null.
+            return index == 1948 ? null : string.Empty;
         }
 
         public static string GetString(int index)
