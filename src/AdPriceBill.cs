@@ -9,7 +9,7 @@ namespace EVTAVIA
 	using System;
 
 	/// <summary>
-	/// Maps each row of dbo.AdPriceBill. No member is marked IsPrimaryKey, and the class does not
+	/// Maps each row of dbo.AdPriceBill. The class does not
 	/// implement the change-notification interfaces, so LINQ to SQL tracks it by comparing against
 	/// the values it loaded. Every column attribute names its backing field in Storage, so
 	/// materialization writes the fields directly and skips the setters.
@@ -299,8 +299,8 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// Has a getter only. LINQ to SQL still fills the value on load through the _OutFactoryDate
-		/// field named in Storage, but application code cannot assign it through this property.
+		/// LINQ to SQL fills the value on load through the _OutFactoryDate field named in
+		/// Storage, and application code can assign it through this property.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_OutFactoryDate")]	
 		public System.Nullable<System.DateTime> OutFactoryDate
@@ -308,6 +308,13 @@ namespace EVTAVIA
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
@@ -332,10 +339,10 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// Identity column. IsDbGenerated keeps LINQ to SQL from sending a value on insert.
-		/// AutoSync.Always reads the server's value back into _ID after every insert and update,
+		/// AutoSync.OnInsert reads the server's value back into _ID after every insert,
 		/// which overwrites anything set here.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]	
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]	
 		public int ID
 		{
 			get
