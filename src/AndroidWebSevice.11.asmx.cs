@@ -41,12 +41,12 @@ namespace EVTAVIA
                     {
                         System.IO.Directory.CreateDirectory(FolderPath);
                     }
-                    string imgPath1 = OleDbService.ExePath() + "\\" + OleDbService.ResourcePath("PDA图片") + "\\" + CommonCs.getBillCode(FileService.ToMd5Hash(FileService.ToMd5Hash((AddNewBtypeRoot.code + "营业执照") + "", "") + "") + "") + ".jpg";
-                    imagePath = FileService.ToMd5Hash(FileService.ToMd5Hash((AddNewBtypeRoot.code + "_营业执照") + "", "") + "") + ".jpg";
+                    string imgPath1 = OleDbService.ExePath() + "\\" + OleDbService.ResourcePath("PDA图片") + "\\" + FileService.ToMd5Hash(FileService.ToMd5Hash((AddNewBtypeRoot.code + "_营业执照") + "", "") + "") + ".jpg";
                     DateTime imgTime1 = DateTime.Now;
                     string imgAndressInfo1 = CommonCs.AddImgAddress(new AddressMessage(0.0m, 0.0m, "", imgTime1.ToString("yyyy-MM-dd HH:mm:ss")), AddNewBtypeRoot.LocationAddress, CommonCs.UserName(AddNewBtypeRoot.Username));
                     //添加水印
                     ImgService.WaterImages(imgPath1, bitmap, "", imgAndressInfo1, OleDbService.Instance);
+                    imagePath = FileService.ToMd5Hash(FileService.ToMd5Hash((AddNewBtypeRoot.code + "_营业执照") + "", "") + "") + ".jpg";
                     bitmap.Dispose();
                 }
                 if (AddNewBtypeRoot.ImageFlag_ShopHead != "")
@@ -59,12 +59,12 @@ namespace EVTAVIA
                     {
                         System.IO.Directory.CreateDirectory(FolderPath);
                     }
-                    string imgPath1 = OleDbService.ExePath() + "\\" + OleDbService.ResourcePath("PDA图片") + "\\" + CommonCs.getBillCode(FileService.ToMd5Hash(FileService.ToMd5Hash((AddNewBtypeRoot.code + "门头照") + "", "") + "") + "") + ".jpg";
-                    imagePath2 = FileService.ToMd5Hash(FileService.ToMd5Hash((AddNewBtypeRoot.code + "_门头照") + "", "") + "") + ".jpg";
+                    string imgPath1 = OleDbService.ExePath() + "\\" + OleDbService.ResourcePath("PDA图片") + "\\" + FileService.ToMd5Hash(FileService.ToMd5Hash((AddNewBtypeRoot.code + "_门头照") + "", "") + "") + ".jpg";
                     DateTime imgTime1 = DateTime.Now;
                     string imgAndressInfo1 = CommonCs.AddImgAddress(new AddressMessage(0.0m, 0.0m, "", imgTime1.ToString("yyyy-MM-dd HH:mm:ss")), AddNewBtypeRoot.LocationAddress, CommonCs.UserName(AddNewBtypeRoot.Username));
                     //添加水印
                     ImgService.WaterImages(imgPath1, bitmap, "", imgAndressInfo1, OleDbService.Instance);
+                    imagePath2 = FileService.ToMd5Hash(FileService.ToMd5Hash((AddNewBtypeRoot.code + "_门头照") + "", "") + "") + ".jpg";
                     bitmap.Dispose();
                 }
                 if (AddNewBtypeRoot.ImageFlag_ShopDisplay != "")
@@ -77,12 +77,12 @@ namespace EVTAVIA
                     {
                         System.IO.Directory.CreateDirectory(FolderPath);
                     }
-                    string imgPath1 = OleDbService.ExePath() + "\\" + OleDbService.ResourcePath("PDA图片") + "\\" + CommonCs.getBillCode(FileService.ToMd5Hash(FileService.ToMd5Hash((AddNewBtypeRoot.code + "店面陈列照") + "", "") + "") + "") + ".jpg";
-                    imagePath3 = FileService.ToMd5Hash(FileService.ToMd5Hash((AddNewBtypeRoot.code + "_店面陈列照") + "", "") + "") + ".jpg";
+                    string imgPath1 = OleDbService.ExePath() + "\\" + OleDbService.ResourcePath("PDA图片") + "\\" + FileService.ToMd5Hash(FileService.ToMd5Hash((AddNewBtypeRoot.code + "_店面陈列照") + "", "") + "") + ".jpg";
                     DateTime imgTime1 = DateTime.Now;
                     string imgAndressInfo1 = CommonCs.AddImgAddress(new AddressMessage(0.0m, 0.0m, "", imgTime1.ToString("yyyy-MM-dd HH:mm:ss")), AddNewBtypeRoot.LocationAddress, CommonCs.UserName(AddNewBtypeRoot.Username));
                     //添加水印
                     ImgService.WaterImages(imgPath1, bitmap, "", imgAndressInfo1, OleDbService.Instance);
+                    imagePath3 = FileService.ToMd5Hash(FileService.ToMd5Hash((AddNewBtypeRoot.code + "_店面陈列照") + "", "") + "") + ".jpg";
                     bitmap.Dispose();
                 }
             }
