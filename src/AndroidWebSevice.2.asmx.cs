@@ -158,7 +158,7 @@ namespace EVTAVIA
 
                             #endregion
                             M_DS.ClassGrouping = JSON.DataTableFromText(JsonConvert.SerializeObject(JR.ReportParameters.ReportParameter[20].Values))[0]["ClassGrouping"].ToString();
-                            if (JSON.DataTableFromText(JsonConvert.SerializeObject(JR.ReportParameters.ReportParameter[0].Values[0])).Columns.IndexOf("Reel_Num") != -1)
+                            if (JSON.DataTableFromText(JsonConvert.SerializeObject(JR.ReportParameters.ReportParameter[21].Values[0])).Columns.IndexOf("Reel_Num") != -1)
                             {
                                 M_DS.Reel_Num = int.Parse(JSON.DataTableFromText(JsonConvert.SerializeObject(JR.ReportParameters.ReportParameter[21].Values))[0]["Reel_Num"].ToString());
                             }
@@ -188,7 +188,7 @@ namespace EVTAVIA
                             }
 
                             PrintOrExport2("P_11_3", printnumber);
-                            if (printnumber.Contains("\"Seria\":1") || Convert.ToInt32(M_DS.REELSEQUENCENUMBER) == 1)
+                            if (System.Text.RegularExpressions.Regex.IsMatch(printnumber, "\"Seria\":1(?!\\d)") || Convert.ToInt32(M_DS.REELSEQUENCENUMBER) == 1)
                             {
                                 Model.MaterialIn_Number M_Number = new Model.MaterialIn_Number();
                                 Model.MaterialIn_Number_List M_Number_List = new Model.MaterialIn_Number_List();
@@ -223,7 +223,7 @@ namespace EVTAVIA
                                 {
                                     M_Number.MaterialCode = dt.Rows[0]["MaterialCode"].ToString(); 
                                 }                                
-                                if (M_Number.StorageLocation == "6000" || Funs.IsInt(M_Number.StorageLocation))
+                                if ((M_Number.StorageLocation == "6000" || Funs.IsInt(M_Number.StorageLocation)) && M_Number.StorageLocation != "7000")
                                 {
                                     if (B_Number.Exists(M_Number.PackageId, dt.Rows[0]["ManufactureTime"].ToString()) == 2)
                                     {
@@ -319,7 +319,7 @@ namespace EVTAVIA
 
                             #endregion
                             M_DS.ClassGrouping = JSON.DataTableFromText(JsonConvert.SerializeObject(JR.ReportParameters.ReportParameter[20].Values))[0]["ClassGrouping"].ToString();
-                            if (JSON.DataTableFromText(JsonConvert.SerializeObject(JR.ReportParameters.ReportParameter[0].Values[0])).Columns.IndexOf("Reel_Num") != -1)
+                            if (JSON.DataTableFromText(JsonConvert.SerializeObject(JR.ReportParameters.ReportParameter[21].Values[0])).Columns.IndexOf("Reel_Num") != -1)
                             {
                                 M_DS.Reel_Num = int.Parse(JSON.DataTableFromText(JsonConvert.SerializeObject(JR.ReportParameters.ReportParameter[21].Values))[0]["Reel_Num"].ToString());
                             }
@@ -348,7 +348,7 @@ namespace EVTAVIA
                                 return new JavaScriptSerializer().Serialize(List);
                             }
 
-                            if (printnumber.Contains("\"Seria\":1") || Convert.ToInt32(M_DS.REELSEQUENCENUMBER) == 1)
+                            if (System.Text.RegularExpressions.Regex.IsMatch(printnumber, "\"Seria\":1(?!\\d)") || Convert.ToInt32(M_DS.REELSEQUENCENUMBER) == 1)
                             {
                                 Model.MaterialIn_Number M_Number = new Model.MaterialIn_Number();
                                 Model.MaterialIn_Number_List M_Number_List = new Model.MaterialIn_Number_List();
@@ -384,7 +384,7 @@ namespace EVTAVIA
                                     M_Number.MaterialCode = dt.Rows[0]["MaterialCode"].ToString();
                                 }
                                 
-                                if (M_Number.StorageLocation == "6000" || Funs.IsInt(M_Number.StorageLocation))
+                                if ((M_Number.StorageLocation == "6000" || Funs.IsInt(M_Number.StorageLocation)) && M_Number.StorageLocation != "7000")
                                 {
                                     if (B_Number.Exists(M_Number.PackageId, dt.Rows[0]["ManufactureTime"].ToString()) == 2)
                                     {
