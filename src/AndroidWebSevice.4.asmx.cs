@@ -94,8 +94,8 @@ namespace EVTAVIA
 
             int powerType = (int)PowerType.SearchSale;
 
-            if (GetPTypeSaleReport.PropertyA.Trim() == "")
-            { GetPTypeSaleReport.PropertyA = "1"; }
+            if (GetPTypeSaleReport.PageIndex.Trim() == "")
+            { GetPTypeSaleReport.PageIndex = "1"; }
             else
             { powerType = (int)PowerType.IsAscending; }
 
@@ -174,8 +174,8 @@ namespace EVTAVIA
 
             int powerType = (int)PowerType.SearchSale;
 
-            if (GetPTypeSaleReport.BeginTime.Trim() == "")
-            { GetPTypeSaleReport.BeginTime = "1"; }
+            if (GetPTypeSaleReport.PageIndex.Trim() == "")
+            { GetPTypeSaleReport.PageIndex = "1"; }
             else
             { powerType = (int)PowerType.IsAscending; }
 
