@@ -80,7 +80,13 @@ namespace EVTAVIA
                     UploadImage.Status = wi.Data.Status;
                     result = UploadImageData.Add(wi.OwnerID, wi.LaunchType, UploadImage);
                 }
-                catch { }
+                catch
+                {
+                    ReturnValue rvAdd = new ReturnValue();
+                    rvAdd.msg = resultStr;
+                    listResult.Add(rvAdd);
+                    return JsonConvert.SerializeObject(listResult);
+                }
 
                 #region 插入数据库
                 try
@@ -108,6 +114,7 @@ namespace EVTAVIA
 
                     for (int i = 0; i < addressnum; i++)
                     {
+                        imageUrl = string.Empty;
                         if (Check.Datestr(dtaddress.Rows[i][ResourceManager.GetString("Android_AddressPicture")]).Length > 0)
                         {
                             try
