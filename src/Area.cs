@@ -19,7 +19,7 @@ namespace EVTAVIA
         /// Identity assigned by the database; AutoSync.Always writes it back into _typeid after
         /// insert, so any value set before the insert is discarded.
         /// </summary>
-        [Column(IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_typeid")]
+        [Column(IsPrimaryKey = true, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, Storage = "_typeid")]
         public int typeid {
             get {
                 return this._typeid;
