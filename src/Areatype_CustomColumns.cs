@@ -19,10 +19,10 @@ namespace EVTAVIA
 
         /// <summary>
         /// BigInt identity, hence long rather than int. The database fills it on insert, and
-        /// AutoSync.Always copies it back into _ID, replacing anything assigned beforehand; the
+        /// AutoSync.OnInsert copies it back into _ID, replacing anything assigned beforehand; the
         /// value is not sent in the insert.
         /// </summary>
-        [Column(IsDbGenerated = true, DbType = "BigInt NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_ID")]
+        [Column(IsPrimaryKey = true, IsDbGenerated = true, DbType = "BigInt NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, Storage = "_ID")]
 		public long ID
 		{
 			get
