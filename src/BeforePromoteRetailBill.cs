@@ -356,6 +356,13 @@ namespace EVTAVIA
 			{
 				return this._OutFactoryDate;
 			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
+			}
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_TaxPrice")]
@@ -439,11 +446,11 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// Identity column filled in by the database. AutoSync.Always makes LINQ to SQL read the
-		/// generated value back into _ID after each insert or update. A value assigned here before
+		/// Identity column filled in by the database. AutoSync.OnInsert makes LINQ to SQL read the
+		/// generated value back into _ID after each insert. A value assigned here before
 		/// insert is not what ends up stored.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true, Storage="_ID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, Storage="_ID")]
 		public int ID
 		{
 			get
