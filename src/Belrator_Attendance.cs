@@ -17,8 +17,8 @@ namespace EVTAVIA
 		{}
 		#region Model
         /// <summary>
-        /// This is filled by the database on insert. AutoSync.Always reads it back after both
-        /// inserts and updates, so a value set in code is replaced.
+        /// This is filled by the database on insert. AutoSync.OnInsert reads it back after each
+        /// insert, so a value set in code is replaced.
         /// </summary>
         private int _Nub;
         private string _EmployeeID;
@@ -56,7 +56,7 @@ namespace EVTAVIA
         /// <summary>
         /// 顺序号
         /// </summary>
-        [Column(Storage = "_Nub", AutoSync = AutoSync.Always, DbType = "Int NOT NULL IDENTITY", IsDbGenerated = true)]
+        [Column(Storage = "_Nub", AutoSync = AutoSync.OnInsert, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true)]
 		public int Nub
 		{
             // Setting the value this property already holds leaves the field untouched. String
