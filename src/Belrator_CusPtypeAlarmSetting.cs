@@ -28,9 +28,9 @@ namespace EVTAVIA
         /// <summary>
         /// The column is named Nub in the database while the property is SettingNumber; LINQ
         /// queries on SettingNumber translate to Nub because of Name="Nub". The value comes from
-        /// the identity column and is read back after every submit.
+        /// the identity column and is read back after every insert.
         /// </summary>
-        [Column(Name="Nub", IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Nub")]
+        [Column(Name="Nub", IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Nub")]
         public int SettingNumber
         {
             get
