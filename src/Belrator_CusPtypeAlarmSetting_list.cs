@@ -32,7 +32,7 @@ namespace EVTAVIA
         /// Same identity handling as the header: Nub in the database, SettingNumber in code,
         /// assigned by the database on insert.
         /// </summary>
-        [Column(Name="Nub", IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Nub")]
+        [Column(Name="Nub", IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Nub")]
         public int SettingNumber
         {
             get
