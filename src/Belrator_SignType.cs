@@ -6,8 +6,8 @@ using System.Data;
 namespace EVTAVIA
 {
 	/// <summary>
-	/// Maps dbo.Belrator_SignType, the check-in categories. None of the columns is marked
-	/// IsPrimaryKey, and LINQ to SQL needs a primary key on an entity before it can track updates
+	/// Maps dbo.Belrator_SignType, the check-in categories. The Num column is marked
+	/// IsPrimaryKey, as LINQ to SQL needs a primary key on an entity before it can track updates
 	/// and deletes.
 	/// </summary>
 	[Table(Name="dbo.Belrator_SignType")]
@@ -40,7 +40,7 @@ namespace EVTAVIA
 		/// No Name is given, so the column name Num is taken from the property. The value is
 		/// assigned by the database after insert.
 		/// </summary>
-		[Column(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Num")]
+		[Column(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Num")]
 		public int Num
 		{
 			get
