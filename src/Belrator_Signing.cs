@@ -75,10 +75,10 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// The column is named Nub while the property is Serial. LINQ to SQL fills it from the
-		/// IDENTITY after insert because of IsDbGenerated and AutoSync.Always, so a value set
+		/// IDENTITY after insert because of IsDbGenerated and AutoSync.OnInsert, so a value set
 		/// before SubmitChanges is not what ends up stored.
 		/// </summary>
-		[Column(Name="Nub", IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Nub")]
+		[Column(Name="Nub", IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Nub")]
 		public int Serial
 		{
 			get
