@@ -2,8 +2,8 @@ namespace EVTAVIA {
     
     
     /// <summary>
-    /// Maps one row of the dbo.BuyBill table for LINQ to SQL. No member carries IsPrimaryKey, and
-    /// the class implements neither INotifyPropertyChanging nor INotifyPropertyChanged. Any change
+    /// Maps one row of the dbo.BuyBill table for LINQ to SQL. The class implements neither
+    /// INotifyPropertyChanging nor INotifyPropertyChanged. Any change
     /// tracking therefore works by comparing against a snapshot of the original values, not by
     /// notifications from these setters.
     /// </summary>
@@ -306,14 +306,18 @@ namespace EVTAVIA {
         }
         
         /// <summary>
-        /// This property has only a getter. LINQ to SQL fills it through the Storage field when
-        /// rows are read, so values loaded from the database appear here, but callers cannot assign
-        /// a new date through this property.
+        /// LINQ to SQL fills it through the Storage field when rows are read, so values loaded from
+        /// the database appear here, and callers can assign a new date through the setter.
         /// </summary>
         [global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_OutFactoryDate")]
         public System.Nullable<System.DateTime> OutFactoryDate {
             get {
                 return this._OutFactoryDate;
+            }
+            set {
+                if ((this._OutFactoryDate != value)) {
+                    this._OutFactoryDate = value;
+                }
             }
         }
         
@@ -381,12 +385,12 @@ namespace EVTAVIA {
         }
         
         /// <summary>
-        /// The database assigns this identity column on insert. With AutoSync.Always, the context
-        /// reads the value back after every insert or update, so any value set here before
+        /// The database assigns this identity column on insert. With AutoSync.OnInsert, the context
+        /// reads the value back after every insert, so any value set here before
         /// submitting is overwritten. Code that needs the new ID must read it after SubmitChanges
         /// returns.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=global::System.Data.Linq.Mapping.AutoSync.Always, Storage="_ID")]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=global::System.Data.Linq.Mapping.AutoSync.OnInsert, Storage="_ID")]
         public int ID {
             get {
                 return this._ID;
