@@ -366,6 +366,13 @@ namespace EVTAVIA
 			{
 				return this._OutFactoryDate;
 			}
+			set
+			{
+				if ((object.Equals(this._OutFactoryDate, value) == false))
+				{
+					this._OutFactoryDate = value;
+				}
+			}
 		}
 		
 		[System.Data.Linq.Mapping.Column(DbType="Decimal(24,10)", Storage="_TaxPrice")]
@@ -455,10 +462,10 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// IsDbGenerated means the database assigns this identity, so a value set before insert is
-		/// not sent. AutoSync.Always reads the column back after every insert and update, which
+		/// not sent. AutoSync.OnInsert reads the column back after every insert, which
 		/// overwrites whatever the object held.
 		/// </summary>
-		[System.Data.Linq.Mapping.Column(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+		[System.Data.Linq.Mapping.Column(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
 		public int ID
 		{
 			get
