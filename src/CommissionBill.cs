@@ -390,7 +390,7 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// Only a getter is declared, so code cannot assign this value through the property. The
+		/// Code can assign this value through the property like any other column. The
 		/// Storage setting points LINQ to SQL at the backing field, and values loaded from the
 		/// database reach it that way.
 		/// </summary>
@@ -400,6 +400,13 @@ namespace EVTAVIA
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
@@ -487,11 +494,11 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// This identity column is filled by the database. Because AutoSync is Always, LINQ to SQL
-		/// reads the value back after an insert or update and overwrites whatever was assigned. On
+		/// This identity column is filled by the database. Because AutoSync is OnInsert, LINQ to SQL
+		/// reads the value back after an insert and overwrites whatever was assigned. On
 		/// a new line, treat the value as meaningless until SubmitChanges has run.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
 		public int ID
 		{
 			get
