@@ -108,6 +108,7 @@ namespace EVTAVIA.Controllers
                 DataTable dt = BLL.POS_SaleReportPrice.GetSaleReportPriceDetail(Database, billid, UserId);
                 DataTable dtres = SQLDataHelper.DotDataTable(dt);
                 AjaxTableResult<object> result = new AjaxTableResult<object>();
+                List<object> pageRows = new List<object>();
                 for (int zj = page; zj < (page + pagesize) && zj < dtres.Rows.Count; zj++)
                 {
                     var _r = dtres.Rows[zj];
@@ -116,8 +117,9 @@ namespace EVTAVIA.Controllers
                     {
                         ((IDictionary<string, object>)objrow)[col.ColumnName] = _r[col];
                     }
+                    pageRows.Add((object)objrow);
                 }
-                result.data = dtres;
+                result.data = pageRows;
                 result.success = true;
                 // The total is the row count of the whole converted table for this document, not
                 // of one page.
