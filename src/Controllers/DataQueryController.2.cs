@@ -58,7 +58,7 @@ namespace EVTAVIA.Controllers
             long lsss = ms.Seek(0, SeekOrigin.Begin);
 
             //导出
-            return ExeclMannger.ExportExecl(this, ms, "考勤报表.execl", "application/vnd.ms-excel");
+            return ExeclMannger.ExportExecl(this, ms, "考勤报表.xls", "application/vnd.ms-excel");
         }
 
 
