@@ -26,9 +26,9 @@ namespace EVTAVIA.Controllers {
             DataTable dt = BLL.DataQuery.QyGjSignMapInfo(CurrentCompany.Year, employeeid, time, BranchCode);
             int line_num = dt.Rows.Count;
             DateTime date;
-            // With one or two records only the first row is written, as a single point carrying
-            // its own info text. An empty result still reaches Rows[0] and throws.
-            if (line_num < 3) {
+            // With one record only that row is written, as a single point carrying
+            // its own info text. An empty result leaves the route empty.
+            if (line_num == 1) {
                 info = dt.Rows[0][StringTable.Get(14925)].ToString().Trim();
                 date = Convert.ToDateTime(dt.Rows[0]["signtime"].ToString());
                 string[] strArray1 = new string[]{
@@ -43,8 +43,8 @@ namespace EVTAVIA.Controllers {
                 };
                 points = String.Concat(strArray1);
             }
-            else {
-                // From three records up, the first row opens the list and the last row closes it
+            else if (line_num > 1) {
+                // From two records up, the first row opens the list and the last row closes it
                 // after the loop.
                 date = Convert.ToDateTime(dt.Rows[0]["signtime"].ToString());
                 string[] strArray2 = new string[]{
