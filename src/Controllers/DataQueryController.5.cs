@@ -37,20 +37,23 @@ namespace EVTAVIA.Controllers
 
             string strAuxRoad = string.Empty;
             string resultCondition = string.Empty;
-            // Every branch below reads row 0 and no count is checked first, so this query must
-            // return at least one sign record.
+            // Every branch below reads row 0, so an empty result returns the view without a path.
             DataTable dt = bll_md_SignLog.GetSignPath(this.CurrentUser, employeeid, time, this.OrgId); ;
 
             int IntPathPointCount = dt.Rows.Count;
+            if (IntPathPointCount == 0)
+            {
+                return View();
+            }
 
-            // Paths with more than 70 points are reduced to the first point with its label, and
-            // the result is not written to ViewData.
+            // Paths with more than 70 points are reduced to the first point with its label.
             if ((IntPathPointCount > 70 ? 1 : 0) == 1)
             {
                 strAuxRoad = dt.Rows[0][LabelColumn].ToString();
                 DateTime oldTime = Convert.ToDateTime(dt.Rows[0]["PositionTime"]);
                 string[] str2 = { dt.Rows[0]["Y"].ToString(), CoordinateSeparator, dt.Rows[0]["X"].ToString(), CoordinateSeparator, oldTime.ToString("HH:mm:ss"), dt.Rows[0][DetailColumn].ToString(), LabelSeparator, strAuxRoad };
                 resultCondition = string.Concat(str2);
+                ViewData[PathViewDataKey] = resultCondition;
             }
             else
             {
@@ -79,7 +82,7 @@ namespace EVTAVIA.Controllers
                         // The closing label is taken from the previous row, the last one in the
                         // segment that ends here.
                         resultCondition = resultCondition + LabelOpen + dt.Rows[i - 1][LabelColumn].ToString() + LabelClose;
-                        object[] str1 = { resultCondition, dt.Rows[i]["Y"].ToString(), CoordinateSeparator, dt.Rows[i]["X"].ToString(), CoordinateSeparator, Convert.ToDateTime(dt.Rows[IntPathPointCount - 1]["PositionTime"]).ToString("HH:mm:ss"), dt.Rows[IntPathPointCount - 1][DetailColumn].ToString(), FieldSeparator, IntPathPointCount, GroupEndSuffix };
+                        object[] str1 = { resultCondition, dt.Rows[i]["Y"].ToString(), CoordinateSeparator, dt.Rows[i]["X"].ToString(), CoordinateSeparator, Convert.ToDateTime(dt.Rows[i]["PositionTime"]).ToString("HH:mm:ss"), dt.Rows[i][DetailColumn].ToString(), FieldSeparator, i + 1, GroupEndSuffix };
                         resultCondition = string.Concat(str1);
                     }
                 }
