@@ -140,15 +140,15 @@ namespace EVTAVIA.Controllers
             }
             if (string.IsNullOrEmpty(loginid) == false)
             {
-                strwhere = string.Format("{0} and isnull(LoginID,'')='{1}'", strwhere, loginid.Replace("'", "''"));
+                strwhere = string.Format("{0} {2}isnull(LoginID,'')='{1}'", strwhere, loginid.Replace("'", "''"), strwhere == "" ? "" : "and ");
             }
             if (string.IsNullOrEmpty(begindate) == false)
             {
-                strwhere = string.Format("{0} and isnull(Convert(varchar(10),BeginDate,120),'')>='{1}'", strwhere, begindate.Replace("'", "''"));
+                strwhere = string.Format("{0} {2}isnull(Convert(varchar(10),BeginDate,120),'')>='{1}'", strwhere, begindate.Replace("'", "''"), strwhere == "" ? "" : "and ");
             }
             if (string.IsNullOrEmpty(enddate) == false)
             {
-                strwhere = string.Format("{0} and isnull(Convert(varchar(10),EndDate,120),'')<='{1}'", strwhere, enddate.Replace("'", "''"));
+                strwhere = string.Format("{0} {2}isnull(Convert(varchar(10),EndDate,120),'')<='{1}'", strwhere, enddate.Replace("'", "''"), strwhere == "" ? "" : "and ");
             }
             DataTable date = _deliveQueryServ.GetCustomerCardStat(UserInfo.ConnectString, strwhere, out datat, UserInfo.UserID);
 
