@@ -28,19 +28,19 @@ namespace EVTAVIA.Controllers
             var str = string.Empty;
             if (Tools.CheckBtype(btypeid) == 1)
             {
-                str = Message.msg_store_condition1 + btypeid + Message.msg_cparameter_kuohao2;
+                str = Message.msg_store_condition1 + btypeid.Replace("'", "''") + Message.msg_cparameter_kuohao2;
             }
             if (Tools.CheckBtype(loginid) == 1)
             {
-                str += Message.msg_store_condition2 + loginid + Message.msg_cparameter_kuohao2;
+                str += Message.msg_store_condition2 + loginid.Replace("'", "''") + Message.msg_cparameter_kuohao2;
             }
             if (Tools.CheckBtype(begindate) == 1)
             {
-                str += Message.msg_store_condition3 + begindate + Message.msg_cparameter_kuohao2;
+                str += Message.msg_store_condition3 + begindate.Replace("'", "''") + Message.msg_cparameter_kuohao2;
             }
             if (Tools.CheckBtype(enddate) == 1)
             {
-                str += Message.msg_store_condition4 + enddate + Message.msg_cparameter_kuohao2;
+                str += Message.msg_store_condition4 + enddate.Replace("'", "''") + Message.msg_cparameter_kuohao2;
             }
 
             var dt = this._bllSales.GetBillNumberStat(this.DbHelperSql, str, ref ba, this.GetCookieAppKey);
