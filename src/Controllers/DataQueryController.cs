@@ -131,7 +131,9 @@ namespace EVTAVIA.Controllers
             }
             if (!string.IsNullOrEmpty(endate))
             {
-                strWhere = strWhere + string.Format(@" and {0} like '%{1}%'", "VisitDate", endate.Replace("'", "''"));
+                strWhere = string.IsNullOrEmpty(date)
+                    ? strWhere + string.Format(@" and {0} like '%{1}%'", "VisitDate", endate.Replace("'", "''"))
+                    : string.Format(@" and {0} >= '{1}' and {0} <= '{2}'", "VisitDate", date.Replace("'", "''"), endate.Replace("'", "''"));
             }
             return monitorImg.Get(Session["User_ID"].ToString(), strWhere);
         }

@@ -91,12 +91,11 @@ namespace EVTAVIA.Tests
         }
 
         [Fact]
-        public void PhotoListByDateKeepsPhotosWhoseDateHoldsBothTexts()
+        public void PhotoListByDateKeepsPhotosWithinTheRange()
         {
-            // Each date is matched as a part of VisitDate: "2026-12" and "11" together fit only 2026-12-11.
-            string html = Get("PhotoList?pagetype=MRiQi&tdate=2026-12&endate=11");
-            Assert.Contains("dq-b.jpg", html);
-            Assert.DoesNotContain("dq-a.jpg", html);
+            string html = Get("PhotoList?pagetype=MRiQi&tdate=2026-12-01&endate=2026-12-10");
+            Assert.Contains("dq-a.jpg", html);
+            Assert.DoesNotContain("dq-b.jpg", html);
             Assert.DoesNotContain("dq-c.jpg", html);
         }
 
