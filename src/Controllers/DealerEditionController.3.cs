@@ -31,6 +31,11 @@ namespace EVTAVIA.Controllers
                     {
                         return Content("大小(" + file.ContentLength / 1024 + "KB)有误,请上传75KB以下的图片!");
                     }
+                    string fileExt = Path.GetExtension(file.FileName.TrimEnd('.', ' ')).ToLowerInvariant();
+                    if (Array.IndexOf(new[] { ".aspx", ".asp", ".ashx", ".asmx", ".ascx", ".asax", ".axd", ".svc", ".cshtml", ".vbhtml", ".master", ".config", ".exe", ".dll", ".bat", ".cmd", ".com", ".ps1", ".vbs", ".js", ".sh", ".php", ".jsp", ".cgi", ".pl", ".py" }, fileExt) >= 0)
+                    {
+                        return Content("格式有误,请上传图片!", "text/plain");
+                    }
                     if (System.IO.File.Exists(Server.MapPath(this.LogoImgPath(OmsSession._dealerInfo_EVTAVIA.DealerId.ToString()))))
                     {
                         System.IO.File.SetAttributes(Server.MapPath(this.LogoImgPath(OmsSession._dealerInfo_EVTAVIA.DealerId.ToString())), FileAttributes.Normal);
