@@ -35,7 +35,7 @@ namespace EVTAVIA.Controllers
             {
                 string key = @Server.MapPath(imgname);
                 FileInfo file = new FileInfo(key);
-                if (file.Exists)
+                if (file.Exists && file.FullName.StartsWith(Server.MapPath("/ATTACHMENT") + Path.DirectorySeparatorChar))
                 {
                     file.Delete();
                     logger.Info("删除" + UserLogInfo.UserName + "文件" + key + "成功");
