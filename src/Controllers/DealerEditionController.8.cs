@@ -110,9 +110,10 @@ namespace EVTAVIA.Controllers {
                 AjaxTableResult<Object> tableResult = Result.InitAjaxResult<Object>();
                 tableResult.ClearRows = true;
                 tableResult.SetRows(dt);
-                // The page index is set from the number of rows returned, not from the requested
-                // pageNum.
-                tableResult.SetPageIndex(dt.Rows.Count);
+                // The page index is set from the requested pageNum.
+                int pageIndex;
+                int.TryParse(RequestKeyFactory.GetString(Request, "pageNum"), out pageIndex);
+                tableResult.SetPageIndex(pageIndex);
                 return ResultContent(tableResult.ResultData());
             } catch (Exception ex) {
                 return ResultContent(ExceptionUtils.ErrorJson(ex));
