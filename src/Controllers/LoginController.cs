@@ -20,18 +20,18 @@ namespace EVTAVIA.Controllers
         public ViewResult Default()
         {
             DataTable dataTable = new DataTable();
-            string str = System.Web.HttpContext.Current.Request["mideto"];
+            string str = System.Web.HttpContext.Current.Request["mideto"] ?? "";
             char[] chrTrim = { ')', '$', 'd' };
             str = str.TrimEnd(chrTrim);
-            string dBName = System.Web.HttpContext.Current.Request["nouser_dbname_mideto"];
+            string dBName = System.Web.HttpContext.Current.Request["nouser_dbname_mideto"] ?? "";
             char[] chrTrim1 = { ')', '$', 'd' };
             dBName = dBName.TrimEnd(chrTrim1);
 
 
             int ind = str.IndexOf("#");
             int ind1 = dBName.IndexOf("#");
-            string id = str.Substring(ind + 8);
-            string name = dBName.Substring(ind1 + 8);
+            string id = str.Length >= ind + 8 ? str.Substring(ind + 8) : "0";
+            string name = dBName.Length >= ind1 + 8 ? dBName.Substring(ind1 + 8) : "";
             if (id == "0")
             {
                 dataTable = logn.getDtByEdition_code(ConstDb.ztDBConn(), "#");
@@ -111,9 +111,9 @@ namespace EVTAVIA.Controllers
             else
             {
 
-                code.success = true;
+                code.success = false;
                 code.resultData = false;
-                code.msg = "访问成功!";
+                code.msg = "帐号或密码错误";
             }
             return Json(code);
             

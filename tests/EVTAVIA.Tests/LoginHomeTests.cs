@@ -47,7 +47,7 @@ namespace EVTAVIA.Tests
         {
             var client = Site.Client(new CookieContainer());
             var r = Site.Post(client, "Login/getLogin", "zt", "", "ztcode", "001", "username", "1001", "password", "wrong");
-            Assert.Contains("访问成功!", Site.Text(r));
+            Assert.Contains("\"success\":false", Site.Text(r));
             Assert.False(HasAuthCookie(r));
             var home = client.GetAsync("Home/Index").Result;
             Assert.Equal(HttpStatusCode.Found, home.StatusCode);
