@@ -28,9 +28,9 @@ namespace EVTAVIA.Controllers
             string m = "";
             string s = "";
             string aa = "";
-            // Steps by two, so only rows 0, 2, 4… are read; with 5 rows, rows 0, 2 and 4 are
+            // Steps by one, so every row is read; with 5 rows, rows 0 to 4 are
             // joined and no separator follows row 4.
-            for (int l = 0; l < dt.Rows.Count; l = l + 2)
+            for (int l = 0; l < dt.Rows.Count; l = l + 1)
             {
                 if (l + 1 == dt.Rows.Count)
                 {
@@ -44,8 +44,8 @@ namespace EVTAVIA.Controllers
                 }
             }
 
-            // Same even-row stepping as above, applied to the second table.
-            for (int l = 0; l < dt2.Rows.Count; l = l + 2)
+            // Same row stepping as above, applied to the second table.
+            for (int l = 0; l < dt2.Rows.Count; l = l + 1)
             {
                 if (l + 1 == dt2.Rows.Count)
                 {
