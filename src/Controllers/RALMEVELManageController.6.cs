@@ -79,10 +79,10 @@ namespace EVTAVIA.Controllers
             //流程名称
             for (int i = 0; i < htids.Length; i++)
             {
-                // Every id is submitted even after one fails, and bl is overwritten on each pass.
+                // Every id is submitted even after one fails, and any failure leaves bl false.
                 if (BLLFactory.ViewIncomePayQuery.Reviewed(htids[i], FlowName, CurrentUserCode))
                 {
-                    bl = true;
+                    continue;
                 }
                 else
                 {
