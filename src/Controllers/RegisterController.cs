@@ -415,12 +415,18 @@ namespace EVTAVIA.Controllers
             if (deleted == "0")
             {
                 string[] results = tijiaozc(shuidjglsh, state, rkxxqk, rkxxsfjbqk, "2"); //提交接口
-                saved = RegistrationBll.ChaqLoginxx_tx(WebBPCommon.CommFun.GetConnString(readataVirual()), state, "1", miingma, WebBPCommon.CommFun.GetLoginInfo(this));
+                if (results[0] == "0000" || results[0] == "0001")
+                {
+                    saved = RegistrationBll.ChaqLoginxx_tx(WebBPCommon.CommFun.GetConnString(readataVirual()), state, "1", miingma, WebBPCommon.CommFun.GetLoginInfo(this));
+                }
             }
             else
             {
-                jiebang(jiebangstring);
-                saved = RegistrationBll.ChaqLoginxx_tx(WebBPCommon.CommFun.GetConnString(readataVirual()), state, "0", miingma, WebBPCommon.CommFun.GetLoginInfo(this));
+                JsonResult unbound = jiebang(jiebangstring) as JsonResult;
+                if (unbound != null && Convert.ToString(unbound.Data).EndsWith("保存成功"))
+                {
+                    saved = RegistrationBll.ChaqLoginxx_tx(WebBPCommon.CommFun.GetConnString(readataVirual()), state, "0", miingma, WebBPCommon.CommFun.GetLoginInfo(this));
+                }
             }
             if (saved)
             {
