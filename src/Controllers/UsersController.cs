@@ -37,7 +37,7 @@ namespace EVTAVIA.Controllers
                 item.status = i%2==0 ? 1 : i%3;
                 list.Add(item);
             }
-            listResult.models = list.Skip(page).Take(pagesize).ToList();
+            listResult.models = list.Skip((page - 1) * pagesize).Take(pagesize).ToList();
             listResult.issuccess = page == 1;
             listResult.total_record = list.Count();
             return Content(Number2Json(listResult));
