@@ -53,23 +53,22 @@ namespace EVTAVIA.Controllers
         public ActionResult SaveAddOrEditPromo(string check, string pmStartDate, string pmEndDate, string strdatename, string enddatename, string txtbfullname, string rsRemark, string billNid, string billnumberId, string type)
         {
             // A null type throws here; any value other than "newPromo" or "editPromo" saves
-            // nothing yet still answers "保存成功".
+            // nothing and answers with the retry message.
             if (type.Equals("newPromo"))
             {
                 var result = B_WLT_WithBoBing.AddPromoSetting(getWindowID(), check, pmStartDate, pmEndDate, strdatename, enddatename, txtbfullname, rsRemark, billNid, billnumberId, ReturnShopId(), getUser());
-                // The result of the save is not checked, so this reply is sent whether or not the
-                // promotion was stored.
-                return Json("保存成功");
+                // The result of the save chooses between the success text and the retry message.
+                return Convert.ToBoolean(result) ? Json("保存成功") : Json("系统异常,请稍后重试!");
             }
             else if (type.Equals("editPromo"))
             {
                 var result = B_WLT_WithBoBing.EditPromoSetting(getWindowID(), check, pmStartDate, pmEndDate, strdatename, enddatename, txtbfullname, rsRemark, billNid, billnumberId, ReturnShopId(), getUser()); // 修改Promo表
-                return Json("保存成功");
+                return Convert.ToBoolean(result) ? Json("保存成功") : Json("系统异常,请稍后重试!");
 
             }
             else
             {
-                return Json("保存成功");
+                return Json("系统异常,请稍后重试!");
             }
         }
         #endregion 
