@@ -48,7 +48,7 @@ namespace EVTAVIA.Controllers
 
             AjaxTableResult<object> result = new AjaxTableResult<object>();
             //生成一个新的表格
-            for (int i = page; i < page + pagesize && i < table0.Rows.Count; i++)
+            for (int i = (page - 1) * pagesize; i < page * pagesize && i < table0.Rows.Count; i++)
             {
                 result.aaData.Add(table0.Rows[i]);
             }

@@ -151,7 +151,7 @@ namespace EVTAVIA.Tests
         [InlineData("CommoditiesTreeList", "运动鞋")]
         [InlineData("GetTagsTableList?page=1&pagesize=10", "shoes")]
         [InlineData("GetCustomerInformationTreeList", "客户A")]
-        [InlineData("GetModifyCustomerList?uploadliginid=1001&pagesize=10&page=0&customerId=K001", "客户A")]
+        [InlineData("GetModifyCustomerList?uploadliginid=1001&pagesize=10&page=1&customerId=K001", "客户A")]
         [InlineData("ImageViewShow?typeid=M1", "K001.jpg")]
         public void ListJobAnswersFromTheDatabase(string path, string expected)
         {
