@@ -66,7 +66,7 @@ namespace EVTAVIA.Controllers
         {
             try
             {
-                if (string.IsNullOrEmpty(Request.Form["CenterCode"]))
+                if (!string.IsNullOrEmpty(Request.Form["CenterCode"]))
                 {
                     
                     {

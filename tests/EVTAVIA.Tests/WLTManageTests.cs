@@ -352,12 +352,12 @@ namespace EVTAVIA.Tests
         }
 
         [Fact]
-        public void NewCheckInPersonsAreAddedWithoutCentreCode()
+        public void NewCheckInPersonsAreAddedWithTheirCentreCode()
         {
             string m = Mark();
-            Assert.Equal("\"操作成功\"", Post("UpdateNewCheckInPerson", "PersonIDs", "P001|" + m, "PersonNames", "王五\"新人"));
-            Assert.Equal("新人", Convert.ToString(Sql("SELECT PersonName FROM WLT_NewCheckInPerson WHERE PersonID=@p", "@p", m)));
-            Assert.Equal("\"您没有该区域的操作权限\"", Post("UpdateNewCheckInPerson", "CenterCode", "C1", "PersonIDs", m, "PersonNames", "x"));
+            Assert.Equal("\"操作成功\"", Post("UpdateNewCheckInPerson", "CenterCode", "C1", "PersonIDs", "P001|" + m, "PersonNames", "王五\"新人"));
+            Assert.Equal("新人|C1", Convert.ToString(Sql("SELECT CONCAT(PersonName, '|', CenterCode) FROM WLT_NewCheckInPerson WHERE PersonID=@p", "@p", m)));
+            Assert.Equal("\"您没有该区域的操作权限\"", Post("UpdateNewCheckInPerson", "PersonIDs", Mark(), "PersonNames", "x"));
         }
 
         [Fact]
