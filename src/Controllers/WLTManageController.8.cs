@@ -112,7 +112,7 @@ namespace EVTAVIA.Controllers
             DataTable dt = PersonBLL.GetPersonList(LoginInfo.SyleViaUserProvince_GJ, LoginInfo.LoginUserID);
             DataTable dtnew = DataSetCommon.RenameDataTable(dt);
             var result = new AjaxTableResult<dynamic>();
-            for (int i = page; i < page + pagesize && i < dt.Rows.Count; i++)
+            for (int i = (page - 1) * pagesize; i < page * pagesize && i < dt.Rows.Count; i++)
             {
                 dtnew.Rows.Add(dt.Rows[i].ItemArray);
             }
@@ -207,7 +207,7 @@ namespace EVTAVIA.Controllers
                 DataTable dt = HolidayBLL.GetHolidayList(LoginInfo.SyleViaUserProvince_GJ, type,LoginInfo.LoginUserID);
                 DataTable dtnew = DataSetCommon.RenameDataTable(dt);
                 var result = new AjaxTableResult<dynamic>();
-                for (int i = page; i < page + pagesize && i < dt.Rows.Count; i++)
+                for (int i = (page - 1) * pagesize; i < page * pagesize && i < dt.Rows.Count; i++)
                 {
                     dtnew.Rows.Add(dt.Rows[i].ItemArray);
                 }
