@@ -145,7 +145,7 @@ namespace EVTAVIA.Controllers
         {
             // The raw request body is read whole here instead of going through model binding.
             StreamReader streamReader = new StreamReader(Request.InputStream);
-            string jsonString = streamReader.ReadToEnd().Replace("%", "").Replace("&", "").Replace("+", "");
+            string jsonString = streamReader.ReadToEnd().Replace("%", "").Replace("+", "");
             string[] arry = jsonString.Split('&');
             // The page receives only the plain strings "OK" or "Error", so any change to these
             // words must be matched in the script that posts here.
