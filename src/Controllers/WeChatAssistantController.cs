@@ -75,12 +75,12 @@ namespace EVTAVIA.Controllers
             wxUser.WxPassWord = DataConvertHelp.IToit(dt.Rows[0]["seconduserpassforcompany"]);
             wxUser.Remark = DataConvertHelp.IToit(dt.Rows[0]["Remark"]);
             string strJson = JsonConvert.SerializeObject(wxUser, new JsonConverter[] { new DataTableConverter() });
-            DataTable dtw = _dal.getDataTable("*", "Belrator_UserWeChat", "UserID", wxUser.UserID);
+            DataTable dtw = _dal.getDataTable(GXManager.GetManagerSql(Operation.WECHAT_ASSISTANT_SETAPI, UserFullName, "UserPCID"));
             if (dtw != null && dtw.Rows.Count > 0)
             {
-                if (string.IsNullOrEmpty(DataConvertHelp.IToit(dtw.Rows[0]["Id"])) == false)
+                if (string.IsNullOrEmpty(DataConvertHelp.IToit(dtw.Rows[0]["WXSerUrl"])) == false)
                 {
-                    Id = DataConvertHelp.IToit(dtw.Rows[0]["Id"]);
+                    Id = DataConvertHelp.IToit(dtw.Rows[0]["WXSerUrl"]);
                 }
             }
             string param = "http://" + Id + "/wuiapi/CRMData/SetUserWeChat?json=" + strJson;
@@ -159,7 +159,7 @@ namespace EVTAVIA.Controllers
                 }
                 else
                 {
-                    result = _dal.EditCompany(UserId, comparyid, _userfullname, _hy, city, _person, _persontel, PCUrl, PCPort, comment, WXSerUrl, operate);
+                    result = _dal.EditCompany(UserId, _comparyid, _userfullname, _hy, city, _person, _persontel, PCUrl, PCPort, comment, WXSerUrl, operate);
 
                 }
                 if (result)
@@ -461,7 +461,7 @@ namespace EVTAVIA.Controllers
             DataTable dt = _dal.getDataTable(UserId, GXManager.GetManagerSql(Operation.WECHAT_TOP_CUSTOMER_ID));
             if (dt.Rows.Count > 0)
             {
-                for (int i = 0; i < dt.Rows.Count; i += 4)
+                for (int i = 0; i < dt.Rows.Count; i++)
                 {
                     bool _isok = _dal.setyfcustomer(UserId, Guid.NewGuid().ToString(), DataConvertHelp.IToit(dt.Rows[i]["seconduserforcompany"]), userid);
                 }
