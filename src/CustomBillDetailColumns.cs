@@ -73,10 +73,10 @@ namespace EVTAVIA
 		private string _Costom20;
 
 		/// <summary>
-		/// Identity column: the database assigns it on insert and AutoSync.Always reads it back
-		/// after each submit, so a value set here before insert is not what gets stored.
+		/// Identity column: the database assigns it on insert and AutoSync.OnInsert reads it back
+		/// after each insert, so a value set here before insert is not what gets stored.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public long ID
 		{
 			get
