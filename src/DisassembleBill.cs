@@ -196,9 +196,8 @@ namespace EVTAVIA
 		}
 
 		/// <summary>
-		/// This property has a getter only, so assigning it fails to compile; the mapped column
-		/// still fills the field through Storage when rows are read, but code cannot set a value
-		/// for insert or update.
+		/// The mapped column fills the field through Storage when rows are read, and code sets a
+		/// value for insert or update through the setter.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_outfactorydate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> outfactorydate
@@ -206,6 +205,13 @@ namespace EVTAVIA
 			get
 			{
 				return this._outfactorydate;
+			}
+			set
+			{
+				if ((this._outfactorydate != value))
+				{
+					this._outfactorydate = value;
+				}
 			}
 		}
 
@@ -246,11 +252,11 @@ namespace EVTAVIA
 		}
 
 		/// <summary>
-		/// The database assigns this identity on insert; with AutoSync.Always the data context
-		/// writes the generated value back into the field after each insert or update, so any value
+		/// The database assigns this identity on insert; with AutoSync.OnInsert the data context
+		/// writes the generated value back into the field after each insert, so any value
 		/// set beforehand is discarded.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
