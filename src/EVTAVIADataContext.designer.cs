@@ -62,7 +62,7 @@ namespace EVTAVIA
 		{
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Decimal(18,0) NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Decimal(18,0) NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
 		public decimal ID
 		{
 			get
@@ -357,6 +357,13 @@ namespace EVTAVIA
 			{
 				return this._VaildDate;
 			}
+			set
+			{
+				if ((this._VaildDate != value))
+				{
+					this._VaildDate = value;
+				}
+			}
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_CreateDate")]
@@ -366,6 +373,13 @@ namespace EVTAVIA
 			{
 				return this._CreateDate;
 			}
+			set
+			{
+				if ((this._CreateDate != value))
+				{
+					this._CreateDate = value;
+				}
+			}
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_DeletedDate")]
@@ -374,6 +388,13 @@ namespace EVTAVIA
 			get
 			{
 				return this._DeletedDate;
+			}
+			set
+			{
+				if ((this._DeletedDate != value))
+				{
+					this._DeletedDate = value;
+				}
 			}
 		}
 		
