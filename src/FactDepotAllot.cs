@@ -100,6 +100,8 @@ namespace EVTAVIA
 		partial void OnJobnumberChanged();
 		partial void OnGoodsNoChanging(System.Nullable<int> value);
 		partial void OnGoodsNoChanged();
+		partial void OnOutFactoryDateChanging(System.Nullable<System.DateTime> value);
+		partial void OnOutFactoryDateChanged();
 		partial void OnIsUnit2Changing(int value);
 		partial void OnIsUnit2Changed();
 		partial void OnIDChanging(int value);
@@ -301,8 +303,8 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// Only a getter is exposed. Code using this class cannot assign the date through the
-		/// property, so the value can only reach _OutFactoryDate from inside the class.
+		/// Assigning through the property stores the date in _OutFactoryDate and raises the
+		/// change hooks, like the other columns.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OutFactoryDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> OutFactoryDate
@@ -310,6 +312,15 @@ namespace EVTAVIA
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this.OnOutFactoryDateChanging(value);
+					this._OutFactoryDate = value;
+					this.OnOutFactoryDateChanged();
+				}
 			}
 		}
 		
@@ -332,10 +343,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// AutoSync.Always makes LINQ to SQL read this column back after every insert and update.
+		/// AutoSync.OnInsert makes LINQ to SQL read this column back after every insert.
 		/// Because of that, the in-memory ID always matches the database after a submit.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
