@@ -79,10 +79,10 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// The database assigns this identity key on insert, so any value set before SubmitChanges
-		/// is not used. AutoSync.Always makes LINQ to SQL read the column back after every insert
-		/// and update, so the property holds the generated number afterwards.
+		/// is not used. AutoSync.OnInsert makes LINQ to SQL read the column back after every insert,
+		/// so the property holds the generated number afterwards.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillNumberId", AutoSync=AutoSync.Always, DbType="Decimal(10,0) NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillNumberId", AutoSync=AutoSync.OnInsert, DbType="Decimal(10,0) NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public decimal BillNumberId
 		{
 			get
@@ -289,12 +289,16 @@ namespace EVTAVIA
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_checkTime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> checkTime
 		{
-			// There is no setter, so code outside this class cannot change the review time. LINQ
-			// to SQL fills the value through the Storage field named in the attribute when it
-			// loads the row.
 			get
 			{
 				return this._checkTime;
+			}
+			set
+			{
+				if ((this._checkTime != value))
+				{
+					this._checkTime = value;
+				}
 			}
 		}
 		
@@ -468,11 +472,16 @@ namespace EVTAVIA
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LastUpdateTime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> LastUpdateTime
 		{
-			// Read-only for callers, like checkTime. The value comes only from the database
-			// through the _LastUpdateTime field during materialization.
 			get
 			{
 				return this._LastUpdateTime;
+			}
+			set
+			{
+				if ((this._LastUpdateTime != value))
+				{
+					this._LastUpdateTime = value;
+				}
 			}
 		}
 		
@@ -495,11 +504,16 @@ namespace EVTAVIA
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PostTime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> PostTime
 		{
-			// Read-only for callers. The posting time is loaded through _PostTime, while Poster
-			// next to it stays settable.
 			get
 			{
 				return this._PostTime;
+			}
+			set
+			{
+				if ((this._PostTime != value))
+				{
+					this._PostTime = value;
+				}
 			}
 		}
 		
