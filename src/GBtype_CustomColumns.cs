@@ -64,10 +64,10 @@ namespace EVTAVIA
         }
 
         /// <summary>
-        /// The database generates this value on insert, and AutoSync.Always writes it back into the
+        /// The database generates this value on insert, and AutoSync.OnInsert writes it back into the
         /// object. Values assigned beforehand are discarded.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
         public long ID
         {
             get
