@@ -13,8 +13,8 @@ namespace EVTAVIA
 		private long _Id;
 
 		/// <summary>
-		/// Date_Timer has only a getter. LINQ to SQL fills it through the _Date_Timer storage
-		/// field, so code can read it but never set it.
+		/// Date_Timer has a getter and a setter. LINQ to SQL fills it through the _Date_Timer storage
+		/// field on load, and code can set it before inserting a row.
 		/// </summary>
 		private System.Nullable<System.DateTime> _Date_Timer;
 
@@ -48,7 +48,7 @@ namespace EVTAVIA
 		/// The identity value is assigned by SQL Server on insert and copied back after
 		/// SubmitChanges, so Id stays 0 until the row is saved.
 		/// </summary>
-		[Column(IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Id")]
+		[Column(IsPrimaryKey=true, IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Id")]
 		public long Id
 		{
 			get
@@ -72,6 +72,13 @@ namespace EVTAVIA
 			get
 			{
 				return this._Date_Timer;
+			}
+			set
+			{
+                if ((this._Date_Timer != value))
+				{
+					this._Date_Timer = value;
+				}
 			}
 		}
 
