@@ -103,10 +103,10 @@ namespace EVTAVIA
 
         /// <summary>
         /// Id is an identity column filled by the database. Leave it at 0 for new rows: the value
-        /// is not sent on insert, and AutoSync.Always reads the generated key back into this
-        /// property after insert and after update.
+        /// is not sent on insert, and AutoSync.OnInsert reads the generated key back into this
+        /// property after insert.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Id")]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Id")]
         public long Id
         {
             get
