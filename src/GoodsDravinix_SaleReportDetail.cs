@@ -50,10 +50,10 @@ namespace EVTAVIA
 		{
 		}
 		/// <summary>
-		/// Id is the only member the database fills in: after an insert, AutoSync.Always reads the
+		/// Id is the only member the database fills in: after an insert, AutoSync.OnInsert reads the
 		/// identity value back into _Id, so any value set before SubmitChanges is not sent.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.Always)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", IsPrimaryKey=true, IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert)]
 		public long Id
 		{
 			get
