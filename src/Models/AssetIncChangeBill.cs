@@ -95,10 +95,10 @@ namespace EVTAVIA.Models
 		
 		/// <summary>
 		/// Identity column filled by the database. LINQ to SQL leaves it out of the INSERT and,
-		/// with AutoSync.Always, reads the new value back after each insert or update, so a value
+		/// with AutoSync.OnInsert, reads the new value back after each insert, so a value
 		/// set here before submitting is not written.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert)]
 		public int Id
 		{
 			get
