@@ -292,11 +292,11 @@ namespace EVTAVIA.Models
         }
 
         /// <summary>
-        /// The database assigns this identity value on insert. Because AutoSync is Always, LINQ to
-        /// SQL reads the value back into _ID after each insert and update, so a value set in code
+        /// The database assigns this identity value on insert. Because AutoSync is OnInsert, LINQ to
+        /// SQL reads the value back into _ID after each insert, so a value set in code
         /// is replaced by the stored one.
         /// </summary>
-        [Column(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+        [Column(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
         public int ID
         {
             get
