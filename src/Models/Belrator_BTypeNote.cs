@@ -36,10 +36,10 @@ namespace EVTAVIA.Models
 		}
 
         /// <summary>
-        /// The database assigns this identity on insert and AutoSync.Always reads it back after
-        /// every insert and update, so any value set before SubmitChanges is overwritten.
+        /// The database assigns this identity on insert and AutoSync.OnInsert reads it back after
+        /// every insert, so any value set before SubmitChanges is overwritten.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Num")]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Num")]
         public int Num
         {
             get
