@@ -371,6 +371,17 @@ namespace EVTAVIA.Models
 			{
 				return this._LoginDate;
 			}
+			set
+			{
+				if ((this._LoginDate != value))
+				{
+					this.OnLoginDateChanging(value);
+					this.SendPropertyChanging();
+					this._LoginDate = value;
+					this.SendPropertyChanged("LoginDate");
+					this.OnLoginDateChanged();
+				}
+			}
 		}
 		
 		/// <summary>
@@ -779,6 +790,17 @@ namespace EVTAVIA.Models
 			get
 			{
 				return this._ArriveDate;
+			}
+			set
+			{
+				if ((this._ArriveDate != value))
+				{
+					this.OnArriveDateChanging(value);
+					this.SendPropertyChanging();
+					this._ArriveDate = value;
+					this.SendPropertyChanged("ArriveDate");
+					this.OnArriveDateChanged();
+				}
 			}
 		}
 		
