@@ -52,10 +52,10 @@ namespace EVTAVIA.Models
 
         /// <summary>
         /// The database assigns Num as an identity. Any value set in code is not sent on insert,
-        /// and AutoSync.Always reads it back after each insert or update. Before the first save it
+        /// and AutoSync.OnInsert reads it back after each insert. Before the first save it
         /// holds the int default of 0.
         /// </summary>
-        [Column(IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_Num")]
+        [Column(IsPrimaryKey = true, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, Storage = "_Num")]
         public int Num
         {
             get
