@@ -26,9 +26,9 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// Identity key, filled by the database and read back after every insert and update.
+		/// Identity key, filled by the database and read back after every insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Nub", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Nub", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Nub
 		{
 			get
