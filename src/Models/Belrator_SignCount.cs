@@ -51,11 +51,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// The database generates this identity. AutoSync.Always reloads it from the database after
-		/// both inserts and updates, so whatever the code sets here is replaced when the row is
-		/// saved.
+		/// The database generates this identity. AutoSync.OnInsert reloads it from the database after
+		/// each insert, so whatever the code sets here is replaced when the row is inserted.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Nub")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Nub")]
 		public int Nub
 		{
 			get
