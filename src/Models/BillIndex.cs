@@ -331,11 +331,11 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// Filled by SQL Server on insert, and AutoSync.Always has LINQ to SQL read it back after
-		/// every insert and update, so any value set before SubmitChanges is overwritten. The
+		/// Filled by SQL Server on insert, and AutoSync.OnInsert has LINQ to SQL read it back after
+		/// every insert, so any value set before SubmitChanges is overwritten. The
 		/// setter is there so query results can load the column.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillNumberId", AutoSync=AutoSync.Always, DbType="Decimal(10,0) NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillNumberId", AutoSync=AutoSync.OnInsert, DbType="Decimal(10,0) NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public decimal BillNumberId
 		{
 			get
