@@ -234,9 +234,8 @@ namespace EVTAVIA.Models
 			}
 		}
 		/// <summary>
-		/// There is no setter, but LINQ to SQL still fills the value on load through the Storage
-		/// field. Code outside this class can only read it, so inserts send whatever the field
-		/// holds, which is null unless it is set through Storage.
+		/// LINQ to SQL fills the value on load through the Storage field. Code can set it like the
+		/// other columns, and inserts send whatever the field holds, which is null unless it is set.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_OutFactoryDate")]
 		public System.Nullable<System.DateTime> OutFactoryDate
@@ -244,6 +243,13 @@ namespace EVTAVIA.Models
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(24,10)", Storage="_TaxPrice")]
