@@ -81,6 +81,13 @@ namespace EVTAVIA.Models
 			{
 				return this._Receptiondate;
 			}
+			set
+			{
+				if ((this._Receptiondate != value))
+				{
+					this._Receptiondate = value;
+				}
+			}
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Driver", DbType="VarChar(50)")]
