@@ -69,10 +69,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// The database assigns this identity on insert, and AutoSync.Always reads it back after
-		/// each submit. Any value set here before insert is not sent and gets overwritten.
+		/// The database assigns this identity on insert, and AutoSync.OnInsert reads it back after
+		/// the insert. Any value set here before insert is not sent and gets overwritten.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ListID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ListID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ListID
 		{
 			get
