@@ -88,10 +88,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// IsDbGenerated with AutoSync.Always makes LINQ to SQL read the identity back after insert
-		/// and update, so ID is valid on the object once SubmitChanges returns.
+		/// IsDbGenerated with AutoSync.OnInsert makes LINQ to SQL read the identity back after insert,
+		/// so ID is valid on the object once SubmitChanges returns.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.Always)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", IsPrimaryKey=true, IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert)]
 		public long ID
 		{
 			get
