@@ -27,10 +27,10 @@ namespace EVTAVIA.Models
 		}
 
 		/// <summary>
-		/// The database assigns id as an identity. Because AutoSync is Always, LINQ to SQL reads
-		/// the value back after each insert and update, so any value set before insert is replaced.
+		/// The database assigns id as an identity. Because AutoSync is OnInsert, LINQ to SQL reads
+		/// the value back after each insert, so any value set before insert is replaced.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert)]
 		public int id
 		{
 			get
