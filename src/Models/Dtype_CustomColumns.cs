@@ -68,9 +68,9 @@ namespace EVTAVIA.Models
 		
 		/// <summary>
 		/// The database generates this value, so anything assigned before an insert is not sent.
-		/// AutoSync.Always reads the stored value back after every insert and update.
+		/// AutoSync.OnInsert reads the stored value back after every insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
 		public long ID
 		{
 			get
