@@ -83,11 +83,11 @@ public class FactDepotAllot
 		}
 		
 		/// <summary>
-		/// Identity column filled in by the database. AutoSync.Always makes LINQ to SQL read the
-		/// value back after every insert or update, so any value assigned before SubmitChanges is
+		/// Identity column filled in by the database. AutoSync.OnInsert makes LINQ to SQL read the
+		/// value back after every insert, so any value assigned before SubmitChanges is
 		/// overwritten. Leave it at 0 on new rows.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
