@@ -122,11 +122,11 @@ namespace EVTAVIA.Models
                 }
 
                 /// <summary>
-                /// The database assigns this identity value on insert. With AutoSync.Always, LINQ
-                /// to SQL reads it back into _Id after every insert and update, so any value set
+                /// The database assigns this identity value on insert. With AutoSync.OnInsert, LINQ
+                /// to SQL reads it back into _Id after every insert, so any value set
                 /// before submitting is replaced by the stored one.
                 /// </summary>
-                [Column(IsDbGenerated = true, DbType="Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage="_Id")]
+                [Column(IsPrimaryKey = true, IsDbGenerated = true, DbType="Int NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, Storage="_Id")]
                 public int Id
                 {
                     get
