@@ -115,10 +115,10 @@ namespace EVTAVIA.Models
         }
 
         /// <summary>
-        /// The database assigns this identity value on insert, and AutoSync.Always reads it back
-        /// after every submit. A value set here before insert is not what ends up stored.
+        /// The database assigns this identity value on insert, and AutoSync.OnInsert reads it back
+        /// after every insert. A value set here before insert is not what ends up stored.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Id")]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Id")]
         public int Id
         {
             get
