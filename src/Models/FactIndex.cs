@@ -73,11 +73,11 @@ namespace EVTAVIA.Models {
 		}
 		
 		/// <summary>
-		/// The database assigns this identity column on insert, and AutoSync.Always reads the new
-		/// value back into the object after every insert or update, so any value set before
+		/// The database assigns this identity column on insert, and AutoSync.OnInsert reads the new
+		/// value back into the object after every insert, so any value set before
 		/// submitting is replaced.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Decimal(10,0) NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_BillNumberId")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Decimal(10,0) NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_BillNumberId")]
 		public decimal BillNumberId
 		{
 			get
