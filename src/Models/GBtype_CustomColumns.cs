@@ -64,10 +64,10 @@ namespace EVTAVIA.Models
 		
 		/// <summary>
 		/// IsDbGenerated means the database assigns ID and LINQ to SQL leaves it out of an INSERT;
-		/// AutoSync.Always reads it back after an insert or update. No column carries IsPrimaryKey,
-		/// and LINQ to SQL treats such a table as read-only.
+		/// AutoSync.OnInsert reads it back after an insert. ID carries IsPrimaryKey, so
+		/// LINQ to SQL can insert and update rows of this table.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public long ID
 		{
 			get
