@@ -231,9 +231,8 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// HandleDate has no setter. LINQ to SQL still loads it through the _HandleDate storage
-		/// field, but code cannot assign it, so on insert the value sent is whatever _HandleDate
-		/// holds, null for a new object.
+		/// LINQ to SQL loads HandleDate through the _HandleDate storage field, and on insert the
+		/// value sent is whatever _HandleDate holds, null for a new object unless assigned.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_HandleDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> HandleDate
@@ -241,6 +240,13 @@ namespace EVTAVIA.Models
 			get
 			{
 				return this._HandleDate;
+			}
+			set
+			{
+				if ((this._HandleDate != value))
+				{
+					this._HandleDate = value;
+				}
 			}
 		}
 		
