@@ -66,9 +66,9 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// There is no setter, so application code cannot assign this. LINQ to SQL fills
+		/// Application code assigns this through the setter. LINQ to SQL fills
 		/// _Date_Timer directly through Storage when it reads a row. A new entity inserts null
-		/// unless the field is set another way.
+		/// unless the value is set before submit.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_Date_Timer")]
 		public System.Nullable<System.DateTime> Date_Timer
@@ -76,6 +76,13 @@ namespace EVTAVIA.Models
 			get
 			{
 				return this._Date_Timer;
+			}
+			set
+			{
+				if ((this._Date_Timer != value))
+				{
+					this._Date_Timer = value;
+				}
 			}
 		}
 		
