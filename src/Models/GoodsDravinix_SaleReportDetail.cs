@@ -26,11 +26,11 @@ namespace EVTAVIA.Models
         private long _Id;
 
         /// <summary>
-        /// The database generates Id as an IDENTITY value. Because of AutoSync.Always, LINQ to SQL
-        /// reads the new value back into _Id after insert and update. Any value set here before
+        /// The database generates Id as an IDENTITY value. Because of AutoSync.OnInsert, LINQ to SQL
+        /// reads the new value back into _Id after insert. Any value set here before
         /// insert is not sent to the database.
         /// </summary>
-        [System.Data.Linq.Mapping.Column(IsDbGenerated = true, DbType = "BigInt NOT NULL IDENTITY", AutoSync = System.Data.Linq.Mapping.AutoSync.Always, Storage = "_Id")]
+        [System.Data.Linq.Mapping.Column(IsPrimaryKey = true, IsDbGenerated = true, DbType = "BigInt NOT NULL IDENTITY", AutoSync = System.Data.Linq.Mapping.AutoSync.OnInsert, Storage = "_Id")]
         public long Id
         {
             get { return _Id; }
