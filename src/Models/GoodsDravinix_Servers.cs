@@ -45,9 +45,9 @@ namespace EVTAVIA.Models
 		
 		/// <summary>
 		/// This identity column is filled by the database. After an insert it is read back because
-		/// of AutoSync.Always.
+		/// of AutoSync.OnInsert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.Always, UpdateCheck=UpdateCheck.Never)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", IsPrimaryKey=true, IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, UpdateCheck=UpdateCheck.Never)]
 		public long ID
 		{
 			get
