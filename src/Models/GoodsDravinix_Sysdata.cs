@@ -51,10 +51,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// Identity column: the database assigns it on insert and AutoSync.Always writes it back
+		/// Identity column: the database assigns it on insert and AutoSync.OnInsert writes it back
 		/// here, so any value set before insert is replaced.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_SysID", UpdateCheck=UpdateCheck.Never)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_SysID", UpdateCheck=UpdateCheck.Never)]
 		public int SysID
 		{
 			get
