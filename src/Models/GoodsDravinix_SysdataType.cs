@@ -49,10 +49,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// Identity key filled by the database on insert and copied back through AutoSync.Always; a
+		/// Identity key filled by the database on insert and copied back through AutoSync.OnInsert; a
 		/// value set before insert is not written.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_SysID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_SysID")]
 		public int SysID
 		{
 			get
