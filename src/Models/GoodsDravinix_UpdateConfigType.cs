@@ -32,10 +32,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// Identity key assigned by the database on insert and copied back through AutoSync.Always;
+		/// Identity key assigned by the database on insert and copied back through AutoSync.OnInsert;
 		/// a value set beforehand is replaced.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Num")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Num")]
 		public int Num
 		{
 			get
