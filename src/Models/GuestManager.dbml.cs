@@ -230,9 +230,8 @@ namespace EVTAVIA.Models
 		}
 
 		/// <summary>
-		/// OutFactoryDate has a getter but no setter, so application code can never assign it; any
-		/// value it holds comes from the Storage field "_OutFactoryDate", which LINQ to SQL fills
-		/// when it materializes rows.
+		/// OutFactoryDate is backed by the Storage field "_OutFactoryDate", which LINQ to SQL fills
+		/// when it materializes rows; application code may also assign it through the setter.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_OutFactoryDate")]
 		public System.Nullable<System.DateTime> OutFactoryDate
@@ -240,6 +239,13 @@ namespace EVTAVIA.Models
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 
