@@ -59,9 +59,9 @@ namespace EVTAVIA.Models
 
 		/// <summary>
 		/// The database assigns this identity on insert, so a value set beforehand is not sent;
-		/// AutoSync.Always reads it back into the object after each submit.
+		/// AutoSync.OnInsert reads it back into the object after each insert.
 		/// </summary>
-		[Column(Storage="_BillNumberId", AutoSync=AutoSync.Always, DbType="Decimal(10,0) NOT NULL IDENTITY", IsDbGenerated=true)]
+		[Column(Storage="_BillNumberId", AutoSync=AutoSync.OnInsert, DbType="Decimal(10,0) NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public decimal BillNumberId
 		{
 			get
