@@ -133,8 +133,7 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// OutFactoryDate has only a getter, so it is filled from query results but cannot be set
-		/// from code.
+		/// OutFactoryDate is filled from query results and can also be set from code.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_OutFactoryDate")]
 		public System.Nullable<System.DateTime> OutFactoryDate
@@ -142,6 +141,13 @@ namespace EVTAVIA.Models
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
