@@ -28,9 +28,9 @@ namespace EVTAVIA.Models
 
         /// <summary>
         /// The database assigns the identity on insert, so a value set here is not written;
-        /// AutoSync.Always reads it back after each insert and update.
+        /// AutoSync.OnInsert reads it back after each insert.
         /// </summary>
-        [Column(IsDbGenerated=true, AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", Storage="_ID")]
+        [Column(IsPrimaryKey=true, IsDbGenerated=true, AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", Storage="_ID")]
         public int ID
         {
             get
