@@ -244,10 +244,10 @@ namespace EVTAVIA.Models
 		
 		/// <summary>
 		/// The database assigns this identity on insert, so a value set before inserting is not
-		/// sent. AutoSync.Always makes LINQ to SQL read the column back after every insert and
-		/// update, which overwrites the in-memory value.
+		/// sent. AutoSync.OnInsert makes LINQ to SQL read the column back after every insert,
+		/// which overwrites the in-memory value.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
