@@ -456,6 +456,13 @@ namespace EVTAVIA.Models
 			{
 				return this._UseDate;
 			}
+			set
+			{
+				if ((this._UseDate != value))
+				{
+					this._UseDate = value;
+				}
+			}
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(200)", Storage="_Comment")]
