@@ -318,12 +318,18 @@ namespace EVTAVIA.Models
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OutFactoryDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> OutFactoryDate
 		{
-			// This column has a getter and no setter. LINQ to SQL fills it by writing straight
-			// into _OutFactoryDate, as named in Storage, when it loads a row. Code that builds a
-			// new row cannot set it through the property.
+			// LINQ to SQL fills it by writing straight into _OutFactoryDate, as named in Storage,
+			// when it loads a row. Code that builds a new row sets it through the property.
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
@@ -1369,12 +1375,19 @@ namespace EVTAVIA.Models
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ModifyTime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> ModifyTime
 		{
-			// ModifyTime has no setter either, so it is filled only from the database through the
-			// _ModifyTime storage field. A row created in code keeps null here unless the field
-			// itself is written.
+			// When a row is loaded, ModifyTime is filled from the database through the
+			// _ModifyTime storage field. A row created in code keeps null here unless the
+			// property is set.
 			get
 			{
 				return this._ModifyTime;
+			}
+			set
+			{
+				if ((this._ModifyTime != value))
+				{
+					this._ModifyTime = value;
+				}
 			}
 		}
 		
