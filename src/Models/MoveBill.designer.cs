@@ -238,6 +238,13 @@ namespace EVTAVIA.Models
 			{
 				return this._OutFactoryDate;
 			}
+			set
+			{
+				if ((_OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
+			}
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_IsUnit2", DbType="Int NOT NULL")]
