@@ -20,10 +20,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// ID comes from the IDENTITY column. After SubmitChanges inserts the row, AutoSync.Always
+		/// ID comes from the IDENTITY column. After SubmitChanges inserts the row, AutoSync.OnInsert
 		/// copies the new value back into _ID.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
