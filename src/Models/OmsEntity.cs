@@ -223,10 +223,10 @@ namespace EVTAVIA.Models
 
         /// <summary>
         /// The property is named SealNumber, but Name = "Nub" binds it to the Nub column. Renaming
-        /// the property does not change the SQL. AutoSync.Always reloads the value after every
-        /// insert and update, so values assigned here are replaced by what the database holds.
+        /// the property does not change the SQL. AutoSync.OnInsert reloads the value after every
+        /// insert, so values assigned here are replaced by what the database holds.
         /// </summary>
-        [Column(Name = "Nub", Storage = "_Nub", AutoSync = AutoSync.Always, DbType = "Int NOT NULL IDENTITY", IsDbGenerated = true)]
+        [Column(Name = "Nub", Storage = "_Nub", AutoSync = AutoSync.OnInsert, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true)]
         public int SealNumber
         {
             get
