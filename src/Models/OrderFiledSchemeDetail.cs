@@ -23,11 +23,11 @@ namespace EVTAVIA.Models
         private int _OrderID;
 
         /// <summary>
-        /// Filled in by SQL Server on insert; with IsDbGenerated and AutoSync.Always, LINQ to SQL
+        /// Filled in by SQL Server on insert; with IsDbGenerated and AutoSync.OnInsert, LINQ to SQL
         /// copies the new identity value back into this field after SubmitChanges, so any value set
         /// beforehand is not sent.
         /// </summary>
-        [Column(Name = "nId", IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_nId")]
+        [Column(Name = "nId", IsPrimaryKey = true, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, Storage = "_nId")]
         public int Id
         {
             set
