@@ -295,11 +295,11 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// The database assigns OrderID as an identity value. With AutoSync.Always, LINQ to SQL
-		/// reads the column back after every insert and update, so any value set here before
+		/// The database assigns OrderID as an identity value. With AutoSync.OnInsert, LINQ to SQL
+		/// reads the column back after every insert, so any value set here before
 		/// submitting is replaced by the database's value.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OrderID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OrderID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int OrderID {
 			get
 			{
