@@ -43,7 +43,7 @@ namespace EVTAVIA.Models
 		private System.Nullable<decimal> _total;
 		
 		/// <summary>
-		/// This field is set only when LINQ to SQL loads a row. Nothing in this class assigns it.
+		/// This field is set when LINQ to SQL loads a row or when code assigns OutFactoryDate.
 		/// </summary>
 		private System.Nullable<System.DateTime> _OutFactoryDate;
 		
@@ -386,9 +386,9 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// OutFactoryDate has only a getter, so code cannot assign it. Rows loaded from the
+		/// OutFactoryDate can be assigned in code. Rows loaded from the
 		/// database still carry the column's value, because LINQ to SQL writes _OutFactoryDate
-		/// through Storage. On a new object it stays null.
+		/// through Storage. On a new object it stays null until assigned.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OutFactoryDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> OutFactoryDate
@@ -396,6 +396,13 @@ namespace EVTAVIA.Models
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
@@ -1644,8 +1651,7 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// OutFactQty is a separate Decimal(24,10) column from the OutFactoryDate column, which
-		/// cannot be assigned in code.
+		/// OutFactQty is a separate Decimal(24,10) column from the OutFactoryDate column.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OutFactQty", DbType="Decimal(24,10)")]
 		public System.Nullable<decimal> OutFactQty
