@@ -54,10 +54,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// The database generates this identity value. With AutoSync.Always, LINQ to SQL reads it
-		/// back after every insert and update, so any value set before an insert is replaced.
+		/// The database generates this identity value. With AutoSync.OnInsert, LINQ to SQL reads it
+		/// back after every insert, so any value set before an insert is replaced.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
