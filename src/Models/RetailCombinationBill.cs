@@ -281,9 +281,9 @@ namespace EVTAVIA.Models
         }
         
         /// <summary>
-        /// This property has a getter but no setter. LINQ to SQL fills it through the
-        /// _OutFactoryDate field named in Storage when it materializes rows. Code using this class
-        /// cannot assign it, so a row built with new sends null for this column.
+        /// This property has a getter and a setter. LINQ to SQL fills it through the
+        /// _OutFactoryDate field named in Storage when it materializes rows. A row built with new
+        /// sends null for this column unless code using this class assigns it.
         /// </summary>
         [global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_OutFactoryDate")]
         public System.Nullable<System.DateTime> OutFactoryDate
@@ -291,6 +291,13 @@ namespace EVTAVIA.Models
             get
             {
                 return this._OutFactoryDate;
+            }
+            set
+            {
+                if ((this._OutFactoryDate != value))
+                {
+                    this._OutFactoryDate = value;
+                }
             }
         }
 
