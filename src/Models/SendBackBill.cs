@@ -370,10 +370,10 @@ namespace EVTAVIA.Models
 		
 		/// <summary>
 		/// The database assigns this identity column on insert. Because of IsDbGenerated, a value
-		/// set here before insert is not sent. AutoSync.Always makes LINQ to SQL read the column
-		/// back after each insert and update, so this field then holds the database value.
+		/// set here before insert is not sent. AutoSync.OnInsert makes LINQ to SQL read the column
+		/// back after each insert, so this field then holds the database value.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
