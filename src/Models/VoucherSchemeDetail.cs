@@ -26,10 +26,10 @@ namespace EVTAVIA.Models
 
 		/// <summary>
 		/// The database assigns nId from the identity. It is left out of inserts and, with
-		/// AutoSync.Always, read back after each insert or update, so a value set here is
+		/// AutoSync.OnInsert, read back after each insert, so a value set here is
 		/// overwritten.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_nId")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_nId")]
 		public int nId
 		{
 			get
