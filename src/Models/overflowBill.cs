@@ -192,11 +192,11 @@ namespace EVTAVIA.Models
         }
 
         /// <summary>
-        /// The identity value is produced by the database on insert, and AutoSync.Always makes LINQ
-        /// to SQL read it back into _ID after every insert or update, so any value set here
+        /// The identity value is produced by the database on insert, and AutoSync.OnInsert makes LINQ
+        /// to SQL read it back into _ID after every insert, so any value set here
         /// beforehand is replaced by the stored one.
         /// </summary>
-        [Column(IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_ID")]
+        [Column(IsPrimaryKey = true, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, Storage = "_ID")]
         public int ID
         {
             get { return this._ID; }
