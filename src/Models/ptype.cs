@@ -1286,10 +1286,10 @@ namespace EVTAVIA.Models
 		
 		/// <summary>
 		/// Because the column is IsDbGenerated, it is left out of INSERT statements. AutoSync
-		/// Always copies the identity value into Pid after SubmitChanges. A value assigned before
+		/// OnInsert copies the identity value into Pid after the insert. A value assigned before
 		/// the insert is ignored.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Pid", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Pid", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
 		public int Pid
 		{
 			get
