@@ -460,10 +460,10 @@ namespace EVTAVIA.Models
 
         /// <summary>
         /// The database assigns this value on insert. IsDbGenerated keeps any value set here out of
-        /// the INSERT. AutoSync.Always reads the column back after every insert or update, which
+        /// the INSERT. AutoSync.OnInsert reads the column back after every insert, which
         /// overwrites whatever the object held.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType= "Int NOT NULL IDENTITY", IsDbGenerated=true, AutoSync=AutoSync.Always,Storage = "_ID")]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType= "Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, AutoSync=AutoSync.OnInsert,Storage = "_ID")]
         public int ID
         {
             get
