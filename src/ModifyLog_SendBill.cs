@@ -1400,9 +1400,8 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// This property has only a getter. LINQ to SQL fills _ModifyTime through Storage when it
-		/// reads a row, but code cannot assign it. On an inserted entity it stays null and is sent
-		/// as NULL.
+		/// LINQ to SQL fills _ModifyTime through Storage when it reads a row. On an inserted
+		/// entity it is sent as NULL unless code assigns it.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ModifyTime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> ModifyTime
@@ -1410,6 +1409,13 @@ namespace EVTAVIA
 			get
 			{
 				return this._ModifyTime;
+			}
+			set
+			{
+				if ((this._ModifyTime != value))
+				{
+					this._ModifyTime = value;
+				}
 			}
 		}
 		
