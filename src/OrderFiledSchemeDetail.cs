@@ -23,11 +23,11 @@ namespace EVTAVIA
         }
 
         /// <summary>
-        /// Identity column filled in by the database on insert; with AutoSync.Always LINQ to SQL
-        /// reads the generated value back into _nId after insert and update, so any value set here
+        /// Identity column filled in by the database on insert; with AutoSync.OnInsert LINQ to SQL
+        /// reads the generated value back into _nId after insert, so any value set here
         /// before saving is overwritten.
         /// </summary>
-        [Column(Name="nId", IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_nId")]
+        [Column(Name="nId", IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_nId")]
         public int Id
         {
             get
