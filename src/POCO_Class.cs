@@ -6,8 +6,8 @@ using System.Linq.Expressions;
 namespace EVTAVIA
 {
     /// <summary>
-    /// Maps dbo.onShelvesbill. No member is marked IsPrimaryKey, so a DataContext can read rows of
-    /// this class but cannot update or delete them through change tracking; inserts still work.
+    /// Maps dbo.onShelvesbill. ID is marked IsPrimaryKey, so a DataContext can read, insert, update
+    /// and delete rows of this class through change tracking.
     /// </summary>
     [global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.onShelvesbill")]
 	public class onShelvesbill
@@ -73,10 +73,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// The database assigns this identity on insert, and AutoSync.Always reads it back into the
-		/// object after every submit. Any value set here before the insert is not sent.
+		/// The database assigns this identity on insert, and AutoSync.OnInsert reads it back into the
+		/// object after every insert. Any value set here before the insert is not sent.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
 		public int ID
 		{
 			get
@@ -352,8 +352,8 @@ namespace EVTAVIA
 	}
 	
 	/// <summary>
-	/// Maps dbo.onShelvespickIndex. As with onShelvesbill, no column is marked as primary key, so
-	/// change tracking cannot update or delete these rows.
+	/// Maps dbo.onShelvespickIndex. As with onShelvesbill, the identity column is marked as primary
+	/// key, so change tracking can insert, update and delete these rows.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.onShelvespickIndex")]
 	public class onShelvespickIndex
@@ -417,9 +417,9 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// Identity value assigned by the database and read back after insert through
-		/// AutoSync.Always. Put-away lines store it in their billNumberID to join to this header.
+		/// AutoSync.OnInsert. Put-away lines store it in their billNumberID to join to this header.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Decimal(10,0) NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_billNumberId")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Decimal(10,0) NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_billNumberId")]
 		public decimal billNumberId
 		{
 			get
@@ -675,10 +675,6 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// There is no setter, so LINQ to SQL writes the column straight into _checkTime on load.
-		/// Code cannot change it through this property, and a new object inserts null here.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_checkTime")]
 		public System.Nullable<System.DateTime> checkTime
 		{
@@ -686,17 +682,28 @@ namespace EVTAVIA
 			{
 				return this._checkTime;
 			}
+			set
+			{
+				if ((this._checkTime != value))
+				{
+					this._checkTime = value;
+				}
+			}
 		}
 		
-		/// <summary>
-		/// Read-only in the same way as checkTime. A newly inserted object stores null.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_posttime")]
 		public System.Nullable<System.DateTime> posttime
 		{
 			get
 			{
 				return this._posttime;
+			}
+			set
+			{
+				if ((this._posttime != value))
+				{
+					this._posttime = value;
+				}
 			}
 		}
 		
@@ -732,15 +739,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// Read-only in the same way as checkTime. Updates made through this class never change it.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_LastUpdateTime")]
 		public System.Nullable<System.DateTime> LastUpdateTime
 		{
 			get
 			{
 				return this._LastUpdateTime;
+			}
+			set
+			{
+				if ((this._LastUpdateTime != value))
+				{
+					this._LastUpdateTime = value;
+				}
 			}
 		}
 		
