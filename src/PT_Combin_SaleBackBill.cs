@@ -337,6 +337,13 @@ namespace EVTAVIA
 			{
 				return this._OutFactoryDate;
 			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
+			}
 		}
 
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TaxPrice", DbType="Decimal(24,10)")]
@@ -409,11 +416,11 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// The database fills this identity column, so any value set here before an insert is not
-		/// written. AutoSync.Always makes LINQ to SQL read the generated value back into this
-		/// property after every insert and update. The property therefore holds the real row number
+		/// written. AutoSync.OnInsert makes LINQ to SQL read the generated value back into this
+		/// property after every insert. The property therefore holds the real row number
 		/// only after SubmitChanges has run.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
