@@ -340,9 +340,9 @@ namespace EVTAVIA {
 		}
 		
 		/// <summary>
-		/// This property has no setter. LINQ to SQL still fills _OutFactoryDate through Storage
-		/// when it loads a row, but calling code can only read it, so no change to this column can
-		/// be tracked from this class.
+		/// LINQ to SQL fills _OutFactoryDate through Storage when it loads a row, and calling
+		/// code can set it like the other columns, so changes to this column are tracked by
+		/// comparison as well.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_OutFactoryDate")]
 		public System.Nullable<System.DateTime> OutFactoryDate
@@ -350,6 +350,13 @@ namespace EVTAVIA {
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
@@ -419,10 +426,10 @@ namespace EVTAVIA {
 		
 		/// <summary>
 		/// The database generates this identity key on insert, so a value set here is not sent in
-		/// the INSERT. AutoSync.Always makes LINQ to SQL read the stored value back into _ID after
-		/// both insert and update.
+		/// the INSERT. AutoSync.OnInsert makes LINQ to SQL read the stored value back into _ID after
+		/// each insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
