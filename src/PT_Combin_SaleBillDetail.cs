@@ -380,8 +380,8 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// This property has only a getter, so its value can be changed only through the Storage
-		/// field, which LINQ to SQL fills when the row is loaded.
+		/// The setter writes to the Storage field, which LINQ to SQL also fills directly when the
+		/// row is loaded.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OutFactoryDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> OutFactoryDate
@@ -389,6 +389,13 @@ namespace EVTAVIA
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
@@ -473,11 +480,11 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// The database assigns this identity value on insert. With AutoSync.Always, LINQ to SQL
-		/// reads the column back after each insert or update and overwrites the field. Any value
+		/// The database assigns this identity value on insert. With AutoSync.OnInsert, LINQ to SQL
+		/// reads the column back after each insert and overwrites the field. Any value
 		/// set before saving is replaced.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
