@@ -124,12 +124,12 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// The database assigns this identity value on insert. With AutoSync.Always, LINQ to SQL
-		/// reads it back after every insert and update and writes it into _BillNumberID, so a value
+		/// The database assigns this identity value on insert. With AutoSync.OnInsert, LINQ to SQL
+		/// reads it back after every insert and writes it into _BillNumberID, so a value
 		/// set before SubmitChanges is replaced by the stored one. A new object keeps 0 until it
 		/// has been submitted.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillNumberID", AutoSync=AutoSync.Always, DbType="Decimal(10,0) NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillNumberID", AutoSync=AutoSync.OnInsert, DbType="Decimal(10,0) NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public decimal BillNumberID
 		{
 			get
@@ -756,17 +756,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// These three timestamps have no setter, so application code can only read them. LINQ to
-		/// SQL still fills them through the Storage field when a row is loaded. Because no property
-		/// writes these fields, a new object sends null for each on insert.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LastUpdateTime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> LastUpdateTime
 		{
 			get
 			{
 				return this._LastUpdateTime;
+			}
+			set
+			{
+				if ((this._LastUpdateTime != value))
+				{
+					this._LastUpdateTime = value;
+				}
 			}
 		}
 		
@@ -777,6 +779,13 @@ namespace EVTAVIA
 			{
 				return this._checkTime;
 			}
+			set
+			{
+				if ((this._checkTime != value))
+				{
+					this._checkTime = value;
+				}
+			}
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Posttime", DbType="DateTime")]
@@ -785,6 +794,13 @@ namespace EVTAVIA
 			get
 			{
 				return this._Posttime;
+			}
+			set
+			{
+				if ((this._Posttime != value))
+				{
+					this._Posttime = value;
+				}
 			}
 		}
 		
