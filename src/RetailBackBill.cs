@@ -358,7 +358,7 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// This property has a getter only, so code cannot set OutFactoryDate directly. LINQ to SQL
+		/// The setter stores OutFactoryDate in its backing field. LINQ to SQL
 		/// reads and writes the column through the _OutFactoryDate field named in Storage, so
 		/// loaded rows still carry the date. A value assigned here in memory is never seen by the
 		/// mapping unless it goes into that field.
@@ -369,6 +369,13 @@ namespace EVTAVIA
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
@@ -438,10 +445,10 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// The database assigns ID as an identity, so a value set before insert is not stored.
-		/// AutoSync.Always reads the column back after each insert and update. After SubmitChanges,
+		/// AutoSync.OnInsert reads the column back after each insert. After SubmitChanges,
 		/// ID holds the number the server gave the row.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
 		public int ID
 		{
 			get
