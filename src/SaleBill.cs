@@ -383,8 +383,8 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// OutFactoryDate exposes only a getter. LINQ to SQL still fills the field on load through
-		/// Storage, so the value read back is the one held in the database row.
+		/// OutFactoryDate can be assigned by application code. LINQ to SQL still fills the field on
+		/// load through Storage, so the value read back is the one held in the database row.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_OutFactoryDate")]
 		public global::System.Nullable<System.DateTime> OutFactoryDate
@@ -392,6 +392,13 @@ namespace EVTAVIA
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
@@ -480,11 +487,11 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// The database assigns this identity column on insert, so any value set here before
-		/// inserting is not written. AutoSync.Always makes LINQ to SQL read the column back after
-		/// every insert and update, overwriting whatever the field held. Because the setter only
+		/// inserting is not written. AutoSync.OnInsert makes LINQ to SQL read the column back after
+		/// every insert, overwriting whatever the field held. Because the setter only
 		/// stores the value, code that reads ID before SubmitChanges sees 0 on a new instance.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
 		public int ID
 		{
 			get
