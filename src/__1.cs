@@ -125,7 +125,7 @@ namespace EVTAVIA
 		private string _SplitSign;
 		
         /// <summary> 编号 </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = false, AutoSync = AutoSync.Always, Storage = "_ID")]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, AutoSync = AutoSync.OnInsert, Storage = "_ID")]
 		public int ID
 		{
 			get
@@ -134,7 +134,7 @@ namespace EVTAVIA
 			}
 			set
 			{
-				// ID is an identity column with AutoSync.Always, so LINQ to SQL reads it back from
+				// ID is an identity column with AutoSync.OnInsert, so LINQ to SQL reads it back from
 				// the database after a submit. A value set here is not sent on insert.
 				if ((this._ID != value))
 				{
@@ -264,7 +264,7 @@ namespace EVTAVIA
 		private System.Nullable<int> _IsEnabled;
 		
         /// <summary> 编号 </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_ID")]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, AutoSync = AutoSync.OnInsert, Storage = "_ID")]
 		public int ID
 		{
 			get
