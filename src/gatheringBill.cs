@@ -131,10 +131,10 @@ namespace EVTAVIA
         }
         
         /// <summary>
-        /// The database generates this value on insert, and AutoSync.Always copies it back
+        /// The database generates this value on insert, and AutoSync.OnInsert copies it back
         /// afterwards. Any value assigned before insert is replaced.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
         public int ID
         {
             get
