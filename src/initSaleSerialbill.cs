@@ -34,7 +34,7 @@ namespace EVTAVIA
 		/// The key is Decimal(10,0) IDENTITY, so it maps to decimal, not int. The database assigns
 		/// it on insert and AutoSync copies it back.
 		/// </summary>
-		[Column(IsDbGenerated=true, DbType="Decimal(10,0) NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+		[Column(IsPrimaryKey=true, IsDbGenerated=true, DbType="Decimal(10,0) NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
 		public decimal ID
 		{
 			get
@@ -156,10 +156,6 @@ namespace EVTAVIA
 			}
 		}
 
-		/// <summary>
-		/// There is no setter. LINQ to SQL fills _InKtypeTime through Storage when reading, so
-		/// callers can only read it.
-		/// </summary>
 		[Column(DbType="DateTime", Storage="_InKtypeTime")]
 		public DateTime? InKtypeTime
 		{
@@ -167,17 +163,32 @@ namespace EVTAVIA
 			{
 				return this._InKtypeTime;
 			}
+			set
+			{
+				DateTime? num = this._InKtypeTime;
+				DateTime? num2 = value;
+				if (!(num.GetValueOrDefault() == num2.GetValueOrDefault() & (num != null) == (num2 != null)))
+				{
+					this._InKtypeTime = value;
+				}
+			}
 		}
 
-		/// <summary>
-		/// Like InKtypeTime, this is filled only through _OutKTypeTime when rows are loaded.
-		/// </summary>
 		[Column(DbType="DateTime", Storage="_OutKTypeTime")]
 		public DateTime? OutKTypeTime
 		{
 			get
 			{
 				return this._OutKTypeTime;
+			}
+			set
+			{
+				DateTime? num = this._OutKTypeTime;
+				DateTime? num2 = value;
+				if (!(num.GetValueOrDefault() == num2.GetValueOrDefault() & (num != null) == (num2 != null)))
+				{
+					this._OutKTypeTime = value;
+				}
 			}
 		}
 
