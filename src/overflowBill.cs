@@ -7,10 +7,7 @@ namespace EVTAVIA {
     
     
     /// <summary>
-    /// Each instance maps one row of dbo.overflowBill through LINQ to SQL attribute mapping. The
-    /// class has no IsPrimaryKey column, so a DataContext can read these rows but cannot track them
-    /// for update or delete. Inserts, updates and deletes through a Table&lt;overflowBill&gt; throw
-    /// because the entity has no identity.
+    /// Each instance maps one row of dbo.overflowBill through LINQ to SQL attribute mapping.
     /// </summary>
     [global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.overflowBill")]
     public class overflowBill
@@ -205,9 +202,9 @@ namespace EVTAVIA {
         }
         
         /// <summary>
-        /// OutFactoryDate has a getter and no setter. LINQ to SQL writes _OutFactoryDate directly
+        /// OutFactoryDate has a getter and a setter. LINQ to SQL writes _OutFactoryDate directly
         /// through Storage when it materializes a row, so loaded values still appear. Application
-        /// code has no way to assign it.
+        /// code assigns it through the setter.
         /// </summary>
         [global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_OutFactoryDate")]
         public System.Nullable<System.DateTime> OutFactoryDate
@@ -215,6 +212,13 @@ namespace EVTAVIA {
             get
             {
                 return this._OutFactoryDate;
+            }
+            set
+            {
+                if ((this._OutFactoryDate != value))
+                {
+                    this._OutFactoryDate = value;
+                }
             }
         }
         
@@ -261,11 +265,11 @@ namespace EVTAVIA {
         
         /// <summary>
         /// ID is filled by the database IDENTITY column. IsDbGenerated means any value set before
-        /// insert is not sent. AutoSync.Always means the generated value is read back into _ID
-        /// after insert and update, so code that needs the new row's ID must read it only after
+        /// insert is not sent. AutoSync.OnInsert means the generated value is read back into _ID
+        /// after insert, so code that needs the new row's ID must read it only after
         /// SubmitChanges.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
         public int ID
         {
             get
