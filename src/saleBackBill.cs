@@ -284,16 +284,21 @@ namespace EVTAVIA
             }
         }
 
-        /// <summary>
-        /// The property exposes only a getter. The value reaches _OutFactoryDate through the
-        /// Storage mapping when rows are read.
-        /// </summary>
         [Column(DbType="DateTime", Storage="_OutFactoryDate")]
         public DateTime? OutFactoryDate
         {
             get
             {
                 return this._OutFactoryDate;
+            }
+            set
+            {
+                DateTime? nullable = this._OutFactoryDate;
+                DateTime? nullable2 = value;
+                if (!((nullable.GetValueOrDefault() == nullable2.GetValueOrDefault()) && (nullable.HasValue == nullable2.HasValue)))
+                {
+                    this._OutFactoryDate = value;
+                }
             }
         }
 
@@ -368,11 +373,11 @@ namespace EVTAVIA
         }
 
         /// <summary>
-        /// The database generates this column as an identity. AutoSync.Always makes LINQ to SQL
-        /// read the value back after each insert and update, so a value assigned before an insert
+        /// The database generates this column as an identity. AutoSync.OnInsert makes LINQ to SQL
+        /// read the value back after each insert, so a value assigned before an insert
         /// is replaced by the database's value.
         /// </summary>
-        [Column(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+        [Column(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
         public int ID
         {
             get
