@@ -113,6 +113,8 @@ namespace EVTAVIA
 		partial void OnCreated();
 		partial void OnBillNumberIdChanging(decimal value);
 		partial void OnBillNumberIdChanged();
+		partial void OnBillDateChanging(System.Nullable<System.DateTime> value);
+		partial void OnBillDateChanged();
 		partial void OnBillTypeChanging(decimal value);
 		partial void OnBillTypeChanged();
 		partial void OnAtypeIdChanging(string value);
@@ -139,6 +141,8 @@ namespace EVTAVIA
 		partial void OnJobNumberChanged();
 		partial void OnGoodsNoChanging(System.Nullable<int> value);
 		partial void OnGoodsNoChanged();
+		partial void OnOutFactoryDateChanging(System.Nullable<System.DateTime> value);
+		partial void OnOutFactoryDateChanged();
 		partial void OnAuditedChanging(bool value);
 		partial void OnAuditedChanged();
 		partial void OnGoodsNumberChanging(string value);
@@ -260,6 +264,17 @@ namespace EVTAVIA
 			get
 			{
 				return this._BillDate;
+			}
+			set
+			{
+				if ((this._BillDate != value))
+				{
+					this.OnBillDateChanging(value);
+					this.SendPropertyChanging();
+					this._BillDate = value;
+					this.SendPropertyChanged("BillDate");
+					this.OnBillDateChanged();
+				}
 			}
 		}
 		
@@ -552,6 +567,17 @@ namespace EVTAVIA
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this.OnOutFactoryDateChanging(value);
+					this.SendPropertyChanging();
+					this._OutFactoryDate = value;
+					this.SendPropertyChanged("OutFactoryDate");
+					this.OnOutFactoryDateChanged();
+				}
 			}
 		}
 		
