@@ -54,8 +54,8 @@ namespace EVTAVIA
 
                         timeStamp += 1;
                         GUID = Common.Tools.GetMD5String(data.UserName + UtilsOL.Constant.STR_SEPARATE_CHARACTERS_SHORT + timeStamp);
-                        FileName1 = GUID + UtilsOL.Constant.STRING_JPG;
                         img.Save(path + GUID + UtilsOL.Constant.STRING_JPG, System.Drawing.Imaging.ImageFormat.Jpeg);
+                        FileName1 = GUID + UtilsOL.Constant.STRING_JPG;
                         img.Dispose();
                     }
                     catch (Exception ex) { }
@@ -81,8 +81,8 @@ namespace EVTAVIA
 
                         timeStamp += 1;
                         GUID = Common.Tools.GetMD5String(data.UserName + UtilsOL.Constant.STR_SEPARATE_CHARACTERS_SHORT + timeStamp);
-                        FileName2 = GUID + UtilsOL.Constant.STRING_JPG;
                         img.Save(path + GUID + UtilsOL.Constant.STRING_JPG, System.Drawing.Imaging.ImageFormat.Jpeg);
+                        FileName2 = GUID + UtilsOL.Constant.STRING_JPG;
                         img.Dispose();
                     }
                     catch (Exception ex) { }
@@ -108,8 +108,8 @@ namespace EVTAVIA
 
                         timeStamp += 1;
                         GUID = Common.Tools.GetMD5String(data.UserName + UtilsOL.Constant.STR_SEPARATE_CHARACTERS_SHORT + timeStamp);
-                        FileName3 = GUID + UtilsOL.Constant.STRING_JPG;
                         img.Save(path + GUID + UtilsOL.Constant.STRING_JPG, System.Drawing.Imaging.ImageFormat.Jpeg);
+                        FileName3 = GUID + UtilsOL.Constant.STRING_JPG;
                         img.Dispose();
                     }
                     catch (Exception ex) { }
