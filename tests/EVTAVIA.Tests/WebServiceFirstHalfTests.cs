@@ -710,6 +710,23 @@ namespace EVTAVIA.Tests
         }
 
         [Fact]
+        public void UpLoadPrintBelratorBillServer_PutsAPackageOfStore7000InStockOnce()
+        {
+            string package = "PK" + Unique();
+            Call("UpLoadPrintBelratorBillServer", PrintRequest(1, "L" + Unique(), package, "7000"));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM WS_MaterialIn WHERE PackageId = @p", "@p", package));
+        }
+
+        [Fact]
+        public void UpLoadPrintBelratorBillServer_KeepsTheReelNumberAndRegistersNoPackageForSerial10()
+        {
+            string label = "L" + Unique(), package = "PK" + Unique();
+            Call("UpLoadPrintBelratorBillServer", PrintRequest(10, label, package).Replace("\"REELSEQUENCENUMBER\": \"1\"", "\"REELSEQUENCENUMBER\": \"2\""));
+            Assert.Equal(3, Count("SELECT Reel_Num FROM WS_PrintDS WHERE Code LIKE CONCAT('%', @l, '%')", "@l", label));
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM WS_MaterialIn WHERE PackageId = @p", "@p", package));
+        }
+
+        [Fact]
         public void UpLoadPrintBelratorBillServer_AnswersTheSameForALabelPrintedBefore()
         {
             string label = "L" + Unique();
