@@ -109,6 +109,18 @@ namespace EVTAVIA.Tests
         }
 
         [Fact]
+        public void NewCustomersPhotosAreSavedUnderTheNamesItKeeps()
+        {
+            string code = "T" + NewCode();
+            string png = "iVBORw0KGgoAAAANSUhEUgAAAAIAAAACCAIAAAD91JpzAAAAEElEQVR4nGM4kWIERAwQCgAorgV5QuEn7gAAAABJRU5ErkJggg==";
+            Assert.Equal("1", Value("AddNewBtype", "{\"ImageFlag_BusinessLicense\":\"" + png + "\",\"ImageFlag_ShopHead\":\"" + png + "\",\"ImageFlag_ShopDisplay\":\"" + png + "\",\"code\":\"" + code + "\",\"name\":\"三照客户\"}"));
+            var names = Newtonsoft.Json.Linq.JArray.Parse(Value("LookBtypeImage", "{\"btype_cd\":\"" + code + "\",\"type\":\"0\"}"));
+            Assert.Equal(3, names.Count);
+            foreach (string name in names)
+                Assert.True(Site.Client().GetAsync("Upload/PDA图片/" + name).Result.IsSuccessStatusCode, name);
+        }
+
+        [Fact]
         public void AddressChangeIsHandedInAndItsPhotosListed()
         {
             string code = "T" + NewCode();
