@@ -85,9 +85,7 @@ namespace EVTAVIA.Controllers {
                     }
                     else {
                         points = String.Concat(points, StringTable.Get(138), dt.Rows[i - 1][StringTable.Get(14925)].ToString().Trim(), StringTable.Get(144));
-                        // On a repeat the time, place and number come from the last row, not from
-                        // row i.
-                        date = Convert.ToDateTime(dt.Rows[line_num - 1]["signtime"].ToString());
+                        date = Convert.ToDateTime(dt.Rows[i]["signtime"].ToString());
                         object[] objArray2 = new object[]{
                             points,
                             dt.Rows[i]["lat"].ToString().Trim(),
@@ -95,9 +93,9 @@ namespace EVTAVIA.Controllers {
                             dt.Rows[i]["lng"].ToString().Trim(),
                             StringTable.Get(108),
                             date.ToString(StringTable.Get(20605)),
-                            dt.Rows[line_num - 1][StringTable.Get(20638)].ToString().Trim(),
+                            dt.Rows[i][StringTable.Get(20638)].ToString().Trim(),
                             StringTable.Get(20672),
-                            line_num,
+                            i + 1,
                             StringTable.Get(20699)
                         };
                         points = String.Concat(objArray2);
