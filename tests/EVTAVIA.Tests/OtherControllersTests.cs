@@ -76,6 +76,15 @@ namespace EVTAVIA.Tests
         }
 
         [Fact]
+        public void UsersGetAdminListGivesTheSecondPage()
+        {
+            string json = Post("Users/GetAdminList", "pagesize", "10", "page", "2");
+            Assert.Contains("\"account\":\"sampleaccount10\"", json);
+            Assert.Contains("\"account\":\"sampleaccount19\"", json);
+            Assert.DoesNotContain("\"account\":\"sampleaccount9\"", json);
+        }
+
+        [Fact]
         public void UsersEditAdminGetAdminModelCancelAdmin()
         {
             Assert.Contains("\"statecode\":1", Post("Users/EditAdmin"));
