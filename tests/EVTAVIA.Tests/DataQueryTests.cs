@@ -119,6 +119,13 @@ namespace EVTAVIA.Tests
         }
 
         [Fact]
+        public void GetExeclAttendanceListNamesTheFileXls()
+        {
+            var r = client.GetAsync("DataQuery/GetExeclAttendanceList?stardate=2026-12-01&enddate=2026-12-31&employeeId=E01&pagesize=10&page=1").Result;
+            Assert.Equal("考勤报表.xls", r.Content.Headers.ContentDisposition.FileNameStar);
+        }
+
+        [Fact]
         public void ShowSignMapStopsAtTheHiddenColumnNames()
         {
             // The column names and separators come from StringTable, which gives back no hidden value.
