@@ -134,6 +134,12 @@ namespace EVTAVIA.Tests
         }
 
         [Fact]
+        public void ShowSignMapOfADayWithoutRecordsShowsNoRoute()
+        {
+            Assert.Contains("<pre id=\"points\"></pre>", Get("ShowSignMap?employeeid=E01&time=2026-12-06"));
+        }
+
+        [Fact]
         public void AttendanceListOffersTheEmployees()
         {
             string html = Get("AttendanceList");
