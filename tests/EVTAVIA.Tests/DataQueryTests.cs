@@ -173,6 +173,13 @@ namespace EVTAVIA.Tests
         }
 
         [Fact]
+        public void ShowSignDetailMapGivesAPointWhereThePlaceChangesItsOwnTimeAndNumber()
+        {
+            Assert.Contains("10:15:00西藏路8号{FieldSeparator}3{GroupEndSuffix}", Get("ShowSignDetailMap?employeeid=E01&time=2026-12-05"));
+            Assert.Contains("<pre id=\"path\"></pre>", Get("ShowSignDetailMap?employeeid=E01&time=2026-12-06"));
+        }
+
+        [Fact]
         public void GetWorkDayCountsThisMonthsWorkDays()
         {
             // Work weekdays 1-5; 2026-12-25 is a rest day, 2026-12-26 an extra work day.
