@@ -412,6 +412,14 @@ namespace EVTAVIA.Tests
             Assert.Equal("2.50", (string)j["data"][0]["ArPrice"]);
         }
 
+        [Fact]
+        public void GetSaleReportPriceDetailGivesOnlyThePagesLines()
+        {
+            var j = JObject.Parse(Get("GetSaleReportPriceDetail?billid=XS001&pagesize=1&page=1"));
+            Assert.Equal(1, ((JArray)j["data"]).Count);
+            Assert.Equal("商品B", (string)j["data"][0]["goodsName"]);
+        }
+
         // ---- rules and error paths ----
 
         [Fact]
