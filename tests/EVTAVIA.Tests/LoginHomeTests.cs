@@ -33,6 +33,12 @@ namespace EVTAVIA.Tests
         }
 
         [Fact]
+        public void LoginPageWithoutItsParametersListsTheAccountSets()
+        {
+            Assert.Contains("<option value=\"001\">演示账套</option>", Site.Text(Site.Client().GetAsync("Login/Default").Result));
+        }
+
+        [Fact]
         public void RightPasswordSucceedsAndSetsTheAuthCookie()
         {
             var r = Site.Post(Site.Client(), "Login/getLogin", "zt", "", "ztcode", "001", "username", "1001", "password", "123456");
