@@ -159,7 +159,7 @@ namespace EVTAVIA.Controllers
                 DataTable dt = BLLWLT71.GetBindingPnoneMode(Utils.ConnectionCylaNexSql, typeid, strPhone,Utils.ConnectionStringMD);
                 DataTable pageTable = DataTableHelper.CreateTable(dt);
                 AjaxTableResult<object> result = new AjaxTableResult<object>();
-                for (int i = page; i < page + pagesize && i < dt.Rows.Count; i++)
+                for (int i = (page - 1) * pagesize; i < page * pagesize && i < dt.Rows.Count; i++)
                     pageTable.Rows.Add(dt.Rows[i].ItemArray);
                 result.rows = pageTable;
                 result.success = true;

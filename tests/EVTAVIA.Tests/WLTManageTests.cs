@@ -167,7 +167,7 @@ namespace EVTAVIA.Tests
         }
 
         [Theory]
-        [InlineData("GetBindingPnoneMode?pagesize=10&page=0&typeid=G1", "操作员甲")]
+        [InlineData("GetBindingPnoneMode?pagesize=10&page=1&typeid=G1", "操作员甲")]
         [InlineData("GetUserRightsList?pagesize=10&page=1", "\"PowerCount\":2")]
         [InlineData("SetProducer", "\"value\":\"Success\"")]
         public void GetJobAnswersFromTheDatabase(string path, string expected)
