@@ -229,6 +229,14 @@ namespace EVTAVIA.Tests
         }
 
         [Fact]
+        public void AlertFieldsAreSavedOneRowEach()
+        {
+            string m = Mark();
+            Assert.Equal("OK", Site.Text(client.Value.PostAsync("WLTManage/SaveAlertUserConfiguration", new StringContent("phone=" + m + "&name=" + m)).Result));
+            Assert.Equal(2, Convert.ToInt32(Sql("SELECT COUNT(*) FROM WLT_AlertUser WHERE Content IN (@p, @n)", "@p", "phone=" + m, "@n", "name=" + m)));
+        }
+
+        [Fact]
         public void SealUploadStoresTheFileAndDeleteRemovesIt()
         {
             var form = new MultipartFormDataContent();
@@ -396,6 +404,16 @@ namespace EVTAVIA.Tests
             string num = Convert.ToString(Sql("SELECT MAX(Num) FROM WLT_Holiday"));
             Assert.Contains("<p>删除成功</p>", Post("DelHolidayData", "Num", num));
             Assert.Contains("<p>删除失败</p>", Post("DelHolidayData", "Num", num));
+        }
+
+        [Fact]
+        public void HolidayListPageTwoHoldsTheSecondHoliday()
+        {
+            string m = Mark();
+            Sql("INSERT INTO WLT_Holiday (HolidayDate, HolidayType, SaveUser) VALUES ('2031-01-01', @t, 'test'), ('2031-01-02', @t, 'test'), ('2031-01-03', @t, 'test')", "@t", m);
+            string page = Post("GetHolidayList?type=" + m + "&pagesize=1&page=2");
+            Assert.Contains("2031-01-02", page);
+            Assert.DoesNotContain("2031-01-03", page);
         }
 
         [Fact]
@@ -677,6 +695,16 @@ namespace EVTAVIA.Tests
             Sql("INSERT INTO WLT_BtypeModify (TypeID, BtypeID) VALUES (@t, 'K009')", "@t", m);
             Assert.Equal("操作成功", Post("DeleteModifyBtype", "typeid", m));
             Assert.Equal("操作失败", Post("DeleteModifyBtype", "typeid", m));
+        }
+
+        [Fact]
+        public void ChangeRecordsPageTwoHoldsTheSecondRecord()
+        {
+            string m = Mark();
+            Sql("INSERT INTO WLT_BtypeModify (TypeID, BtypeID) VALUES (@a, @b), (@c, @b), (@d, @b)", "@a", m + "1", "@c", m + "2", "@d", m + "3", "@b", m);
+            string page = Post("GetModifyCustomerList?customerId=" + m + "&pagesize=1&page=2");
+            Assert.Contains(m + "2", page);
+            Assert.DoesNotContain(m + "3", page);
         }
 
         [Fact]
