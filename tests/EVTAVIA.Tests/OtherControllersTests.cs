@@ -324,6 +324,17 @@ namespace EVTAVIA.Tests
             Assert.Contains("name=\"file-1\" value=\"0\"", html);
         }
 
+        [Fact]
+        public void WeChatSaveCustomerPutsANewCustomerAtTheTopOfEachCompany()
+        {
+            SaveCompany(New("C"), "置顶公司", "张三", "13800000001");
+            SaveCompany(New("C"), "置顶公司", "张三", "13800000001");
+            string id = New("U");
+            Assert.Contains("客户保存成功", SaveCustomer(id, New("wx"), "张三", "13800000002", "", "1"));
+            Assert.Equal(Db("SELECT COUNT(*) FROM WX_CompanyInfo WHERE UserID=(SELECT OwnerID FROM WX_Customer WHERE UserId=@c)", "@c", id).Rows[0][0],
+                Db("SELECT COUNT(*) FROM WX_TopCustomer WHERE CustomerUserId=@c", "@c", id).Rows[0][0]);
+        }
+
         // ---- Shop: promotion bills
         static string NewBill(string name)
         {
