@@ -8,8 +8,7 @@ using System.Data.SqlClient;
 namespace EVTAVIA.Models
 {
 	/// <summary>
-	/// No member is marked IsPrimaryKey, so LINQ to SQL can query these rows but throws if asked to
-	/// insert, update or delete them.
+	/// RecordId is the primary key, so LINQ to SQL can insert, update and delete these rows.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Ac_Auditing_AcFrom")]
 	public class Ac_Auditing_AcFrom
@@ -30,10 +29,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// The database identity fills NID, and AutoSync.Always reloads it after each submit. LINQ
+		/// The database identity fills NID, and AutoSync.OnInsert reloads it after each insert. LINQ
 		/// to SQL writes _NID directly and skips this setter.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="NID", Storage="_NID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="NID", Storage="_NID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int RecordId
 		{
 			get
