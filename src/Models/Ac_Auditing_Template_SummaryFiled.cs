@@ -4,8 +4,8 @@ using System.Data.Linq.Mapping;
 namespace EVTAVIA.Models
 {
 	/// <summary>
-	/// No column here carries IsPrimaryKey, so LINQ to SQL does not track changes to these objects
-	/// and cannot insert, update or delete rows through this mapping.
+	/// FiledID is the primary key, so LINQ to SQL tracks changes to these objects and can insert,
+	/// update and delete rows through this mapping.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Ac_Auditing_Template_SummaryFiled")]
 	public class Ac_Auditing_Template_SummaryFiled
@@ -25,9 +25,9 @@ namespace EVTAVIA.Models
 		
 		/// <summary>
 		/// The database assigns this identity value; IsDbGenerated keeps the value set here out of
-		/// any insert, and AutoSync.Always reloads it from the row.
+		/// any insert, and AutoSync.OnInsert reloads it from the row.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FiledID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FiledID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int FiledID
 		{
 			get
