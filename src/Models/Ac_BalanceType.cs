@@ -5,8 +5,7 @@ namespace EVTAVIA.Models
 	
 	
 	/// <summary>
-	/// No member is marked IsPrimaryKey, so LINQ to SQL only reads these rows; submitting inserts,
-	/// updates or deletes through this table throws.
+	/// BtId is the primary key, so LINQ to SQL can insert, update and delete through this table.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Ac_BalanceType")]
 	public class Ac_BalanceType
@@ -25,10 +24,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// The database assigns this identity value, and AutoSync.Always reloads it into the object
-		/// after every submit.
+		/// The database assigns this identity value, and AutoSync.OnInsert reloads it into the object
+		/// after every insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BtId", IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BtId", IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert)]
 		public int BtId
 		{
 			get
