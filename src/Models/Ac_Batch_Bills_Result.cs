@@ -5,8 +5,7 @@ namespace EVTAVIA.Models
 	
 	
 	/// <summary>
-	/// No member is marked as primary key, not even Nid, so LINQ to SQL treats this table as
-	/// read-only.
+	/// Nid is the primary key, so LINQ to SQL can write this table.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Ac_Batch_Bills_Result")]
 	public class Ac_Batch_Bills_Result
@@ -22,7 +21,7 @@ namespace EVTAVIA.Models
 		{
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Nid", IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Nid", IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert)]
 		public int Nid
 		{
 			get
