@@ -335,10 +335,10 @@ namespace EVTAVIA.Models
 
 		/// <summary>
 		/// The database assigns this identity value on insert, so any value set before the insert
-		/// is not written. AutoSync.Always reads the stored value back into this property after
-		/// each insert and update, so code can read ID right after SubmitChanges.
+		/// is not written. AutoSync.OnInsert reads the stored value back into this property after
+		/// each insert, so code can read ID right after SubmitChanges.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
