@@ -380,11 +380,11 @@ namespace EVTAVIA.Models
         }
 
         /// <summary>
-        /// The database fills this identity value on insert. AutoSync.Always makes LINQ to SQL read
-        /// it back into _ID after every insert and update, so a value set here before SubmitChanges
+        /// The database fills this identity value on insert. AutoSync.OnInsert makes LINQ to SQL read
+        /// it back into _ID after every insert, so a value set here before SubmitChanges
         /// is replaced by the one the database holds.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_ID")]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey = true, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, Storage = "_ID")]
         public int ID
         {
             get
