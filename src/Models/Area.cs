@@ -4,8 +4,8 @@ using EVTAVIA.Models;
 namespace EVTAVIA.Models
 {
 	/// <summary>
-	/// Maps dbo.Area with LINQ to SQL; no member is marked as primary key, so a DataContext can
-	/// read rows but cannot track them for update or delete.
+	/// Maps dbo.Area with LINQ to SQL; typeid is the primary key, so a DataContext can track rows
+	/// for update and delete.
 	/// </summary>
 	[Table(Name="dbo.Area")]
 	public class Area
@@ -26,10 +26,10 @@ namespace EVTAVIA.Models
     }
     
 		/// <summary>
-		/// The database assigns this identity value on insert and AutoSync.Always copies it back
+		/// The database assigns this identity value on insert and AutoSync.OnInsert copies it back
 		/// into the entity, so any value set before submit is replaced.
 		/// </summary>
-		[Column(IsPrimaryKey=false, IsDbGenerated=true,DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_typeid")]
+		[Column(IsPrimaryKey=true, IsDbGenerated=true,DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_typeid")]
 		public int typeid
 		{
 			get
