@@ -60,11 +60,11 @@ namespace EVTAVIA.Models
     }
     
 		/// <summary>
-		/// The database generates this BigInt identity on insert and AutoSync.Always writes it back
-		/// after submit, so a caller-set ID is overwritten. It is not marked as primary key, so the
-		/// entity cannot be updated through change tracking.
+		/// The database generates this BigInt identity on insert and AutoSync.OnInsert writes it back
+		/// after submit, so a caller-set ID is overwritten. It is the primary key, so the entity can be
+		/// updated through change tracking.
 		/// </summary>
-		[Column(IsPrimaryKey=false, IsDbGenerated=true,DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+		[Column(IsPrimaryKey=true, IsDbGenerated=true,DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
 		public long ID
 		{
 			get
