@@ -5,8 +5,7 @@ namespace EVTAVIA.Models {
 	using System.Linq.Expressions;
 	
 	/// <summary>
-	/// No primary key is mapped, so LINQ to SQL reads these rows but refuses inserts, updates and
-	/// deletes.
+	/// NID is the primary key, so LINQ to SQL can insert, update and delete these rows.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Base_InventoryType")]
 	public class Base_InventoryType
@@ -31,10 +30,10 @@ namespace EVTAVIA.Models {
 		}
 
 		/// <summary>
-		/// IsDbGenerated keeps NID out of INSERT statements, and AutoSync.Always rereads it after
-		/// writes, so values set in code are overwritten.
+		/// IsDbGenerated keeps NID out of INSERT statements, and AutoSync.OnInsert rereads it after
+		/// inserts, so values set in code are overwritten.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_NID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int NID
 		{
 			get => _NID;
