@@ -456,10 +456,10 @@ namespace EVTAVIA.Models
 
 		/// <summary>
 		/// IsDbGenerated means the database assigns this value on insert, so a value set before
-		/// SubmitChanges is not sent. AutoSync.Always makes LINQ to SQL read the column back after
-		/// every insert and update, which overwrites the field.
+		/// SubmitChanges is not sent. AutoSync.OnInsert makes LINQ to SQL read the column back after
+		/// every insert, which overwrites the field.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
 		public int ID
 		{
 			get
