@@ -35,11 +35,10 @@ namespace EVTAVIA.Models
 		}
 
 		/// <summary>
-		/// No member is marked IsPrimaryKey. LINQ to SQL refuses to insert, update or delete an
-		/// entity without a primary key through the DataContext. AutoSync.Always would re-read Num
-		/// after both inserts and updates.
+		/// Num is the primary key. AutoSync.OnInsert re-reads Num
+		/// after inserts.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public long Num
 		{
 			get
