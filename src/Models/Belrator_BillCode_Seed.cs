@@ -25,11 +25,11 @@ namespace EVTAVIA.Models
         }
 
         /// <summary>
-        /// Identity column filled by the database on insert; AutoSync.Always reads the generated
-        /// value back into __ID after each insert or update, so callers should not assign Id for
+        /// Identity column filled by the database on insert; AutoSync.OnInsert reads the generated
+        /// value back into __ID after each insert, so callers should not assign Id for
         /// new rows.
         /// </summary>
-        [Column(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", Name="[_ID]", AutoSync=AutoSync.Always, Storage="__ID")]
+        [Column(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", Name="[_ID]", AutoSync=AutoSync.OnInsert, Storage="__ID")]
         public int Id
         {
             get
