@@ -8,8 +8,7 @@ namespace EVTAVIA.Models
 	using System.Linq.Expressions;
 
 	/// <summary>
-	/// None of these columns is marked IsPrimaryKey. The data context can query this table but
-	/// cannot submit changes to it.
+	/// Num is the primary key, so the data context can submit changes to this table.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Belrator_BtypeCardBillindex")]
 	public class Belrator_BtypeCardBillindex
@@ -36,10 +35,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// The database generates Num and it is never sent on insert. AutoSync.Always reads it back
-		/// after every insert and update. A value set in code before saving is replaced.
+		/// The database generates Num and it is never sent on insert. AutoSync.OnInsert reads it back
+		/// after every insert. A value set in code before saving is replaced.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Num")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Num")]
 		public int Num
 		{
 			get
