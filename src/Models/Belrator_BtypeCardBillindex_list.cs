@@ -34,10 +34,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// Num is an identity column, filled by the database and re-read after insert and update.
-		/// It is not marked as primary key, so these rows cannot be saved through the context.
+		/// Num is an identity column, filled by the database and re-read after insert.
+		/// It is the primary key, so these rows can be saved through the context.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Num")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Num")]
 		public int Num
 		{
 			get
