@@ -9,8 +9,7 @@ namespace EVTAVIA.Models
 	using System;
 
 	/// <summary>
-	/// This class links a Btypeid to a Lodeid. It has no primary key mapping, so it is read-only
-	/// through LINQ to SQL.
+	/// This class links a Btypeid to a Lodeid. Num is its primary key, so LINQ to SQL can write it.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Belrator_BtypeCusLode")]
 	public class Belrator_BtypeCusLode
@@ -37,9 +36,9 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// Database identity, refreshed after every insert and update because of AutoSync.Always.
+		/// Database identity, refreshed after every insert because of AutoSync.OnInsert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Num")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Num")]
 		public int Num
 		{
 			get
