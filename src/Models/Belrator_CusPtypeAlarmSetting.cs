@@ -43,9 +43,9 @@ namespace EVTAVIA.Models
 		/// <summary>
 		/// The CLR name differs from the column, so Name="Nub" is required; dropping it would make
 		/// LINQ to SQL look for a column called SettingNumber. The value is database-generated and
-		/// synced back after insert and update.
+		/// synced back after insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="Nub", IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Nub")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="Nub", IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Nub")]
 		public int SettingNumber
 		{
 			get
