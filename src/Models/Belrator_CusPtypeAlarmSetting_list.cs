@@ -49,9 +49,9 @@ namespace EVTAVIA.Models
 		
 		/// <summary>
 		/// Name="Nub" ties the renamed property to the real column; the identity is filled by the
-		/// database and read back after insert and update.
+		/// database and read back after insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="Nub", IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Nub")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="Nub", IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Nub")]
 		public int SettingNumber
 		{
 			get
