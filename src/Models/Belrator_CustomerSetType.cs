@@ -4,8 +4,8 @@ using System.Data.Linq.Mapping;
 namespace EVTAVIA.Models
 {
 	/// <summary>
-	/// Maps the dbo.Belrator_CustomerSetType table. No column is marked as primary key, so LINQ to
-	/// SQL can read and insert these rows but cannot update or delete them through SubmitChanges.
+	/// Maps the dbo.Belrator_CustomerSetType table. Id is the primary key, so LINQ to SQL can insert,
+	/// update and delete these rows through SubmitChanges.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Belrator_CustomerSetType")]
 	public class Belrator_CustomerSetType
@@ -34,10 +34,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// Nub is an identity column filled in by the database. AutoSync.Always reads it back after
-		/// every insert and update, so any value set in code before saving is overwritten.
+		/// Nub is an identity column filled in by the database. AutoSync.OnInsert reads it back after
+		/// every insert, so any value set in code before saving is overwritten.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="Nub", IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Nub")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="Nub", IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Nub")]
 		public int Id
 		{
 			get
