@@ -5,8 +5,8 @@ namespace EVTAVIA.Models
 {
 	/// <summary>
 	/// Maps dbo.Belrator_CustomerUnionType, which links two type IDs held as text (BTypeid and
-	/// TypeID). Nothing here enforces that either ID exists in another table. With no primary key
-	/// mapped, rows can be inserted but not updated or deleted through the DataContext.
+	/// TypeID). Nothing here enforces that either ID exists in another table. Id is the primary key,
+	/// so rows can be inserted, updated and deleted through the DataContext.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Belrator_CustomerUnionType")]
 	public class Belrator_CustomerUnionType
@@ -29,10 +29,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// This is a database identity column. AutoSync.Always refreshes it from the server after
-		/// insert and update, so code should read it after saving rather than set it.
+		/// This is a database identity column. AutoSync.OnInsert refreshes it from the server after
+		/// insert, so code should read it after saving rather than set it.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="Nub", IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Nub")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="Nub", IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Nub")]
 		public int Id
 		{
 			get
