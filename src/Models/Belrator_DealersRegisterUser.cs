@@ -5,9 +5,8 @@ using System.Data.Linq.Mapping;
 namespace EVTAVIA.Models
 {
     /// <summary>
-    /// Class that LINQ to SQL maps to the dealer user table. No column is marked IsPrimaryKey, so a
-    /// DataContext can read these rows but will refuse to insert, update or delete them. Mark a key
-    /// column before relying on SubmitChanges for this type.
+    /// Class that LINQ to SQL maps to the dealer user table. Num is the primary key, so a DataContext
+    /// can insert, update and delete these rows.
     /// </summary>
     [Table(Name = "dbo.Belrator_DealersRegisterUser")]
     public class Belrator_DealersRegisterUser
@@ -21,10 +20,10 @@ namespace EVTAVIA.Models
         /// </summary>
         private int _Num;
         /// <summary>
-        /// AutoSync.Always re-reads this column after every insert and update, so any value
+        /// AutoSync.OnInsert re-reads this column after every insert, so any value
         /// assigned in code is replaced by the database value.
         /// </summary>
-        [Column(IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_Num")]
+        [Column(IsPrimaryKey = true, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, Storage = "_Num")]
         public int Num
         {
             get
