@@ -46,10 +46,10 @@ namespace EVTAVIA.Models
         }
 
         /// <summary>
-        /// The database assigns this identity, read back by AutoSync.Always after insert or update.
+        /// The database assigns this identity, read back by AutoSync.OnInsert after insert.
         /// It is 0 until the line is first saved, so it cannot tell unsaved lines apart.
         /// </summary>
-        [Column(IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_Num")]
+        [Column(IsPrimaryKey = true, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, Storage = "_Num")]
         public int Num
         {
             get
