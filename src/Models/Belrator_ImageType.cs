@@ -37,9 +37,9 @@ namespace EVTAVIA.Models
 
         /// <summary>
         /// Database-generated identity. A value set before insert is ignored, and it is refreshed
-        /// from the row after each insert or update.
+        /// from the row after each insert.
         /// </summary>
-        [Column(IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_Num")]
+        [Column(IsPrimaryKey = true, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, Storage = "_Num")]
         public int Num
         {
             get
