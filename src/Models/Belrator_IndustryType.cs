@@ -26,10 +26,10 @@ namespace EVTAVIA.Models
         }
 
         /// <summary>
-        /// Identity assigned by the database and read back by AutoSync.Always. It is 0 until the
+        /// Identity assigned by the database and read back by AutoSync.OnInsert. It is 0 until the
         /// row is inserted.
         /// </summary>
-        [Column(IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_Nub")]
+        [Column(IsPrimaryKey = true, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, Storage = "_Nub")]
         public int Nub
         {
             get
