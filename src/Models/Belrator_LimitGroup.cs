@@ -9,8 +9,8 @@ namespace EVTAVIA.Models
 	using System;
 
 	/// <summary>
-	/// Num is database-generated but not declared as the key, so the mapping has no primary key.
-	/// Writes through SubmitChanges are therefore rejected, and Id carries no uniqueness rule here.
+	/// Num is database-generated and is the primary key, so SubmitChanges can write these rows. Id
+	/// carries no uniqueness rule here.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Belrator_LimitGroup")]
 	public class Belrator_LimitGroup
@@ -31,10 +31,10 @@ namespace EVTAVIA.Models
 		private string _xiwamaxtime;
 
         /// <summary>
-        /// AutoSync.Always means that after any insert or update, Num is re-read from the database,
+        /// AutoSync.OnInsert means that after any insert, Num is re-read from the database,
         /// overwriting whatever value was assigned in code.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_Num")]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey = true, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, Storage = "_Num")]
 		public int Num
 		{
 			get
