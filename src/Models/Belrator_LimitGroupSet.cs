@@ -9,7 +9,7 @@ namespace EVTAVIA.Models
 	using System;
 
 	/// <summary>
-	/// There is no key mapping, so rows are read-only to SubmitChanges. LimitId presumably links to
+	/// Num is the primary key, so SubmitChanges can write these rows. LimitId presumably links to
 	/// a limit group only by matching strings, with no foreign key declared.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Belrator_LimitGroupSet")]
@@ -37,10 +37,10 @@ namespace EVTAVIA.Models
 		private string _xiwamaxtime;
 
         /// <summary>
-        /// The BigInt identity is re-read after every insert and update. A value set in code is
+        /// The BigInt identity is re-read after every insert. A value set in code is
         /// never sent as the row's identity.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated = true, DbType = "BigInt NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_Num")]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey = true, IsDbGenerated = true, DbType = "BigInt NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, Storage = "_Num")]
 		public long Num
 		{
 			get
