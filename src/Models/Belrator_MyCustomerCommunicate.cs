@@ -32,10 +32,10 @@ namespace EVTAVIA.Models
 		}
 
 		/// <summary>
-		/// The database assigns this identity; AutoSync.Always reads the value back after every
-		/// insert and update, so a value set here is replaced.
+		/// The database assigns this identity; AutoSync.OnInsert reads the value back after every
+		/// insert, so a value set here is replaced.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Nub", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Nub", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Nub
 		{
 			get
