@@ -4,9 +4,8 @@ namespace EVTAVIA.Models
 	using System.Data.Linq;
 	
 	/// <summary>
-	/// Maps the table dbo.Belrator_MyCustomerNetwork. No member is marked IsPrimaryKey, so LINQ to
-	/// SQL can read these rows but refuses to insert, update or delete them through a DataContext
-	/// until a key is declared.
+	/// Maps the table dbo.Belrator_MyCustomerNetwork. SerialNumber is the primary key, so LINQ to SQL
+	/// can insert, update and delete these rows through a DataContext.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Belrator_MyCustomerNetwork")]
 	public class Belrator_MyCustomerNetwork
@@ -67,10 +66,10 @@ namespace EVTAVIA.Models
 		/// <summary>
 		/// The property is called SerialNumber, but Name="Nub" binds it to the column Nub. Queries
 		/// written against the property are translated to that column. The database fills the
-		/// identity, and AutoSync.Always reads it back after every insert and update, so any value
+		/// identity, and AutoSync.OnInsert reads it back after every insert, so any value
 		/// set here is overwritten.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Nub", Name="Nub", IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Nub", Name="Nub", IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert)]
 		public int SerialNumber
 		{
 			get
