@@ -1279,10 +1279,10 @@ namespace EVTAVIA.Models
 
         /// <summary>
         /// Assigned by the database as an identity. IsDbGenerated keeps a value set in code out of
-        /// the insert, and AutoSync.Always reloads it from the row after each insert and update.
+        /// the insert, and AutoSync.OnInsert reloads it from the row after each insert.
         /// Before submit it still holds the default 0.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Int NOT NULL IDENTITY", IsDbGenerated = true, AutoSync = AutoSync.Always, Storage = "_Num")]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true, AutoSync = AutoSync.OnInsert, Storage = "_Num")]
 
         public int Num
         {
