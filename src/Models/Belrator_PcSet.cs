@@ -4,8 +4,7 @@ namespace EVTAVIA.Models
 	using System.Data.Linq;
 	
 	/// <summary>
-	/// Maps dbo.Belrator_PcSet. It has no primary key declared, so through LINQ to SQL it is
-	/// effectively read-only.
+	/// Maps dbo.Belrator_PcSet. Num is the primary key, so LINQ to SQL can write it.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Belrator_PcSet")]
 	public class Belrator_PcSet
@@ -24,10 +23,9 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// The database assigns the identity. AutoSync.Always refreshes it after inserts and
-		/// updates.
+		/// The database assigns the identity. AutoSync.OnInsert refreshes it after inserts.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.Always)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", IsPrimaryKey=true, IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert)]
 		public long Num
 		{
 			get
