@@ -4,8 +4,8 @@ namespace EVTAVIA.Models
     using System.Data.Linq.Mapping;
 
     /// <summary>
-    /// Maps the table dbo.Belrator_PromoBtype, which links customers to promotions. Without a
-    /// primary key, LINQ to SQL throws on insert, update or delete, so rows are read-only here.
+    /// Maps the table dbo.Belrator_PromoBtype, which links customers to promotions. Id is the
+    /// primary key, so LINQ to SQL can insert, update and delete rows.
     /// </summary>
     [Table(Name="dbo.Belrator_PromoBtype")]
     public class Belrator_PromoBtype
@@ -28,10 +28,10 @@ namespace EVTAVIA.Models
         }
         
         /// <summary>
-        /// Column Nub, exposed as Id. The database assigns it, and AutoSync.Always reads it back
-        /// after writes, so values set in code are not kept.
+        /// Column Nub, exposed as Id. The database assigns it, and AutoSync.OnInsert reads it back
+        /// after inserts, so values set in code are not kept.
         /// </summary>
-        [Column(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Nub", Name="Nub")]
+        [Column(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Nub", Name="Nub")]
         public int Id
         {
             get
