@@ -5,7 +5,7 @@ namespace EVTAVIA.Models
 
     /// <summary>
     /// Maps the table dbo.Belrator_PromoEtype, which links staff to promotions with the same layout
-    /// as Belrator_PromoBtype. It has no primary key, so LINQ to SQL allows reads only.
+    /// as Belrator_PromoBtype. Id is the primary key, so LINQ to SQL can write it.
     /// </summary>
     [Table(Name="dbo.Belrator_PromoEtype")]
     public class Belrator_PromoEtype
@@ -28,10 +28,10 @@ namespace EVTAVIA.Models
         }
         
         /// <summary>
-        /// Column Nub, exposed as Id. The database fills it in, and AutoSync.Always refreshes it
-        /// after inserts and updates.
+        /// Column Nub, exposed as Id. The database fills it in, and AutoSync.OnInsert refreshes it
+        /// after inserts.
         /// </summary>
-        [Column(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Nub", Name="Nub")]
+        [Column(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Nub", Name="Nub")]
         public int Id
         {
             get
