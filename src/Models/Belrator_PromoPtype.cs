@@ -33,10 +33,10 @@ namespace EVTAVIA.Models
 		}
 
 		/// <summary>
-		/// The database assigns Nub on insert and AutoSync.Always reads it back after every insert
-		/// and update, so a value set here before saving is overwritten.
+		/// The database assigns Nub on insert and AutoSync.OnInsert reads it back after every insert,
+		/// so a value set here before saving is overwritten.
 		/// </summary>
-		[Column(Name = "Nub", IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_Nub")]
+		[Column(Name = "Nub", IsPrimaryKey = true, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, Storage = "_Nub")]
 		public int RowId
 		{
 			get
