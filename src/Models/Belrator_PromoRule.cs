@@ -72,7 +72,7 @@ namespace EVTAVIA.Models
 		/// Nub is an identity column. Inserted rules get their number from the database, and a
 		/// value assigned before SubmitChanges is replaced.
 		/// </summary>
-		[Column(Name = "Nub", IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_Nub")]
+		[Column(Name = "Nub", IsPrimaryKey = true, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, Storage = "_Nub")]
 		public int RowId
 		{
 			get
