@@ -49,10 +49,10 @@ namespace EVTAVIA.Models
 		}
 
 		/// <summary>
-		/// Identity key filled by the database. AutoSync.Always refreshes it after insert, so new
+		/// Identity key filled by the database. AutoSync.OnInsert refreshes it after insert, so new
 		/// rows have RowId only after SubmitChanges.
 		/// </summary>
-		[Column(Name = "Nub", IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_Nub")]
+		[Column(Name = "Nub", IsPrimaryKey = true, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, Storage = "_Nub")]
 		public int RowId
 		{
 			get
