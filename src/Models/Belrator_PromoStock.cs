@@ -25,9 +25,9 @@ namespace EVTAVIA.Models
 		}
 
 		/// <summary>
-		/// Database-generated key, read back after every insert and update.
+		/// Database-generated key, read back after every insert.
 		/// </summary>
-		[Column(Name = "Nub", IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_Nub")]
+		[Column(Name = "Nub", IsPrimaryKey = true, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, Storage = "_Nub")]
 		public int RowId
 		{
 			get
