@@ -35,10 +35,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// The database fills this identity column on insert. AutoSync.Always reads it back after
-		/// insert and update, so any value set here before SubmitChanges is replaced.
+		/// The database fills this identity column on insert. AutoSync.OnInsert reads it back after
+		/// insert, so any value set here before SubmitChanges is replaced.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public long Num
 		{
 			get
