@@ -6,8 +6,8 @@ using System.Data;
 namespace EVTAVIA.Models
 {
     /// <summary>
-    /// Maps dbo.Belrator_UpLoadImage. No member carries IsPrimaryKey, so LINQ to SQL does not
-    /// support tracked updates or deletes through this type.
+    /// Maps dbo.Belrator_UpLoadImage. Num is the primary key, so LINQ to SQL supports tracked
+    /// updates and deletes through this type.
     /// </summary>
     [Table(Name = "dbo.Belrator_UpLoadImage")]
     public class Belrator_UpLoadImage
@@ -47,10 +47,10 @@ namespace EVTAVIA.Models
         
 
         /// <summary>
-        /// The database generates Num on insert, and AutoSync.Always overwrites any value set by
+        /// The database generates Num on insert, and AutoSync.OnInsert overwrites any value set by
         /// code here.
         /// </summary>
-        [Column(Storage = "_Num", AutoSync = AutoSync.Always, DbType = "Int NOT NULL IDENTITY", IsDbGenerated = true)]
+        [Column(Storage = "_Num", AutoSync = AutoSync.OnInsert, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true)]
         public int Num
         {
             get
