@@ -3,8 +3,8 @@ using System.Data.Linq;
 namespace EVTAVIA.Models
 {
     /// <summary>
-    /// Maps dbo.Belrator_UpLoadImage_list. It has no IsPrimaryKey member, so LINQ to SQL does not
-    /// send updates or deletes for rows read through this type.
+    /// Maps dbo.Belrator_UpLoadImage_list. Num is the primary key, so LINQ to SQL sends updates and
+    /// deletes for rows read through this type.
     /// </summary>
     [Table(Name = "dbo.Belrator_UpLoadImage_list")]
     public class Belrator_UpLoadImage_list
@@ -35,9 +35,9 @@ namespace EVTAVIA.Models
         private string _obgate2;
         /// <summary>
         /// Identity column; it is filled by the database on insert and synced back after each
-        /// insert and update.
+        /// insert.
         /// </summary>
-        [Column(Storage = "_Num", AutoSync = AutoSync.Always, DbType = "Int NOT NULL IDENTITY", IsDbGenerated = true)]
+        [Column(Storage = "_Num", AutoSync = AutoSync.OnInsert, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true)]
         public int Num
         {
             get
