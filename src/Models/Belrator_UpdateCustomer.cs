@@ -4,9 +4,8 @@ using System.Data.Linq;
 namespace EVTAVIA.Models
 {
     /// <summary>
-    /// Maps one row of dbo.Belrator_UpdateCustomer through LINQ to SQL attribute mapping. No member
-    /// carries IsPrimaryKey, so a DataContext treats this table as having no key and will not send
-    /// updates or deletes for rows read through it; inserts still work.
+    /// Maps one row of dbo.Belrator_UpdateCustomer through LINQ to SQL attribute mapping. Nub is the
+    /// primary key, so a DataContext sends inserts, updates and deletes for rows of this table.
     /// </summary>
     [Table(Name="dbo.Belrator_UpdateCustomer")]
     public class Belrator_UpdateCustomer
@@ -63,11 +62,11 @@ namespace EVTAVIA.Models
         private string _phone;
         
         /// <summary>
-        /// The database assigns this identity value on insert. AutoSync.Always makes LINQ to SQL
-        /// read it back after every insert and update, so any value set here before SubmitChanges
+        /// The database assigns this identity value on insert. AutoSync.OnInsert makes LINQ to SQL
+        /// read it back after every insert, so any value set here before SubmitChanges
         /// is replaced.
         /// </summary>
-        [Column(Storage="_Nub", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+        [Column(Storage="_Nub", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
         public int Nub
         {
             get
