@@ -4,8 +4,8 @@ using System.Data.Linq;
 namespace EVTAVIA.Models
 {
     /// <summary>
-    /// Maps dbo.Belrator_UpdateReasonType. It has no IsPrimaryKey member, so the same limit
-    /// applies: LINQ to SQL will not update or delete its rows through tracking.
+    /// Maps dbo.Belrator_UpdateReasonType. Nub is the primary key, so LINQ to SQL can update
+    /// and delete its rows through tracking.
     /// </summary>
     [Table(Name="dbo.Belrator_UpdateReasonType")]
     public class Belrator_UpdateReasonType
@@ -22,9 +22,9 @@ namespace EVTAVIA.Models
         private string _obligate6;
         
         /// <summary>
-        /// Identity column; the database fills it on insert and AutoSync.Always copies it back.
+        /// Identity column; the database fills it on insert and AutoSync.OnInsert copies it back.
         /// </summary>
-        [Column(Storage="_Nub", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+        [Column(Storage="_Nub", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
         public int Nub
         {
             get
