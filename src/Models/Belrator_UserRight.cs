@@ -4,8 +4,7 @@ using System.Data.Linq.Mapping;
 namespace EVTAVIA.Models
 {
 	/// <summary>
-	/// Row mapping for user rights. No column is the primary key, so the DataContext treats the
-	/// table as read-only.
+	/// Row mapping for user rights. Num is the primary key, so the DataContext can write it.
 	/// </summary>
 	[Table(Name="dbo.Belrator_UserRight")]
 	public class Belrator_UserRight
@@ -23,10 +22,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// The database generates this identity. AutoSync.Always re-reads it after every insert or
-		/// update, so any value set here is overwritten.
+		/// The database generates this identity. AutoSync.OnInsert re-reads it after every insert, so
+		/// any value set here is overwritten.
 		/// </summary>
-		[Column(Storage="_Num", AutoSync=AutoSync.Always, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY")]
+		[Column(Storage="_Num", AutoSync=AutoSync.OnInsert, IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY")]
 		public int Num
 		{
 			get
