@@ -5,8 +5,8 @@ using System.Data.Linq.Mapping;
 namespace EVTAVIA.Models
 {
 	/// <summary>
-	/// Row mapping for workbench bill entries. No key column is declared, so the DataContext only
-	/// reads this table.
+	/// Row mapping for workbench bill entries. Num is the primary key, so the DataContext can write
+	/// this table.
 	/// </summary>
 	[Table(Name="dbo.Belrator_WorkBenchBill")]
 	public class Belrator_WorkBenchBill
@@ -28,10 +28,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// The identity is filled by the database and re-read after each insert or update because
-		/// of AutoSync.Always. Values set in code do not persist.
+		/// The identity is filled by the database and re-read after each insert because of
+		/// AutoSync.OnInsert. Values set in code do not persist.
 		/// </summary>
-		[Column(Storage="_Num", AutoSync=AutoSync.Always, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY")]
+		[Column(Storage="_Num", AutoSync=AutoSync.OnInsert, IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY")]
 		public int Num
 		{
 			get
