@@ -4,9 +4,8 @@ namespace EVTAVIA.Models
     using System.Data.Linq.Mapping;
 
     /// <summary>
-    /// Maps the table dbo.Belrator_PigeonConfig. No member is marked as the primary key, and LINQ
-    /// to SQL throws on insert, update or delete for entities without one. Rows of this type can
-    /// therefore be read through a DataContext, but not written back through one.
+    /// Maps the table dbo.Belrator_PigeonConfig. Id is the primary key, so rows of this type can be
+    /// read and written back through a DataContext.
     /// </summary>
     [Table(Name="dbo.Belrator_PigeonConfig")]
     public class Belrator_PigeonConfig
@@ -33,10 +32,10 @@ namespace EVTAVIA.Models
         
         /// <summary>
         /// The property is exposed as Id, but the column is Nub. IsDbGenerated means the database
-        /// assigns the value, and AutoSync.Always reads it back after each insert and update. Any
+        /// assigns the value, and AutoSync.OnInsert reads it back after each insert. Any
         /// value set in code is not what gets stored.
         /// </summary>
-        [Column(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Nub", Name="Nub")]
+        [Column(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Nub", Name="Nub")]
         public int Id
         {
             get
