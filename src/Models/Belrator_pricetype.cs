@@ -4,9 +4,8 @@ namespace EVTAVIA.Models
     using System.Data.Linq.Mapping;
 
     /// <summary>
-    /// Maps the table dbo.Belrator_PriceType. There is no primary key and no change notification,
-    /// so rows are read-only through LINQ to SQL, which throws when asked to insert, update or
-    /// delete them.
+    /// Maps the table dbo.Belrator_PriceType. Num is the primary key, so LINQ to SQL can insert,
+    /// update and delete rows; there is no change notification.
     /// </summary>
     [Table(Name="dbo.Belrator_PriceType")]
     public class Belrator_PriceType
@@ -40,9 +39,9 @@ namespace EVTAVIA.Models
         
         /// <summary>
         /// Identity column that the database fills in. With no Name given, it maps to a column
-        /// called Num. AutoSync.Always refreshes it after inserts and updates.
+        /// called Num. AutoSync.OnInsert refreshes it after inserts.
         /// </summary>
-        [Column(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Num")]
+        [Column(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Num")]
         public int Num
         {
             get
