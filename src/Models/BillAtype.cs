@@ -134,8 +134,7 @@ namespace EVTAVIA.Models
 	using System;
 	
 	/// <summary>
-	/// No column is marked as primary key, so LINQ to SQL treats this table as read-only and throws
-	/// on insert, update or delete through the context.
+	/// ID is the primary key, so LINQ to SQL can insert, update and delete through the context.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.BillHeadControlField")]
 	public class BillHeadControlField
@@ -160,9 +159,9 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// Always re-read from the database after every insert and update.
+		/// Re-read from the database after every insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Decimal(18,0) NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Decimal(18,0) NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public decimal ID
 		{
 			get
