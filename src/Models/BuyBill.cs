@@ -329,10 +329,10 @@ namespace EVTAVIA.Models
 		}
 		/// <summary>
 		/// The database assigns this identity. LINQ to SQL leaves it out of the INSERT, and because
-		/// of AutoSync.Always it reads the value back into _ID after each insert and update,
+		/// of AutoSync.OnInsert it reads the value back into _ID after each insert,
 		/// overwriting anything code assigned before.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
 		public int ID
 		{
 			get
