@@ -5,8 +5,7 @@ using System.Data.Linq.Mapping;
 namespace EVTAVIA.Models
 {
 	/// <summary>
-	/// No member is marked IsPrimaryKey, so LINQ to SQL can query these rows but cannot insert,
-	/// update or delete them.
+	/// ID is the primary key, so LINQ to SQL can insert, update and delete these rows.
 	/// </summary>
 	[Table(Name="dbo.Chat_vrecord")]
 	public class Chat_vrecord
@@ -25,7 +24,7 @@ namespace EVTAVIA.Models
 		{
 		}
 
-		[Column(Storage="_ID", IsDbGenerated=true, AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY")]
+		[Column(Storage="_ID", IsPrimaryKey=true, IsDbGenerated=true, AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY")]
 		public int ID
 		{
 			get { return this._ID; }
