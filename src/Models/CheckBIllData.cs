@@ -4,8 +4,7 @@ using System.Data.Linq.Mapping;
 namespace EVTAVIA.Models
 {
 	/// <summary>
-	/// No member is marked IsPrimaryKey, so LINQ to SQL treats these rows as read-only:
-	/// SubmitChanges cannot insert, update or delete them.
+	/// id is the primary key, so SubmitChanges can insert, update and delete these rows.
 	/// </summary>
 	[Table(Name="dbo.CheckBIllData")]
 	public class CheckBIllData
@@ -47,10 +46,10 @@ namespace EVTAVIA.Models
 		}
 
 		/// <summary>
-		/// The database assigns this identity value. AutoSync.Always reads it back after each
-		/// insert or update, overwriting whatever was set here.
+		/// The database assigns this identity value. AutoSync.OnInsert reads it back after each
+		/// insert, overwriting whatever was set here.
 		/// </summary>
-		[Column(Storage="_id", IsDbGenerated=true, AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY")]
+		[Column(Storage="_id", IsPrimaryKey=true, IsDbGenerated=true, AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY")]
 		public int id
 		{
 			get { return this._id; }
