@@ -27,10 +27,10 @@ using System.Data.Linq.Mapping;
         		
         		/// <summary>
         		/// The database assigns ID on insert, because it is an IDENTITY column marked
-        		/// IsDbGenerated. A value set before insert is not sent. AutoSync.Always reads the
-        		/// value back into the object after each submit.
+        		/// IsDbGenerated. A value set before insert is not sent. AutoSync.OnInsert reads the
+        		/// value back into the object after each insert.
         		/// </summary>
-        		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(18,0) NOT NULL IDENTITY", AutoSync=AutoSync.Always, IsDbGenerated=true, Storage="_ID")]
+        		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Decimal(18,0) NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, IsPrimaryKey=true, IsDbGenerated=true, Storage="_ID")]
         		public decimal ID
         		{
         			get
