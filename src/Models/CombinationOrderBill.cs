@@ -2,9 +2,8 @@ namespace EVTAVIA.Models
 {
 
 	/// <summary>
-	/// Maps rows of dbo.CombinationOrderBill. No column is marked IsPrimaryKey, so LINQ to SQL
-	/// treats this type as read-only. Querying works, but InsertOnSubmit, DeleteOnSubmit and
-	/// tracked updates through a DataContext throw. Writes have to go through SQL or a command.
+	/// Maps rows of dbo.CombinationOrderBill. OrderID is the primary key, so InsertOnSubmit,
+	/// DeleteOnSubmit and tracked updates work through a DataContext.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.CombinationOrderBill")]
 	public class CombinationOrderBill
@@ -295,10 +294,10 @@ namespace EVTAVIA.Models
 		
 		/// <summary>
 		/// The database assigns this identity value. IsDbGenerated leaves it out of INSERT
-		/// statements, so a value set in code before insert is not stored. AutoSync.Always reads it
-		/// back after every insert and update, overwriting the in-memory value.
+		/// statements, so a value set in code before insert is not stored. AutoSync.OnInsert reads it
+		/// back after every insert, overwriting the in-memory value.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=global::System.Data.Linq.Mapping.AutoSync.Always, Storage="_OrderID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=global::System.Data.Linq.Mapping.AutoSync.OnInsert, Storage="_OrderID")]
 		public int OrderID
 		{
 			get
