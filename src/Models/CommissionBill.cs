@@ -7,9 +7,8 @@ namespace EVTAVIA.Models
 	using System;
 
 	/// <summary>
-	/// LINQ to SQL maps this class to dbo.CommissionBill with attributes only. No column is marked
-	/// IsPrimaryKey, so the library treats the table as having no identity member. Rows can be
-	/// read, but updates and deletes through the DataContext are refused.
+	/// LINQ to SQL maps this class to dbo.CommissionBill with attributes only. ID is the primary key,
+	/// so rows can be inserted, updated and deleted through the DataContext.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.CommissionBill")]
 	public class CommissionBill
@@ -474,10 +473,10 @@ namespace EVTAVIA.Models
 		
 		/// <summary>
 		/// IsDbGenerated means the database assigns the identity, so a value set before insert is
-		/// not sent. AutoSync.Always reads the column back after each insert and update, which
+		/// not sent. AutoSync.OnInsert reads the column back after each insert, which
 		/// overwrites whatever this property held.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
 		public int ID
 		{
 			get
@@ -486,8 +485,8 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
-				// Any value assigned here is replaced by the database value on the next insert or
-				// update, because of AutoSync.Always.
+				// Any value assigned here is replaced by the database value on the next insert,
+				// because of AutoSync.OnInsert.
 				if ((this._ID != value))
 				{
 					this._ID = value;
