@@ -27,10 +27,10 @@ namespace EVTAVIA.Models {
 		}
 
 		/// <summary>
-		/// Identity column filled by the database. AutoSync.Always reads it back after each submit,
+		/// Identity column filled by the database. AutoSync.OnInsert reads it back after each insert,
 		/// so any value set here is replaced.
 		/// </summary>
-		[Column(IsDbGenerated = true, DbType = "Decimal(18,0) NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_ID")]
+		[Column(IsPrimaryKey = true, IsDbGenerated = true, DbType = "Decimal(18,0) NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, Storage = "_ID")]
 		public decimal ID {
 			get {
 				return _ID;
