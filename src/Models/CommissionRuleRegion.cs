@@ -40,9 +40,9 @@ namespace EVTAVIA.Models {
 		}
 
 		/// <summary>
-		/// Identity column; AutoSync.Always overwrites this from the database after each submit.
+		/// Identity column; AutoSync.OnInsert overwrites this from the database after each insert.
 		/// </summary>
-		[Column(IsDbGenerated = true, DbType = "Decimal(18,0) NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_ID")]
+		[Column(IsPrimaryKey = true, IsDbGenerated = true, DbType = "Decimal(18,0) NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, Storage = "_ID")]
 		public decimal ID {
 			get {
 				return _ID;
