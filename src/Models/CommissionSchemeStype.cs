@@ -44,10 +44,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// The database generates ID, and AutoSync.Always reloads it after every insert and update,
+		/// The database generates ID, and AutoSync.OnInsert reloads it after every insert,
 		/// replacing any value set beforehand.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Decimal(18,0) NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Decimal(18,0) NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public decimal ID
 		{
 			get
