@@ -7,8 +7,8 @@ using System.Linq.Expressions;
 namespace EVTAVIA.Models
 {
 	/// <summary>
-	/// Maps each instance to one row of dbo.CommonPosSaleListFreeze. No column is marked
-	/// IsPrimaryKey, so LINQ to SQL can query these rows but will not insert, update or delete them
+	/// Maps each instance to one row of dbo.CommonPosSaleListFreeze. ListID is the primary key, so
+	/// LINQ to SQL can insert, update and delete these rows
 	/// through the DataContext.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.CommonPosSaleListFreeze")]
@@ -79,9 +79,9 @@ namespace EVTAVIA.Models
 		
 		/// <summary>
 		/// The database fills ListID from its identity column, and a value set here is not sent on
-		/// insert. AutoSync.Always reloads it from the row after every insert or update.
+		/// insert. AutoSync.OnInsert reloads it from the row after every insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ListID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ListID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ListID
 		{
 			get
