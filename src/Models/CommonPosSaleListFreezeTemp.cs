@@ -8,8 +8,8 @@ namespace EVTAVIA.Models
 {
 	/// <summary>
 	/// Maps dbo.CommonPosSaleListFreezeTemp with the same columns as CommonPosSaleListFreeze except
-	/// ListRow. It also marks no IsPrimaryKey, so LINQ to SQL reads these rows but will not insert,
-	/// update or delete them through the DataContext.
+	/// ListRow. ListID is also the primary key here, so LINQ to SQL can insert, update and delete
+	/// these rows through the DataContext.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.CommonPosSaleListFreezeTemp")]
 	public class CommonPosSaleListFreezeTemp
@@ -77,10 +77,10 @@ namespace EVTAVIA.Models
 		
 		/// <summary>
 		/// This table's own identity column fills ListID, independently of ListID in
-		/// CommonPosSaleListFreeze. A value set here is not sent on insert, and AutoSync.Always
-		/// reloads it after each insert or update.
+		/// CommonPosSaleListFreeze. A value set here is not sent on insert, and AutoSync.OnInsert
+		/// reloads it after each insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ListID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ListID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ListID
 		{
 			get
