@@ -15,7 +15,7 @@ namespace EVTAVIA.Models
 	{
 		
 		/// <summary>
-		/// Database identity; read back after insert because of AutoSync.Always.
+		/// Database identity; read back after insert because of AutoSync.OnInsert.
 		/// </summary>
 		private long _ID;
 		
@@ -97,7 +97,7 @@ namespace EVTAVIA.Models
 		/// <summary>
 		/// IsDbGenerated identity, so LINQ to SQL omits it from INSERT and refreshes it afterwards.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.Always)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", IsPrimaryKey=true, IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert)]
 		public long ID
 		{
 			get
