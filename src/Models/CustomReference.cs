@@ -21,9 +21,9 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// Database-generated; AutoSync.Always overwrites it after submit.
+		/// Database-generated; AutoSync.OnInsert overwrites it after submit.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.Always)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", IsPrimaryKey=true, IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert)]
 		public long id
 		{
 			get
