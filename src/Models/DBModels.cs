@@ -8,9 +8,8 @@ using System.ComponentModel;
 namespace EVTAVIA.Models
 {
 	/// <summary>
-	/// Maps one attendance check-in row. No member is marked IsPrimaryKey, so LINQ to SQL can query
-	/// this table but refuses to insert, update or delete through it; such writes need another
-	/// path.
+	/// Maps one attendance check-in row. Nub is the primary key, so LINQ to SQL can insert, update and
+	/// delete through this table.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Belrator_Attendance")]
 	public class Belrator_Attendance
@@ -64,9 +63,9 @@ namespace EVTAVIA.Models
 
 		/// <summary>
 		/// The database assigns this identity, so a value set here is not sent on insert.
-		/// AutoSync.Always makes LINQ to SQL read it back after every insert and update.
+		/// AutoSync.OnInsert makes LINQ to SQL read it back after every insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Nub", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Nub", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Nub
 		{
 			get
@@ -419,8 +418,8 @@ namespace EVTAVIA.Models
 	}
 
 	/// <summary>
-	/// Maps one node of the category type tree. Like the attendance table, it has no primary key
-	/// member, so it is read-only through LINQ to SQL.
+	/// Maps one node of the category type tree. Like the attendance table, its identity is the
+	/// primary key, so LINQ to SQL can write it.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Belrator_Atype")]
 	public class Belrator_Atype
@@ -461,10 +460,9 @@ namespace EVTAVIA.Models
 		}
 
 		/// <summary>
-		/// Num is database-generated and synced back after every insert and update, but it is not
-		/// the key LINQ to SQL uses.
+		/// Num is database-generated, synced back after every insert, and is the primary key.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Num
 		{
 			get
@@ -718,8 +716,7 @@ namespace EVTAVIA.Models
 	}
 
 	/// <summary>
-	/// Maps one automatic check-in schedule. It has no primary key member, so it is read-only
-	/// through LINQ to SQL.
+	/// Maps one automatic check-in schedule. Num is the primary key, so LINQ to SQL writes it.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Belrator_AutoSignSet")]
 	public class Belrator_AutoSignSet
@@ -745,7 +742,7 @@ namespace EVTAVIA.Models
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Num
 		{
 			get
