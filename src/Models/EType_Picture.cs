@@ -53,7 +53,7 @@ namespace  EVTAVIA.Models
 		/// Identity assigned by the database and copied back after insert; Decimal(10,0) allows
 		/// whole numbers of up to ten digits.
 		/// </summary>
-		[Column(Storage="_OrderID", AutoSync=AutoSync.Always, DbType="Decimal(10,0) NOT NULL IDENTITY", IsDbGenerated=true)]
+		[Column(Storage="_OrderID", AutoSync=AutoSync.OnInsert, DbType="Decimal(10,0) NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public decimal OrderID
 		{
 			get
