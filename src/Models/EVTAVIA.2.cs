@@ -245,10 +245,10 @@ namespace EVTAVIA.Models {
 		}
 
 		/// <summary>
-		/// IsDbGenerated means any id set before an insert is ignored. AutoSync.Always copies the
-		/// database value back into this property after both inserts and updates.
+		/// IsDbGenerated means any id set before an insert is ignored. AutoSync.OnInsert copies the
+		/// database value back into this property after inserts.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_id")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_id")]
 		public int id
 		{
 			get
@@ -297,7 +297,7 @@ namespace EVTAVIA.Models {
 		/// The identity is assigned by the database, so a new object keeps id 0 until it is
 		/// submitted and synced back.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_id")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_id")]
 		public int id
 		{
 			get
@@ -480,7 +480,7 @@ namespace EVTAVIA.Models {
 		{
 		}
 
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_id")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_id")]
 		public int id
 		{
 			get
