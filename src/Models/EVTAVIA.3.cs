@@ -64,11 +64,11 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// The database assigns this identity on insert. AutoSync.Always makes LINQ to SQL read it
-		/// back after every insert and update, so a value set here before inserting is not the one
+		/// The database assigns this identity on insert. AutoSync.OnInsert makes LINQ to SQL read it
+		/// back after every insert, so a value set here before inserting is not the one
 		/// stored.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
 		public long ID
 		{
 			get
