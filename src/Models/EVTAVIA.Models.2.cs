@@ -38,10 +38,10 @@ namespace EVTAVIA.Models
 		}
 		/// <summary>
 		/// IDENTITY column filled by the database. Any value set before insert is ignored, and
-		/// AutoSync.Always copies the generated key back into the entity after SubmitChanges. Here
+		/// AutoSync.OnInsert copies the generated key back into the entity after SubmitChanges. Here
 		/// it is BigInt, long, while the product table uses Int.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
 		public long Num
 		{
 			get
@@ -349,7 +349,7 @@ namespace EVTAVIA.Models
 		/// IDENTITY Int key set by the database. It is read back after insert, so do not rely on
 		/// its value before SubmitChanges.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
 		public int Num
 		{
 			get
