@@ -214,10 +214,10 @@ namespace EVTAVIA.Models
 		
 		/// <summary>
 		/// IsDbGenerated means the value is produced by the IDENTITY column and is not sent on
-		/// insert. AutoSync.Always reads it back after every insert or update and overwrites
+		/// insert. AutoSync.OnInsert reads it back after every insert and overwrites
 		/// whatever was set here.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", Storage="_ID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", Storage="_ID")]
 		public long ID
 		{
 			get
@@ -716,7 +716,7 @@ namespace EVTAVIA.Models
 		/// though the type is decimal. It is read back from IDENTITY in the same way as the ID in
 		/// Ptype_CustomColumns.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, AutoSync=AutoSync.Always, DbType="Decimal(18,0) NOT NULL IDENTITY", Storage="_ID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, AutoSync=AutoSync.OnInsert, DbType="Decimal(18,0) NOT NULL IDENTITY", Storage="_ID")]
 		public decimal ID
 		{
 			get
@@ -915,9 +915,9 @@ namespace EVTAVIA.Models
 		
 		/// <summary>
 		/// OrderID comes from IDENTITY, so it increases with each insert and is read back after
-		/// every insert or update. Any value set before insert is ignored.
+		/// every insert. Any value set before insert is ignored.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, AutoSync=AutoSync.Always, DbType="Decimal(10,0) NOT NULL IDENTITY", Storage="_OrderID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, AutoSync=AutoSync.OnInsert, DbType="Decimal(10,0) NOT NULL IDENTITY", Storage="_OrderID")]
 		public decimal OrderID
 		{
 			get
