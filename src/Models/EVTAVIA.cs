@@ -55,10 +55,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// The database assigns this identity on insert, and AutoSync.Always reads it back after
-		/// each insert or update, overwriting whatever was set here.
+		/// The database assigns this identity on insert, and AutoSync.OnInsert reads it back after
+		/// each insert, overwriting whatever was set here.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Agvbid")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Agvbid")]
 		public int Agvbid
 		{
 			get
