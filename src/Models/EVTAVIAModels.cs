@@ -2,8 +2,7 @@ using System.Data.Linq.Mapping;
 namespace EVTAVIA.Models
 {
 	/// <summary>
-	/// No member is marked IsPrimaryKey, so LINQ to SQL treats this table as read-only:
-	/// SubmitChanges cannot insert, update or delete its rows.
+	/// ID is the primary key, so SubmitChanges can insert, update and delete its rows.
 	/// </summary>
 	[Table(Name="dbo.StockAgeTimeConfig")]
 	public class StockAgeTimeConfig
@@ -168,10 +167,10 @@ namespace EVTAVIA.Models
 		}
 
 		/// <summary>
-		/// The database assigns the identity value, and AutoSync.Always reads the column back after
-		/// each submit. Any value set here is replaced by the stored one.
+		/// The database assigns the identity value, and AutoSync.OnInsert reads the column back after
+		/// each insert. Any value set here is replaced by the stored one.
 		/// </summary>
-		[Column(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+		[Column(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
 		public int ID
 		{
 			get
@@ -411,7 +410,7 @@ namespace EVTAVIA.Models
 	}
 
 	/// <summary>
-	/// No member is marked IsPrimaryKey here either, so rows can be read but not written through
+	/// No member is marked IsPrimaryKey here, so rows can be read but not written through
 	/// change tracking. Rows are told apart only by the PTypeId and KTypeId values.
 	/// </summary>
 	[Table(Name="dbo.STOCKALARM")]
