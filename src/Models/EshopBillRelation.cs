@@ -7,8 +7,8 @@ using System.Data.SqlClient;
 namespace  EVTAVIA.Models
 {
 	/// <summary>
-	/// Maps one row of dbo.EshopBillRelation. No column is marked IsPrimaryKey, so LINQ to SQL can
-	/// read rows but will reject update or delete of this entity.
+	/// Maps one row of dbo.EshopBillRelation. Id is the primary key, so LINQ to SQL can update and
+	/// delete this entity.
 	/// </summary>
 	[Table(Name="dbo.EshopBillRelation")]
 	public class EshopBillRelation
@@ -19,9 +19,9 @@ namespace  EVTAVIA.Models
 
 		/// <summary>
 		/// Identity value is filled by the database on insert and read back because of
-		/// AutoSync.Always; any value set before insert is ignored.
+		/// AutoSync.OnInsert; any value set before insert is ignored.
 		/// </summary>
-		[Column(Storage="_Id", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[Column(Storage="_Id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
         public int Id
 		{
 			get
