@@ -17,10 +17,10 @@ namespace  EVTAVIA.Models
 		}
 
 		/// <summary>
-		/// BigInt identity maps to long; the database assigns it and AutoSync.Always copies it back
+		/// BigInt identity maps to long; the database assigns it and AutoSync.OnInsert copies it back
 		/// after insert.
 		/// </summary>
-		[Column(Storage="_ID", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
+		[Column(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
         public long ID
 		{
 			get
