@@ -351,11 +351,11 @@ namespace EVTAVIA.Models
 		
 		/// <summary>
 		/// ID is the identity column and the database generates it. With IsDbGenerated set, LINQ to
-		/// SQL leaves the column out of INSERT statements. AutoSync.Always reads the new value back
-		/// into _ID after every insert and update, so any value assigned before SubmitChanges gets
+		/// SQL leaves the column out of INSERT statements. AutoSync.OnInsert reads the new value back
+		/// into _ID after every insert, so any value assigned before SubmitChanges gets
 		/// overwritten.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
