@@ -6,9 +6,8 @@ namespace EVTAVIA.Models
 	using System.Data.Linq.Mapping;
 
 	/// <summary>
-	/// One row per partner record submitted from a device or login. No column is marked
-	/// IsPrimaryKey, so LINQ to SQL treats the table as read-only: inserts, updates and deletes
-	/// through a DataContext throw rather than write.
+	/// One row per partner record submitted from a device or login. Num is the primary key, so
+	/// inserts, updates and deletes through a DataContext write the table.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.GoodsDravinix_BTypeADD")]
 	public class GoodsDravinix_BTypeADD
@@ -57,11 +56,11 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// The database assigns this identity on insert and AutoSync.Always reads it back, so a
+		/// The database assigns this identity on insert and AutoSync.OnInsert reads it back, so a
 		/// value set here before insert is not stored. Unlike the bill-name table, this column
 		/// keeps the default update check, so it takes part in conflict detection on update.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Num
 		{
 			get
