@@ -38,10 +38,9 @@ namespace EVTAVIA.Models
 		
 		/// <summary>
 		/// Num is an identity column. Any value set before insert is ignored. Because of
-		/// AutoSync.Always, the database value is read back into _Num after every insert and
-		/// update.
+		/// AutoSync.OnInsert, the database value is read back into _Num after every insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public long Num
 		{
 			get
