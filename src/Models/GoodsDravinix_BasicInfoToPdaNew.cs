@@ -33,10 +33,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// The identity value is assigned by the database. AutoSync.Always refreshes _Num after
-		/// each insert and update, so a value set in code before insert never reaches the table.
+		/// The identity value is assigned by the database. AutoSync.OnInsert refreshes _Num after
+		/// each insert, so a value set in code before insert never reaches the table.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public long Num
 		{
 			get
