@@ -46,9 +46,9 @@ namespace EVTAVIA.Models
 		
 		/// <summary>
 		/// Here the key is a 32-bit identity, not the 64-bit one used by the scanner tables. The
-		/// database sets it on insert, and AutoSync.Always copies it back into _Num.
+		/// database sets it on insert, and AutoSync.OnInsert copies it back into _Num.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Num
 		{
 			get
