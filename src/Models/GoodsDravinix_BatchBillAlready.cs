@@ -31,10 +31,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// The database generates this identity key on insert. AutoSync.Always loads it back, so
+		/// The database generates this identity key on insert. AutoSync.OnInsert loads it back, so
 		/// Num is only meaningful after SubmitChanges.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Num
 		{
 			get
