@@ -59,10 +59,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// The database fills this identity key on insert, and AutoSync.Always writes it back into
+		/// The database fills this identity key on insert, and AutoSync.OnInsert writes it back into
 		/// _Num.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Num
 		{
 			get
