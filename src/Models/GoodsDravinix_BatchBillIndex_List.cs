@@ -5,8 +5,8 @@ using System.Data.Linq.Mapping;
 namespace EVTAVIA.Models
 {
 	/// <summary>
-	/// Maps one line of a batch bill to dbo.GoodsDravinix_BatchBillIndex_List. No primary key column
-	/// is declared, so LINQ to SQL can read these rows but refuses to update or delete them through
+	/// Maps one line of a batch bill to dbo.GoodsDravinix_BatchBillIndex_List. Num is the primary key,
+	/// so LINQ to SQL can update and delete these rows through
 	/// a DataContext.
 	/// </summary>
 	[Table(Name="dbo.GoodsDravinix_BatchBillIndex_List")]
@@ -62,10 +62,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// The database assigns this identity value on insert. AutoSync.Always reads it back after
-		/// every insert or update, so a value set here before saving is overwritten.
+		/// The database assigns this identity value on insert. AutoSync.OnInsert reads it back after
+		/// every insert, so a value set here before saving is overwritten.
 		/// </summary>
-		[Column(Storage="_Num", IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always)]
+		[Column(Storage="_Num", IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert)]
 		public int Num
 		{
 			get
