@@ -72,11 +72,11 @@ namespace EVTAVIA.Models
 		}
 
 		/// <summary>
-		/// The database assigns this identity value on insert, and AutoSync.Always reads it back
-		/// after every insert and update, so any value set here before SubmitChanges is
+		/// The database assigns this identity value on insert, and AutoSync.OnInsert reads it back
+		/// after every insert, so any value set here before SubmitChanges is
 		/// overwritten.
 		/// </summary>
-		[Column(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[Column(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Num
 		{
 			get
