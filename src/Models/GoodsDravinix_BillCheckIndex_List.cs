@@ -9,15 +9,14 @@ namespace EVTAVIA.Models
 	using System.Data;
 
 	/// <summary>
-	/// Maps one row of dbo.GoodsDravinix_BillCheckIndex_List. There is no IsPrimaryKey column, so
-	/// LINQ to SQL treats this type as read-only: rows can be queried and inserted through a
-	/// Table&lt;T&gt;, but SubmitChanges cannot update or delete them.
+	/// Maps one row of dbo.GoodsDravinix_BillCheckIndex_List. Num is the primary key, so
+	/// SubmitChanges can insert, update and delete rows through a Table&lt;T&gt;.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.GoodsDravinix_BillCheckIndex_List")]
 	public class GoodsDravinix_BillCheckIndex_List
 	{
 		 /// <summary>
-		 /// Filled by the SQL Server identity column. Because of AutoSync.Always, LINQ to SQL
+		 /// Filled by the SQL Server identity column. Because of AutoSync.OnInsert, LINQ to SQL
 		 /// writes the generated value back here after an insert, and any value set before the
 		 /// insert is ignored.
 		 /// </summary>
@@ -105,7 +104,7 @@ namespace EVTAVIA.Models
 		/// IsDbGenerated keeps Num out of the INSERT statement. Setting it by hand never reaches
 		/// the database.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Num
 		{
 			get
