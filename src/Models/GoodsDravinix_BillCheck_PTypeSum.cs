@@ -6,7 +6,7 @@ namespace EVTAVIA.Models
 {
 	/// <summary>
 	/// Holds checked quantities summed per product and store for a bill. Like the bill line table,
-	/// it declares no primary key, so rows can be inserted and read but not updated through change
+	/// its primary key is Num, so rows can be inserted and updated through change
 	/// tracking.
 	/// </summary>
 	[Table(Name="dbo.GoodsDravinix_BillCheck_PTypeSum")]
@@ -48,7 +48,7 @@ namespace EVTAVIA.Models
 		/// <summary>
 		/// The database generates this on insert and it is read back after save.
 		/// </summary>
-		[Column(Storage="_Num", IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always)]
+		[Column(Storage="_Num", IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert)]
 		public int Num
 		{
 			get
