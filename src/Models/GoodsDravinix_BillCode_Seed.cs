@@ -44,10 +44,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// Name="[_ID]" maps the property Id to the column _ID. There is no IsPrimaryKey, so LINQ
-		/// to SQL cannot update or delete these rows through a DataContext.
+		/// Name="[_ID]" maps the property Id to the column _ID. It is the primary key, so LINQ to
+		/// SQL can update and delete these rows through a DataContext.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="__ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true, UpdateCheck=UpdateCheck.Never, Name="[_ID]")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="__ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, UpdateCheck=UpdateCheck.Never, Name="[_ID]")]
 		public int Id
 		{
 			get
