@@ -8,8 +8,8 @@ namespace EVTAVIA.Models
 	using System.Data;
 
 	/// <summary>
-	/// Maps one row of dbo.GoodsDravinix_BillFillPTypeSum. There is no IsPrimaryKey column, so rows
-	/// can be inserted and queried but not updated or deleted through SubmitChanges.
+	/// Maps one row of dbo.GoodsDravinix_BillFillPTypeSum. Num is the primary key, so rows can be
+	/// inserted, updated and deleted through SubmitChanges.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.GoodsDravinix_BillFillPTypeSum")]
 	public class GoodsDravinix_BillFillPTypeSum
@@ -31,9 +31,9 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// Filled by the identity column and copied back after an insert through AutoSync.Always.
+		/// Filled by the identity column and copied back after an insert through AutoSync.OnInsert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Num
 		{
 			get
