@@ -127,11 +127,11 @@ namespace EVTAVIA.Models
 		}
 
 		/// <summary>
-		/// The database assigns this identity value on insert. AutoSync.Always reads it back into
+		/// The database assigns this identity value on insert. AutoSync.OnInsert reads it back into
 		/// the object after SubmitChanges, so a value set here before an insert is not sent and
 		/// gets overwritten.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Num
 		{
 			get
