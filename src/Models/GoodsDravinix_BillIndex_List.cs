@@ -4,9 +4,9 @@ namespace EVTAVIA.Models {
 	
 	
 	/// <summary>
-	/// Maps one row of dbo.GoodsDravinix_BillIndex_List for LINQ to SQL. No member is marked
-	/// IsPrimaryKey, so a DataContext can read these rows, but it refuses to insert, update or
-	/// delete them through SubmitChanges. The class has no change notification, so any tracking
+	/// Maps one row of dbo.GoodsDravinix_BillIndex_List for LINQ to SQL. Num is the primary key, so
+	/// a DataContext can insert, update and delete these rows through SubmitChanges. The class has
+	/// no change notification, so any tracking
 	/// relies on the DataContext comparing a snapshot of the values taken when the row was read.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.GoodsDravinix_BillIndex_List")]
@@ -158,10 +158,9 @@ namespace EVTAVIA.Models {
 		
 		/// <summary>
 		/// Identity column filled by the database. Any value set before an insert is ignored.
-		/// AutoSync.Always reads the generated number back into this property after every insert
-		/// and update.
+		/// AutoSync.OnInsert reads the generated number back into this property after every insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert)]
 		public int Num {
 			get {
 				return this._Num;
