@@ -7,8 +7,7 @@ namespace EVTAVIA.Models
 	/// <summary>
 	/// Maps one row of dbo.GoodsDravinix_Customer. Every column sets UpdateCheck.Never, so LINQ to
 	/// SQL builds UPDATE and DELETE conditions only from the key and the rowversion column
-	/// DBTimesTamp. No column here is marked IsPrimaryKey, so the DataContext will not track or
-	/// update this type unless a key is mapped elsewhere.
+	/// DBTimesTamp. Num is the primary key.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.GoodsDravinix_Customer")]
 		public class GoodsDravinix_Customer
@@ -61,11 +60,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// The database assigns this identity value on insert, and AutoSync.Always reads it back
-		/// after every insert or update. A value set before SubmitChanges is not written to the
-		/// table.
+		/// The database assigns this identity value on insert, and AutoSync.OnInsert reads it back
+		/// after every insert. A value set before SubmitChanges is not written to the table.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Num", UpdateCheck=UpdateCheck.Never)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Num", UpdateCheck=UpdateCheck.Never)]
 		public int Num
 		{
 			get
