@@ -6,8 +6,8 @@ namespace EVTAVIA.Models
 { 
 	/// <summary>
 	/// Maps dbo.GoodsDravinix_DispatchVisit. These columns keep the default UpdateCheck.Always and
-	/// there is no version column, so an update compares every original column value. No key is
-	/// mapped here, which leaves rows read-only to the DataContext.
+	/// there is no version column, so an update compares every original column value. Num is the
+	/// primary key, so the DataContext can write rows.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.GoodsDravinix_DispatchVisit")]
 		public class GoodsDravinix_DispatchVisit
@@ -45,7 +45,7 @@ namespace EVTAVIA.Models
 		/// The value is assigned by the database on insert and synced back afterward. Values set by
 		/// the caller are ignored on insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Num")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Num")]
 		public int Num
 		{
 			get
