@@ -6,7 +6,7 @@ namespace EVTAVIA.Models
 { 
 	/// <summary>
 	/// Maps dbo.GoodsDravinix_DrugCorp. As with the customer table, UpdateCheck.Never on every column
-	/// makes DBTimesTamp the only concurrency check. No key is mapped in this class.
+	/// makes DBTimesTamp the only concurrency check. Num is the primary key.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.GoodsDravinix_DrugCorp")]
 		public class GoodsDravinix_DrugCorp
@@ -37,9 +37,9 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// Identity assigned by the database and read back after each insert or update.
+		/// Identity assigned by the database and read back after each insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Num", UpdateCheck=UpdateCheck.Never)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Num", UpdateCheck=UpdateCheck.Never)]
 		public int Num
 		{
 			get
