@@ -7,9 +7,8 @@ using System.Linq.Expressions;
 namespace EVTAVIA.Models
 {
 	/// <summary>
-	/// Maps one row of dbo.GoodsDravinix_Employee. No primary key is declared on any column, so the
-	/// DataContext treats instances as read-only; inserts and updates need a mapped IsPrimaryKey
-	/// column first.
+	/// Maps one row of dbo.GoodsDravinix_Employee. Num is the primary key, so the DataContext can
+	/// insert and update instances.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.GoodsDravinix_Employee")]
 	public class GoodsDravinix_Employee
@@ -55,10 +54,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// Num is an IDENTITY column: the database assigns it on insert and AutoSync.Always copies
+		/// Num is an IDENTITY column: the database assigns it on insert and AutoSync.OnInsert copies
 		/// it back, so any value set here before insert is ignored.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
 		public int Num
 		{
 			get
