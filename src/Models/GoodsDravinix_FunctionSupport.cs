@@ -7,8 +7,8 @@ using System.Linq.Expressions;
 namespace EVTAVIA.Models
 {
 	/// <summary>
-	/// Maps dbo.GoodsDravinix_FunctionSupport, one row per switchable feature. No primary key is
-	/// mapped, so rows can be queried but not submitted through a DataContext.
+	/// Maps dbo.GoodsDravinix_FunctionSupport, one row per switchable feature. Num is the primary
+	/// key, so rows can be submitted through a DataContext.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.GoodsDravinix_FunctionSupport")]
 	public class GoodsDravinix_FunctionSupport
@@ -34,10 +34,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// Database-generated IDENTITY; AutoSync.Always refreshes it after insert, so do not assign
+		/// Database-generated IDENTITY; AutoSync.OnInsert refreshes it after insert, so do not assign
 		/// it by hand.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
 		public int Num
 		{
 			get
