@@ -8,7 +8,7 @@ namespace EVTAVIA.Models
 {
 	/// <summary>
 	/// Maps dbo.GoodsDravinix_ItemType. Num is a bigint here, unlike the int keys of the employee and
-	/// feature tables. No primary key is mapped, so rows cannot be submitted without adding one.
+	/// feature tables. Num is the primary key, so rows can be submitted.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.GoodsDravinix_ItemType")]
 	public class GoodsDravinix_ItemType
@@ -44,9 +44,9 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// BigInt IDENTITY assigned by the database on insert and synced back by AutoSync.Always.
+		/// BigInt IDENTITY assigned by the database on insert and synced back by AutoSync.OnInsert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
 		public long Num
 		{
 			get
