@@ -34,9 +34,9 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// BigInt IDENTITY set by the database on insert and synced back by AutoSync.Always.
+		/// BigInt IDENTITY set by the database on insert and synced back by AutoSync.OnInsert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public long Num
 		{
 			get
