@@ -47,7 +47,7 @@ namespace EVTAVIA.Models
 		/// Identity key filled by the database on insert and read back through AutoSync, so a value
 		/// set before SubmitChanges is replaced.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Id")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Id")]
 		public long Id
 		{
 			get
