@@ -6,9 +6,8 @@ using System.Data.Linq.Mapping;
 namespace EVTAVIA.Models
 {
 	/// <summary>
-	/// Maps one row of dbo.GoodsDravinix_PTypeADD, a product waiting to be added. No column is marked
-	/// IsPrimaryKey, so LINQ to SQL gives these rows no identity and rejects insert, update or
-	/// delete through SubmitChanges on this type.
+	/// Maps one row of dbo.GoodsDravinix_PTypeADD, a product waiting to be added. Num is the primary
+	/// key, so LINQ to SQL can insert, update and delete these rows through SubmitChanges.
 	/// </summary>
 	[Table(Name="dbo.GoodsDravinix_PTypeADD")]
 	public class GoodsDravinix_PTypeADD
@@ -87,10 +86,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// AutoSync.Always re-reads Num from the database after every submit, so the object always
+		/// AutoSync.OnInsert re-reads Num from the database after every insert, so the object always
 		/// ends up holding the server's value.
 		/// </summary>
-		[Column(Storage="_Num", IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always)]
+		[Column(Storage="_Num", IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert)]
 		public int Num
 		{
 			get
