@@ -66,10 +66,10 @@ namespace EVTAVIA.Models
 		}
 
 		/// <summary>
-		/// The database assigns this identity on insert and AutoSync.Always reads it back after
-		/// every insert and update; a value set here before insert is not what gets stored.
+		/// The database assigns this identity on insert and AutoSync.OnInsert reads it back after
+		/// every insert; a value set here before insert is not what gets stored.
 		/// </summary>
-		[Column(Storage="_Id", DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true, AutoSync=AutoSync.Always)]
+		[Column(Storage="_Id", DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, AutoSync=AutoSync.OnInsert)]
 		public long Id
 		{
 			get
