@@ -6,8 +6,8 @@ using System.Data.Linq;
 namespace EVTAVIA.Models
 {
 	/// <summary>
-	/// Maps one row of dbo.GoodsDravinix_PTypeUnitPriceToPda for LINQ to SQL. No column is marked
-	/// IsPrimaryKey, so a DataContext can read these rows but cannot update or delete them through
+	/// Maps one row of dbo.GoodsDravinix_PTypeUnitPriceToPda for LINQ to SQL. Id is the primary key,
+	/// so a DataContext can update and delete these rows through
 	/// change tracking.
 	/// </summary>
 	[Table(Name = "dbo.GoodsDravinix_PTypeUnitPriceToPda")]
@@ -38,11 +38,11 @@ namespace EVTAVIA.Models
 		}
 
 		/// <summary>
-		/// Id is filled by the database on insert, and AutoSync.Always copies the new identity
+		/// Id is filled by the database on insert, and AutoSync.OnInsert copies the new identity
 		/// value back into this property after SubmitChanges. Any value set before insert is not
 		/// written.
 		/// </summary>
-		[Column(IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Id")]
+		[Column(IsPrimaryKey=true, IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Id")]
 		public Int64 Id
 		{
 			get{ return this._Id; }
