@@ -23,7 +23,7 @@ namespace EVTAVIA.Models
 		/// SysID is an identity column. UpdateCheck.Never keeps it out of the WHERE clause of
 		/// concurrency checks, like every other column in this class.
 		/// </summary>
-		[Column(IsDbGenerated=true, UpdateCheck=UpdateCheck.Never, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_SysID")]
+		[Column(IsPrimaryKey=true, IsDbGenerated=true, UpdateCheck=UpdateCheck.Never, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_SysID")]
 		public Int32 SysID
 		{
 			get{ return this._SysID; }
