@@ -11,8 +11,8 @@ using System.Data;
 namespace EVTAVIA.Models
 {
 	/// <summary>
-	/// Maps one row of dbo.GoodsDravinix_SaleReport through LINQ to SQL; with no primary key declared
-	/// on any column, the DataContext can read rows of this type but cannot update or delete them
+	/// Maps one row of dbo.GoodsDravinix_SaleReport through LINQ to SQL; Id is the primary key, so the
+	/// DataContext can update and delete rows of this type
 	/// through change tracking.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.GoodsDravinix_SaleReport")]
@@ -104,10 +104,10 @@ namespace EVTAVIA.Models
 		}
 
 		/// <summary>
-		/// The database assigns Id on insert, and AutoSync.Always reads the value back into _Id
-		/// after every insert and update, so any value set here before submitting is replaced.
+		/// The database assigns Id on insert, and AutoSync.OnInsert reads the value back into _Id
+		/// after every insert, so any value set here before submitting is replaced.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public long Id
 		{
 			get
