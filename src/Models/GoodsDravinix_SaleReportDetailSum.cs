@@ -48,11 +48,11 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// The database assigns this identity column. Because of AutoSync.Always, the new value is
-		/// read back into this property after every insert or update, so any value set here before
+		/// The database assigns this identity column. Because of AutoSync.OnInsert, the new value is
+		/// read back into this property after every insert, so any value set here before
 		/// an insert is ignored.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.Always)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", IsPrimaryKey=true, IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert)]
 		public long Id
 		{
 			get
