@@ -37,9 +37,9 @@ namespace EVTAVIA.Models
 		
 		/// <summary>
 		/// Identity key assigned by the database on insert and written back through
-		/// AutoSync.Always.
+		/// AutoSync.OnInsert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_SysID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_SysID")]
 		public int SysID
 		{
 			get
