@@ -6,9 +6,8 @@ using System.Data.Linq.Mapping;
 namespace EVTAVIA.Models
 {
     /// <summary>
-    /// Maps a row of dbo.GoodsDravinix_User for LINQ to SQL. No column is marked IsPrimaryKey, so a
-    /// DataContext can read these rows but cannot track them for update or delete until a key is
-    /// declared.
+    /// Maps a row of dbo.GoodsDravinix_User for LINQ to SQL. Num is the primary key, so a DataContext
+    /// can track these rows for update and delete.
     /// </summary>
     [Table(Name = "dbo.GoodsDravinix_User")]
     public class GoodsDravinix_User
@@ -50,10 +49,10 @@ namespace EVTAVIA.Models
         private Binary _DBTimesTamp;
 
         /// <summary>
-        /// Num is an identity column filled by the database. AutoSync.Always reads it back after
-        /// every insert and update, so any value set before SubmitChanges is replaced.
+        /// Num is an identity column filled by the database. AutoSync.OnInsert reads it back after
+        /// every insert, so any value set before SubmitChanges is replaced.
         /// </summary>
-        [Column(IsDbGenerated = true, DbType = "BigInt NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_Num", UpdateCheck = UpdateCheck.Never)]
+        [Column(IsPrimaryKey = true, IsDbGenerated = true, DbType = "BigInt NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, Storage = "_Num", UpdateCheck = UpdateCheck.Never)]
         public long Num
         {
             get
