@@ -6,8 +6,8 @@ using System.Data.Linq.Mapping;
 namespace EVTAVIA.Models
 {
     /// <summary>
-    /// Maps dbo.GoodsDravinix_UserLimit, one limit entry per row. Like the user table, it declares no
-    /// primary key, so rows cannot be updated through a DataContext as mapped.
+    /// Maps dbo.GoodsDravinix_UserLimit, one limit entry per row. Like the user table, its primary key
+    /// is Num, so rows can be updated through a DataContext.
     /// </summary>
     [Table(Name = "dbo.GoodsDravinix_UserLimit")]
     public class GoodsDravinix_UserLimit
@@ -50,10 +50,10 @@ namespace EVTAVIA.Models
         private string _Feld5;
 
         /// <summary>
-        /// The identity value comes from the database and is synced back after insert and update.
+        /// The identity value comes from the database and is synced back after insert.
         /// Any value assigned beforehand is discarded.
         /// </summary>
-        [Column(IsDbGenerated = true, DbType = "BigInt NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_Num", UpdateCheck = UpdateCheck.Never)]
+        [Column(IsPrimaryKey = true, IsDbGenerated = true, DbType = "BigInt NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, Storage = "_Num", UpdateCheck = UpdateCheck.Never)]
         public long Num
         {
             get
