@@ -49,10 +49,10 @@ namespace EVTAVIA.Models
         private string _Feld5;
 
         /// <summary>
-        /// This is the identity column, synced back after insert and update. No column is marked
-        /// IsPrimaryKey, so this entity is also read-only to a DataContext as mapped.
+        /// This is the identity column, synced back after insert. It is the primary key,
+        /// so a DataContext can write this entity.
         /// </summary>
-        [Column(IsDbGenerated = true, DbType = "BigInt NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_Num")]
+        [Column(IsPrimaryKey = true, IsDbGenerated = true, DbType = "BigInt NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, Storage = "_Num")]
         public long Num
         {
             get
