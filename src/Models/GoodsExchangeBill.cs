@@ -361,11 +361,11 @@ namespace EVTAVIA.Models
 	}
 	
 	/// <summary>
-	/// The database assigns this identity value on insert. AutoSync.Always makes LINQ to SQL read
-	/// it back into _ID after inserts and updates, so a value set here before insert is not what
+	/// The database assigns this identity value on insert. AutoSync.OnInsert makes LINQ to SQL read
+	/// it back into _ID after inserts, so a value set here before insert is not what
 	/// gets stored.
 	/// </summary>
-	[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+	[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
 	public int ID
 	{
 		get
