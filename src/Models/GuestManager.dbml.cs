@@ -331,9 +331,8 @@ namespace EVTAVIA.Models
 	}
 
 	/// <summary>
-	/// GuestGetIndex maps the bill header in dbo.GuestGetIndex. As with GuestGet, no column is
-	/// marked IsPrimaryKey, so changes to loaded instances are not written back through
-	/// SubmitChanges.
+	/// GuestGetIndex maps the bill header in dbo.GuestGetIndex. BillNumberId is the primary key,
+	/// so changes to loaded instances are written back through SubmitChanges.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.GuestGetIndex")]
 	public class GuestGetIndex
@@ -392,11 +391,11 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// BillNumberId is an IDENTITY column with IsDbGenerated and AutoSync.Always, so the
+		/// BillNumberId is an IDENTITY column with IsDbGenerated and AutoSync.OnInsert, so the
 		/// database assigns it on insert and LINQ to SQL copies the new value back into this object
-		/// after every insert or update; a value set here before insert is not written.
+		/// after every insert; a value set here before insert is not written.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Decimal(10,0) NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_BillNumberId")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Decimal(10,0) NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_BillNumberId")]
 		public decimal BillNumberId
 		{
 			get
