@@ -131,10 +131,10 @@ namespace EVTAVIA.Models
 		}
 
 		/// <summary>
-		/// The database assigns this identity on insert, and AutoSync.Always reads it back after
-		/// every insert and update, so a value set on a new row is not stored.
+		/// The database assigns this identity on insert, and AutoSync.OnInsert reads it back after
+		/// every insert, so a value set on a new row is not stored.
 		/// </summary>
-		[Column(IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_ID")]
+		[Column(IsPrimaryKey = true, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, Storage = "_ID")]
 		public int ID
 		{
 			get
