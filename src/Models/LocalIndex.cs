@@ -55,10 +55,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// The database assigns this identity on insert, and AutoSync.Always reads it back after
-		/// every insert and update, overwriting any value set here.
+		/// The database assigns this identity on insert, and AutoSync.OnInsert reads it back after
+		/// every insert, overwriting any value set here.
 		/// </summary>
-		[Column(Storage="_BillNumberID", DbType="Decimal(18,0) NOT NULL IDENTITY", IsDbGenerated=true, AutoSync=AutoSync.Always)]
+		[Column(Storage="_BillNumberID", DbType="Decimal(18,0) NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, AutoSync=AutoSync.OnInsert)]
 		public decimal BillNumberID
 		{
 			get
