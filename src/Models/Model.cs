@@ -209,10 +209,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// The database assigns this identity on insert, and AutoSync.Always reads it back
+		/// The database assigns this identity on insert, and AutoSync.OnInsert reads it back
 		/// afterwards, so any value set before SubmitChanges is replaced.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Agvbid")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Agvbid")]
 		public int Agvbid
 		{
 			get
@@ -317,7 +317,7 @@ namespace EVTAVIA.Models
 		/// Database-assigned identity, read back after insert like Agvbid, so it stays 0 on a new
 		/// object until the insert completes.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Id")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Id")]
 		public int Id
 		{
 			get
