@@ -327,8 +327,8 @@ namespace EVTAVIA.Models
 
 
     /// <summary>
-    /// No column here is marked IsPrimaryKey either. Without that mark, LINQ to SQL allows queries
-    /// on these rows but not inserts, updates or deletes through a DataContext.
+    /// BillNumberId is the primary key, so LINQ to SQL allows inserts, updates and deletes of these
+    /// rows through a DataContext.
     /// </summary>
     [Table(Name="dbo.PosAllotApplyBillIndex")]
 	public class PosAllotApplyBillIndex
@@ -366,10 +366,10 @@ namespace EVTAVIA.Models
         private System.Nullable<System.DateTime> _checkTime;
 
         /// <summary>
-        /// AutoSync.Always rereads BillNumberId from the database after every insert and update, so
+        /// AutoSync.OnInsert rereads BillNumberId from the database after every insert, so
         /// a value assigned in code does not survive a submit.
         /// </summary>
-        [Column(Storage = "_BillNumberId", IsDbGenerated = true, DbType = "Decimal(18,0) NOT NULL IDENTITY", AutoSync = AutoSync.Always)]
+        [Column(Storage = "_BillNumberId", IsPrimaryKey = true, IsDbGenerated = true, DbType = "Decimal(18,0) NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert)]
         public decimal BillNumberId
         {
             get { return this._BillNumberId; }
