@@ -6,10 +6,8 @@ using System.Linq.Expressions;
 namespace EVTAVIA.Models
 {
 	/// <summary>
-	/// Maps one row of dbo.MoveBjBill. No column is marked IsPrimaryKey, and LINQ to SQL does not
-	/// track identity or changes for an entity without a primary key. Submitting inserts, updates
-	/// or deletes of this type through a DataContext therefore throws, so the mapping as written
-	/// only serves queries.
+	/// Maps one row of dbo.MoveBjBill. ID is the primary key, so inserts, updates and deletes of
+	/// this type can be submitted through a DataContext.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.MoveBjBill")]
 	public class MoveBjBill
@@ -294,9 +292,9 @@ namespace EVTAVIA.Models
 		
 		/// <summary>
 		/// The database assigns this identity value. Any value set before an insert is not sent,
-		/// and AutoSync.Always reads the generated value back into _ID after each insert or update.
+		/// and AutoSync.OnInsert reads the generated value back into _ID after each insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
