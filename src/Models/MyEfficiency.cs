@@ -311,10 +311,9 @@ namespace EVTAVIA.Models
 		
 		/// <summary>
 		/// The database assigns this identity value on insert, so a value set here is not sent.
-		/// AutoSync.Always copies the stored value back into the field after each insert and
-		/// update.
+		/// AutoSync.OnInsert copies the stored value back into the field after each insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
@@ -510,10 +509,10 @@ namespace EVTAVIA.Models
         }
 		
 		/// <summary>
-		/// Database-generated identity: a value set in code is not inserted, and AutoSync.Always
-		/// reloads the stored one after each write.
+		/// Database-generated identity: a value set in code is not inserted, and AutoSync.OnInsert
+		/// reloads the stored one after each insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Nub", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Nub", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Nub
 		{
 			get
@@ -744,9 +743,9 @@ namespace EVTAVIA.Models
         }
 		
 		/// <summary>
-		/// Database-generated identity, read back after inserts and updates as in PromoPtype.
+		/// Database-generated identity, read back after inserts as in PromoPtype.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Nub", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Nub", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Nub
 		{
 			get
