@@ -292,8 +292,7 @@ namespace EVTAVIA.Models
 	}
 	
 	/// <summary>
-	/// No column is marked as primary key here either. Rows are query-only through this mapping
-	/// even though ID is an identity.
+	/// ID, an identity, is the primary key, so rows can be written through this mapping.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Yapi_PtypeRelation")]
 	public class Yapi_PtypeRelation
@@ -312,10 +311,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// IsDbGenerated keeps ID out of generated INSERT statements, and AutoSync.Always reads the
-		/// database value back after a write. A value set in code is therefore never stored.
+		/// IsDbGenerated keeps ID out of generated INSERT statements, and AutoSync.OnInsert reads the
+		/// database value back after an insert. A value set in code is therefore never stored.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
@@ -535,7 +534,7 @@ namespace EVTAVIA.Models
 		/// <summary>
 		/// Follows the same identity rules as Yapi_PtypeRelation.ID.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
