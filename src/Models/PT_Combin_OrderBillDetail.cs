@@ -8,8 +8,7 @@ using System.Linq.Expressions;
 		/// <summary>
 		/// Maps each row of dbo.PT_Combin_OrderBillDetail to one instance. The class raises no
 		/// property-change events, so LINQ to SQL finds edits by comparing each instance against
-		/// the copy it took when the row was read. No column here is marked as primary key, so rows
-		/// are told apart only by the columns the calling code filters on.
+		/// the copy it took when the row was read. OrderID is the primary key that tells rows apart.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.PT_Combin_OrderBillDetail")]
 		public class PT_Combin_OrderBillDetail
@@ -305,10 +304,10 @@ using System.Linq.Expressions;
 			
 			/// <summary>
 			/// The database assigns this identity value, so a value set before insert is not
-			/// written. AutoSync.Always makes LINQ to SQL read the column back after every insert
-			/// and update, so the property holds the stored number once SubmitChanges returns.
+			/// written. AutoSync.OnInsert makes LINQ to SQL read the column back after every insert,
+			/// so the property holds the stored number once SubmitChanges returns.
 			/// </summary>
-			[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OrderID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+			[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OrderID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 			public int OrderID
 			{
 				get
