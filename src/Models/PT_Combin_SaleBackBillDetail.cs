@@ -435,11 +435,11 @@ namespace EVTAVIA.Models
 		
 		/// <summary>
 		/// The database generates this identity. Because IsDbGenerated is true, a value assigned
-		/// before insert is not sent. AutoSync.Always reads the stored value back into _ID after
-		/// every insert and update, so code that holds the entity sees the real key once
+		/// before insert is not sent. AutoSync.OnInsert reads the stored value back into _ID after
+		/// every insert, so code that holds the entity sees the real key once
 		/// SubmitChanges returns.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
