@@ -466,10 +466,9 @@ namespace EVTAVIA.Models
 		
 		/// <summary>
 		/// Because IsDbGenerated is set, any value assigned before an insert is not sent to the
-		/// database. AutoSync.Always reloads the generated value into _ID after each insert and
-		/// update.
+		/// database. AutoSync.OnInsert reloads the generated value into _ID after each insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
