@@ -492,9 +492,9 @@ namespace EVTAVIA.Models
 		/// <summary>
 		/// The database assigns ID as an identity. Because IsDbGenerated is set, LINQ to SQL leaves
 		/// this column out of INSERT statements, so a value set in code before insert is ignored.
-		/// AutoSync.Always reads the value back into _ID after every insert and update.
+		/// AutoSync.OnInsert reads the value back into _ID after every insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
