@@ -5,7 +5,7 @@ using System.Data;
 namespace EVTAVIA.Models
 {
 	/// <summary>
-	/// No IsPrimaryKey column, so rows can be read but not inserted, updated or deleted through a
+	/// UnitsId is the primary key, so rows can be inserted, updated and deleted through a
 	/// DataContext.
 	/// </summary>
 	[Table(Name="dbo.PType_Units")]
@@ -25,10 +25,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// IsDbGenerated with AutoSync.Always: the database identity supplies this value and LINQ
+		/// IsDbGenerated with AutoSync.OnInsert: the database identity supplies this value and LINQ
 		/// to SQL reads it back, so a value set here is not the stored one.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_UnitsId")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_UnitsId")]
 		public int UnitsId
 		{
 			get
