@@ -7,8 +7,7 @@ using System.Data.Common;
 namespace EVTAVIA.Models
 {
     /// <summary>
-    /// No column here carries IsPrimaryKey, so a DataContext can query this table but throws on any
-    /// insert, update or delete through it.
+    /// ID is the primary key, so a DataContext can insert, update and delete through this table.
     /// </summary>
     [Table(Name = "dbo.PayBill")]
     public class PayBill
@@ -145,10 +144,10 @@ namespace EVTAVIA.Models
         }
 
         /// <summary>
-        /// The database assigns this identity on insert and AutoSync.Always reads it back after
-        /// each insert and update, so a value set here is never written.
+        /// The database assigns this identity on insert and AutoSync.OnInsert reads it back after
+        /// each insert, so a value set here is never written.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_ID")]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey = true, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, Storage = "_ID")]
         public int ID
         {
             get
