@@ -6,8 +6,7 @@ using System.Data.Common;
 namespace EVTAVIA.Models
 {
 	/// <summary>
-	/// No column is marked IsPrimaryKey, so a DataContext can read these rows but throws on
-	/// inserting, updating or deleting them.
+	/// ID is the primary key, so a DataContext can insert, update and delete these rows.
 	/// </summary>
 	[Table(Name="dbo.PayConfigInfo")]
 	public class PayConfigInfo
@@ -34,7 +33,7 @@ namespace EVTAVIA.Models
         /// <summary>
         /// 自增列
         /// </summary>
-		[Column(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+		[Column(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
 		public int ID
 		{
 			get
