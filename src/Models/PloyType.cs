@@ -6,8 +6,7 @@ namespace EVTAVIA.Models
 	using System.Linq.Expressions;
 
 	/// <summary>
-	/// No primary key is mapped, so LINQ to SQL can read rows here but cannot insert, update or
-	/// delete them.
+	/// ploytypeid is the primary key, so LINQ to SQL can insert, update and delete rows here.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.PloyType")]
 	public class PloyType
@@ -23,7 +22,7 @@ namespace EVTAVIA.Models
     {
     }
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ploytypeid")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ploytypeid")]
 		public int ploytypeid
 		{
 			get
