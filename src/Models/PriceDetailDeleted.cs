@@ -6,8 +6,8 @@ using System.Data;
 namespace EVTAVIA.Models
 {
 	/// <summary>
-	/// Maps one row of dbo.PriceDetailDeleted. No column is marked IsPrimaryKey, so LINQ to SQL
-	/// treats these rows as read-only and refuses inserts, updates and deletes on SubmitChanges.
+	/// Maps one row of dbo.PriceDetailDeleted. ID is the primary key, so LINQ to SQL can insert,
+	/// update and delete these rows on SubmitChanges.
 	/// Setters assign only when the value differs and raise no change notification.
 	/// </summary>
 	[Table(Name="dbo.PriceDetailDeleted")]
@@ -68,7 +68,7 @@ namespace EVTAVIA.Models
 		/// The database assigns this identity value. Decimal(18,0) holds whole numbers only, up to
 		/// 18 digits.
 		/// </summary>
-		[Column(IsDbGenerated = true, DbType = "Decimal(18,0) NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_ID")]
+		[Column(IsPrimaryKey = true, IsDbGenerated = true, DbType = "Decimal(18,0) NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, Storage = "_ID")]
 		public decimal ID
 		{
 			get
