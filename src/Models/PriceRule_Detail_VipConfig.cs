@@ -28,10 +28,10 @@ namespace EVTAVIA.Models
 		}
 
 		/// <summary>
-		/// The database assigns the identity on insert, and AutoSync.Always reloads it into the
+		/// The database assigns the identity on insert, and AutoSync.OnInsert reloads it into the
 		/// object after SubmitChanges, so a value set here is not what gets stored.
 		/// </summary>
-		[Column(Storage="_ID", IsDbGenerated=true, DbType="Decimal(18,0) NOT NULL IDENTITY", AutoSync=AutoSync.Always)]
+		[Column(Storage="_ID", IsPrimaryKey=true, IsDbGenerated=true, DbType="Decimal(18,0) NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert)]
 		public decimal ID
 		{
 			get
