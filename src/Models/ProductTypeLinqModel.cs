@@ -552,8 +552,7 @@ namespace EVTAVIA.Models
     }
 
     /// <summary>
-    /// Entity mapped to dbo.Belrator_Units, with no change notification and no primary key. It is
-    /// read-only through a DataContext unless a key is added to the mapping.
+    /// Entity mapped to dbo.Belrator_Units, with no change notification; Num is the primary key.
     /// </summary>
     [Table(Name = "dbo.Belrator_Units")]
     public class Belrator_Units
@@ -575,11 +574,10 @@ namespace EVTAVIA.Models
         private string _Comment;
 
         /// <summary>
-        /// Num is an identity column that the database fills in. AutoSync.Always asks LINQ to SQL
-        /// to refresh it after every insert and update. It is not marked as the key, so it does not
-        /// identify the row for updates or deletes.
+        /// Num is an identity column that the database fills in. AutoSync.OnInsert asks LINQ to SQL to
+        /// refresh it after every insert. It is the key that identifies the row for updates and deletes.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Num", DbType = "Int NOT NULL IDENTITY", IsDbGenerated = true, AutoSync = AutoSync.Always)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Num", DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true, AutoSync = AutoSync.OnInsert)]
         public int Num
         {
             get
