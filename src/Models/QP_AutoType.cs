@@ -5,8 +5,7 @@ using System.Data;
 namespace EVTAVIA.Models
 {
 	/// <summary>
-	/// No IsPrimaryKey column, so LINQ to SQL can query these rows but not insert, update or delete
-	/// them.
+	/// ID is the primary key, so LINQ to SQL can insert, update and delete these rows.
 	/// </summary>
 	[Table(Name="dbo.QP_AutoType")]
 	public class QP_AutoType
@@ -25,10 +24,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// Database identity assigns ID; AutoSync.Always reads it back, so a value set in code is
+		/// Database identity assigns ID; AutoSync.OnInsert reads it back, so a value set in code is
 		/// not the stored one.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
 		public int ID
 		{
 			get
