@@ -5,7 +5,7 @@ using System.Data;
 namespace EVTAVIA.Models
 {
 	/// <summary>
-	/// No IsPrimaryKey column, so these rows are query-only through LINQ to SQL.
+	/// BackTypeId is the primary key, so LINQ to SQL can write these rows.
 	/// </summary>
 	[Table(Name="dbo.Qp_BackType")]
 	public class Qp_BackType
@@ -21,7 +21,7 @@ namespace EVTAVIA.Models
 		{
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_BackTypeId")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_BackTypeId")]
 		public int BackTypeId
 		{
 			get
