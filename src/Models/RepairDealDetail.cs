@@ -369,11 +369,11 @@ namespace EVTAVIA.Models
 		}
 
 		/// <summary>
-		/// The database assigns this identity on insert, and AutoSync.Always makes LINQ to SQL read
-		/// it back into _ID after every insert and update, so any value set here before
+		/// The database assigns this identity on insert, and AutoSync.OnInsert makes LINQ to SQL read
+		/// it back into _ID after every insert, so any value set here before
 		/// SubmitChanges is overwritten.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
 		public int ID
 		{
 			get
