@@ -4,7 +4,7 @@ using System.Data.Linq.Mapping;
 namespace EVTAVIA.Models
 {
     /// <summary>
-    /// Maps one row of dbo.RetailCombinationBill for LINQ to SQL. No member sets IsPrimaryKey, and
+    /// Maps one row of dbo.RetailCombinationBill for LINQ to SQL. ID is the primary key, and
     /// the class raises no property-change notifications. Any change tracking the context does
     /// therefore works by comparing against the values it loaded, not by events from these setters.
     /// </summary>
@@ -150,10 +150,10 @@ namespace EVTAVIA.Models
         
         /// <summary>
         /// Because the column is IsDbGenerated, LINQ to SQL leaves it out of the INSERT and lets
-        /// the identity supply it. AutoSync.Always reads the value back after each insert or
-        /// update, so anything assigned here before submitting is replaced by the database value.
+        /// the identity supply it. AutoSync.OnInsert reads the value back after each insert, so
+        /// anything assigned here before submitting is replaced by the database value.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, 
+        [global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, 
             Storage="_ID")]
         public int ID
         {
