@@ -11,8 +11,7 @@ namespace EVTAVIA.Models
 	public class SA_ConfigCollate
 	{
 		/// <summary>
-		/// Filled by the database identity column; AutoSync.Always reads it back after every insert
-		/// and update.
+		/// Filled by the database identity column; AutoSync.OnInsert reads it back after every insert.
 		/// </summary>
 		private int _id;
 		
@@ -35,7 +34,7 @@ namespace EVTAVIA.Models
 		/// IsDbGenerated means any value assigned here before insert is not sent; the database
 		/// assigns it.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int id
 		{
 			get
