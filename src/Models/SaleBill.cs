@@ -538,10 +538,9 @@ namespace EVTAVIA.Models
 
 		/// <summary>
 		/// The database assigns IDENTITY values, so any value set before insert is not sent.
-		/// AutoSync.Always makes the DataContext read the column back into _ID after each insert
-		/// and update.
+		/// AutoSync.OnInsert makes the DataContext read the column back into _ID after each insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.Column(DbType = "Int NOT NULL IDENTITY", Storage = "_ID", AutoSync = AutoSync.Always, IsDbGenerated = true)]
+		[global::System.Data.Linq.Mapping.Column(DbType = "Int NOT NULL IDENTITY", Storage = "_ID", AutoSync = AutoSync.OnInsert, IsPrimaryKey = true, IsDbGenerated = true)]
 		public int ID
 		{
 			[global::System.Diagnostics.DebuggerNonUserCode]
