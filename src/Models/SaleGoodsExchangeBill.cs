@@ -477,10 +477,10 @@ namespace EVTAVIA.Models
     	
     	/// <summary>
     	/// The database fills this identity column on insert, so any value set here before insert
-    	/// is not written. AutoSync.Always makes LINQ to SQL read the generated value back into
-    	/// this property after each insert and update.
+    	/// is not written. AutoSync.OnInsert makes LINQ to SQL read the generated value back into
+    	/// this property after each insert.
     	/// </summary>
-    	[global::System.Data.Linq.Mapping.ColumnAttribute(AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true, Storage="_ID")]
+    	[global::System.Data.Linq.Mapping.ColumnAttribute(AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, Storage="_ID")]
 	    public int ID
     	{
 	        get
