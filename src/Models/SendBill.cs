@@ -7,9 +7,8 @@ using System.Linq.Expressions;
 namespace EVTAVIA.Models
 {
 	/// <summary>
-	/// Maps one row of dbo.SendBill for LINQ to SQL. No member carries IsPrimaryKey, so a
-	/// DataContext can read rows through this class, but SubmitChanges refuses to insert, update or
-	/// delete them until a key column is declared.
+	/// Maps one row of dbo.SendBill for LINQ to SQL. ID is the primary key, so SubmitChanges can
+	/// insert, update and delete rows through this class.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.SendBill")]
 	public class SendBill
@@ -421,10 +420,10 @@ namespace EVTAVIA.Models
 		
 		/// <summary>
 		/// The database assigns this identity value, so a value set here is not used as the column
-		/// value on insert. With AutoSync.Always, LINQ to SQL reads the column back after every
-		/// insert and update and overwrites _ID.
+		/// value on insert. With AutoSync.OnInsert, LINQ to SQL reads the column back after every
+		/// insert and overwrites _ID.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
