@@ -5,8 +5,7 @@ using System.Linq.Expressions;
 namespace EVTAVIA.Models
 {
     /// <summary>
-    /// No column here is marked IsPrimaryKey either, so rows can be read through LINQ to SQL but
-    /// not inserted, updated or deleted.
+    /// ID is the primary key, so rows can be inserted, updated and deleted through LINQ to SQL.
     /// </summary>
     [Table(Name = "dbo.Stype_CustomColumns")]
     public class Stype_CustomColumns
@@ -14,10 +13,10 @@ namespace EVTAVIA.Models
 
         /// <summary>
         /// Values assigned to ID never reach the database. IsDbGenerated leaves this column out of
-        /// INSERT, and AutoSync.Always overwrites _ID with the stored identity whenever LINQ to SQL
+        /// INSERT, and AutoSync.OnInsert overwrites _ID with the stored identity whenever LINQ to SQL
         /// syncs the row.
         /// </summary>
-        [Column(IsDbGenerated = true, DbType = "BigInt NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_ID")]
+        [Column(IsPrimaryKey = true, IsDbGenerated = true, DbType = "BigInt NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, Storage = "_ID")]
         public long ID
         {
             get
