@@ -24,10 +24,10 @@ namespace EVTAVIA.Models
 
         /// <summary>
         /// The database identity assigns this value. LINQ to SQL does not send it on insert, and
-        /// with AutoSync.Always it reads the value back after each insert and update. Without
-        /// IsPrimaryKey, though, inserts, updates and deletes are still rejected.
+        /// with AutoSync.OnInsert it reads the value back after each insert. As the primary key, it
+        /// lets LINQ to SQL insert, update and delete rows.
         /// </summary>
-        [Column(IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_Templateid")]
+        [Column(IsPrimaryKey = true, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, Storage = "_Templateid")]
         public int Templateid
         {
             get
