@@ -5,8 +5,8 @@ using System.Data.Linq.Mapping;
 namespace EVTAVIA.Models
 {
     /// <summary>
-    /// Maps one line of a transport bill. No column is marked IsPrimaryKey, so LINQ to SQL treats
-    /// instances as read-only for updates and deletes, although it can still insert them.
+    /// Maps one line of a transport bill. ID is the primary key, so LINQ to SQL can insert, update
+    /// and delete instances.
     /// </summary>
     [Table(Name="dbo.Transportbill")]
 	public class Transportbill
@@ -73,11 +73,11 @@ namespace EVTAVIA.Models
 		}
 
         /// <summary>
-        /// The database assigns this identity value on insert. AutoSync.Always reads it back into
-        /// the object after each insert or update, so any value set here before insert is not what
+        /// The database assigns this identity value on insert. AutoSync.OnInsert reads it back into
+        /// the object after each insert, so any value set here before insert is not what
         /// ends up stored.
         /// </summary>
-        [Column(IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_ID")]
+        [Column(IsPrimaryKey = true, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, Storage = "_ID")]
 		public int ID
 		{
 			get
