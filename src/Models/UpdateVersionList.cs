@@ -4,8 +4,8 @@ namespace EVTAVIA.Models
 	using System.Data.Linq.Mapping;
 	
 	/// <summary>
-	/// Maps one row of dbo.UpdateVersionList. No member is marked as the primary key, so LINQ to
-	/// SQL can read these rows but not insert, update or delete them.
+	/// Maps one row of dbo.UpdateVersionList. ListId is the primary key, so LINQ to SQL can insert,
+	/// update and delete these rows.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.UpdateVersionList")]
 	public class UpdateVersionList
@@ -25,10 +25,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// The database fills this identity value. AutoSync.Always makes LINQ to SQL copy the
-		/// stored value back after an insert or update.
+		/// The database fills this identity value. AutoSync.OnInsert makes LINQ to SQL copy the
+		/// stored value back after an insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ListId", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ListId", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ListId
 		{
 			get
