@@ -4,8 +4,7 @@ namespace EVTAVIA.Models
 	using System.Data.Linq.Mapping;
 	
 	/// <summary>
-	/// No member is the primary key, so LINQ to SQL treats dbo.UserGroup as read-only, even though
-	/// UgId is an identity.
+	/// UgId, an identity, is the primary key, so LINQ to SQL can write dbo.UserGroup.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.UserGroup")]
 	public class UserGroup
@@ -24,7 +23,7 @@ namespace EVTAVIA.Models
 		{
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UgId", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UgId", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int UgId
 		{
 			get
