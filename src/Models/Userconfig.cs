@@ -4,8 +4,7 @@ namespace EVTAVIA.Models
 	using System.Data.Linq.Mapping;
 	
 	/// <summary>
-	/// No member is the primary key, so LINQ to SQL reads these rows but does not insert, update or
-	/// delete them.
+	/// ConfigNo is the primary key, so LINQ to SQL can insert, update and delete these rows.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Userconfig")]
 	public class Userconfig
@@ -24,7 +23,7 @@ namespace EVTAVIA.Models
 		{
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ConfigNo", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ConfigNo", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ConfigNo
 		{
 			get
