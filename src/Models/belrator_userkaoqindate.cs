@@ -4,9 +4,8 @@ namespace EVTAVIA.Models {
     
     
     /// <summary>
-    /// Maps one row of dbo.belrator_userkaoqindate. No member carries IsPrimaryKey, so LINQ to SQL
-    /// treats this type as read-only: it can be queried, but SubmitChanges cannot insert, update or
-    /// delete it.
+    /// Maps one row of dbo.belrator_userkaoqindate. Num is the primary key, so SubmitChanges can
+    /// insert, update and delete it.
     /// </summary>
     [global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.belrator_userkaoqindate")]
     public class belrator_userkaoqindate {
@@ -28,10 +27,9 @@ namespace EVTAVIA.Models {
 		}
         
         /// <summary>
-        /// With AutoSync.Always, LINQ to SQL reads the identity value back after every submitted
-        /// change, not only after an insert.
+        /// With AutoSync.OnInsert, LINQ to SQL reads the identity value back after every insert.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert)]
         public int Num
         {
             get
