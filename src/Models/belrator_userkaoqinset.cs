@@ -4,8 +4,8 @@ namespace EVTAVIA.Models {
     
     
     /// <summary>
-    /// Maps one row of dbo.belrator_userkaoqinset. None of its columns is a primary key, so this
-    /// mapping can only read rows; writes through a DataContext are refused.
+    /// Maps one row of dbo.belrator_userkaoqinset. Num is the primary key, so rows can be written
+    /// through a DataContext.
     /// </summary>
     [global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.belrator_userkaoqinset")]
     public class belrator_userkaoqinset {
@@ -65,10 +65,10 @@ namespace EVTAVIA.Models {
 		}
         
         /// <summary>
-        /// Identity column with AutoSync.Always. The database value overwrites Num after each
-        /// submit, so a value assigned before insert is not kept.
+        /// Identity column with AutoSync.OnInsert. The database value overwrites Num after each
+        /// insert, so a value assigned before insert is not kept.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert)]
         public int Num
         {
             get
