@@ -139,11 +139,11 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// The server assigns this identity. A value set before insert is not sent. AutoSync.Always
-		/// reads the column back after every insert and update, so after SubmitChanges this
+		/// The server assigns this identity. A value set before insert is not sent. AutoSync.OnInsert
+		/// reads the column back after every insert, so after SubmitChanges this
 		/// property holds the database value.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
 		public long ID
 		{
 			get
@@ -627,9 +627,9 @@ namespace EVTAVIA.Models
 		/// <summary>
 		/// A Decimal(10,0) identity holds whole numbers up to 9999999999. It maps to decimal, not
 		/// long, so the server value is never fractional even though the type allows it.
-		/// AutoSync.Always refreshes it after each submit.
+		/// AutoSync.OnInsert refreshes it after each insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Decimal(10,0) NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_OrderID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Decimal(10,0) NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_OrderID")]
 		public decimal OrderID
 		{
 			get
@@ -772,10 +772,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// Server-generated identity. It is synchronised back after insert and update, so it should
+		/// Server-generated identity. It is synchronised back after insert, so it should
 		/// not be assigned before insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_id")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_id")]
 		public int id
 		{
 			get
