@@ -23,10 +23,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// Filled by the database identity on insert. AutoSync.Always re-reads it after each
-		/// submit, so a value set here before insert is not stored.
+		/// Filled by the database identity on insert. AutoSync.OnInsert re-reads it after each
+		/// insert, so a value set here before insert is not stored.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.Always)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", IsPrimaryKey=true, IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert)]
 		public long id
 		{
 			get
