@@ -17,9 +17,9 @@ namespace EVTAVIA.Models
 		
 		/// <summary>
 		/// The database assigns ID on insert, so a value set here beforehand is not saved.
-		/// AutoSync.Always reads it back after insert and update.
+		/// AutoSync.OnInsert reads it back after insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
