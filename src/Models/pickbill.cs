@@ -7,9 +7,8 @@ namespace EVTAVIA.Models
 	using System;
 
 	/// <summary>
-	/// No member is marked IsPrimaryKey, so LINQ to SQL treats this table as read-only. Queries
-	/// work, but insert, update and delete through a DataContext throw. These objects raise no
-	/// change events, so any tracking compares against copies of the loaded values.
+	/// ID is the primary key, so insert, update and delete work through a DataContext. These objects
+	/// raise no change events, so any tracking compares against copies of the loaded values.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.pickbill")]
 	public class pickbill
@@ -78,10 +77,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// The database identity fills this in. With AutoSync.Always the value is read back after
-		/// each write, so a value set here is not what gets stored.
+		/// The database identity fills this in. With AutoSync.OnInsert the value is read back after
+		/// each insert, so a value set here is not what gets stored.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
 		public int ID
 		{
 			get
