@@ -7,8 +7,8 @@ namespace EVTAVIA.Models
 	using System;
 
 	/// <summary>
-	/// Maps one row of dbo.saleBackBill. No member carries IsPrimaryKey, so LINQ to SQL can insert
-	/// these rows, but it refuses to update or delete them through a DataContext. The class has no
+	/// Maps one row of dbo.saleBackBill. ID is the primary key, so LINQ to SQL can insert, update and
+	/// delete these rows through a DataContext. The class has no
 	/// change-notification interfaces, so LINQ to SQL tracks changes by comparing each field
 	/// against a snapshot taken at load time.
 	/// </summary>
@@ -434,10 +434,10 @@ namespace EVTAVIA.Models
 		}
 
 		/// <summary>
-		/// IsDbGenerated means the value set here is not sent on insert. AutoSync.Always makes LINQ
-		/// to SQL read the column back after every insert and update, overwriting _ID.
+		/// IsDbGenerated means the value set here is not sent on insert. AutoSync.OnInsert makes LINQ
+		/// to SQL read the column back after every insert, overwriting _ID.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
 		public int ID
 		{
 			get
