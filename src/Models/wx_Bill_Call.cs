@@ -332,11 +332,11 @@ namespace EVTAVIA.Models {
 		}
 		
 		/// <summary>
-		/// The database assigns this identity value on insert, and AutoSync.Always makes LINQ to
-		/// SQL read it back after every insert and update. Any value set here before insert is not
+		/// The database assigns this identity value on insert, and AutoSync.OnInsert makes LINQ to
+		/// SQL read it back after every insert. Any value set here before insert is not
 		/// what ends up stored.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
