@@ -386,11 +386,11 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// The database assigns this identity on insert. AutoSync.Always makes LINQ to SQL read the
-		/// value back after every insert and update, so whatever is set here before an insert is
+		/// The database assigns this identity on insert. AutoSync.OnInsert makes LINQ to SQL read the
+		/// value back after every insert, so whatever is set here before an insert is
 		/// replaced by the stored value.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
 		public int ID
 		{
 			get
