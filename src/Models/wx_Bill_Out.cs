@@ -391,10 +391,10 @@ namespace EVTAVIA.Models
 		}
 
 		/// <summary>
-		/// The database assigns this identity on insert. With AutoSync.Always, LINQ to SQL reads it
-		/// back after every insert and update, so any value set before submit is overwritten.
+		/// The database assigns this identity on insert. With AutoSync.OnInsert, LINQ to SQL reads it
+		/// back after every insert, so any value set before submit is overwritten.
 		/// </summary>
-		[Column(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[Column(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
