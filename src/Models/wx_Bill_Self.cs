@@ -421,9 +421,9 @@ namespace EVTAVIA.Models
 
         /// <summary>
         /// The database assigns this identity column. Any value set before insert is not sent, and
-        /// AutoSync.Always reads the stored value back into _ID after every insert and update.
+        /// AutoSync.OnInsert reads the stored value back into _ID after every insert.
         /// </summary>
-        [Column(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+        [Column(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
         public int Id
         {
             get
