@@ -494,8 +494,8 @@ namespace EVTAVIA.Models
 	}
 
 	/// <summary>
-	/// The list of unit names. Id is an identity column, but it is not marked as the primary key,
-	/// so the table stays read-only to SubmitChanges.
+	/// The list of unit names. Id is an identity column and the primary key, so SubmitChanges can
+	/// write the table.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.UniteName")]
 	public class UniteName
@@ -510,10 +510,10 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// AutoSync.Always makes LINQ to SQL read the database-assigned identity back into Id after
-		/// a write. Values set in code are not stored.
+		/// AutoSync.OnInsert makes LINQ to SQL read the database-assigned identity back into Id after
+		/// an insert. Values set in code are not stored.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert)]
 		public int Id
 		{
 			get
@@ -585,7 +585,7 @@ namespace EVTAVIA.Models
 		{
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert)]
 		public int ID
 		{
 			get
