@@ -363,6 +363,13 @@ namespace EVTAVIA.Models
 			{
 				return this._FSettleDate;
 			}
+			set
+			{
+				if ((this._FSettleDate != value))
+				{
+					this._FSettleDate = value;
+				}
+			}
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FYear", DbType="VarChar(100)")]
