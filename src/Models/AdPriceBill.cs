@@ -300,16 +300,19 @@ namespace EVTAVIA.Models
 			}
 		}
 
-		/// <summary>
-		/// Unlike the other columns, this property has only a getter. It is filled from the Storage
-		/// field when rows are loaded, and code here has no way to assign it.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OutFactoryDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> OutFactoryDate
 		{
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 
