@@ -359,15 +359,19 @@ namespace EVTAVIA.Models
 			}
 		}
 
-		/// <summary>
-		/// Read-only in code. The Storage field lets LINQ to SQL fill it when loading.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_OutFactoryDate")]
 		public System.Nullable<System.DateTime> OutFactoryDate
 		{
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 
