@@ -281,10 +281,6 @@ namespace EVTAVIA.Models
 			}
 		}
 		
-		/// <summary>
-		/// LoginDate has only a getter. LINQ to SQL fills it through the _LoginDate storage field
-		/// when it reads a row, so this class cannot assign it.
-		/// </summary>
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LoginDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> LoginDate
@@ -292,6 +288,15 @@ namespace EVTAVIA.Models
 			get
 			{
 				return this._LoginDate;
+			}
+			set
+			{
+				if ((this._LoginDate != value))
+				{
+					this.SendPropertyChanging();
+					this._LoginDate = value;
+					this.SendPropertyChanged("LoginDate");
+				}
 			}
 		}
 		
@@ -663,10 +668,6 @@ namespace EVTAVIA.Models
 			}
 		}
 		
-		/// <summary>
-		/// ArriveDate, like LoginDate, is read-only here and is filled only through its storage
-		/// field from the database.
-		/// </summary>
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ArriveDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> ArriveDate
@@ -674,6 +675,15 @@ namespace EVTAVIA.Models
 			get
 			{
 				return this._ArriveDate;
+			}
+			set
+			{
+				if ((this._ArriveDate != value))
+				{
+					this.SendPropertyChanging();
+					this._ArriveDate = value;
+					this.SendPropertyChanged("ArriveDate");
+				}
 			}
 		}
 		
