@@ -809,6 +809,13 @@ namespace EVTAVIA.Models
 			{
 				return this._OFF_ID;
 			}
+			set
+			{
+				if ((this._OFF_ID != value))
+				{
+					this._OFF_ID = value;
+				}
+			}
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TeamNo", DbType="Int")]
@@ -1350,16 +1357,19 @@ namespace EVTAVIA.Models
 			}
 		}
 		
-		/// <summary>
-		/// Read-only like OFF_ID: loaded through the storage field, with no public way to assign
-		/// it.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LastUpdateTime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> LastUpdateTime
 		{
 			get
 			{
 				return this._LastUpdateTime;
+			}
+			set
+			{
+				if ((this._LastUpdateTime != value))
+				{
+					this._LastUpdateTime = value;
+				}
 			}
 		}
 		
@@ -1443,9 +1453,6 @@ namespace EVTAVIA.Models
 			}
 		}
 
-		/// <summary>
-		/// Read-only like OFF_ID; the getter is the only accessor.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_checkTime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> checkTime
 		{
@@ -1453,17 +1460,28 @@ namespace EVTAVIA.Models
 			{
 				return this._checkTime;
 			}
+			set
+			{
+				if ((this._checkTime != value))
+				{
+					this._checkTime = value;
+				}
+			}
 		}
 		
-		/// <summary>
-		/// Read-only like OFF_ID; the getter is the only accessor.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_posttime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> posttime
 		{
 			get
 			{
 				return this._posttime;
+			}
+			set
+			{
+				if ((this._posttime != value))
+				{
+					this._posttime = value;
+				}
 			}
 		}
 		
