@@ -48,14 +48,11 @@ namespace EVTAVIA.Models
 			set { if ((this._votetype != value)) this._votetype = value; }
 		}
 
-		/// <summary>
-		/// There is no setter. LINQ to SQL fills _end_time directly through Storage when a row is
-		/// loaded.
-		/// </summary>
 		[Column(Storage="_end_time", DbType="DateTime")]
 		public System.Nullable<System.DateTime> end_time
 		{
 			get { return this._end_time; }
+			set { if ((this._end_time != value)) this._end_time = value; }
 		}
 
 		[Column(Storage="_temp_level", DbType="Int")]
