@@ -378,16 +378,19 @@ namespace EVTAVIA.Models
 			}
 		}
 		
-		/// <summary>
-		/// The property has only a getter, so application code cannot set the date. LINQ to SQL
-		/// still fills it from the column on load through _OutFactoryDate.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_OutFactoryDate")]
 		public System.Nullable<System.DateTime> OutFactoryDate
 		{
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
