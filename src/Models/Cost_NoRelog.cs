@@ -38,8 +38,12 @@ namespace EVTAVIA.Models
 		partial void OnPTypeIDChanged();
 		partial void OnSTypeIDChanging(string value);
 		partial void OnSTypeIDChanged();
+		partial void OnPostTimeChanging(System.Nullable<System.DateTime> value);
+		partial void OnPostTimeChanged();
 		partial void OnOperatorIDChanging(string value);
 		partial void OnOperatorIDChanged();
+		partial void OnDealTimeChanging(System.Nullable<System.DateTime> value);
+		partial void OnDealTimeChanged();
 		partial void OnBillNumberIDChanging(System.Nullable<long> value);
 		partial void OnBillNumberIDChanged();
 		partial void OnBillTypeChanging(System.Nullable<int> value);
@@ -129,6 +133,17 @@ namespace EVTAVIA.Models
 			{
 				return this._PostTime;
 			}
+			set
+			{
+				if ((this._PostTime != value))
+				{
+					this.OnPostTimeChanging(value);
+					this.SendPropertyChanging();
+					this._PostTime = value;
+					this.SendPropertyChanged("PostTime");
+					this.OnPostTimeChanged();
+				}
+			}
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OperatorID", DbType="VarChar(50)")]
@@ -157,6 +172,17 @@ namespace EVTAVIA.Models
 			get
 			{
 				return this._DealTime;
+			}
+			set
+			{
+				if ((this._DealTime != value))
+				{
+					this.OnDealTimeChanging(value);
+					this.SendPropertyChanging();
+					this._DealTime = value;
+					this.SendPropertyChanged("DealTime");
+					this.OnDealTimeChanged();
+				}
 			}
 		}
 		
