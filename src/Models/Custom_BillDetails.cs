@@ -670,11 +670,16 @@ namespace EVTAVIA.Models
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="SysDiy32", Storage="_SysDiy32", DbType="DateTime")]
 		public System.Nullable<System.DateTime> CustomDate32
 		{
-			// This property has only a getter, so code cannot assign it. Its value arrives only
-			// when LINQ to SQL fills _SysDiy32 through Storage while loading a row.
 			get
 			{
 				return this._SysDiy32;
+			}
+			set
+			{
+				if ((this._SysDiy32 != value))
+				{
+					this._SysDiy32 = value;
+				}
 			}
 		}
 	}
