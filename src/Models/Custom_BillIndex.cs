@@ -662,11 +662,16 @@ namespace EVTAVIA.Models
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_SysDiy32_head")]
 		public System.Nullable<System.DateTime> SysDiy32_head
 		{
-			// Only a getter is declared. Materialization still fills the value through the
-			// _SysDiy32_head storage field named in the attribute.
 			get
 			{
 				return this._SysDiy32_head;
+			}
+			set
+			{
+				if ((this._SysDiy32_head != value))
+				{
+					this._SysDiy32_head = value;
+				}
 			}
 		}
 	}
