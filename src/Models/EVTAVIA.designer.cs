@@ -72,6 +72,10 @@ namespace EVTAVIA.Models
     partial void OnIfCheckChanged();
     partial void OnBillTypeChanging(System.Nullable<int> value);
     partial void OnBillTypeChanged();
+    partial void OnInKtypeTimeChanging(System.Nullable<System.DateTime> value);
+    partial void OnInKtypeTimeChanged();
+    partial void OnOutKtypeTimeChanging(System.Nullable<System.DateTime> value);
+    partial void OnOutKtypeTimeChanged();
     partial void OnUserChanging(string value);
     partial void OnUserChanged();
     partial void OnStateChanging(System.Nullable<int> value);
@@ -96,6 +100,8 @@ namespace EVTAVIA.Models
     partial void OnProduceDateChanged();
     partial void OnValidDateChanging(string value);
     partial void OnValidDateChanged();
+    partial void OnPostTimeChanging(System.Nullable<System.DateTime> value);
+    partial void OnPostTimeChanged();
     #endregion
 		
     public Fact_InoutPtypeSerial()
@@ -236,6 +242,15 @@ namespace EVTAVIA.Models
 			{
 				return this._InKtypeTime;
 			}
+			set
+			{
+				if ((this._InKtypeTime != value))
+				{
+					this.OnInKtypeTimeChanging(value);
+					this._InKtypeTime = value;
+					this.OnInKtypeTimeChanged();
+				}
+			}
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_OutKtypeTime")]
@@ -244,6 +259,15 @@ namespace EVTAVIA.Models
 			get
 			{
 				return this._OutKtypeTime;
+			}
+			set
+			{
+				if ((this._OutKtypeTime != value))
+				{
+					this.OnOutKtypeTimeChanging(value);
+					this._OutKtypeTime = value;
+					this.OnOutKtypeTimeChanged();
+				}
 			}
 		}
 		
@@ -470,6 +494,15 @@ namespace EVTAVIA.Models
 			{
 				return this._PostTime;
 			}
+			set
+			{
+				if ((this._PostTime != value))
+				{
+					this.OnPostTimeChanging(value);
+					this._PostTime = value;
+					this.OnPostTimeChanged();
+				}
+			}
 		}
 	}
 	
@@ -535,6 +568,8 @@ namespace EVTAVIA.Models
     partial void OnCreated();
     partial void OnBillNumberIdChanging(decimal value);
     partial void OnBillNumberIdChanged();
+    partial void OnBillDateChanging(System.Nullable<System.DateTime> value);
+    partial void OnBillDateChanged();
     partial void OnBillTypeChanging(int value);
     partial void OnBillTypeChanged();
     partial void OnPtypeIdChanging(string value);
@@ -545,6 +580,8 @@ namespace EVTAVIA.Models
     partial void OnKtypeIdChanged();
     partial void OnQtyChanging(System.Nullable<decimal> value);
     partial void OnQtyChanged();
+    partial void OnOutFactoryDateChanging(System.Nullable<System.DateTime> value);
+    partial void OnOutFactoryDateChanged();
     partial void OnAuditedChanging(bool value);
     partial void OnAuditedChanged();
     partial void OnGoodsNumberChanging(string value);
@@ -561,6 +598,8 @@ namespace EVTAVIA.Models
     partial void OnDTypeIDChanged();
     partial void OnSTypeIDChanging(string value);
     partial void OnSTypeIDChanged();
+    partial void OnPostTimeChanging(System.Nullable<System.DateTime> value);
+    partial void OnPostTimeChanged();
     partial void OnSortIDChanging(long value);
     partial void OnSortIDChanged();
     partial void OnCargoIDChanging(System.Nullable<int> value);
@@ -612,6 +651,15 @@ namespace EVTAVIA.Models
 			get
 			{
 				return this._BillDate;
+			}
+			set
+			{
+				if ((this._BillDate != value))
+				{
+					this.OnBillDateChanging(value);
+					this._BillDate = value;
+					this.OnBillDateChanged();
+				}
 			}
 		}
 		
@@ -711,6 +759,15 @@ namespace EVTAVIA.Models
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this.OnOutFactoryDateChanging(value);
+					this._OutFactoryDate = value;
+					this.OnOutFactoryDateChanged();
+				}
 			}
 		}
 		
@@ -864,6 +921,15 @@ namespace EVTAVIA.Models
 			get
 			{
 				return this._PostTime;
+			}
+			set
+			{
+				if ((this._PostTime != value))
+				{
+					this.OnPostTimeChanging(value);
+					this._PostTime = value;
+					this.OnPostTimeChanged();
+				}
 			}
 		}
 		
