@@ -37,8 +37,7 @@ namespace EVTAVIA.Models
         }
 		
 		/// <summary>
-		/// There is no setter. LINQ to SQL fills the value through the _FrozeDate field named in
-		/// Storage. The value is null when the row holds no date.
+		/// The value is null when the row holds no date.
 		/// </summary>
 		[Column(DbType="DateTime", Storage="_FrozeDate")]
 		public System.Nullable<System.DateTime> FrozeDate
@@ -46,6 +45,13 @@ namespace EVTAVIA.Models
             get
             {
                 return this._FrozeDate;
+            }
+            set
+            {
+                if ((this._FrozeDate != value))
+                {
+                    this._FrozeDate = value;
+                }
             }
 		}
 	}
