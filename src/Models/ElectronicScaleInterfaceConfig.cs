@@ -279,8 +279,7 @@ namespace EVTAVIA.Models
 		}
 		
 		/// <summary>
-		/// Getter only: LINQ to SQL fills it through the storage field when loading, and
-		/// application code cannot assign it. Null when the column is null.
+		/// Null when the column is null.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_CreateDate")]
 		public System.Nullable<System.DateTime> CreateDate
@@ -289,18 +288,32 @@ namespace EVTAVIA.Models
 			{
 				return this._CreateDate;
 			}
+			set
+			{
+				if ((this._CreateDate != value))
+				{
+					this.SendPropertyChanging();
+					this._CreateDate = value;
+					this.SendPropertyChanged("CreateDate");
+				}
+			}
 		}
 		
-		/// <summary>
-		/// Read-only like CreateDate. It is not changed by any setter in this class, so a new value
-		/// shows up only after the row is reloaded.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_UpdateTime")]
 		public System.Nullable<System.DateTime> UpdateTime
 		{
 			get
 			{
 				return this._UpdateTime;
+			}
+			set
+			{
+				if ((this._UpdateTime != value))
+				{
+					this.SendPropertyChanging();
+					this._UpdateTime = value;
+					this.SendPropertyChanged("UpdateTime");
+				}
 			}
 		}
 		
