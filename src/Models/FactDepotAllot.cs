@@ -237,16 +237,19 @@ public class FactDepotAllot
 			}
 		}
 		
-		/// <summary>
-		/// This property has no setter, so code can't assign it. LINQ to SQL still loads it from
-		/// the database through the Storage field _OutFactoryDate, which bypasses the property.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OutFactoryDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> OutFactoryDate
 		{
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+                    this._OutFactoryDate = value;
+				}
 			}
 		}
 		
