@@ -614,17 +614,19 @@ namespace EVTAVIA.Models
                     }
                 }
 
-                /// <summary>
-                /// This property has no setter, but LINQ to SQL still fills it when a row is loaded
-                /// because Storage names the field _BillDate and the mapper writes that field
-                /// directly. Code outside the class can only read it.
-                /// </summary>
                 [Column(DbType="DateTime", Storage="_BillDate")]
                 public System.Nullable<System.DateTime> BillDate
                 {
                     get
                     {
                         return this._BillDate;
+                    }
+                    set
+                    {
+                        if ((this._BillDate != value))
+                        {
+                                            this._BillDate = value;
+                        }
                     }
                 }
 
