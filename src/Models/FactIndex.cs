@@ -290,16 +290,19 @@ namespace EVTAVIA.Models {
 			}
 		}
 		
-		/// <summary>
-		/// With no setter, application code cannot assign this column; LINQ to SQL still fills it
-		/// through the _checkTime field when a row is loaded.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_checkTime")]
 		public System.Nullable<System.DateTime> checkTime
 		{
 			get
 			{
 				return this._checkTime;
+			}
+			set
+			{
+				if ((this._checkTime != value))
+				{
+					this._checkTime = value;
+				}
 			}
 		}
 		
@@ -470,16 +473,19 @@ namespace EVTAVIA.Models {
 			}
 		}
 		
-		/// <summary>
-		/// Read-only in code like checkTime; its value comes only from the database row through
-		/// _LastUpdateTime.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_LastUpdateTime")]
 		public System.Nullable<System.DateTime> LastUpdateTime
 		{
 			get
 			{
 				return this._LastUpdateTime;
+			}
+			set
+			{
+				if ((this._LastUpdateTime != value))
+				{
+					this._LastUpdateTime = value;
+				}
 			}
 		}
 		
@@ -499,16 +505,19 @@ namespace EVTAVIA.Models {
 			}
 		}
 		
-		/// <summary>
-		/// Read-only in code; the posting time is populated only from the stored row, while Poster
-		/// above can be assigned.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_PostTime")]
 		public System.Nullable<System.DateTime> PostTime
 		{
 			get
 			{
 				return this._PostTime;
+			}
+			set
+			{
+				if ((this._PostTime != value))
+				{
+					this._PostTime = value;
+				}
 			}
 		}
 		
