@@ -95,16 +95,19 @@ namespace EVTAVIA.Models
                 }
             }
         }
-        /// <summary>
-        /// This property has a getter only. Loaded rows still get a value because LINQ to SQL fills
-        /// the Storage field directly, but application code cannot assign it.
-        /// </summary>
         [global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_OutFactoryDate")]
         public System.Nullable<System.DateTime> OutFactoryDate
         {
             get
             {
                 return this._OutFactoryDate;
+            }
+            set
+            {
+                if ((this._OutFactoryDate != value))
+                {
+					this._OutFactoryDate = value;
+                }
             }
         }
 
