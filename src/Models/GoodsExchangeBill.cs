@@ -264,16 +264,19 @@ namespace EVTAVIA.Models
 		}
 	}
 	
-	/// <summary>
-	/// There is no setter, so code cannot change this value. Materialized rows still get it filled,
-	/// because LINQ to SQL writes straight to _OutFactoryDate.
-	/// </summary>
 	[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_OutFactoryDate")]
 	public System.Nullable<System.DateTime> OutFactoryDate
 	{
 		get
 		{
 			return this._OutFactoryDate;
+		}
+		set
+		{
+			if ((this._OutFactoryDate != value))
+			{
+				this._OutFactoryDate = value;
+			}
 		}
 	}
 	
