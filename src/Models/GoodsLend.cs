@@ -125,16 +125,19 @@ namespace EVTAVIA.Models
 			}
 		}
 		
-		/// <summary>
-		/// Getter only: LINQ to SQL fills the value through the Storage field when a row loads, and
-		/// callers cannot assign it.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OutFactoryDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> OutFactoryDate
 		{
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
