@@ -19,10 +19,6 @@ namespace EVTAVIA.Models
 		
 		private string _JobNumber;
 		
-		/// <summary>
-		/// Read-only like the matching member in IniGoodsLend: LINQ to SQL fills it through the
-		/// storage field, and code cannot assign it.
-		/// </summary>
 		private System.Nullable<System.DateTime> _OutFactoryDate;
 		
 		private System.Nullable<decimal> _Qty;
@@ -104,6 +100,13 @@ namespace EVTAVIA.Models
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
