@@ -181,17 +181,19 @@ namespace EVTAVIA.Models
 			}
 		}
 		
-		/// <summary>
-		/// This property has no setter. LINQ to SQL still loads it, because the Storage mapping
-		/// writes straight to _BillDate. Code outside this class can read the bill date but cannot
-		/// assign it.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> BillDate
 		{
 			get
 			{
 				return this._BillDate;
+			}
+			set
+			{
+				if ((this._BillDate != value))
+				{
+					this._BillDate = value;
+				}
 			}
 		}
 		
