@@ -93,16 +93,19 @@ namespace EVTAVIA.Models
 			}
 		}
 		
-		/// <summary>
-		/// There is no setter, so only LINQ to SQL writes this value, through the Storage field,
-		/// when it materializes a row; code cannot assign it.
-		/// </summary>
 		[Column(Storage="_ChangeDatetime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> ChangeDatetime
 		{
 			get
 			{
 				return this._ChangeDatetime;
+			}
+			set
+			{
+				if ((this._ChangeDatetime != value))
+				{
+					this._ChangeDatetime = value;
+				}
 			}
 		}
 		
