@@ -193,17 +193,19 @@ namespace EVTAVIA.Models
 			}
 		}
 		
-		/// <summary>
-		/// This property has only a getter. LINQ to SQL still fills it from the database through
-		/// the _OutFactoryDate storage field, but application code cannot assign it through this
-		/// property.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_OutFactoryDate")]
 		public System.Nullable<System.DateTime> OutFactoryDate
 		{
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
