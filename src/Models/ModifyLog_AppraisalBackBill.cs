@@ -1304,17 +1304,19 @@ namespace EVTAVIA.Models
             }
         }
 		
-		/// <summary>
-		/// This property has no setter, but LINQ to SQL fills _ModifyTime directly through the
-		/// Storage field when a row is read, so it still gets a value. Code cannot assign it, so an
-		/// object built in memory keeps it null.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_ModifyTime")]
 		public System.Nullable<System.DateTime> ModifyTime
 		{
 			get
 			{
 				return this._ModifyTime;
+			}
+			set
+			{
+				if ((this._ModifyTime != value))
+				{
+					this._ModifyTime = value;
+				}
 			}
 		}
 		
