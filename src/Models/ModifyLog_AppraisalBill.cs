@@ -167,11 +167,6 @@ namespace EVTAVIA.Models
         /// </summary>
         private System.Nullable<int> _ID;
         
-        /// <summary>
-        /// ModifyTime has no setter, so code can never assign it. LINQ to SQL fills it through the
-        /// Storage field when it materializes a row. An instance built with the constructor always
-        /// reports null.
-        /// </summary>
         private System.Nullable<System.DateTime> _ModifyTime;
         
         private System.Nullable<int> _ModifyCount;
@@ -1307,6 +1302,13 @@ namespace EVTAVIA.Models
             get
             {
                 return this._ModifyTime;
+            }
+            set
+            {
+                if ((this._ModifyTime != value))
+                {
+                    this._ModifyTime = value;
+                }
             }
         }
         
