@@ -754,16 +754,19 @@ namespace EVTAVIA.Models
 			}
 		}
 		
-		/// <summary>
-		/// The property has no setter. Because Storage names the field, LINQ to SQL still fills
-		/// _OFF_ID from query results, but callers cannot assign it.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OFF_ID", DbType="UniqueIdentifier")]
 		public System.Nullable<System.Guid> OFF_ID
 		{
 			get
 			{
 				return this._OFF_ID;
+			}
+			set
+			{
+				if ((this._OFF_ID != value))
+				{
+					this._OFF_ID = value;
+				}
 			}
 		}
 		
@@ -1306,16 +1309,19 @@ namespace EVTAVIA.Models
 			}
 		}
 		
-		/// <summary>
-		/// LastUpdateTime is read-only in the same way as OFF_ID: it is loaded through
-		/// _LastUpdateTime and has no setter.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LastUpdateTime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> LastUpdateTime
 		{
 			get
 			{
 				return this._LastUpdateTime;
+			}
+			set
+			{
+				if ((this._LastUpdateTime != value))
+				{
+					this._LastUpdateTime = value;
+				}
 			}
 		}
 		
@@ -1399,9 +1405,6 @@ namespace EVTAVIA.Models
 			}
 		}
 		
-		/// <summary>
-		/// checkTime is loaded through its Storage field and cannot be assigned by callers.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_checkTime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> checkTime
 		{
@@ -1409,17 +1412,28 @@ namespace EVTAVIA.Models
 			{
 				return this._checkTime;
 			}
+			set
+			{
+				if ((this._checkTime != value))
+				{
+					this._checkTime = value;
+				}
+			}
 		}
 		
-		/// <summary>
-		/// posttime is loaded through its Storage field and cannot be assigned by callers.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_posttime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> posttime
 		{
 			get
 			{
 				return this._posttime;
+			}
+			set
+			{
+				if ((this._posttime != value))
+				{
+					this._posttime = value;
+				}
 			}
 		}
 		
@@ -2520,15 +2534,19 @@ namespace EVTAVIA.Models
 			}
 		}
 		
-		/// <summary>
-		/// ModifyTime has no setter. It is filled from the database through _ModifyTime.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ModifyTime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> ModifyTime
 		{
 			get
 			{
 				return this._ModifyTime;
+			}
+			set
+			{
+				if ((this._ModifyTime != value))
+				{
+					this._ModifyTime = value;
+				}
 			}
 		}
 		
