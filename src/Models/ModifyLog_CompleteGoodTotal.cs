@@ -158,16 +158,19 @@ namespace EVTAVIA.Models
             }
         }
         
-        /// <summary>
-        /// There is no setter, so LINQ to SQL writes the loaded value straight into _Billdate
-        /// through Storage. No code in this class can assign it.
-        /// </summary>
         [System.Data.Linq.Mapping.Column(DbType = "DateTime", Storage = "_Billdate")]
         public System.Nullable<System.DateTime> Billdate
         {
             get
             {
                 return this._Billdate;
+            }
+            set
+            {
+                if ((this._Billdate != value))
+                {
+					this._Billdate = value;
+                }
             }
         }
         
@@ -283,10 +286,6 @@ namespace EVTAVIA.Models
             }
         }
         
-        /// <summary>
-        /// This is read-only for the same reason as Billdate. The value comes only from the row
-        /// through _ModifyTime.
-        /// </summary>
         [System.Data.Linq.Mapping.Column(DbType = "DateTime", Storage = "_ModifyTime")]
         public System.Nullable<System.DateTime> ModifyTime
         {
@@ -295,6 +294,13 @@ namespace EVTAVIA.Models
                 return this._ModifyTime;
             }
            
+            set
+            {
+                if ((this._ModifyTime != value))
+                {
+					this._ModifyTime = value;
+                }
+            }
         }
         
         [System.Data.Linq.Mapping.Column(DbType = "Int", Storage = "_ModifyCount")]
