@@ -255,16 +255,19 @@ namespace EVTAVIA.Models
 			}
 		}
 		
-		/// <summary>
-		/// No setter exists, so code cannot assign this value. LINQ to SQL still fills it when
-		/// reading rows, because the attribute points it at the _ModifyTime field.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ModifyTime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> ModifyTime
 		{
 			get
 			{
 				return this._ModifyTime;
+			}
+			set
+			{
+				if ((this._ModifyTime != value))
+				{
+					this._ModifyTime = value;
+				}
 			}
 		}
 		
