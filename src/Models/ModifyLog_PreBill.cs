@@ -287,16 +287,19 @@ namespace EVTAVIA.Models
             }
         }
         
-        /// <summary>
-        /// There is no setter, but LINQ to SQL fills the value through the Storage field, so query
-        /// results still carry it. Code outside this class can only read it.
-        /// </summary>
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ModifyTime", DbType="DateTime")]
         public System.Nullable<System.DateTime> ModifyTime
         {
             get
             {
                 return this._ModifyTime;
+            }
+            set
+            {
+                if ((this._ModifyTime != value))
+                {
+                    this._ModifyTime = value;
+                }
             }
         }
         
