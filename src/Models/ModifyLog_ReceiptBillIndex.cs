@@ -773,10 +773,6 @@ namespace EVTAVIA.Models
 			}
 		}
 		
-		/// <summary>
-		/// The property has no setter. LINQ to SQL still fills it from the row through the
-		/// _LastUpdateTime field, but application code can only read it.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LastUpdateTime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> LastUpdateTime
 		{
@@ -784,11 +780,15 @@ namespace EVTAVIA.Models
 			{
 				return this._LastUpdateTime;
 			}
+			set
+			{
+				if ((this._LastUpdateTime != value))
+				{
+					this._LastUpdateTime = value;
+				}
+			}
 		}
 		
-		/// <summary>
-		/// This is get-only like LastUpdateTime. Only materialization through _checkTime sets it.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_checkTime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> checkTime
 		{
@@ -796,17 +796,28 @@ namespace EVTAVIA.Models
 			{
 				return this._checkTime;
 			}
+			set
+			{
+				if ((this._checkTime != value))
+				{
+					this._checkTime = value;
+				}
+			}
 		}
 		
-		/// <summary>
-		/// This is get-only. The value comes only from the row, through _Posttime.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Posttime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> Posttime
 		{
 			get
 			{
 				return this._Posttime;
+			}
+			set
+			{
+				if ((this._Posttime != value))
+				{
+					this._Posttime = value;
+				}
 			}
 		}
 		
@@ -1009,16 +1020,19 @@ namespace EVTAVIA.Models
 			}
 		}
 		
-		/// <summary>
-		/// This is get-only, so a value read from the database cannot be changed through this
-		/// class. ModifyCount below, by contrast, has a setter.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ModifyTime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> ModifyTime
 		{
 			get
 			{
 				return this._ModifyTime;
+			}
+			set
+			{
+				if ((this._ModifyTime != value))
+				{
+					this._ModifyTime = value;
+				}
 			}
 		}
 		
