@@ -333,16 +333,19 @@ namespace EVTAVIA.Models
 			}
 		}
 		
-		/// <summary>
-		/// This property has only a getter. LINQ to SQL fills it through the _OutFactoryDate
-		/// storage field when reading, but code cannot assign it through the property.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OutFactoryDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> OutFactoryDate
 		{
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
@@ -1400,16 +1403,19 @@ namespace EVTAVIA.Models
 			}
 		}
 		
-		/// <summary>
-		/// Like OutFactoryDate, this property has only a getter. The value arrives only through the
-		/// _ModifyTime storage field when a row is read.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ModifyTime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> ModifyTime
 		{
 			get
 			{
 				return this._ModifyTime;
+			}
+			set
+			{
+				if ((this._ModifyTime != value))
+				{
+					this._ModifyTime = value;
+				}
 			}
 		}
 		
