@@ -223,11 +223,6 @@ namespace EVTAVIA.Models
             }
         }
 
-        /// <summary>
-        /// This property has only a getter. LINQ to SQL reads and writes the column through the
-        /// _OutFactoryDate field named in Storage, so the value comes only from the database and
-        /// code cannot assign it through the property.
-        /// </summary>
         private System.Nullable<System.DateTime> _OutFactoryDate;
 
         /// <summary>
@@ -240,6 +235,13 @@ namespace EVTAVIA.Models
             get
             {
                 return this._OutFactoryDate;
+            }
+            set
+            {
+                if ((this._OutFactoryDate != value))
+                {
+                    this._OutFactoryDate = value;
+                }
             }
         }
 
@@ -1473,11 +1475,6 @@ namespace EVTAVIA.Models
             }
         }
 
-        /// <summary>
-        /// ModifyTime has only a getter, like OutFactoryDate. Its value reaches the object only
-        /// through the _ModifyTime Storage field when a row is loaded, so a new record built in
-        /// code leaves it null.
-        /// </summary>
         private System.Nullable<System.DateTime> _ModifyTime;
 
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_ModifyTime", DbType = "DateTime")]
@@ -1486,6 +1483,13 @@ namespace EVTAVIA.Models
             get
             {
                 return this._ModifyTime;
+            }
+            set
+            {
+                if ((this._ModifyTime != value))
+                {
+                    this._ModifyTime = value;
+                }
             }
         }
 
