@@ -1431,17 +1431,19 @@ namespace EVTAVIA.Models
 			}
 		}
 		
-		/// <summary>
-		/// This property has a getter only. LINQ to SQL fills it on read through the Storage field
-		/// _ModifyTime, so materialized rows carry the stored time. Application code cannot assign
-		/// it, and a new instance leaves it null.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ModifyTime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> ModifyTime
 		{
 			get
 			{
 				return this._ModifyTime;
+			}
+			set
+			{
+				if ((this._ModifyTime != value))
+				{
+					this._ModifyTime = value;
+				}
 			}
 		}
 		
