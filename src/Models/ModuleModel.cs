@@ -478,14 +478,11 @@ namespace EVTAVIA.Models
             set { if ((this._IsAutoGenerate != value)) this._IsAutoGenerate = value; }
         }
 
-        /// <summary>
-        /// checkTime has no setter. LINQ to SQL fills _checkTime through the Storage mapping when
-        /// rows are read, so code can only read this value.
-        /// </summary>
         [Column(Storage = "_checkTime", DbType = "DateTime")]
         public System.Nullable<System.DateTime> checkTime
         {
             get { return this._checkTime; }
+            set { if ((this._checkTime != value)) this._checkTime = value; }
         }
     }
 }
