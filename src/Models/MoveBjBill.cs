@@ -262,12 +262,16 @@ namespace EVTAVIA.Models
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OutFactoryDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> OutFactoryDate
 		{
-			// There is no setter, so application code cannot assign this value. On load, LINQ to
-			// SQL still fills it by writing straight into _OutFactoryDate through the Storage
-			// name. A new instance keeps the field's default of null.
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
