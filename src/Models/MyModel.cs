@@ -555,16 +555,19 @@ namespace EVTAVIA.Models
 		{
 		}
 		
-		/// <summary>
-		/// No setter. LINQ to SQL fills _RebuildGuid directly through Storage when a row is read,
-		/// so code can read the marker but never assign it.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="UniqueIdentifier", Storage="_RebuildGuid")]
 		public System.Nullable<System.Guid> RebuildGuid
 		{
 			get
 			{
 				return this._RebuildGuid;
+			}
+			set
+			{
+				if ((this._RebuildGuid != value))
+				{
+					this._RebuildGuid = value;
+				}
 			}
 		}
 	}
