@@ -349,17 +349,19 @@ namespace EVTAVIA.Models
 			}
 		}
 
-		/// <summary>
-		/// This property has only a getter. LINQ to SQL still fills it when a row is loaded,
-		/// because the Storage attribute makes it write the _OutFactoryDate field directly instead
-		/// of going through the property.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OutFactoryDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> OutFactoryDate
 		{
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
