@@ -43,10 +43,6 @@ namespace EVTAVIA.Models
 		
 		private System.Nullable<decimal> _total;
 		
-		/// <summary>
-		/// OutFactoryDate has a getter but no setter. Its value can only come from a row loaded
-		/// from the database. A new instance inserts it as null.
-		/// </summary>
 		private System.Nullable<System.DateTime> _OutFactoryDate;
 		
 		private System.Nullable<decimal> _TaxPrice;
@@ -378,6 +374,13 @@ namespace EVTAVIA.Models
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
