@@ -80,16 +80,19 @@ namespace EVTAVIA.Models
 			}
 		}
 		
-		/// <summary>
-		/// Getter only: LINQ to SQL writes the Storage field directly on load, and nothing in this
-		/// class sets it, so a new instance reads null.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_FirstUseDate")]
 		public System.Nullable<System.DateTime> FirstUseDate
 		{
 			get
 			{
 				return this._FirstUseDate;
+			}
+			set
+			{
+				if ((this._FirstUseDate != value))
+				{
+					this._FirstUseDate = value;
+				}
 			}
 		}
 		
@@ -99,6 +102,13 @@ namespace EVTAVIA.Models
 			get
 			{
 				return this._LastUseDate;
+			}
+			set
+			{
+				if ((this._LastUseDate != value))
+				{
+					this._LastUseDate = value;
+				}
 			}
 		}
 	}
