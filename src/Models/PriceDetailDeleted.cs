@@ -370,17 +370,19 @@ namespace EVTAVIA.Models
 			}
 		}
 
-		/// <summary>
-		/// There is no setter here. LINQ to SQL fills _VaildDate directly through Storage when it
-		/// loads a row, and this class never changes it afterward. CreateDate and DeletedDate work
-		/// the same way.
-		/// </summary>
 		[Column(DbType="DateTime", Storage="_VaildDate")]
 		public System.Nullable<System.DateTime> VaildDate
 		{
 			get
 			{
 				return this._VaildDate;
+			}
+			set
+			{
+				if ((this._VaildDate != value))
+				{
+					this._VaildDate = value;
+				}
 			}
 		}
 		
@@ -391,6 +393,13 @@ namespace EVTAVIA.Models
 			{
 				return this._CreateDate;
 			}
+			set
+			{
+				if ((this._CreateDate != value))
+				{
+					this._CreateDate = value;
+				}
+			}
 		}
 
 		[Column(DbType="DateTime", Storage="_DeletedDate")]
@@ -399,6 +408,13 @@ namespace EVTAVIA.Models
 			get
 			{
 				return this._DeletedDate;
+			}
+			set
+			{
+				if ((this._DeletedDate != value))
+				{
+					this._DeletedDate = value;
+				}
 			}
 		}
 
