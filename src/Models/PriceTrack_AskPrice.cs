@@ -39,10 +39,6 @@ namespace EVTAVIA.Models
 		
 		private System.Nullable<decimal> _TaxPrice;
 		
-		/// <summary>
-		/// Left null until LINQ to SQL fills it from the column through Storage, because the
-		/// property below has no setter.
-		/// </summary>
 		private System.Nullable<System.DateTime> _TrackTime;
 		
 		public PriceTrack_AskPrice()
@@ -238,16 +234,19 @@ namespace EVTAVIA.Models
 			}
 		}
 		
-		/// <summary>
-		/// Get-only property: the time can only come from the database row, and code building a
-		/// record in memory cannot set it.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TrackTime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> TrackTime
 		{
 			get
 			{
 				return this._TrackTime;
+			}
+			set
+			{
+				if ((this._TrackTime != value))
+				{
+					this._TrackTime = value;
+				}
 			}
 		}
 	}
