@@ -237,16 +237,19 @@ namespace EVTAVIA.Models
 			}
 		}
 		
-		/// <summary>
-		/// There is no setter, so only the mapped column supplies this value. It is null for an
-		/// object that was not loaded from the table.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TrackTime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> TrackTime
 		{
 			get
 			{
 				return this._TrackTime;
+			}
+			set
+			{
+				if ((this._TrackTime != value))
+				{
+					this._TrackTime = value;
+				}
 			}
 		}
 	}
