@@ -39,10 +39,6 @@ namespace EVTAVIA.Models
 		
 		private System.Nullable<decimal> _TaxPrice;
 		
-		/// <summary>
-		/// Filled only by LINQ to SQL through the Storage mapping, because the public property
-		/// exposes no setter.
-		/// </summary>
 		private System.Nullable<System.DateTime> _TrackTime;
 		
 		public PriceTrack_BuyOrder()
@@ -237,16 +233,19 @@ namespace EVTAVIA.Models
 			}
 		}
 		
-		/// <summary>
-		/// Read-only property: this value comes from the database row and cannot be assigned in
-		/// code.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TrackTime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> TrackTime
 		{
 			get
 			{
 				return this._TrackTime;
+			}
+			set
+			{
+				if ((this._TrackTime != value))
+				{
+					this._TrackTime = value;
+				}
 			}
 		}
 	}
