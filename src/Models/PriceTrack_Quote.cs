@@ -254,16 +254,19 @@ namespace EVTAVIA.Models
 			}
 		}
 		
-		/// <summary>
-		/// This property has only a getter, so application code cannot set it. The value arrives
-		/// only through the _TrackTime storage field when a row is read.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TrackTime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> TrackTime
 		{
 			get
 			{
 				return this._TrackTime;
+			}
+			set
+			{
+				if ((this._TrackTime != value))
+				{
+					this._TrackTime = value;
+				}
 			}
 		}
 	}
