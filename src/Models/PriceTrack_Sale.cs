@@ -247,16 +247,19 @@ namespace EVTAVIA.Models
 			}
 		}
 		
-		/// <summary>
-		/// Read-only in code. It is populated only when a row is materialized through the
-		/// _TrackTime storage field.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TrackTime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> TrackTime
 		{
 			get
 			{
 				return this._TrackTime;
+			}
+			set
+			{
+				if ((this._TrackTime != value))
+				{
+					this._TrackTime = value;
+				}
 			}
 		}
 	}
