@@ -275,16 +275,19 @@ namespace EVTAVIA.Models
 			}
 		}
 
-		/// <summary>
-		/// Only a getter is declared, so this value can come only from the database, through the
-		/// Storage field.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_OutFactoryDate")]
 		public System.Nullable<System.DateTime> OutFactoryDate
 		{
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 
