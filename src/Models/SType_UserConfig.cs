@@ -134,16 +134,19 @@ namespace EVTAVIA.Models
             }
         }
 
-        /// <summary>
-        /// There is no setter. LINQ to SQL fills this column through the Storage field, so loaded
-        /// rows carry the stored date, but code can only read it.
-        /// </summary>
         [Column(DbType = "DateTime", Storage = "_LastCostComputeDate")]
         public System.Nullable<System.DateTime> LastCostComputeDate
         {
             get
             {
                 return this._LastCostComputeDate;
+            }
+            set
+            {
+                if ((this._LastCostComputeDate != value))
+                {
+                    this._LastCostComputeDate = value;
+                }
             }
         }
     }
