@@ -421,10 +421,6 @@ namespace EVTAVIA.Models
 			}
 		}
 
-		/// <summary>
-		/// There is no setter, so code cannot assign this value. LINQ to SQL still fills it from
-		/// the row through the _OutFactoryDate storage field when it loads the row.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.Column(DbType = "DateTime", Storage = "_OutFactoryDate")]
 		public DateTime? OutFactoryDate
 		{
@@ -432,6 +428,14 @@ namespace EVTAVIA.Models
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			[global::System.Diagnostics.DebuggerNonUserCode]
+			set
+			{
+				if ((value != this._OutFactoryDate))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 
