@@ -268,16 +268,19 @@ namespace EVTAVIA.Models
 			}
 		}
 		
-		/// <summary>
-		/// This property has no setter. LINQ to SQL still fills it when reading, because the
-		/// Storage attribute lets it write the _BillDate field directly.
-		/// </summary>
 		[Column(DbType="DateTime", Storage="_BillDate")]
 		public System.Nullable<System.DateTime> BillDate
 		{
 			get
 			{
 				return this._BillDate;
+			}
+			set
+			{
+				if ((this._BillDate != value))
+				{
+					this._BillDate = value;
+				}
 			}
 		}
 		
