@@ -476,17 +476,19 @@ namespace EVTAVIA.Models {
 			}
 		}
 		
-		/// <summary>
-		/// This property has no setter. LINQ to SQL fills it straight into the Storage field when
-		/// reading, so it loads from the database but cannot be assigned in code. If a setter is
-		/// added, check how the column is written elsewhere first.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CreateDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> CreateDate
 		{
 			get
 			{
 				return this._CreateDate;
+			}
+			set
+			{
+				if ((this._CreateDate != value))
+				{
+					this._CreateDate = value;
+				}
 			}
 		}
 		
@@ -815,16 +817,19 @@ namespace EVTAVIA.Models {
 			}
 		}
 		
-		/// <summary>
-		/// This property is read-only in code, the same as CreateDate. The value comes only from
-		/// rows loaded through the Storage field.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LinkBirthDay1", DbType="DateTime")]
 		public System.Nullable<System.DateTime> LinkBirthDay1
 		{
 			get
 			{
 				return this._LinkBirthDay1;
+			}
+			set
+			{
+				if ((this._LinkBirthDay1 != value))
+				{
+					this._LinkBirthDay1 = value;
+				}
 			}
 		}
 		
@@ -992,15 +997,19 @@ namespace EVTAVIA.Models {
 			}
 		}
 		
-		/// <summary>
-		/// This property is read-only in code, the same as LinkBirthDay1.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LinkBirthDay2", DbType="DateTime")]
 		public System.Nullable<System.DateTime> LinkBirthDay2
 		{
 			get
 			{
 				return this._LinkBirthDay2;
+			}
+			set
+			{
+				if ((this._LinkBirthDay2 != value))
+				{
+					this._LinkBirthDay2 = value;
+				}
 			}
 		}
 		
@@ -1499,10 +1508,6 @@ namespace EVTAVIA.Models {
 			}
 		}
 		
-		/// <summary>
-		/// This property is read-only here. It is loaded from the column through the Storage field
-		/// and cannot be assigned from code.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_stopdate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> stopdate
 		{
@@ -1510,18 +1515,28 @@ namespace EVTAVIA.Models {
 			{
 				return this._stopdate;
 			}
+			set
+			{
+				if ((this._stopdate != value))
+				{
+					this._stopdate = value;
+				}
+			}
 		}
 		
-		/// <summary>
-		/// The lt*day dates from here to ltsalertday have getters only. They are filled on load
-		/// through the Storage field and cannot be set on this object.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ltbuyinsday", DbType="DateTime")]
 		public System.Nullable<System.DateTime> ltbuyinsday
 		{
 			get
 			{
 				return this._ltbuyinsday;
+			}
+			set
+			{
+				if ((this._ltbuyinsday != value))
+				{
+					this._ltbuyinsday = value;
+				}
 			}
 		}
 		
@@ -1532,11 +1547,18 @@ namespace EVTAVIA.Models {
 			{
 				return this._ltbuyorderday;
 			}
+			set
+			{
+				if ((this._ltbuyorderday != value))
+				{
+					this._ltbuyorderday = value;
+				}
+			}
 		}
 		
 		/// <summary>
 		/// The property name differs from the column. Queries on LastPurchaseReturnDate translate
-		/// to ltbuyrtday. It is read-only, like the other lt*day dates.
+		/// to ltbuyrtday.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ltbuyrtday", Name="ltbuyrtday", DbType="DateTime")]
 		public System.Nullable<System.DateTime> LastPurchaseReturnDate
@@ -1544,6 +1566,13 @@ namespace EVTAVIA.Models {
 			get
 			{
 				return this._ltbuyrtday;
+			}
+			set
+			{
+				if ((this._ltbuyrtday != value))
+				{
+					this._ltbuyrtday = value;
+				}
 			}
 		}
 		
@@ -1554,6 +1583,13 @@ namespace EVTAVIA.Models {
 			{
 				return this._ltsaleoutsday;
 			}
+			set
+			{
+				if ((this._ltsaleoutsday != value))
+				{
+					this._ltsaleoutsday = value;
+				}
+			}
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ltsaleorderday", DbType="DateTime")]
@@ -1563,6 +1599,13 @@ namespace EVTAVIA.Models {
 			{
 				return this._ltsaleorderday;
 			}
+			set
+			{
+				if ((this._ltsaleorderday != value))
+				{
+					this._ltsaleorderday = value;
+				}
+			}
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ltsalertday", DbType="DateTime")]
@@ -1571,6 +1614,13 @@ namespace EVTAVIA.Models {
 			get
 			{
 				return this._ltsalertday;
+			}
+			set
+			{
+				if ((this._ltsalertday != value))
+				{
+					this._ltsalertday = value;
+				}
 			}
 		}
 		
