@@ -107,20 +107,30 @@ namespace EVTAVIA.Models
 			}
 		}
 		
-		/// <summary>
-		/// This property has no setter. LINQ to SQL fills it through the Storage field, so it still
-		/// loads from the database, but other code can only read it.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_InKtypeTime", DbType="DateTime")]
 		public Nullable<DateTime> InKtypeTime
 		{
 			get { return this._InKtypeTime; }
+			set
+			{
+				if ((this._InKtypeTime != value))
+				{
+					this._InKtypeTime = value;
+				}
+			}
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OutKtypeTime", DbType="DateTime")]
 		public Nullable<DateTime> OutKtypeTime
 		{
 			get { return this._OutKtypeTime; }
+			set
+			{
+				if ((this._OutKtypeTime != value))
+				{
+					this._OutKtypeTime = value;
+				}
+			}
 		}
 		
 		/// <summary>
