@@ -19,15 +19,8 @@ namespace EVTAVIA.Models
 
 		private string _PtypeID;
 
-		/// <summary>
-		/// No setter is exposed. LINQ to SQL writes _InKtypeTime through the Storage field when it
-		/// reads a row, so callers can only read this time.
-		/// </summary>
 		private DateTime? _InKtypeTime;
 
-		/// <summary>
-		/// Read-only like InKtypeTime; only materialization fills _OutKtypeTime.
-		/// </summary>
 		private DateTime? _OutKtypeTime;
 
 		/// <summary>
@@ -131,6 +124,13 @@ namespace EVTAVIA.Models
 			{
 				return _InKtypeTime;
 			}
+			set
+			{
+				if ((_InKtypeTime != value))
+				{
+					_InKtypeTime = value;
+				}
+			}
 		}
 
 		[Column(Storage="_OutKtypeTime", DbType="DateTime")]
@@ -139,6 +139,13 @@ namespace EVTAVIA.Models
 			get
 			{
 				return _OutKtypeTime;
+			}
+			set
+			{
+				if ((_OutKtypeTime != value))
+				{
+					_OutKtypeTime = value;
+				}
 			}
 		}
 
