@@ -96,16 +96,19 @@ namespace EVTAVIA.Models
 			}
 		}
 		
-		/// <summary>
-		/// No setter: LINQ to SQL fills _ChangeDate through the Storage field when it loads a row,
-		/// so code cannot change this value on an object.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ChangeDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> ChangeDate
 		{
 			get
 			{
 				return this._ChangeDate;
+			}
+			set
+			{
+				if ((this._ChangeDate != value))
+				{
+					this._ChangeDate = value;
+				}
 			}
 		}
 		
