@@ -112,16 +112,19 @@ namespace EVTAVIA.Models
 			}
 		}
 		
-		/// <summary>
-		/// No setter: the value is only filled from the database through the _TimeValue storage
-		/// field.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TimeValue", DbType="DateTime")]
 		public System.Nullable<System.DateTime> TimeValue
 		{
 			get
 			{
 				return this._TimeValue;
+			}
+			set
+			{
+				if ((this._TimeValue != value))
+				{
+					this._TimeValue = value;
+				}
 			}
 		}
 	}
