@@ -678,11 +678,6 @@ namespace EVTAVIA.Models
 			}
 		}
 		
-		/// <summary>
-		/// There is no setter, so application code cannot assign checkTime. LINQ to SQL fills it
-		/// through the _checkTime storage field when rows are loaded, and inserts send whatever
-		/// that field holds, null on a new object.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_checkTime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> checkTime
 		{
@@ -690,18 +685,28 @@ namespace EVTAVIA.Models
 			{
 				return this._checkTime;
 			}
+			set
+			{
+				if ((this._checkTime != value))
+				{
+					this._checkTime = value;
+				}
+			}
 		}
 		
-		/// <summary>
-		/// This is read-only like checkTime, and is populated only from the database through
-		/// _posttime.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_posttime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> posttime
 		{
 			get
 			{
 				return this._posttime;
+			}
+			set
+			{
+				if ((this._posttime != value))
+				{
+					this._posttime = value;
+				}
 			}
 		}
 		
@@ -737,16 +742,19 @@ namespace EVTAVIA.Models
 			}
 		}
 		
-		/// <summary>
-		/// This is read-only, and is loaded through the _LastUpdateTime storage field rather than
-		/// the property.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LastUpdateTime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> LastUpdateTime
 		{
 			get
 			{
 				return this._LastUpdateTime;
+			}
+			set
+			{
+				if ((this._LastUpdateTime != value))
+				{
+					this._LastUpdateTime = value;
+				}
 			}
 		}
 
