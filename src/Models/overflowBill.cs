@@ -146,15 +146,17 @@ namespace EVTAVIA.Models
             }
         }
 
-        /// <summary>
-        /// This property has no setter, so application code can only read it; LINQ to SQL still
-        /// loads it from the row because the mapping writes straight into the _OutFactoryDate
-        /// storage field.
-        /// </summary>
         [Column(DbType = "DateTime", Storage = "_OutFactoryDate")]
         public DateTime? OutFactoryDate
         {
             get { return this._OutFactoryDate; }
+            set
+            {
+                if (this._OutFactoryDate != value)
+                {
+                    this._OutFactoryDate = value;
+                }
+            }
         }
 
         /// <summary>
