@@ -832,16 +832,19 @@ namespace EVTAVIA.Models
 			}
 		}
 
-		/// <summary>
-		/// CreateDate has only a getter. The column is still filled when a row is loaded, because
-		/// LINQ to SQL writes to _CreateDate through Storage.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CreateDate", DbType="DateTime", UpdateCheck=UpdateCheck.Never)]
 		public System.Nullable<System.DateTime> CreateDate
 		{
 			get
 			{
 				return this._CreateDate;
+			}
+			set
+			{
+				if ((this._CreateDate != value))
+				{
+					this._CreateDate = value;
+				}
 			}
 		}
 		
