@@ -364,17 +364,19 @@ namespace EVTAVIA.Models
             }
         }
 
-        /// <summary>
-        /// The property has only a getter. Rows still load this value because LINQ to SQL fills
-        /// _OutFactoryDate through Storage, but application code cannot assign it through the
-        /// property.
-        /// </summary>
         [global::System.Data.Linq.Mapping.ColumnAttribute(DbType= "DateTime",Storage = "_OutFactoryDate")]
         public System.Nullable<System.DateTime> OutFactoryDate
         {
             get
             {
                 return this._OutFactoryDate;
+            }
+            set
+            {
+                if ((this._OutFactoryDate != value))
+                {
+                    this._OutFactoryDate = value;
+                }
             }
         }
         
