@@ -355,17 +355,19 @@ namespace EVTAVIA.Models
 			}
 		}
 
-		/// <summary>
-		/// This property has only a getter. The column is filled only when LINQ to SQL materializes
-		/// a row and writes _OutFactoryDate directly through Storage, and code using the class
-		/// cannot assign it.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_OutFactoryDate")]
 		public System.Nullable<System.DateTime> OutFactoryDate
 		{
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 
