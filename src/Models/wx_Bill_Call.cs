@@ -286,16 +286,19 @@ namespace EVTAVIA.Models {
 			}
 		}
 		
-		/// <summary>
-		/// There is no setter, but LINQ to SQL fills the value through the _OutFactoryDate storage
-		/// field when rows are loaded. Application code can read this value but cannot assign it.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OutFactoryDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> OutFactoryDate
 		{
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
