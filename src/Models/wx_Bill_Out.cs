@@ -227,16 +227,19 @@ namespace EVTAVIA.Models
 			}
 		}
 
-		/// <summary>
-		/// Read-only. LINQ to SQL fills the value through the _OutFactoryDate storage field when a
-		/// row is loaded, so code that builds a line cannot set it.
-		/// </summary>
 		[Column(DbType="DateTime", Storage="_OutFactoryDate")]
 		public DateTime? OutFactoryDate
 		{
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 
