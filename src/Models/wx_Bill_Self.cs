@@ -277,6 +277,13 @@ namespace EVTAVIA.Models
             {
                 return this._OutFactoryDate;
             }
+            set
+            {
+                if ((this._OutFactoryDate != value))
+                {
+                    this._OutFactoryDate = value;
+                }
+            }
         }
 
 
