@@ -82,10 +82,6 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// There is no setter, so LINQ to SQL fills the backing field on load and code can never
-		/// change the value.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FirstUseDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> FirstUseDate
 		{
@@ -93,11 +89,15 @@ namespace EVTAVIA
 			{
 				return this._FirstUseDate;
 			}
+			set
+			{
+				if ((this._FirstUseDate != value))
+				{
+					this._FirstUseDate = value;
+				}
+			}
 		}
 		
-		/// <summary>
-		/// This property is read-only in the same way as FirstUseDate.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LastUseDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> LastUseDate
 		{
@@ -105,13 +105,16 @@ namespace EVTAVIA
 			{
 				return this._LastUseDate;
 			}
+			set
+			{
+				if ((this._LastUseDate != value))
+				{
+					this._LastUseDate = value;
+				}
+			}
 		}
 	}
 	
-	/// <summary>
-	/// Rows of this type also have no primary-key column, so they can be queried but not saved
-	/// through SubmitChanges.
-	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.PType_Units")]
 	public class PType_Units
 	{
@@ -129,10 +132,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// The database assigns this identity value. AutoSync.Always reads it back after every
-		/// submit, so a value set in code is neither inserted nor kept.
+		/// The database assigns this identity value. AutoSync.OnInsert reads it back after every
+		/// insert, so a value set in code is neither inserted nor kept.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UnitsId", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UnitsId", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int UnitsId
 		{
 			get
@@ -649,10 +652,6 @@ namespace EVTAVIA
 		}
 	}
 	
-	/// <summary>
-	/// This table has an identity column but no declared primary key, so LINQ to SQL still rejects
-	/// writes to it.
-	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.QP_AutoType")]
 	public class QP_AutoType
 	{
@@ -670,9 +669,9 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// Like UnitsId, this value comes from the database and is read back after each submit.
+		/// Like UnitsId, this value comes from the database and is read back after each insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
@@ -754,7 +753,7 @@ namespace EVTAVIA
 		/// <summary>
 		/// This identity value is generated and synced the same way as ID in QP_AutoType.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BackTypeId", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BackTypeId", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int BackTypeId
 		{
 			get
