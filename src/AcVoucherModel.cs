@@ -4,10 +4,6 @@ using System.Data.Linq.Mapping;
 
 namespace EVTAVIA
 {
-	/// <summary>
-	/// No member is marked IsPrimaryKey, so LINQ to SQL lets this class be queried but rejects
-	/// insert, update and delete through SubmitChanges.
-	/// </summary>
 	[Table(Name="dbo.Ac_Voucher_Commonly")]
 	public class Ac_Voucher_Commonly
 	{
@@ -115,10 +111,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// Filled by the identity column. AutoSync.Always re-reads it after each submit, so a value
+		/// Filled by the identity column. AutoSync.OnInsert re-reads it after each insert, so a value
 		/// set here before insert is not kept. Decimal(18,0) holds whole numbers only.
 		/// </summary>
-		[Column(DbType="Decimal(18,0) NOT NULL IDENTITY", IsDbGenerated=true, AutoSync=AutoSync.Always, Storage="_BillNumberId")]
+		[Column(DbType="Decimal(18,0) NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, AutoSync=AutoSync.OnInsert, Storage="_BillNumberId")]
 		public decimal BillNumberId
 		{
 			get
@@ -250,16 +246,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// There is no setter. LINQ to SQL writes _FModifyTime directly through Storage when
-		/// loading, so application code can only read it.
-		/// </summary>
 		[Column(DbType="DateTime", Storage="_FModifyTime")]
 		public System.Nullable<System.DateTime> FModifyTime
 		{
 			get
 			{
 				return this._FModifyTime;
+			}
+			set
+			{
+				if ((this._FModifyTime != value))
+				{
+					this._FModifyTime = value;
+				}
 			}
 		}
 		
@@ -281,7 +280,7 @@ namespace EVTAVIA
 	}
 	
 	/// <summary>
-	/// This class is also mapped without a primary key, so it is read-only through the DataContext.
+	/// This class is mapped without a primary key, so it is read-only through the DataContext.
 	/// </summary>
 	[Table(Name="dbo.Ac_Voucher_Generate_Voucherbill_GoodsBills")]
 	public class Ac_Voucher_Generate_Voucherbill_GoodsBills
@@ -368,10 +367,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// Database identity. AutoSync.Always refreshes it after submit, and a value assigned
+		/// Database identity. AutoSync.OnInsert refreshes it after insert, and a value assigned
 		/// beforehand is not kept.
 		/// </summary>
-		[Column(DbType="Int NOT NULL IDENTITY", IsDbGenerated=true, AutoSync=AutoSync.Always, Storage="_VgId")]
+		[Column(DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, AutoSync=AutoSync.OnInsert, Storage="_VgId")]
 		public int VgId
 		{
 			get
