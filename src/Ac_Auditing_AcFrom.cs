@@ -33,9 +33,9 @@ namespace EVTAVIA
 
         /// <summary>
         /// Filled by the database identity on insert; Storage lets LINQ to SQL write _NID directly,
-        /// and AutoSync.Always reads it back after each submit.
+        /// and AutoSync.OnInsert reads it back after each insert.
         /// </summary>
-        [Column(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", Storage="_NID", AutoSync=AutoSync.Always)]
+        [Column(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", Storage="_NID", AutoSync=AutoSync.OnInsert)]
 		public int NID
 		{
 			set
