@@ -24,11 +24,11 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// IsDbGenerated with AutoSync.Always means the database assigns this identity value, and
-		/// LINQ to SQL copies it back after insert and update; a value set here before insert is
+		/// IsDbGenerated with AutoSync.OnInsert means the database assigns this identity value, and
+		/// LINQ to SQL copies it back after insert; a value set here before insert is
 		/// not what gets stored.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FiledID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FiledID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int FiledID
 		{
 			get
