@@ -26,10 +26,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// IsDbGenerated leaves this column out of the INSERT, and AutoSync.Always reads the
+		/// IsDbGenerated leaves this column out of the INSERT, and AutoSync.OnInsert reads the
 		/// database value back afterwards, so a value assigned before inserting is replaced.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Agvbid", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Agvbid", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Agvbid
 		{
 			get
