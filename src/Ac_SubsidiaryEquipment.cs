@@ -6,10 +6,6 @@ using System.Linq.Expressions;
 
 namespace EVTAVIA
 {
-	/// <summary>
-	/// No member is marked IsPrimaryKey, so a DataContext can query these rows but throws on
-	/// insert, update or delete.
-	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Ac_SubsidiaryEquipment")]
 	public class Ac_SubsidiaryEquipment
 	{
@@ -45,7 +41,7 @@ namespace EVTAVIA
 		/// The database generates this on insert and it is read back afterwards. A value assigned
 		/// before inserting is not sent.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Id
 		{
 			get
@@ -176,16 +172,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// There is only a getter. LINQ to SQL fills _UseDate through Storage when loading, and
-		/// nothing here assigns it, so the value comes only from the row.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UseDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> UseDate
 		{
 			get
 			{
 				return this._UseDate;
+			}
+			set
+			{
+				if ((this._UseDate != value))
+				{
+					this._UseDate = value;
+				}
 			}
 		}
 		
