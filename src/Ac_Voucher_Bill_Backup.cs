@@ -334,16 +334,19 @@ namespace EVTAVIA
 				}
 			}
 		}
-		/// <summary>
-		/// This property has only a getter. LINQ to SQL fills it from query results through the
-		/// Storage field _FSettleDate, so reads work without a setter.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FSettleDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> FSettleDate
 		{
 			get
 			{
 				return this._FSettleDate;
+			}
+			set
+			{
+				if ((this._FSettleDate != value))
+				{
+					this._FSettleDate = value;
+				}
 			}
 		}
 		/// <summary>
