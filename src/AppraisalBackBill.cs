@@ -416,10 +416,10 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// Identity column. IsDbGenerated keeps the value out of the INSERT statement.
-		/// AutoSync.Always reads it back after each insert and update, so any value assigned
+		/// AutoSync.OnInsert reads it back after each insert, so any value assigned
 		/// beforehand is replaced by the one the database holds.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
 		public int ID
 		{
 			get
