@@ -85,11 +85,11 @@ namespace EVTAVIA
         private System.Nullable<int> _AssetsState;
 
         /// <summary>
-        /// The database assigns this identity on insert, and AutoSync.Always makes LINQ to SQL read
-        /// it back after every insert and update, so a value set here before SubmitChanges is
+        /// The database assigns this identity on insert, and AutoSync.OnInsert makes LINQ to SQL read
+        /// it back after every insert, so a value set here before SubmitChanges is
         /// replaced by the stored one.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Id", AutoSync = global::System.Data.Linq.Mapping.AutoSync.Always, DbType = "Int NOT NULL IDENTITY", IsDbGenerated = true)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Id", AutoSync = global::System.Data.Linq.Mapping.AutoSync.OnInsert, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true)]
         public int Id
         {
             get
