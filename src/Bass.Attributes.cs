@@ -6,10 +6,6 @@ using System.Linq.Expressions;
 using System.ComponentModel;
 namespace EVTAVIA
 {
-      	/// <summary>
-      	/// No column is marked IsPrimaryKey, so LINQ to SQL can read rows of this type but refuses
-      	/// to insert, update or delete them through a DataContext.
-      	/// </summary>
       	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Belrator_StypePTypeUnits")]
 	public class Belrator_StypePTypeUnits
 	{
@@ -46,10 +42,10 @@ namespace EVTAVIA
 	
 		/// <summary>
 		/// Database-generated identity: LINQ to SQL leaves it out of INSERT statements, and
-		/// AutoSync.Always reads it back after every insert and update, so any value set here is
+		/// AutoSync.OnInsert reads it back after every insert, so any value set here is
 		/// overwritten.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Num
 		{
 			get
