@@ -354,16 +354,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// This property has a getter but no setter. LINQ to SQL fills the value through the
-		/// Storage field when it loads a row, so code outside the class can only read it.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_OutFactoryDate")]
 		public System.Nullable<System.DateTime> OutFactoryDate
 		{
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
@@ -449,10 +452,10 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// ID is an identity column. IsDbGenerated means LINQ to SQL never sends this value on
-		/// insert. AutoSync.Always reads it back after each insert and update, so a value set here
+		/// insert. AutoSync.OnInsert reads it back after each insert, so a value set here
 		/// before SubmitChanges is overwritten by the database's.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="ID", IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="ID", IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
 		public int RecordId
 		{
 			get
