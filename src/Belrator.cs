@@ -440,10 +440,6 @@ namespace EVTAVIA
 		}
 	}
 	
-	/// <summary>
-	/// This table also has no IsPrimaryKey column, so the same read-only limit applies. An identity
-	/// column alone does not give the entity an identity member.
-	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Belrator_UserRight")]
 	public class Belrator_UserRight
 	{
@@ -461,10 +457,10 @@ namespace EVTAVIA
 		}
 
 		/// <summary>
-		/// AutoSync.Always reads the database-generated value back after both inserts and updates,
+		/// AutoSync.OnInsert reads the database-generated value back after each insert,
 		/// overwriting whatever was set in code.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Num")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Num")]
 		public int Num
 		{
 			get
@@ -718,10 +714,10 @@ namespace EVTAVIA
 		}
 
 		/// <summary>
-		/// Database-generated and refreshed after every insert and update. Without a primary key,
-		/// this value does not identify the row to LINQ to SQL.
+		/// Database-generated and refreshed after every insert. As the primary key,
+		/// this value identifies the row to LINQ to SQL.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Num")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Num")]
 		public int Num
 		{
 			get
