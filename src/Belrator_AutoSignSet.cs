@@ -16,8 +16,8 @@ namespace EVTAVIA
 		{}
 		#region Model
         /// <summary>
-        /// This is an identity column. AutoSync.Always overwrites it from the database after each
-        /// insert and update.
+        /// This is an identity column. AutoSync.OnInsert overwrites it from the database after each
+        /// insert.
         /// </summary>
         private int _Num;
         private string _BillNumberID;
@@ -42,7 +42,7 @@ namespace EVTAVIA
         /// <summary>
         /// 编号
         /// </summary>
-        [Column(Storage = "_Num", AutoSync = AutoSync.Always, DbType = "Int NOT NULL IDENTITY", IsDbGenerated = true)]
+        [Column(Storage = "_Num", AutoSync = AutoSync.OnInsert, DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true)]
 		public int Num
 		{
             set
