@@ -3,8 +3,7 @@ using System.Data.Linq.Mapping;
 namespace EVTAVIA
 {
     /// <summary>
-    /// Maps each note row in dbo.Belrator_BTypeNote; with no primary-key column declared, LINQ to
-    /// SQL can query this type but will refuse to update or delete it through a DataContext.
+    /// Maps each note row in dbo.Belrator_BTypeNote.
     /// </summary>
     [Table(Name="dbo.Belrator_BTypeNote")]
     public class Belrator_BTypeNote
@@ -23,10 +22,10 @@ namespace EVTAVIA
         {     
         }
         /// <summary>
-        /// Num is filled by the database identity on insert; AutoSync.Always reads it back after
-        /// every submit, so any value set here before insert is ignored by the database.
+        /// Num is filled by the database identity on insert; AutoSync.OnInsert reads it back after
+        /// every insert, so any value set here before insert is ignored by the database.
         /// </summary>
-        [Column(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Num")]
+        [Column(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Num")]
         public int Num
         {
             get
