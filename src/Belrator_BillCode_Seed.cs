@@ -11,10 +11,10 @@ namespace EVTAVIA
         private int __ID;
 
         /// <summary>
-        /// Identity column filled by the database on insert; AutoSync.Always reads the generated
+        /// Identity column filled by the database on insert; AutoSync.OnInsert reads the generated
         /// value back into Id after submit, so callers can use it at once.
         /// </summary>
-        [Column(IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", Name = "[_ID]", AutoSync = AutoSync.Always, Storage = "__ID")]
+        [Column(IsPrimaryKey = true, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", Name = "[_ID]", AutoSync = AutoSync.OnInsert, Storage = "__ID")]
         public int Id
         {
             get { return __ID; }
