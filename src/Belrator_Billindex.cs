@@ -144,6 +144,8 @@ namespace EVTAVIA
 		partial void OnUserTypeIDChanged();
 		partial void OnUserFullNameChanging(string value);
 		partial void OnUserFullNameChanged();
+		partial void OnLoginDateChanging(System.Nullable<System.DateTime> value);
+		partial void OnLoginDateChanged();
 		partial void OnBillDateChanging(string value);
 		partial void OnBillDateChanged();
 		partial void OnDeviceNameChanging(string value);
@@ -182,6 +184,8 @@ namespace EVTAVIA
 		partial void OnDTypeID_Changed();
 		partial void OnDTypeNameChanging(string value);
 		partial void OnDTypeNameChanged();
+		partial void OnArriveDateChanging(System.Nullable<System.DateTime> value);
+		partial void OnArriveDateChanged();
 		partial void OnBarterTypeChanging(string value);
 		partial void OnBarterTypeChanged();
 		partial void OnDlySumQtyChanging(System.Nullable<decimal> value);
@@ -424,16 +428,23 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// This property has no setter. LINQ to SQL fills it through the _LoginDate storage field
-		/// when loading, so code can read the value but cannot change it through this property.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LoginDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> LoginDate
 		{
 			get
 			{
 				return this._LoginDate;
+			}
+			set
+			{
+				if ((this._LoginDate != value))
+				{
+					this.OnLoginDateChanging(value);
+					this.SendPropertyChanging();
+					this._LoginDate = value;
+					this.SendPropertyChanged("LoginDate");
+					this.OnLoginDateChanged();
+				}
 			}
 		}
 		
@@ -832,16 +843,23 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// This property is get-only like LoginDate. It is loaded through _ArriveDate, and
-		/// assignments from outside the class are not possible.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ArriveDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> ArriveDate
 		{
 			get
 			{
 				return this._ArriveDate;
+			}
+			set
+			{
+				if ((this._ArriveDate != value))
+				{
+					this.OnArriveDateChanging(value);
+					this.SendPropertyChanging();
+					this._ArriveDate = value;
+					this.SendPropertyChanged("ArriveDate");
+					this.OnArriveDateChanged();
+				}
 			}
 		}
 		
