@@ -271,16 +271,21 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// LoginDate has no setter. LINQ to SQL fills it through the _LoginDate storage field when
-		/// loading, but code outside this class cannot assign it.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_LoginDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> LoginDate
 		{
 			get
 			{
 				return this._LoginDate;
+			}
+			set
+			{
+				if ((this._LoginDate != value))
+				{
+					this.SendPropertyChanging();
+					this._LoginDate = value;
+					this.SendPropertyChanged("LoginDate");
+				}
 			}
 		}
 		
@@ -630,16 +635,21 @@ namespace EVTAVIA
 			}
 		}
 
-		/// <summary>
-		/// ArriveDate has no setter either. It is loaded through the _ArriveDate storage field and
-		/// cannot be assigned from outside this class.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ArriveDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> ArriveDate
 		{
 			get
 			{
 				return this._ArriveDate;
+			}
+			set
+			{
+				if ((this._ArriveDate != value))
+				{
+					this.SendPropertyChanging();
+					this._ArriveDate = value;
+					this.SendPropertyChanged("ArriveDate");
+				}
 			}
 		}
 		
