@@ -5,8 +5,7 @@ namespace EVTAVIA
 	using System.Linq.Expressions;
 
 	/// <summary>
-	/// Maps dbo.Belrator_CustomerSetType. No column is marked IsPrimaryKey, so LINQ to SQL can read
-	/// these rows but cannot track them for update or delete through SubmitChanges.
+	/// Maps dbo.Belrator_CustomerSetType.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Belrator_CustomerSetType")]
 	public class Belrator_CustomerSetType
@@ -35,10 +34,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// Identity column filled by the database. With AutoSync.Always, LINQ to SQL reloads it
-		/// after every insert and update, so values set here are overwritten.
+		/// Identity column filled by the database. With AutoSync.OnInsert, LINQ to SQL reloads it
+		/// after every insert, so values set here are overwritten.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="Nub", Storage="_Nub", IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="Nub", Storage="_Nub", IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert)]
 		public int RecordId
 		{
 			get
