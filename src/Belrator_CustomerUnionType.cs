@@ -5,8 +5,7 @@ namespace EVTAVIA
 	using System.Linq.Expressions;
 
 	/// <summary>
-	/// Maps dbo.Belrator_CustomerUnionType, which links BTypeid to TypeID. No key is declared, so
-	/// rows cannot be updated or deleted through the DataContext.
+	/// Maps dbo.Belrator_CustomerUnionType, which links BTypeid to TypeID.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Belrator_CustomerUnionType")]
 	public class Belrator_CustomerUnionType
@@ -29,10 +28,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// Database identity. AutoSync.Always refreshes it after each insert and update, so any
+		/// Database identity. AutoSync.OnInsert refreshes it after each insert, so any
 		/// value assigned in code is discarded.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="Nub", Storage="_Nub", IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="Nub", Storage="_Nub", IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert)]
 		public int RecordId
 		{
 			get
