@@ -65,10 +65,10 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// Num is an identity column filled in by the database. With IsDbGenerated and
-		/// AutoSync.Always, any value set before insert is not sent, and the database value is read
-		/// back into _Num after insert or update.
+		/// AutoSync.OnInsert, any value set before insert is not sent, and the database value is read
+		/// back into _Num after insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Num
 		{
 			get
