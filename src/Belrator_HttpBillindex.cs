@@ -6,8 +6,7 @@ namespace EVTAVIA
 
 
 	/// <summary>
-	/// Maps one bill header row. No column is marked IsPrimaryKey, so LINQ to SQL tracks no
-	/// identity for these rows and will refuse updates and deletes through a DataContext.
+	/// Maps one bill header row.
 	/// </summary>
 	[Table(Name="dbo.Belrator_HttpBillindex")]
 	public class Belrator_HttpBillindex
@@ -50,10 +49,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// The database assigns this identity value on insert. AutoSync.Always copies it back into
-		/// _Num after each insert or update, so any value set before SubmitChanges is overwritten.
+		/// The database assigns this identity value on insert. AutoSync.OnInsert copies it back into
+		/// _Num after each insert, so any value set before SubmitChanges is overwritten.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Num")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Num")]
 		public int Num
 		{
 			get
