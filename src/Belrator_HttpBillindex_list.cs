@@ -6,8 +6,7 @@ namespace EVTAVIA
 
 
 	/// <summary>
-	/// Maps one item line of a bill. Like the header it has no IsPrimaryKey member, so a
-	/// DataContext can insert and read these rows but not update or delete them.
+	/// Maps one item line of a bill.
 	/// </summary>
 	[Table(Name="dbo.Belrator_HttpBillindex_list")]
 	public class Belrator_HttpBillindex_list
@@ -46,10 +45,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// Identity assigned by the database. AutoSync.Always writes the generated number back
-		/// after each insert or update, replacing whatever the object held.
+		/// Identity assigned by the database. AutoSync.OnInsert writes the generated number back
+		/// after each insert, replacing whatever the object held.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Num")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Num")]
 		public int Num
 		{
 			get
