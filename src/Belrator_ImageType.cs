@@ -6,8 +6,7 @@ namespace EVTAVIA
 
 
 	/// <summary>
-	/// Maps an image category row. Without an IsPrimaryKey member, LINQ to SQL cannot apply updates
-	/// or deletes to it through a DataContext.
+	/// Maps an image category row.
 	/// </summary>
 	[Table(Name="dbo.Belrator_ImageType")]
 	public class Belrator_ImageType
@@ -36,10 +35,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// Database-generated identity, refreshed after each insert or update through
-		/// AutoSync.Always. Any value set by hand is not sent on insert.
+		/// Database-generated identity, refreshed after each insert through
+		/// AutoSync.OnInsert. Any value set by hand is not sent on insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Num")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Num")]
 		public int Num
 		{
 			get
