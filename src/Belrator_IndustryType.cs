@@ -6,8 +6,7 @@ namespace EVTAVIA
 
 
 	/// <summary>
-	/// Maps an industry category row. It has no IsPrimaryKey member, so LINQ to SQL treats rows as
-	/// read-only for updates and deletes.
+	/// Maps an industry category row.
 	/// </summary>
 	[Table(Name="dbo.Belrator_IndustryType")]
 	public class Belrator_IndustryType
@@ -28,9 +27,9 @@ namespace EVTAVIA
 		/// <summary>
 		/// The property is named Number but stores into _Nub; the column name comes from the
 		/// property, so LINQ to SQL expects a column called Number. The database generates it, and
-		/// AutoSync.Always refreshes it after each insert or update.
+		/// AutoSync.OnInsert refreshes it after each insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Nub")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Nub")]
 		public int Number
 		{
 			get
