@@ -6,9 +6,7 @@ using System;
 using System.Linq.Expressions;
 
 	/// <summary>
-	/// Maps dbo.Belrator_PTypePrice, one price for each product, unit and price type. No member is
-	/// marked IsPrimaryKey, so the change tracker can insert these rows but cannot update or delete
-	/// them.
+	/// Maps dbo.Belrator_PTypePrice, one price for each product, unit and price type.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Belrator_PTypePrice")]
 	public class Belrator_PTypePrice
@@ -31,9 +29,9 @@ using System.Linq.Expressions;
 		}
 		
 		/// <summary>
-		/// Identity value assigned by the database. AutoSync.Always overwrites it after each save.
+		/// Identity value assigned by the database. AutoSync.OnInsert overwrites it after each insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Num
 		{
 			get
