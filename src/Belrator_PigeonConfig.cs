@@ -5,11 +5,6 @@ using System.Linq.Expressions;
 
 namespace EVTAVIA
 {
-	/// <summary>
-	/// Maps dbo.Belrator_PigeonConfig. No member is marked IsPrimaryKey, so LINQ to SQL will not
-	/// track these rows. Inserts, updates and deletes through SubmitChanges fail; use this class
-	/// for reads or send SQL directly.
-	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Belrator_PigeonConfig")]
 	public class Belrator_PigeonConfig
 	{
@@ -31,10 +26,10 @@ namespace EVTAVIA
 		}
 
         /// <summary>
-        /// Nub is an identity that the database fills in. AutoSync.Always reads it back after every
-        /// insert or update, so any value set here before submitting is replaced.
+        /// Nub is an identity that the database fills in. AutoSync.OnInsert reads it back after every
+        /// insert, so any value set here before submitting is replaced.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_Nub")]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey = true, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, Storage = "_Nub")]
         public int Nub
         {
             get
