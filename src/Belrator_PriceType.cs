@@ -6,10 +6,6 @@ using System.Linq.Expressions;
 
 namespace EVTAVIA
 {
-	/// <summary>
-	/// Maps dbo.Belrator_PriceType. It has no IsPrimaryKey member, so LINQ to SQL treats rows as
-	/// read-only and SubmitChanges cannot insert, update or delete them.
-	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Belrator_PriceType")]
 	public class Belrator_PriceType
 	{
@@ -39,10 +35,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// Num is an identity filled in by the database and not marked as key. AutoSync.Always
-		/// reloads it after each write, so values assigned in code do not persist.
+		/// Num is an identity filled in by the database and marked as key. AutoSync.OnInsert
+		/// reloads it after each insert, so values assigned in code do not persist.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Num")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Num")]
 		public int Num
 		{
 			get
