@@ -6,9 +6,8 @@ using System.Linq.Expressions;
 namespace EVTAVIA
 {
 	/// <summary>
-	/// Maps dbo.Belrator_PromoBtype, pairing a BillNumberID with a BtypeID. Nub is not marked as
-	/// key, so LINQ to SQL cannot submit changes to these rows. Nothing in this mapping stops
-	/// duplicate pairs.
+	/// Maps dbo.Belrator_PromoBtype, pairing a BillNumberID with a BtypeID. Nothing in this mapping
+	/// stops duplicate pairs.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Belrator_PromoBtype")]
 	public class Belrator_PromoBtype
@@ -29,10 +28,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// Nub is a database identity. AutoSync.Always replaces any value set in code with the
-		/// stored one after every write.
+		/// Nub is a database identity. AutoSync.OnInsert replaces any value set in code with the
+		/// stored one after every insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Nub")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Nub")]
 		public int Nub
 		{
 			get
