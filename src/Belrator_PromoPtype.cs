@@ -5,9 +5,7 @@ namespace EVTAVIA
     using System.Runtime.CompilerServices;
 
     /// <summary>
-    /// Maps one row of dbo.Belrator_PromoPtype, a product taking part in a promotion. It has no
-    /// primary key column declared, so LINQ to SQL can read these rows but cannot update or delete
-    /// them through the change tracker; only inserts and queries work on this class.
+    /// Maps one row of dbo.Belrator_PromoPtype, a product taking part in a promotion.
     /// </summary>
     [Table(Name="dbo.Belrator_PromoPtype")]
     public class Belrator_PromoPtype
@@ -62,11 +60,11 @@ namespace EVTAVIA
         }
 
         /// <summary>
-        /// Filled by the database on insert. AutoSync.Always reads the generated identity back into
+        /// Filled by the database on insert. AutoSync.OnInsert reads the generated identity back into
         /// the object after SubmitChanges, so any value set before insert is ignored and
         /// overwritten.
         /// </summary>
-        [Column(Storage="_Nub", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+        [Column(Storage="_Nub", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
         public int Nub
         {
             get
