@@ -5,9 +5,8 @@ namespace EVTAVIA
     using System.Runtime.CompilerServices;
 
     /// <summary>
-    /// Maps one promotion rule header. No column is marked IsPrimaryKey, so the change tracker
-    /// treats instances as read-only for updates and deletes; only inserts and queries work. The
-    /// product, line and warehouse tables refer back to it by BillNumberID string.
+    /// Maps one promotion rule header. The product, line and warehouse tables refer back to it by
+    /// BillNumberID string.
     /// </summary>
     [Table(Name="dbo.Belrator_PromoRule")]
     public class Belrator_PromoRule
@@ -323,10 +322,10 @@ namespace EVTAVIA
         }
 
         /// <summary>
-        /// Database-generated identity; AutoSync.Always refreshes it after insert, so assigned
+        /// Database-generated identity; AutoSync.OnInsert refreshes it after insert, so assigned
         /// values are discarded.
         /// </summary>
-        [Column(Storage="_Nub", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+        [Column(Storage="_Nub", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
         public int Nub
         {
             get
