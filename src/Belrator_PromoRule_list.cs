@@ -6,8 +6,7 @@ namespace EVTAVIA
 
     /// <summary>
     /// Maps one line of a promotion rule: promotional price, required purchase quantity and an
-    /// optional free gift. It has no primary key mapped, so rows can be inserted and queried but
-    /// not updated or deleted via the change tracker.
+    /// optional free gift.
     /// </summary>
     [Table(Name="dbo.Belrator_PromoRule_list")]
     public class Belrator_PromoRule_list
@@ -239,10 +238,10 @@ namespace EVTAVIA
         }
 
         /// <summary>
-        /// Identity filled by the database; AutoSync.Always copies the new value back after
+        /// Identity filled by the database; AutoSync.OnInsert copies the new value back after
         /// SubmitChanges.
         /// </summary>
-        [Column(Storage="_Nub", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+        [Column(Storage="_Nub", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
         public int Nub
         {
             get
