@@ -5,8 +5,7 @@ namespace EVTAVIA
     using System.Runtime.CompilerServices;
 
     /// <summary>
-    /// Maps a warehouse where a promotion applies, joined to the rule by BillNumberID. No primary
-    /// key is mapped, so only inserts and queries go through LINQ to SQL.
+    /// Maps a warehouse where a promotion applies, joined to the rule by BillNumberID.
     /// </summary>
     [Table(Name="dbo.Belrator_PromoStock")]
     public class Belrator_PromoStock
@@ -56,7 +55,7 @@ namespace EVTAVIA
         /// <summary>
         /// Database identity; any value set before insert is replaced by the generated one.
         /// </summary>
-        [Column(Storage="_Nub", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+        [Column(Storage="_Nub", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
         public int Nub
         {
             get
