@@ -7,8 +7,7 @@ namespace EVTAVIA
 	using System;
 
 	/// <summary>
-	/// Maps dbo.Belrator_PtypeGroup. Num is database-generated, but no member is marked
-	/// IsPrimaryKey, so a DataContext still treats the table as read-only.
+	/// Maps dbo.Belrator_PtypeGroup. Num is database-generated and marked IsPrimaryKey.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Belrator_PtypeGroup")]
 	public class Belrator_PtypeGroup
@@ -34,10 +33,10 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// IDENTITY column. On an insert LINQ to SQL leaves Num out of the statement and, with
-		/// AutoSync.Always, reads the new value back, so anything assigned beforehand is
+		/// AutoSync.OnInsert, reads the new value back, so anything assigned beforehand is
 		/// overwritten.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Num
 		{
 			get
