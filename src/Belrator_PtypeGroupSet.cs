@@ -6,8 +6,7 @@ using System;
 using System.Linq.Expressions;
 
 	/// <summary>
-	/// Maps dbo.Belrator_PtypeGroupSet. The mapping has no IsPrimaryKey column, so LINQ to SQL can
-	/// read these rows but cannot update or delete them through the change tracker.
+	/// Maps dbo.Belrator_PtypeGroupSet.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Belrator_PtypeGroupSet")]
 	public class Belrator_PtypeGroupSet
@@ -34,10 +33,10 @@ using System.Linq.Expressions;
 		}
 		
 		/// <summary>
-		/// The database fills this identity value on insert, and AutoSync.Always reads it back into
-		/// the object after each insert or update, so any value set here before saving is replaced.
+		/// The database fills this identity value on insert, and AutoSync.OnInsert reads it back into
+		/// the object after each insert, so any value set here before saving is replaced.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public long Num
 		{
 			get
