@@ -10,10 +10,6 @@ namespace EVTAVIA
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Belrator_Units")]
 	public partial class Belrator_Units
 	{
-		/// <summary>
-		/// No column here is a primary key, so rows from this table can be queried but not saved
-		/// through the context.
-		/// </summary>
 		private int _Num;
 
 		private string _UnitID_;
@@ -34,10 +30,10 @@ namespace EVTAVIA
 		}
 
 		/// <summary>
-		/// AutoSync.Always re-reads this identity value from the database after every insert and
-		/// update, overwriting whatever was set here.
+		/// AutoSync.OnInsert re-reads this identity value from the database after every insert,
+		/// overwriting whatever was set here.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Num
 		{
 			get
