@@ -27,10 +27,10 @@ namespace EVTAVIA
 		}
 
 		/// <summary>
-		/// The database generates this value, and it is read back after every insert and update
-		/// (AutoSync.Always).
+		/// The database generates this value, and it is read back after every insert
+		/// (AutoSync.OnInsert).
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Decimal(18,0) NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Decimal(18,0) NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public decimal ID
 		{
 			get
