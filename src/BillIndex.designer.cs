@@ -332,7 +332,7 @@ namespace EVTAVIA
 		{
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillNumberId", AutoSync=AutoSync.Always, DbType="Decimal(10,0) NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillNumberId", AutoSync=AutoSync.OnInsert, DbType="Decimal(10,0) NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public decimal BillNumberId
 		{
 			get
@@ -770,6 +770,13 @@ namespace EVTAVIA
 			get
 			{
 				return this._OFF_ID;
+			}
+			set
+			{
+				if ((this._OFF_ID != value))
+				{
+					this._OFF_ID = value;
+				}
 			}
 		}
 		
@@ -1308,6 +1315,13 @@ namespace EVTAVIA
 			{
 				return this._LastUpdateTime;
 			}
+			set
+			{
+				if ((this._LastUpdateTime != value))
+				{
+					this._LastUpdateTime = value;
+				}
+			}
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Stypeid", DbType="VarChar(50)")]
@@ -1397,6 +1411,13 @@ namespace EVTAVIA
 			{
 				return this._checkTime;
 			}
+			set
+			{
+				if ((this._checkTime != value))
+				{
+					this._checkTime = value;
+				}
+			}
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_posttime", DbType="DateTime")]
@@ -1405,6 +1426,13 @@ namespace EVTAVIA
 			get
 			{
 				return this._posttime;
+			}
+			set
+			{
+				if ((this._posttime != value))
+				{
+					this._posttime = value;
+				}
 			}
 		}
 		
