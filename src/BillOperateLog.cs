@@ -40,9 +40,9 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// The database assigns this identity value. LINQ to SQL leaves it out of inserts and reads
-		/// it back after each submit, so a value set here is not stored.
+		/// it back after each insert, so a value set here is not stored.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Id
 		{
 			get
@@ -106,16 +106,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// There is no setter: only rows loaded from the database fill this field, and an entry
-		/// built in code keeps it null.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OperateTime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> OperateTime
 		{
 			get
 			{
 				return this._OperateTime;
+			}
+			set
+			{
+				if ((this._OperateTime != value))
+				{
+					this._OperateTime = value;
+				}
 			}
 		}
 		
@@ -154,15 +157,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// Read-only like OperateTime: null on entries created in code.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> BillDate
 		{
 			get
 			{
 				return this._BillDate;
+			}
+			set
+			{
+				if ((this._BillDate != value))
+				{
+					this._BillDate = value;
+				}
 			}
 		}
 		
