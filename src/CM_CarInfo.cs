@@ -22,9 +22,9 @@ namespace EVTAVIA
 		{
 		}
 		/// <summary>
-		/// This identity is assigned by the database and copied back after every insert and update.
+		/// This identity is assigned by the database and copied back after every insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeId", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TypeId", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int TypeId
 		{
 			get
@@ -76,16 +76,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// There is only a getter. LINQ to SQL fills the value through _Receptiondate, so loaded
-		/// rows carry it, but code here cannot assign it.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Receptiondate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> Receptiondate
 		{
 			get
 			{
 				return this._Receptiondate;
+			}
+			set
+			{
+				if ((this._Receptiondate != value))
+				{
+					this._Receptiondate = value;
+				}
 			}
 		}
 		
