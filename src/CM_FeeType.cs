@@ -20,10 +20,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// This identity is chosen by the database on insert, and AutoSync.Always copies it back
+		/// This identity is chosen by the database on insert, and AutoSync.OnInsert copies it back
 		/// into this field.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FeeTypeId", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FeeTypeId", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int FeeTypeId
 		{
 			get
