@@ -44,10 +44,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// The database generates this identity value. AutoSync.Always makes LINQ to SQL read it
-		/// back from the row after each insert or update, replacing whatever was set here.
+		/// The database generates this identity value. AutoSync.OnInsert makes LINQ to SQL read it
+		/// back from the row after each insert, replacing whatever was set here.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Decimal(18,0) NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Decimal(18,0) NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public decimal ID
 		{
 			get
