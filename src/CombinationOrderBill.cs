@@ -313,15 +313,15 @@ namespace EVTAVIA
 		/// DB-generated, LINQ to SQL leaves it out of the INSERT, so a value set before submitting
 		/// is not written.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_OrderID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_OrderID")]
 		public int OrderID
 		{
 			get
 			{
 				return this._OrderID;
 			}
-			// With AutoSync.Always, the generated value is read back into _OrderID after both
-			// insert and update. Any value assigned here in code is replaced once changes are
+			// With AutoSync.OnInsert, the generated value is read back into _OrderID after
+			// insert. Any value assigned here in code is replaced once changes are
 			// submitted.
 			set
 			{
