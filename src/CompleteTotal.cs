@@ -15,11 +15,6 @@ namespace EVTAVIA
 	public class CompleteTotal
 	{
 		
-		/// <summary>
-		/// A plain class with no primary key member, so LINQ to SQL treats it as read-only. Rows
-		/// can be queried but not inserted, updated or deleted through a DataContext. The setters
-		/// below only change the in-memory object.
-		/// </summary>
 		private int _GoodsBillID;
 		
 		private int _MoneyBillID;
@@ -31,17 +26,13 @@ namespace EVTAVIA
 		private System.Nullable<decimal> _CompleteTotal1;
 		
 		/// <summary>
-		/// Identity column that is not marked as primary key. AutoSync.Always means it is read back
-		/// after every insert or update the context would make.
+		/// Identity column and primary key. AutoSync.OnInsert means it is read back after every
+		/// insert.
 		/// </summary>
 		private int _ID;
 		
 		private System.Nullable<byte> _Draft;
 		
-		/// <summary>
-		/// Getter only: LINQ to SQL fills the private field through Storage when a row is read, so
-		/// code can read this value but not change it.
-		/// </summary>
 		private System.Nullable<System.DateTime> _Billdate;
 		
 		private string _EtypeID;
@@ -118,7 +109,7 @@ namespace EVTAVIA
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
@@ -162,6 +153,13 @@ namespace EVTAVIA
 				    #pragma warning disable 1591
 				return this._Billdate;
 				    #pragma warning restore 1591
+			}
+			set
+			{
+				if ((this._Billdate != value))
+				{
+					this._Billdate = value;
+				}
 			}
 		}
 		
