@@ -127,10 +127,6 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// PostTime and BillDate have no setters. They are filled only when rows are read, through
-		/// the Storage fields.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PostTime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> PostTime
 		{
@@ -139,6 +135,13 @@ namespace EVTAVIA
 				    #pragma warning disable 1591
 				return this._PostTime;
 				    #pragma warning restore 1591
+			}
+			set
+			{
+				if ((this._PostTime != value))
+				{
+					this._PostTime = value;
+				}
 			}
 		}
 		
@@ -150,6 +153,13 @@ namespace EVTAVIA
 				    #pragma warning disable 1591
 				return this._BillDate;
 				    #pragma warning restore 1591
+			}
+			set
+			{
+				if ((this._BillDate != value))
+				{
+					this._BillDate = value;
+				}
 			}
 		}
 	}
