@@ -109,10 +109,6 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// Getter only, so this value cannot be set from code. An inserted row sends whatever the
-		/// field holds, which is null unless it was filled from a query.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PostTime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> PostTime
 		{
@@ -121,6 +117,15 @@ namespace EVTAVIA
 				    #pragma warning disable 1591
 				return this._PostTime;
 				    #pragma warning restore 1591
+			}
+			set
+			{
+				if ((this._PostTime != value))
+				{
+					this.SendPropertyChanging();
+					this._PostTime = value;
+					this.SendPropertyChanged("PostTime");
+				}
 			}
 		}
 		
@@ -144,9 +149,6 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// Same as PostTime: read-only from code and filled only by materialization.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_DealTime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> DealTime
 		{
@@ -155,6 +157,15 @@ namespace EVTAVIA
 				    #pragma warning disable 1591
 				return this._DealTime;
 				    #pragma warning restore 1591
+			}
+			set
+			{
+				if ((this._DealTime != value))
+				{
+					this.SendPropertyChanging();
+					this._DealTime = value;
+					this.SendPropertyChanged("DealTime");
+				}
 			}
 		}
 		
