@@ -296,10 +296,6 @@ namespace EVTAVIA
 
 
 
-    /// <summary>
-    /// This class also has no IsPrimaryKey member, so LINQ to SQL refuses insert, update and delete
-    /// here despite the identity column.
-    /// </summary>
     [Table(Name = "dbo.Yapi_PtypeRelation")]
     public class Yapi_PtypeRelation
     {
@@ -318,9 +314,9 @@ namespace EVTAVIA
 
         /// <summary>
         /// SQL Server assigns this value, and a value set in code is not sent on insert.
-        /// AutoSync.Always reads the column back into the object after each insert or update.
+        /// AutoSync.OnInsert reads the column back into the object after each insert.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Int NOT NULL IDENTITY", IsDbGenerated = true, AutoSync = AutoSync.Always, Storage = "_ID")]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true, AutoSync = AutoSync.OnInsert, Storage = "_ID")]
         public int ID
         {
             get
@@ -525,8 +521,7 @@ namespace EVTAVIA
     }
 
     /// <summary>
-    /// The identity ID is not marked as the primary key, so SeedID can be read but changing it
-    /// through SubmitChanges fails. Nothing here keeps one row per SupplierID.
+    /// Nothing here keeps one row per SupplierID.
     /// </summary>
     [Table(Name = "dbo.Yapi_SupplierPtypeSeedID")]
     public class Yapi_SupplierPtypeSeedID
@@ -546,7 +541,7 @@ namespace EVTAVIA
         /// The database assigns this value and reads it back after writes, as with the ID in
         /// Yapi_PtypeRelation.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Int NOT NULL IDENTITY", IsDbGenerated = true, AutoSync = AutoSync.Always, Storage = "_ID")]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true, AutoSync = AutoSync.OnInsert, Storage = "_ID")]
         public int ID
         {
             get
