@@ -95,8 +95,7 @@ namespace EVTAVIA
 		private global::System.Nullable<decimal> _SysDiy31;
 		
 		/// <summary>
-		/// This is the only date column. It stays null until a row is loaded that has a value in
-		/// SysDiy32.
+		/// This is the only date column.
 		/// </summary>
 		private global::System.Nullable<System.DateTime> _SysDiy32;
 		
@@ -673,16 +672,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// This property has a getter only. The column still loads, because LINQ to SQL fills
-		/// _SysDiy32 through Storage, but callers have no public member for assigning it.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="SysDiy32", Storage="_SysDiy32", DbType="DateTime")]
 		public global::System.Nullable<System.DateTime> CustomDate32
 		{
 			get
 			{
 				return this._SysDiy32;
+			}
+			set
+			{
+				if ((this._SysDiy32 != value))
+				{
+					this._SysDiy32 = value;
+				}
 			}
 		}
 	}
