@@ -95,10 +95,6 @@ namespace EVTAVIA
 		
 		private System.Nullable<decimal> _SysDiy31_head;
 		
-		/// <summary>
-		/// Unlike the other slots, this date has only a getter. LINQ to SQL fills it through the
-		/// Storage field, but callers cannot assign it through the property.
-		/// </summary>
 		private System.Nullable<System.DateTime> _SysDiy32_head;
 
 
@@ -662,6 +658,13 @@ namespace EVTAVIA
 			get
 			{
 				return this._SysDiy32_head;
+			}
+			set
+			{
+				if ((this._SysDiy32_head != value))
+				{
+					this._SysDiy32_head = value;
+				}
 			}
 		}
 	}
