@@ -28,10 +28,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// Identity column filled by the database. With AutoSync.Always the id is read back after
+		/// Identity column filled by the database. With AutoSync.OnInsert the id is read back after
 		/// insert, so a value set before insert is not kept.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int id
 		{
 			get
