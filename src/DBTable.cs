@@ -116,9 +116,8 @@ namespace EVTAVIA {
 	}
 	
 	/// <summary>
-	/// Maps dbo.SA_ConfigCollate. The id column is the only column marked as generated, and no
-	/// column is marked IsPrimaryKey, so LINQ to SQL treats this type as read-only for updates and
-	/// deletes.
+	/// Maps dbo.SA_ConfigCollate. The id column is the only column marked as generated, and it is
+	/// the primary key.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.SA_ConfigCollate")]
 	public class SA_ConfigCollate
@@ -138,10 +137,10 @@ namespace EVTAVIA {
 		}
 		
 		/// <summary>
-		/// IsDbGenerated with AutoSync.Always means the value set before an insert is ignored and
-		/// LINQ to SQL reads the identity back after each insert or update.
+		/// IsDbGenerated with AutoSync.OnInsert means the value set before an insert is ignored and
+		/// LINQ to SQL reads the identity back after each insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_id")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_id")]
 		public int id
 		{
 			get
