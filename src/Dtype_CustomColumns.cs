@@ -61,11 +61,11 @@ namespace EVTAVIA
     private string _Costom20;
 
     /// <summary>
-    /// The database assigns this value on insert, and AutoSync.Always reads it back after every
-    /// insert and update, so anything set here before submitting is replaced. A new instance holds
+    /// The database assigns this value on insert, and AutoSync.OnInsert reads it back after every
+    /// insert, so anything set here before submitting is replaced. A new instance holds
     /// 0 until then.
     /// </summary>
-    [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_ID", AutoSync = AutoSync.Always, DbType = "BigInt NOT NULL IDENTITY", IsDbGenerated = true)]
+    [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_ID", AutoSync = AutoSync.OnInsert, DbType = "BigInt NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true)]
     public long ID
     {
       get
