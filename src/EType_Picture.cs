@@ -68,9 +68,9 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// OrderID, not ETypeID, is the identity. SQL Server numbers each picture on insert, up to
-		/// 10 digits (9,999,999,999), and AutoSync.Always copies the number back.
+		/// 10 digits (9,999,999,999), and AutoSync.OnInsert copies the number back.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OrderID", AutoSync=AutoSync.Always, DbType="Decimal(10,0) NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OrderID", AutoSync=AutoSync.OnInsert, DbType="Decimal(10,0) NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public decimal OrderID
 		{
 			get
