@@ -42,9 +42,9 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// LINQ to SQL leaves this identity column out of inserts and reads it back after every
-		/// insert and update, so a value set here before saving is replaced.
+		/// insert, so a value set here before saving is replaced.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Decimal(18,0) NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Decimal(18,0) NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
 		public decimal ID
 		{
 			get
@@ -115,7 +115,7 @@ namespace EVTAVIA
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Decimal(18,0) NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Decimal(18,0) NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
 		public decimal ID
 		{
 			get
