@@ -124,11 +124,11 @@ namespace EVTAVIA
 		{
 		}
 		/// <summary>
-		/// IsDbGenerated with AutoSync.Always makes LINQ to SQL read the identity value back into
-		/// id after each insert and update. Assigning id by hand before an insert has no effect on
+		/// IsDbGenerated with AutoSync.OnInsert makes LINQ to SQL read the identity value back into
+		/// id after each insert. Assigning id by hand before an insert has no effect on
 		/// the stored value.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int id
 		{
 			get
@@ -174,7 +174,7 @@ namespace EVTAVIA
 		public Custom_DisplayColumn()
 		{
 		}
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int id
 		{
 			get
@@ -346,7 +346,7 @@ namespace EVTAVIA
 		public Custom_DisplayColumnOrder()
 		{
 		}
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int id
 		{
 			get
@@ -395,8 +395,8 @@ namespace EVTAVIA
 
 	/// <summary>
 	/// Column definitions for base data, keyed by a string BaseType. The bill-level version below
-	/// keys by an int BillType instead. Neither class maps a primary key, so both are read-only
-	/// through LINQ to SQL.
+	/// keys by an int BillType instead. This class maps no primary key, so it is read-only through
+	/// LINQ to SQL.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.CustomBaseInforColumnsDefines")]
 	public class CustomBaseInforColumnsDefines
@@ -512,7 +512,7 @@ namespace EVTAVIA
 		/// The BigInt identity is the primary key the database fills in. It is read back into ID
 		/// after each insert, so ID stays 0 until SubmitChanges runs.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public long ID
 		{
 			get
