@@ -48,10 +48,10 @@ namespace EVTAVIA
 		{
 		}
 		/// <summary>
-		/// Filled by the database identity column. AutoSync.Always makes LINQ to SQL read it back
-		/// after each insert and update, and a value set before insert is not sent.
+		/// Filled by the database identity column. AutoSync.OnInsert makes LINQ to SQL read it back
+		/// after each insert, and a value set before insert is not sent.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Agvbid", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Agvbid", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Agvbid
 		{
 			get
