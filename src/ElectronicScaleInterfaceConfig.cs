@@ -280,10 +280,6 @@ namespace EVTAVIA
             }
         }
 
-        /// <summary>
-        /// This property has no setter. LINQ to SQL fills it through the _CreateDate storage field
-        /// when loading, so application code cannot assign it. It is null when the column is null.
-        /// </summary>
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_CreateDate", DbType = "DateTime")]
         public System.Nullable<System.DateTime> CreateDate
         {
@@ -291,17 +287,31 @@ namespace EVTAVIA
             {
                 return this._CreateDate;
             }
+            set
+            {
+                if ((this._CreateDate != value))
+                {
+                    this.SendPropertyChanging();
+                    this._CreateDate = value;
+                    this.SendPropertyChanged("CreateDate");
+                }
+            }
         }
-        /// <summary>
-        /// Read-only like CreateDate. The value comes only from the database through the
-        /// _UpdateTime storage field and may be null.
-        /// </summary>
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_UpdateTime", DbType = "DateTime")]
         public System.Nullable<System.DateTime> UpdateTime
         {
             get
             {
                 return this._UpdateTime;
+            }
+            set
+            {
+                if ((this._UpdateTime != value))
+                {
+                    this.SendPropertyChanging();
+                    this._UpdateTime = value;
+                    this.SendPropertyChanged("UpdateTime");
+                }
             }
         }
 
