@@ -24,10 +24,10 @@ namespace EVTAVIA
 		}
 
         /// <summary>
-        /// Identity column: SQL Server assigns Id on insert, and AutoSync.Always copies it back
-        /// into this member after each insert or update, so a value set beforehand is not stored.
+        /// Identity column: SQL Server assigns Id on insert, and AutoSync.OnInsert copies it back
+        /// into this member after each insert, so a value set beforehand is not stored.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Id
 		{
 			get
