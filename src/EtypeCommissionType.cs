@@ -30,9 +30,9 @@ namespace EVTAVIA
 
         /// <summary>
         /// This Decimal(18,0) identity holds whole numbers up to 18 digits. SQL Server assigns it
-        /// on insert and AutoSync.Always copies it back.
+        /// on insert and AutoSync.OnInsert copies it back.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Decimal(18,0) NOT NULL IDENTITY", IsDbGenerated=true)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Decimal(18,0) NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public decimal ID
 		{
 			get
