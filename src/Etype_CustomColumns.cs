@@ -66,10 +66,10 @@ namespace EVTAVIA
 		}
 
         /// <summary>
-        /// BigInt identity: SQL Server fills it on insert and AutoSync.Always copies it back, so a
+        /// BigInt identity: SQL Server fills it on insert and AutoSync.OnInsert copies it back, so a
         /// value set before insert is not written.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public long ID
 		{
 			get
