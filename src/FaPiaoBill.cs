@@ -352,10 +352,10 @@ namespace EVTAVIA
 
 		/// <summary>
 		/// IsDbGenerated means the database assigns this identity value and an insert never sends
-		/// it. With AutoSync.Always, LINQ to SQL reads the column back after each insert and
-		/// update, so a value set in code is overwritten.
+		/// it. With AutoSync.OnInsert, LINQ to SQL reads the column back after each insert,
+		/// so a value set in code is overwritten.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
 		public int ID
 		{
 			get
