@@ -74,9 +74,9 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// The database assigns this identity value on insert and LINQ to SQL copies it back after
-		/// every insert or update, so any value set before submitting is replaced.
+		/// every insert, so any value set before submitting is replaced.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillNumberID", IsDbGenerated=true, DbType="Decimal(10,0) NOT NULL IDENTITY", AutoSync=AutoSync.Always)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillNumberID", IsPrimaryKey=true, IsDbGenerated=true, DbType="Decimal(10,0) NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert)]
 		public decimal BillNumberID
 		{
 			get
