@@ -124,10 +124,10 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// The database assigns this identity on insert, so any value set before SubmitChanges is
-		/// not sent. AutoSync.Always reads the column back after every insert and update, which
+		/// not sent. AutoSync.OnInsert reads the column back after every insert, which
 		/// overwrites the field.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Id")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Id")]
 		public int Id
 		{
 			get
@@ -562,16 +562,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// There is no setter. LINQ to SQL fills the field through Storage when it loads a row, so
-		/// the value comes from queries, and code outside the class cannot assign it.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_BillDate")]
 		public System.Nullable<System.DateTime> BillDate
 		{
 			get
 			{
 				return this._BillDate;
+			}
+			set
+			{
+				if ((this._BillDate != value))
+				{
+					this._BillDate = value;
+				}
 			}
 		}
 		
