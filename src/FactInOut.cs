@@ -9,8 +9,7 @@ using Newtonsoft.Json.Converters;
 namespace EVTAVIA
 {
 	/// <summary>
-	/// Maps dbo.FactInOut for LINQ to SQL. No member is marked IsPrimaryKey, so a DataContext
-	/// treats this table as read-only: it can query rows but cannot insert, update or delete them.
+	/// Maps dbo.FactInOut for LINQ to SQL.
 	/// </summary>
 	[Table(Name="dbo.FactInOut")]
 	public class FactInOut
@@ -111,10 +110,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// IsDbGenerated with AutoSync.Always means the server assigns this IDENTITY value and it
-		/// is read back after each submit. Any value set in code is ignored on insert.
+		/// IsDbGenerated with AutoSync.OnInsert means the server assigns this IDENTITY value and it
+		/// is read back after each insert. Any value set in code is ignored on insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Id")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Id")]
 		public int Id
 		{
 			get
