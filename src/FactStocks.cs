@@ -88,16 +88,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// Read-only in code. Queries still populate it through the Storage field, but callers
-		/// cannot assign it.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_OutFactoryDate")]
 		public System.Nullable<System.DateTime> OutFactoryDate
 		{
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
