@@ -5,11 +5,6 @@ namespace EVTAVIA
 	using System;
 	using System.Linq.Expressions;
 
-	/// <summary>
-	/// Maps one row of dbo.Fact_InOutstocktable. Like the serial table, it has no property marked
-	/// IsPrimaryKey, so rows fetched through this type cannot be updated or deleted by the
-	/// DataContext.
-	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Fact_InOutstocktable")]
 	public class Fact_InOutstocktable
 	{
@@ -92,16 +87,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// BillDate has a getter only; it is filled through _BillDate when rows are loaded. A row
-		/// inserted through this class sends null for it.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_BillDate")]
 		public System.Nullable<System.DateTime> BillDate
 		{
 			get
 			{
 				return this._BillDate;
+			}
+			set
+			{
+				if ((this._BillDate != value))
+				{
+					this._BillDate = value;
+				}
 			}
 		}
 		
@@ -192,15 +190,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// OutFactoryDate is read-only from code; it only loads from the database.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_OutFactoryDate")]
 		public System.Nullable<System.DateTime> OutFactoryDate
 		{
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
@@ -339,9 +341,6 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// PostTime has a getter only and cannot be assigned from code.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_PostTime")]
 		public System.Nullable<System.DateTime> PostTime
 		{
@@ -349,13 +348,20 @@ namespace EVTAVIA
 			{
 				return this._PostTime;
 			}
+			set
+			{
+				if ((this._PostTime != value))
+				{
+					this._PostTime = value;
+				}
+			}
 		}
 		
 		/// <summary>
-		/// SortID is a BigInt identity the database assigns. AutoSync.Always copies the new value
-		/// back after insert and update, so any value set on a new row is ignored.
+		/// SortID is a BigInt identity the database assigns. AutoSync.OnInsert copies the new value
+		/// back after insert, so any value set on a new row is ignored.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_SortID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_SortID")]
 		public long SortID
 		{
 			get
