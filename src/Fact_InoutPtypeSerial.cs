@@ -5,11 +5,6 @@ namespace EVTAVIA
 	using System;
 	using System.Linq.Expressions;
 
-	/// <summary>
-	/// Maps one row of dbo.Fact_InoutPtypeSerial. No property is marked IsPrimaryKey, so LINQ to
-	/// SQL treats the table as having no identity: rows can be read, but Attach, update and delete
-	/// of tracked rows are not supported for this type.
-	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Fact_InoutPtypeSerial")]
 	public class Fact_InoutPtypeSerial
 	{
@@ -184,11 +179,6 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// InKtypeTime has a getter only. LINQ to SQL fills it through the _InKtypeTime field named
-		/// in Storage, so it loads from the database, but client code cannot set it and an insert
-		/// sends the field's default of null.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_InKtypeTime")]
 		public System.Nullable<System.DateTime> InKtypeTime
 		{
@@ -196,18 +186,28 @@ namespace EVTAVIA
 			{
 				return this._InKtypeTime;
 			}
+			set
+			{
+				if ((this._InKtypeTime != value))
+				{
+					this._InKtypeTime = value;
+				}
+			}
 		}
 		
-		/// <summary>
-		/// Read-only in the same way as InKtypeTime: the value can be loaded but never assigned
-		/// from code.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_OutKtypeTime")]
 		public System.Nullable<System.DateTime> OutKtypeTime
 		{
 			get
 			{
 				return this._OutKtypeTime;
+			}
+			set
+			{
+				if ((this._OutKtypeTime != value))
+				{
+					this._OutKtypeTime = value;
+				}
 			}
 		}
 		
@@ -248,10 +248,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// ID is an identity column the database assigns. AutoSync.Always reads it back after each
-		/// insert and update, so any value set before SubmitChanges is replaced.
+		/// ID is an identity column the database assigns. AutoSync.OnInsert reads it back after each
+		/// insert, so any value set before SubmitChanges is replaced.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Decimal(10,0) NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Decimal(10,0) NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
 		public decimal ID
 		{
 			get
@@ -415,15 +415,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// PostTime has a getter only, so it can be read but never written from code.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_PostTime")]
 		public System.Nullable<System.DateTime> PostTime
 		{
 			get
 			{
 				return this._PostTime;
+			}
+			set
+			{
+				if ((this._PostTime != value))
+				{
+					this._PostTime = value;
+				}
 			}
 		}
 	}
