@@ -37,15 +37,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// Getter only; LINQ to SQL loads the value through the _FrozeDate storage field.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_FrozeDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> FrozeDate
 		{
 			get
 			{
 				return this._FrozeDate;
+			}
+			set
+			{
+				if ((this._FrozeDate != value))
+				{
+					this._FrozeDate = value;
+				}
 			}
 		}
 	}
