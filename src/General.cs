@@ -319,10 +319,10 @@ namespace EVTAVIA
         public Belrator_SignCount()
         {}
         /// <summary>
-        /// Nub is database-generated, but no member of this class is marked IsPrimaryKey. LINQ to
-        /// SQL can therefore read these rows but cannot identify them for update or delete.
+        /// Nub is database-generated and marked IsPrimaryKey, so LINQ to
+        /// SQL can identify these rows for update or delete.
         /// </summary>
-        [Column(IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_Nub")]
+        [Column(IsPrimaryKey = true, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, Storage = "_Nub")]
         public int Nub
         {
             get { return this._Nub; }
