@@ -192,17 +192,19 @@ namespace EVTAVIA
             }
         }
         
-        /// <summary>
-        /// This property has only a getter, so the mapped column is filled through the
-        /// _OutFactoryDate storage field when rows are read. Code cannot assign it, so a value set
-        /// elsewhere is never written back from this property.
-        /// </summary>
         [global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_OutFactoryDate")]
         public Nullable<System.DateTime> OutFactoryDate
         {
             get
             {
                 return this._OutFactoryDate;
+            }
+            set
+            {
+                if ((this._OutFactoryDate != value))
+                {
+                    this._OutFactoryDate = value;
+                }
             }
         }
         
@@ -245,10 +247,10 @@ namespace EVTAVIA
         }
 
         /// <summary>
-        /// The database assigns this identity value on insert, and AutoSync.Always reads it back
-        /// into _ID after each submit. A value set before insert is not sent as the key.
+        /// The database assigns this identity value on insert, and AutoSync.OnInsert reads it back
+        /// into _ID after each insert. A value set before insert is not sent as the key.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated = true, AutoSync = AutoSync.Always, DbType="Int NOT NULL IDENTITY", Storage="_ID")]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey = true, IsDbGenerated = true, AutoSync = AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", Storage="_ID")]
         public int ID
         {
             get
