@@ -6,10 +6,6 @@ using System.Linq.Expressions;
 
 namespace EVTAVIA
 {
-	/// <summary>
-	/// Maps one row of dbo.GoodsDravinix_PTypeADD. No member is marked IsPrimaryKey, so a DataContext
-	/// can query this table but refuses to insert, update or delete rows through this class.
-	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.GoodsDravinix_PTypeADD")]
 	public class GoodsDravinix_PTypeADD
 	{
@@ -83,11 +79,11 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// The database assigns this IDENTITY value on insert. Because of AutoSync.Always, LINQ to
-		/// SQL reads it back after every insert or update, so any value set here beforehand is
+		/// The database assigns this IDENTITY value on insert. Because of AutoSync.OnInsert, LINQ to
+		/// SQL reads it back after every insert, so any value set here beforehand is
 		/// overwritten and never stored.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Num
 		{
 			get
@@ -631,9 +627,8 @@ namespace EVTAVIA
 	}
 	
 	/// <summary>
-	/// Maps dbo.GoodsDravinix_PTypeBar, one barcode row per goods item with colour and size. Like the
-	/// class above, it has no IsPrimaryKey member, so it is usable for reading only through a
-	/// DataContext.
+	/// Maps dbo.GoodsDravinix_PTypeBar, one barcode row per goods item with colour and size. It has
+	/// no IsPrimaryKey member, so it is usable for reading only through a DataContext.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.GoodsDravinix_PTypeBar")]
 	public class GoodsDravinix_PTypeBar
