@@ -4,9 +4,7 @@ using System.Data.Linq.Mapping;
 namespace EVTAVIA
 {
 	/// <summary>
-	/// Maps newly added business partners. As with the other tables, no IsPrimaryKey is declared,
-	/// so LINQ to SQL can only read these rows and throws on insert, update or delete submitted
-	/// through the DataContext.
+	/// Maps newly added business partners.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.GoodsDravinix_BTypeADD")]
 	public class GoodsDravinix_BTypeADD
@@ -55,10 +53,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// Num is the server-side identity. It is filled in after an insert and reloaded on every
-		/// sync, so it must not be set by hand for new rows.
+		/// Num is the server-side identity. It is filled in after an insert,
+		/// so it must not be set by hand for new rows.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Num
 		{
 			get
