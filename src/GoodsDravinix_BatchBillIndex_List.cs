@@ -1,10 +1,5 @@
 namespace EVTAVIA
 {
-	/// <summary>
-	/// Maps dbo.GoodsDravinix_BatchBillIndex_List through LINQ to SQL. No column is marked
-	/// IsPrimaryKey, so the DataContext treats this table as read-only: inserts, updates and
-	/// deletes through it throw rather than write.
-	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.GoodsDravinix_BatchBillIndex_List")]
 	public class GoodsDravinix_BatchBillIndex_List
 	{
@@ -54,10 +49,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// Identity column filled by the database. AutoSync.Always reloads it after an insert or
-		/// update, so any value assigned here before submitting is replaced.
+		/// Identity column filled by the database. AutoSync.OnInsert reloads it after an insert,
+		/// so any value assigned here before submitting is replaced.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=global::System.Data.Linq.Mapping.AutoSync.Always, Storage="_Num")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=global::System.Data.Linq.Mapping.AutoSync.OnInsert, Storage="_Num")]
 		public int Num
 		{
 			get
