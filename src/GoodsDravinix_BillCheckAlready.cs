@@ -1,8 +1,7 @@
 namespace EVTAVIA
 {
 	/// <summary>
-	/// Records which users have checked a bill. No key column is mapped, so rows are read-only
-	/// through LINQ to SQL.
+	/// Records which users have checked a bill.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.GoodsDravinix_BillCheckAlready")]
 	public class GoodsDravinix_BillCheckAlready
@@ -29,7 +28,7 @@ namespace EVTAVIA
 		/// <summary>
 		/// Identity assigned by the database; any value set here is overwritten when it syncs.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=global::System.Data.Linq.Mapping.AutoSync.Always, Storage="_Num")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=global::System.Data.Linq.Mapping.AutoSync.OnInsert, Storage="_Num")]
 		public int Num
 		{
 			get
