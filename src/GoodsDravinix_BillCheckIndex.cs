@@ -9,9 +9,7 @@ namespace EVTAVIA
 	/// <summary>
 	/// Maps the table to a plain class with no change notification and no version column, so a
 	/// DataContext tracks edits by comparing each member against its original value when
-	/// SubmitChanges runs. No column here is marked IsPrimaryKey, and LINQ to SQL refuses to
-	/// insert, update or delete rows of a type without one, so as shown this class serves reads
-	/// only.
+	/// SubmitChanges runs.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.GoodsDravinix_BillCheckIndex")]
 	public class GoodsDravinix_BillCheckIndex
@@ -76,10 +74,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// Num is an identity column filled by the database; AutoSync.Always reads it back after an
-		/// insert or update, so a value set here before submit is not what ends up in the row.
+		/// Num is an identity column filled by the database; AutoSync.OnInsert reads it back after an
+		/// insert, so a value set here before submit is not what ends up in the row.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert)]
 		public int Num
 		{
 			get
