@@ -1,8 +1,7 @@
 namespace EVTAVIA
 {
 	/// <summary>
-	/// Maps per-product check totals. As with the line table, no primary key is declared, so LINQ
-	/// to SQL can read this table but cannot submit changes through it.
+	/// Maps per-product check totals.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.GoodsDravinix_BillCheck_PTypeSum")]
 	public class GoodsDravinix_BillCheck_PTypeSum
@@ -41,9 +40,9 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// Database identity, refreshed after every insert or update through AutoSync.Always.
+		/// Database identity, refreshed after every insert through AutoSync.OnInsert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=global::System.Data.Linq.Mapping.AutoSync.Always, Storage="_Num")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=global::System.Data.Linq.Mapping.AutoSync.OnInsert, Storage="_Num")]
 		public int Num
 		{
 			get
