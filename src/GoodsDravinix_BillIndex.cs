@@ -125,10 +125,10 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// Identity column filled by the database. On insert LINQ to SQL does not send this value,
-		/// so anything set here beforehand is ignored. AutoSync.Always reads the stored value back
-		/// into the object after each insert and update.
+		/// so anything set here beforehand is ignored. AutoSync.OnInsert reads the stored value back
+		/// into the object after each insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Num
 		{
 			get
