@@ -5,10 +5,9 @@ using System.Linq.Expressions;
 namespace EVTAVIA
 {
 	/// <summary>
-	/// Row entity for the dbo.GoodsDravinix_BillIndex_List table. There is no primary key column in
-	/// the mapping, so LINQ to SQL can read rows of this type but will refuse to insert, update or
-	/// delete them through a DataContext. The class has no change notification either, so changes
-	/// are found by comparing each row against the copy taken when it was loaded.
+	/// Row entity for the dbo.GoodsDravinix_BillIndex_List table. The class has no change
+	/// notification, so changes are found by comparing each row against the copy taken when it was
+	/// loaded.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.GoodsDravinix_BillIndex_List")]
 	public class GoodsDravinix_BillIndex_List
@@ -155,11 +154,11 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// Num is filled in by the database as an identity column. Because AutoSync is Always, it
-		/// is read back after every insert or update, so any value set in code is replaced by the
+		/// Num is filled in by the database as an identity column. Because AutoSync is OnInsert, it
+		/// is read back after every insert, so any value set in code is replaced by the
 		/// one the server holds.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Num")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Num")]
 		public int Num
 		{
 			get
