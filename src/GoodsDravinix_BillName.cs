@@ -3,11 +3,6 @@ using System.Data.Linq.Mapping;
 
 namespace EVTAVIA
 {
-	/// <summary>
-	/// Maps the document type definition table. No column is marked IsPrimaryKey, and LINQ to SQL
-	/// refuses insert, update and delete through SubmitChanges for an entity without a key, so rows
-	/// of this type can only be read through the DataContext.
-	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.GoodsDravinix_BillName")]
 	public class GoodsDravinix_BillName
 	{
@@ -54,10 +49,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// The database assigns the identity value. AutoSync.Always copies it back after each
-		/// insert or update, so a value set here is overwritten by the stored one.
+		/// The database assigns the identity value. AutoSync.OnInsert copies it back after each
+		/// insert, so a value set here is overwritten by the stored one.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SysID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SysID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
 		public int SysID
 		{
 			get
