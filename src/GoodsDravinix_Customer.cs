@@ -64,10 +64,10 @@ namespace EVTAVIA
 
 		/// <summary>
 		/// Num is an identity column filled in by the database. After SubmitChanges inserts a row,
-		/// AutoSync.Always copies the new value back here. Any value set before insert is never
+		/// AutoSync.OnInsert copies the new value back here. Any value set before insert is never
 		/// sent to the database.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
 		public int Num
 		{
 			get
