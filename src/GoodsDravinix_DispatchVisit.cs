@@ -44,9 +44,9 @@ namespace EVTAVIA
 		}
 
 		/// <summary>
-		/// Identity key assigned by the database on insert and read back through AutoSync.Always.
+		/// Identity key assigned by the database on insert and read back through AutoSync.OnInsert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Num
 		{
 			get
