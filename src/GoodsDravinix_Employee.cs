@@ -58,11 +58,11 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// IsDbGenerated keeps this column out of the INSERT, and AutoSync.Always reads the new
-		/// identity back into the object after insert and update. Any value assigned before
+		/// IsDbGenerated keeps this column out of the INSERT, and AutoSync.OnInsert reads the new
+		/// identity back into the object after insert. Any value assigned before
 		/// SubmitChanges is replaced.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
 		public int Num
 		{
 			get
