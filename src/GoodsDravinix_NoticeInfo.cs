@@ -44,7 +44,7 @@ namespace EVTAVIA
 		/// The identity value is set by the database on insert and synced back, so Num is 0 on a
 		/// new unsaved object.
 		/// </summary>
-		[Column(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Num", UpdateCheck=UpdateCheck.Never)]
+		[Column(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Num", UpdateCheck=UpdateCheck.Never)]
 		public int Num
 		{
 			get
