@@ -36,7 +36,7 @@ namespace EVTAVIA
 		/// The identity value is assigned by the database on insert, and UpdateCheck.Never leaves
 		/// conflict detection to DBTimesTamp.
 		/// </summary>
-		[Column(IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Num", UpdateCheck=UpdateCheck.Never)]
+		[Column(IsPrimaryKey=true, IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Num", UpdateCheck=UpdateCheck.Never)]
 		public long Num
 		{
 			get
