@@ -57,11 +57,11 @@ namespace EVTAVIA
 		}
 
 		/// <summary>
-		/// Id is an identity column, so LINQ to SQL leaves it out of INSERTs. AutoSync.Always reads
-		/// the value back after each insert or update, so a value set here before saving is
+		/// Id is an identity column, so LINQ to SQL leaves it out of INSERTs. AutoSync.OnInsert reads
+		/// the value back after each insert, so a value set here before saving is
 		/// overwritten.
 		/// </summary>
-		[Column(IsDbGenerated = true, DbType = "BigInt NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_Id")]
+		[Column(IsPrimaryKey = true, IsDbGenerated = true, DbType = "BigInt NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, Storage = "_Id")]
 		public long Id
 		{
 			get
