@@ -4,10 +4,6 @@ namespace EVTAVIA
 	using System.Data.Linq;
 	
 	
-	/// <summary>
-	/// Maps one row of dbo.GoodsDravinix_User. No member is marked IsPrimaryKey, so LINQ to SQL
-	/// treats this type as read-only: SubmitChanges refuses to insert, update or delete it.
-	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.GoodsDravinix_User")]
 	public class GoodsDravinix_User
 	{
@@ -49,9 +45,9 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// The database assigns this identity value, so a value set in code is not sent on insert.
-		/// AutoSync.Always reads it back after every insert and update.
+		/// AutoSync.OnInsert reads it back after every insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, UpdateCheck=UpdateCheck.Never)]
 		public long Num
 		{
 			get
