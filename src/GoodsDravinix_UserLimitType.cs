@@ -5,8 +5,7 @@ namespace EVTAVIA
 	
 	
 	/// <summary>
-	/// Catalogue of permission types in dbo.GoodsDravinix_UserLimitType. It has no IsPrimaryKey
-	/// member, so LINQ to SQL treats it as read-only for SubmitChanges.
+	/// Catalogue of permission types in dbo.GoodsDravinix_UserLimitType.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.GoodsDravinix_UserLimitType")]
 	public class GoodsDravinix_UserLimitType
@@ -50,9 +49,9 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// Identity assigned by the database. A value set in code is not inserted, and
-		/// AutoSync.Always refreshes it after each write.
+		/// AutoSync.OnInsert refreshes it after each insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public long Num
 		{
 			get
