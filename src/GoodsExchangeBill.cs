@@ -87,6 +87,8 @@ namespace EVTAVIA
 		partial void OngoodsnoChanged();
 		partial void OntotalChanging(System.Nullable<decimal> value);
 		partial void OntotalChanged();
+		partial void OnOutFactoryDateChanging(System.Nullable<System.DateTime> value);
+		partial void OnOutFactoryDateChanged();
 		partial void OnTaxPriceChanging(System.Nullable<decimal> value);
 		partial void OnTaxPriceChanged();
 		partial void OnTaxTotalChanging(System.Nullable<decimal> value);
@@ -355,12 +357,17 @@ namespace EVTAVIA
 			{
 				return this._OutFactoryDate;
 			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this.OnOutFactoryDateChanging(value);
+					this._OutFactoryDate = value;
+					this.OnOutFactoryDateChanged();
+				}
+			}
 		}
 		
-        /// <summary>
-        /// OutFactoryDate has a getter only, so callers can never assign it; LINQ to SQL fills it
-        /// through the _OutFactoryDate storage field when rows are read.
-        /// </summary>
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TaxPrice", DbType="Decimal(24,10)")]
 		public System.Nullable<decimal> TaxPrice
 		{
@@ -456,10 +463,10 @@ namespace EVTAVIA
 		}
 		
         /// <summary>
-        /// The database assigns ID as an identity; with AutoSync.Always the value is read back
-        /// after insert and update, so a value set here before insert is not the one stored.
+        /// The database assigns ID as an identity; with AutoSync.OnInsert the value is read back
+        /// after insert, so a value set here before insert is not the one stored.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Name="ID", Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Name="ID", Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int RecordId
 		{
 			get
