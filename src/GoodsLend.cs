@@ -126,17 +126,19 @@ namespace EVTAVIA
             }
         }
 
-        /// <summary>
-        /// There is no setter. LINQ to SQL fills _OutFactoryDate directly through Storage when a
-        /// row is read, so this value only ever comes from the database, and nothing in this class
-        /// assigns it.
-        /// </summary>
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_OutFactoryDate", DbType = "DateTime")]
         public DateTime? OutFactoryDate
         {
             get
             {
                 return this._OutFactoryDate;
+            }
+            set
+            {
+                if ((this._OutFactoryDate != value))
+                {
+                    this._OutFactoryDate = value;
+                }
             }
         }
 
