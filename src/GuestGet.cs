@@ -228,16 +228,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// This property has a getter only, so the value is filled from queried rows through the
-		/// storage field and cannot be assigned in code.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OutFactoryDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> OutFactoryDate
 		{
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
