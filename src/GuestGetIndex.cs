@@ -5,8 +5,7 @@ namespace EVTAVIA
 {
 	/// <summary>
 	/// Maps the header of a pickup bill in dbo.GuestGetIndex. Each GuestGet row refers back to it
-	/// by BillNumberId. No member is marked IsPrimaryKey, so LINQ to SQL gives no identity tracking
-	/// or updates for this type.
+	/// by BillNumberId.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.GuestGetIndex")]
 	public class GuestGetIndex
@@ -61,11 +60,11 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// The database assigns this IDENTITY value on insert. With AutoSync.Always, LINQ to SQL
-		/// reads the stored value back after every insert and update, so any value set before
+		/// The database assigns this IDENTITY value on insert. With AutoSync.OnInsert, LINQ to SQL
+		/// reads the stored value back after every insert, so any value set before
 		/// saving is replaced.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillNumberId", AutoSync=global::System.Data.Linq.Mapping.AutoSync.Always, DbType="Decimal(10,0) NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillNumberId", AutoSync=global::System.Data.Linq.Mapping.AutoSync.OnInsert, DbType="Decimal(10,0) NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public decimal BillNumberId
 		{
 			get
