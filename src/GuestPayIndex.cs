@@ -59,10 +59,10 @@ namespace EVTAVIA
 		}
 
 		/// <summary>
-		/// Filled in by the database on insert and read back after every submit, so any value set
+		/// Filled in by the database on insert and read back after every insert, so any value set
 		/// before insert is not written. Decimal(10,0) holds only whole numbers of up to 10 digits.
 		/// </summary>
-		[Column(DbType = "Decimal(10,0) NOT NULL IDENTITY", AutoSync = AutoSync.Always, IsDbGenerated = true, Storage = "_BillNumberId")]
+		[Column(DbType = "Decimal(10,0) NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, IsPrimaryKey = true, IsDbGenerated = true, Storage = "_BillNumberId")]
 		public decimal BillNumberId
 		{
 			get
