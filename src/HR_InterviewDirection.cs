@@ -141,10 +141,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// The database assigns this value on insert. AutoSync.Always reads it back after every
-		/// submit, so a value set in code is overwritten.
+		/// The database assigns this value on insert. AutoSync.OnInsert reads it back after every
+		/// insert, so a value set in code is overwritten.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
 		public int ID
 		{
 			get
