@@ -8,11 +8,6 @@ namespace EVTAVIA
 	using System.Linq.Expressions;
 	using System;
 
-	/// <summary>
-	/// No column here is marked as a primary key. LINQ to SQL refuses to insert, update or delete
-	/// rows of a type without one, so SubmitChanges cannot write this type. It can still be
-	/// queried.
-	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.InOutstocktable")]
 	public class InOutstocktable
 	{
@@ -155,16 +150,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// This column has a getter but no setter. LINQ to SQL fills _BillDate straight from the
-		/// database through the Storage name, so code can read the value but never assign it.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> BillDate
 		{
 			get
 			{
 				return this._BillDate;
+			}
+			set
+			{
+				if ((this._BillDate != value))
+				{
+					this._BillDate = value;
+				}
 			}
 		}
 		
@@ -395,15 +393,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// Read-only for the same reason as BillDate: only the database load fills _OutFactoryDate.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OutFactoryDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> OutFactoryDate
 		{
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
@@ -684,9 +686,6 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// Read-only for the same reason as BillDate: only the database load fills _PostTime.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PostTime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> PostTime
 		{
@@ -694,14 +693,21 @@ namespace EVTAVIA
 			{
 				return this._PostTime;
 			}
+			set
+			{
+				if ((this._PostTime != value))
+				{
+					this._PostTime = value;
+				}
+			}
 		}
 		
 		/// <summary>
 		/// The database assigns this identity value, so any value set here before an insert is not
-		/// sent. AutoSync.Always reads the column back after every insert and update, which
+		/// sent. AutoSync.OnInsert reads the column back after every insert, which
 		/// overwrites whatever the field held.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SortID", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SortID", AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public long SortID
 		{
 			get
