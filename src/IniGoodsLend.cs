@@ -21,10 +21,6 @@ namespace EVTAVIA
         
         private string _JobNumber;
         
-        /// <summary>
-        /// This is filled only when rows are materialised from the database, because LINQ to SQL
-        /// writes straight to this field through the Storage mapping.
-        /// </summary>
         private System.Nullable<System.DateTime> _OutFactoryDate;
         
         private System.Nullable<decimal> _Qty;
@@ -132,16 +128,19 @@ namespace EVTAVIA
             }
         }
         
-        /// <summary>
-        /// There is no setter, so code can read this date but never assign it. Rows built in code
-        /// keep it null unless they come from a query.
-        /// </summary>
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OutFactoryDate", DbType="DateTime")]
         public System.Nullable<System.DateTime> OutFactoryDate
         {
             get
             {
                 return this._OutFactoryDate;
+            }
+            set
+            {
+                if ((this._OutFactoryDate != value))
+                {
+                    this._OutFactoryDate = value;
+                }
             }
         }
         
