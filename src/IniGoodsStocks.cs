@@ -18,10 +18,6 @@ namespace EVTAVIA
         
         private string _JobNumber;
         
-        /// <summary>
-        /// This field is set only when LINQ to SQL materialises a row, using the Storage mapping.
-        /// The property has no setter.
-        /// </summary>
         private System.Nullable<System.DateTime> _OutFactoryDate;
         
         private System.Nullable<decimal> _Qty;
@@ -90,16 +86,19 @@ namespace EVTAVIA
             }
         }
         
-        /// <summary>
-        /// This property is read-only, so an instance created in code always has a null
-        /// OutFactoryDate.
-        /// </summary>
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OutFactoryDate", DbType="DateTime")]
         public System.Nullable<System.DateTime> OutFactoryDate
         {
             get
             {
                 return this._OutFactoryDate;
+            }
+            set
+            {
+                if ((this._OutFactoryDate != value))
+                {
+                    this._OutFactoryDate = value;
+                }
             }
         }
         
