@@ -26,10 +26,10 @@ namespace EVTAVIA
 		private decimal? _Total;
 
 		/// <summary>
-		/// The database assigns this IDENTITY value on insert, and AutoSync.Always copies it back
+		/// The database assigns this IDENTITY value on insert, and AutoSync.OnInsert copies it back
 		/// into _ID, so a value set before insert is not written.
 		/// </summary>
-		[Column(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+		[Column(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
 		public int ID
 		{
 			get
