@@ -26,10 +26,10 @@ namespace EVTAVIA
 		private decimal? _Total;
 
 		/// <summary>
-		/// IsDbGenerated keeps ID out of the insert. AutoSync.Always reloads it after the insert,
+		/// IsDbGenerated keeps ID out of the insert. AutoSync.OnInsert reloads it after the insert,
 		/// so any preset value is replaced.
 		/// </summary>
-		[Column(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+		[Column(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
 		public int ID
 		{
 			get
