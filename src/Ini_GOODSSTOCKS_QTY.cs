@@ -43,11 +43,11 @@ namespace EVTAVIA
         }
 
         /// <summary>
-        /// IsDbGenerated with AutoSync.Always means SQL Server assigns this identity on insert and
+        /// IsDbGenerated with AutoSync.OnInsert means SQL Server assigns this identity on insert and
         /// LINQ to SQL copies it back after SubmitChanges, so a value set before insert is not
         /// stored.
         /// </summary>
-        [Column(Storage="_ID", IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always)]
+        [Column(Storage="_ID", IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert)]
         public int ID
         {
             get
