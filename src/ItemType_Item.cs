@@ -21,10 +21,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// The database assigns this identity value. AutoSync.Always makes LINQ to SQL read it back
+		/// The database assigns this identity value. AutoSync.OnInsert makes LINQ to SQL read it back
 		/// into _nId directly, bypassing this setter.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_nId", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_nId", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int nId
 		{
 			get
