@@ -5,8 +5,8 @@ namespace EVTAVIA
 
 	/// <summary>
 	/// Maps one row of dbo.Ktype_CustomColumns: up to twenty free-text custom values kept against a
-	/// single typeid. No column here is marked as a primary key or carries a version, so change
-	/// tracking compares the snapshot taken at load time.
+	/// single typeid. No column here carries a version, so change tracking compares the snapshot
+	/// taken at load time.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.Ktype_CustomColumns")]
 	public class Ktype_CustomColumns
@@ -62,10 +62,10 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// The database assigns ID on insert, so any value set before SubmitChanges is not sent.
-		/// AutoSync.Always reads it back after every insert and update, which overwrites whatever
+		/// AutoSync.OnInsert reads it back after every insert, which overwrites whatever
 		/// the field held.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
 		public long ID
 		{
 			get
