@@ -8,12 +8,6 @@ namespace EVTAVIA
 	using System.Linq.Expressions;
 	using System;
 
-	/// <summary>
-	/// Maps one row of dbo.GoodsDravinix_BasicInfoToPda. No column is marked IsPrimaryKey, so LINQ to
-	/// SQL treats this type as read-only. Rows can be queried, but InsertOnSubmit, DeleteOnSubmit
-	/// and SubmitChanges on changed rows throw InvalidOperationException because there is no
-	/// identity member.
-	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.GoodsDravinix_BasicInfoToPda")]
 	public class GoodsDravinix_BasicInfoToPda
 	{
@@ -38,10 +32,10 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// The database assigns Num. With IsDbGenerated, LINQ to SQL leaves it out of INSERT
-		/// statements, so a value set before saving is never written. AutoSync.Always re-reads it
-		/// after any write.
+		/// statements, so a value set before saving is never written. AutoSync.OnInsert re-reads it
+		/// after an insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public long Num
 		{
 			get
@@ -164,7 +158,7 @@ namespace EVTAVIA
 	/// <summary>
 	/// Maps dbo.GoodsDravinix_BasicInfoToPdaNew, which has the same columns, types and lengths as
 	/// GoodsDravinix_BasicInfoToPda. A schema change to one table has to be made to this class
-	/// separately. Like that class, it has no primary key and is read-only to LINQ to SQL.
+	/// separately.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.GoodsDravinix_BasicInfoToPdaNew")]
 	public class GoodsDravinix_BasicInfoToPdaNew
@@ -189,10 +183,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// The database assigns Num as a BigInt identity and refreshes it after every write. Values
+		/// The database assigns Num as a BigInt identity and refreshes it after every insert. Values
 		/// set in code are not inserted.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public long Num
 		{
 			get
@@ -305,10 +299,6 @@ namespace EVTAVIA
 		}
 	}
 
-	/// <summary>
-	/// Maps dbo.GoodsDravinix_BasicInfoType. It has no primary key, so through this mapping it can
-	/// only be read.
-	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.GoodsDravinix_BasicInfoType")]
 	public class GoodsDravinix_BasicInfoType
 	{
@@ -345,7 +335,7 @@ namespace EVTAVIA
 		/// This identity is an Int, not the BigInt used by the PDA tables. Any Num copied from here
 		/// fits in a long, but a long from those tables may not fit here.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Num
 		{
 			get
@@ -553,7 +543,7 @@ namespace EVTAVIA
 
 	/// <summary>
 	/// Maps dbo.GoodsDravinix_BatchBillAlready, one row per link between a bill and a batch bill. No
-	/// key or unique constraint is declared here, so nothing in the mapping prevents the same
+	/// unique constraint is declared here, so nothing in the mapping prevents the same
 	/// BillID and BatchBillID pair from appearing twice.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.GoodsDravinix_BatchBillAlready")]
@@ -577,9 +567,9 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// The database assigns Num and refreshes it after writes.
+		/// The database assigns Num and refreshes it after inserts.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Num
 		{
 			get
@@ -682,8 +672,7 @@ namespace EVTAVIA
 	}
 
 	/// <summary>
-	/// Maps dbo.GoodsDravinix_BatchBillIndex, the batch bill header. It has no primary key, so LINQ
-	/// to SQL only reads it.
+	/// Maps dbo.GoodsDravinix_BatchBillIndex, the batch bill header.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.GoodsDravinix_BatchBillIndex")]
 	public class GoodsDravinix_BatchBillIndex
@@ -731,7 +720,7 @@ namespace EVTAVIA
 		{
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int Num
 		{
 			get
@@ -900,8 +889,7 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// HandleDate has a getter only, so application code cannot set it. LINQ to SQL still fills
-		/// it on load through the _HandleDate storage field. Null means the column held no date.
+		/// Null means the column held no date.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_HandleDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> HandleDate
@@ -909,6 +897,13 @@ namespace EVTAVIA
 			get
 			{
 				return this._HandleDate;
+			}
+			set
+			{
+				if ((this._HandleDate != value))
+				{
+					this._HandleDate = value;
+				}
 			}
 		}
 		
