@@ -154,16 +154,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// Only a getter is declared. LINQ to SQL still fills the value on load through the
-		/// _OutFactoryDate storage field.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_OutFactoryDate")]
 		public System.Nullable<System.DateTime> OutFactoryDate
 		{
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
@@ -219,10 +222,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// Assigned by the database on insert and re-read after every submit through
-		/// AutoSync.Always, so a value set in code is not stored.
+		/// Assigned by the database on insert and re-read after every insert through
+		/// AutoSync.OnInsert, so a value set in code is not stored.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_Id")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_Id")]
 		public int Id
 		{
 			get
