@@ -183,16 +183,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// There is no setter. Query results still fill this field, because LINQ to SQL writes to
-		/// _BillDate directly through the Storage name.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> BillDate
 		{
 			get
 			{
 				return this._BillDate;
+			}
+			set
+			{
+				if ((this._BillDate != value))
+				{
+					this._BillDate = value;
+				}
 			}
 		}
 		
