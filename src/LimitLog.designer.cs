@@ -92,6 +92,13 @@ namespace EVTAVIA {
             {
                 return this._ChangeDatetime;
             }
+            set
+            {
+                if ((this._ChangeDatetime != value))
+                {
+                    this._ChangeDatetime = value;
+                }
+            }
         }
 
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ChangeEvent", DbType="VarChar(200)")]
