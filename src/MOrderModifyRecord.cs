@@ -253,17 +253,19 @@ namespace EVTAVIA
             }
         }
 
-        /// <summary>
-        /// Has a getter only. LINQ to SQL fills _ModifyTime through Storage when it reads a row, so
-        /// the value can come only from the database. No code in this class assigns the field, so
-        /// an instance built in code keeps it null.
-        /// </summary>
         [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "DateTime", Storage = "_ModifyTime")]
         public System.Nullable<System.DateTime> ModifyTime
         {
             get
             {
                 return this._ModifyTime;
+            }
+            set
+            {
+                if ((this._ModifyTime != value))
+                {
+                    this._ModifyTime = value;
+                }
             }
         }
 
@@ -540,16 +542,19 @@ namespace EVTAVIA
             }
         }
 
-        /// <summary>
-        /// Has a getter only. The value is read into _ModifyTime through Storage when a row is
-        /// loaded, and no code in this class assigns it, so instances built in code keep it null.
-        /// </summary>
         [global::System.Data.Linq.Mapping.ColumnAttribute(DbType = "DateTime", Storage = "_ModifyTime")]
         public System.Nullable<System.DateTime> ModifyTime
         {
             get
             {
                 return this._ModifyTime;
+            }
+            set
+            {
+                if ((this._ModifyTime != value))
+                {
+                    this._ModifyTime = value;
+                }
             }
         }
 
