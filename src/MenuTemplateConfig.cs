@@ -19,10 +19,10 @@ namespace EVTAVIA
 
 		/// <summary>
 		/// SQL Server assigns NId from the identity column. LINQ to SQL leaves it out of the INSERT
-		/// and, with AutoSync.Always, reads it back after each insert and update, so a value set in
+		/// and, with AutoSync.OnInsert, reads it back after each insert, so a value set in
 		/// code is overwritten.
 		/// </summary>
-		[Column(IsDbGenerated=true, DbType = "Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage = "_NId")]
+		[Column(IsPrimaryKey=true, IsDbGenerated=true, DbType = "Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage = "_NId")]
 		public int NId
 		{
 			get
