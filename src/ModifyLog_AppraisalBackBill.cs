@@ -1332,16 +1332,20 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// Has a getter only. A value can reach _ModifyTime only when LINQ to SQL loads a row
-		/// through the Storage field, so on an instance built in code it is always null.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_ModifyTime")]
 		public System.Nullable<System.DateTime> ModifyTime
 		{
 			get
 			{
 				return this._ModifyTime;
+			}
+			set
+			{
+                if (this._ModifyTime != value)
+                {
+                    this._ModifyTime = value;
+
+                }
 			}
 		}
 		
