@@ -1367,18 +1367,21 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// ModifyTime has a getter and no setter, so calling code cannot change it.
-		/// Storage="_ModifyTime" lets LINQ to SQL write the field directly when it reads a row, so
-		/// the value still loads. A null here means the column was NULL.
+		/// A null here means the column was NULL.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_ModifyTime")]
 		public System.Nullable<System.DateTime> ModifyTime
 		{
-			// Holds only what the database returned. Nothing in this class stamps or updates the
-			// time.
 			get
 			{
 				return this._ModifyTime;
+			}
+			set
+			{
+				if ((this._ModifyTime != value))
+				{
+					this._ModifyTime = value;
+				}
 			}
 		}
 		
