@@ -727,17 +727,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// There is no setter. LINQ to SQL writes _OFF_ID directly through the Storage name when
-		/// materializing rows, so the value only ever comes from the database. Code can read it but
-		/// cannot assign it.
-		/// </summary>
 		[Column(Storage="_OFF_ID", DbType="UniqueIdentifier")]
 		public Guid? OFF_ID
 		{
 			get
 			{
 				return this._OFF_ID;
+			}
+			set
+			{
+                Guid? oldValue = this._OFF_ID;
+                Guid? newValue = value;
+                if ((oldValue.GetValueOrDefault() == newValue.GetValueOrDefault()) && (oldValue.HasValue == newValue.HasValue)) return;
+				this._OFF_ID = value;
 			}
 		}
 		
@@ -1237,16 +1239,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// There is no setter. The value arrives only through the _LastUpdateTime storage field
-		/// when rows are loaded.
-		/// </summary>
 		[Column(Storage="_LastUpdateTime", DbType="DateTime")]
 		public DateTime? LastUpdateTime
 		{
 			get
 			{
 				return this._LastUpdateTime;
+			}
+			set
+			{
+                DateTime? oldValue = this._LastUpdateTime;
+                DateTime? newValue = value;
+                if ((oldValue.GetValueOrDefault() == newValue.GetValueOrDefault()) && (oldValue.HasValue == newValue.HasValue)) return;
+				this._LastUpdateTime = value;
 			}
 		}
 		
@@ -1329,10 +1334,6 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// There is no setter. The value is filled from the database through _checkTime when rows
-		/// are loaded.
-		/// </summary>
 		[Column(Storage="_checkTime", DbType="DateTime")]
 		public DateTime? checkTime
 		{
@@ -1340,18 +1341,28 @@ namespace EVTAVIA
 			{
 				return this._checkTime;
 			}
+			set
+			{
+                DateTime? oldValue = this._checkTime;
+                DateTime? newValue = value;
+                if ((oldValue.GetValueOrDefault() == newValue.GetValueOrDefault()) && (oldValue.HasValue == newValue.HasValue)) return;
+				this._checkTime = value;
+			}
 		}
 		
-		/// <summary>
-		/// There is no setter. The value is filled from the database through _posttime when rows
-		/// are loaded.
-		/// </summary>
 		[Column(Storage="_posttime", DbType="DateTime")]
 		public DateTime? posttime
 		{
 			get
 			{
 				return this._posttime;
+			}
+			set
+			{
+                DateTime? oldValue = this._posttime;
+                DateTime? newValue = value;
+                if ((oldValue.GetValueOrDefault() == newValue.GetValueOrDefault()) && (oldValue.HasValue == newValue.HasValue)) return;
+				this._posttime = value;
 			}
 		}
 		
@@ -2382,15 +2393,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// There is no setter. The value is loaded from the database through _ModifyTime only.
-		/// </summary>
 		[Column(Storage="_ModifyTime", DbType="DateTime")]
 		public Nullable<DateTime> ModifyTime
 		{
 			get
 			{
 				return this._ModifyTime;
+			}
+			set
+			{
+                DateTime? oldValue = this._ModifyTime;
+                DateTime? newValue = value;
+                if ((oldValue.GetValueOrDefault() == newValue.GetValueOrDefault()) && (oldValue.HasValue == newValue.HasValue)) return;
+				this._ModifyTime = value;
 			}
 		}
 		
