@@ -333,17 +333,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// OutFactoryDate has a getter and no setter. Its only value comes from LINQ to SQL writing
-		/// _OutFactoryDate directly through the Storage mapping when a row is read. Code outside
-		/// this class cannot change it.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OutFactoryDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> OutFactoryDate
 		{
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
@@ -1386,16 +1388,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// ModifyTime is read-only in the same way as OutFactoryDate. Only materialization fills
-		/// _ModifyTime from the database, so an instance built in code always reports null here.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ModifyTime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> ModifyTime
 		{
 			get
 			{
 				return this._ModifyTime;
+			}
+			set
+			{
+				if ((this._ModifyTime != value))
+				{
+					this._ModifyTime = value;
+				}
 			}
 		}
 		
