@@ -163,16 +163,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// Get-only. LINQ to SQL fills _Billdate directly from the column when it reads a row, so
-		/// code can read it but never set it.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Billdate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> Billdate
 		{
 			get
 			{
 				return this._Billdate;
+			}
+			set
+			{
+				if ((this._Billdate != value))
+				{
+					this._Billdate = value;
+				}
 			}
 		}
 
@@ -291,9 +294,6 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// Get-only like Billdate. The value comes only from the database row through _ModifyTime.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ModifyTime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> ModifyTime
 		{
@@ -302,6 +302,13 @@ namespace EVTAVIA
 				return this._ModifyTime;
 			}
 			
+			set
+			{
+				if ((this._ModifyTime != value))
+				{
+					this._ModifyTime = value;
+				}
+			}
 		}
 		
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ModifyCount", DbType="Int")]
