@@ -272,10 +272,6 @@ namespace EVTAVIA
             }
         }
 
-        /// <summary>
-        /// ModifyTime has only a getter. LINQ to SQL fills it from the database through the
-        /// _ModifyTime storage field, so it is loaded on reads but cannot be assigned in code.
-        /// </summary>
         [Column(Storage = "_ModifyTime", DbType = "DateTime")]
         public DateTime? ModifyTime
         {
@@ -283,6 +279,13 @@ namespace EVTAVIA
             {
                 return this._ModifyTime;
             }
+			set
+			{
+				if ((this._ModifyTime != value))
+				{
+					this._ModifyTime = value;
+				}
+			}
         }
 		
 		[Column(Storage="_ModifyCount", DbType="Int")]
