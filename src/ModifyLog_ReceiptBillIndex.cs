@@ -780,10 +780,6 @@ namespace EVTAVIA
 			}
 		}
 
-		/// <summary>
-		/// This property has only a getter. LINQ to SQL still fills it through the Storage field on
-		/// read, but code outside this class cannot assign it.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_LastUpdateTime", DbType = "DateTime")]
 		public System.Nullable<System.DateTime> LastUpdateTime
 		{
@@ -791,12 +787,15 @@ namespace EVTAVIA
 			{
 				return this._LastUpdateTime;
 			}
+			set
+			{
+				if ((this._LastUpdateTime != value))
+				{
+					this._LastUpdateTime = value;
+				}
+			}
 		}
 
-		/// <summary>
-		/// This is get-only like LastUpdateTime. Its value comes only from a row read through LINQ
-		/// to SQL, and it is null in an instance created with new.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_checkTime", DbType = "DateTime")]
 		public System.Nullable<System.DateTime> checkTime
 		{
@@ -804,18 +803,28 @@ namespace EVTAVIA
 			{
 				return this._checkTime;
 			}
+			set
+			{
+				if ((this._checkTime != value))
+				{
+					this._checkTime = value;
+				}
+			}
 		}
 
-		/// <summary>
-		/// This is get-only, so the value is populated only through the _Posttime field when a row
-		/// is read.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Posttime", DbType = "DateTime")]
 		public System.Nullable<System.DateTime> Posttime
 		{
 			get
 			{
 				return this._Posttime;
+			}
+			set
+			{
+				if ((this._Posttime != value))
+				{
+					this._Posttime = value;
+				}
 			}
 		}
 
@@ -1018,16 +1027,19 @@ namespace EVTAVIA
 			}
 		}
 
-		/// <summary>
-		/// This is get-only, so the time of the change comes only from the stored row. Code in this
-		/// class never sets it.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_ModifyTime", DbType = "DateTime")]
 		public System.Nullable<System.DateTime> ModifyTime
 		{
 			get
 			{
 				return this._ModifyTime;
+			}
+			set
+			{
+				if ((this._ModifyTime != value))
+				{
+					this._ModifyTime = value;
+				}
 			}
 		}
 
