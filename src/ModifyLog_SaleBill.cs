@@ -40,10 +40,6 @@ namespace EVTAVIA
 		
 		private System.Nullable<decimal> _total;
 		
-		/// <summary>
-		/// OutFactoryDate has no setter. It is filled only by LINQ to SQL through the Storage
-		/// field, and application code can only read it.
-		/// </summary>
 		private System.Nullable<System.DateTime> _OutFactoryDate;
 		
 		private System.Nullable<decimal> _TaxPrice;
@@ -180,10 +176,6 @@ namespace EVTAVIA
 		
 		private System.Nullable<decimal> _LendBillID;
 
-        /// <summary>
-        /// ModifyTime has no setter either. It is filled only from the database column when a row
-        /// loads.
-        /// </summary>
         private System.Nullable<System.DateTime> _ModifyTime;
 
         private System.Nullable<int> _ModifyCount;
@@ -384,6 +376,13 @@ namespace EVTAVIA
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
@@ -1498,6 +1497,13 @@ namespace EVTAVIA
             {
                 return this._ModifyTime;
             }
+			set
+			{
+				if ((this._ModifyTime != value))
+				{
+					this._ModifyTime = value;
+				}
+			}
         }
 
         /// <summary>
