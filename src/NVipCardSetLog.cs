@@ -29,10 +29,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// The database assigns this identity on insert, and AutoSync.Always copies it back into
+		/// The database assigns this identity on insert, and AutoSync.OnInsert copies it back into
 		/// _iD afterwards, so a value set here is never written.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_iD", AutoSync=AutoSync.Always, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_iD", AutoSync=AutoSync.OnInsert, IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY")]
 		public int iD
 		{
 			get
@@ -48,16 +48,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// No setter: LINQ to SQL fills _updateTime through Storage when loading rows, so
-		/// application code cannot assign this value.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_updateTime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> updateTime
 		{
 			get
 			{
 				return this._updateTime;
+			}
+			set
+			{
+				if ((this._updateTime != value))
+				{
+					this._updateTime = value;
+				}
 			}
 		}
 		
