@@ -7,7 +7,7 @@ using System.Data.SqlTypes;
 namespace EVTAVIA
 {
     /// <summary>
-    /// No column in this class, or in any other class in this file, is marked IsPrimaryKey. LINQ to
+    /// No column in this class is marked IsPrimaryKey. LINQ to
     /// SQL therefore does no identity tracking for these rows, and it refuses InsertOnSubmit,
     /// DeleteOnSubmit and change submission for them. Reads work through a DataContext, but writes
     /// must go through other SQL.
@@ -244,10 +244,10 @@ namespace EVTAVIA
         }
 
         /// <summary>
-        /// The database fills NID from an IDENTITY column. AutoSync.Always tells LINQ to SQL to
+        /// The database fills NID from an IDENTITY column. AutoSync.OnInsert tells LINQ to SQL to
         /// read it back after a write, so any value set in code is replaced by the server's value.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_NID", DbType = "Int NOT NULL IDENTITY", IsDbGenerated = true, AutoSync = AutoSync.Always)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_NID", DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true, AutoSync = AutoSync.OnInsert)]
         public int NID
         {
             get
@@ -376,7 +376,7 @@ namespace EVTAVIA
         {
         }
 
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_NID", DbType = "Int NOT NULL IDENTITY", IsDbGenerated = true, AutoSync = AutoSync.Always)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_NID", DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true, AutoSync = AutoSync.OnInsert)]
         public int NID
         {
             get
@@ -514,7 +514,7 @@ namespace EVTAVIA
         {
         }
 
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_NID", DbType = "Int NOT NULL IDENTITY", IsDbGenerated = true, AutoSync = AutoSync.Always)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_NID", DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true, AutoSync = AutoSync.OnInsert)]
         public int NID
         {
             get
@@ -652,7 +652,7 @@ namespace EVTAVIA
         {
         }
 
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_NID", DbType = "Int NOT NULL IDENTITY", IsDbGenerated = true, AutoSync = AutoSync.Always)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_NID", DbType = "Int NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true, AutoSync = AutoSync.OnInsert)]
         public int NID
         {
             get
