@@ -305,11 +305,11 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// The database assigns this identity column on insert. With AutoSync.Always, LINQ to SQL
-		/// reads the column back after every insert and update, so a value set here is replaced by
+		/// The database assigns this identity column on insert. With AutoSync.OnInsert, LINQ to SQL
+		/// reads the column back after every insert, so a value set here is replaced by
 		/// the database value.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_OrderID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_OrderID")]
 		public int OrderID
 		{
 			get
