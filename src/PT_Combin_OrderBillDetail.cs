@@ -304,10 +304,10 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// IsDbGenerated makes SQL Server assign this identity on insert, and any value set
-		/// beforehand is not sent. AutoSync.Always reads the column back after every insert and
-		/// update, so the in-memory value is overwritten with the database value.
+		/// beforehand is not sent. AutoSync.OnInsert reads the column back after every insert,
+		/// so the in-memory value is overwritten with the database value.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_OrderID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_OrderID")]
 		public int OrderID
 		{
 			get
