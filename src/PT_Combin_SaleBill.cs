@@ -190,6 +190,8 @@ namespace EVTAVIA
 		partial void OngoodsnoChanged();
 		partial void OntotalChanging(System.Nullable<decimal> value);
 		partial void OntotalChanged();
+		partial void OnOutFactoryDateChanging(System.Nullable<System.DateTime> value);
+		partial void OnOutFactoryDateChanged();
 		partial void OnTaxPriceChanging(System.Nullable<decimal> value);
 		partial void OnTaxPriceChanged();
 		partial void OnTaxTotalChanging(System.Nullable<decimal> value);
@@ -541,17 +543,21 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// OutFactoryDate has only a getter, so code cannot assign it. LINQ to SQL fills it from
-		/// the database through the _OutFactoryDate storage field, and it has no Changing or
-		/// Changed hooks.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OutFactoryDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> OutFactoryDate
 		{
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this.OnOutFactoryDateChanging(value);
+					this._OutFactoryDate = value;
+					this.OnOutFactoryDateChanged();
+				}
 			}
 		}
 		
@@ -650,10 +656,10 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// The database generates ID as an identity. LINQ to SQL does not send it on insert, and
-		/// AutoSync.Always reads it back after every insert and update, so a value set here is
+		/// AutoSync.OnInsert reads it back after every insert, so a value set here is
 		/// replaced.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
