@@ -59,10 +59,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// The database assigns this identity on insert, and AutoSync.Always reads the value back
-		/// into the entity after each submit. Any value set before insert is not written.
+		/// The database assigns this identity on insert, and AutoSync.OnInsert reads the value back
+		/// into the entity after each insert. Any value set before insert is not written.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
