@@ -4,10 +4,6 @@ using System.Linq.Expressions;
 
 namespace EVTAVIA
 {
-	/// <summary>
-	/// No column is marked IsPrimaryKey, so LINQ to SQL can query this table but throws on insert,
-	/// update or delete.
-	/// </summary>
 	[Table(Name="dbo.PloyType")]
 	public class PloyType
 	{
@@ -21,7 +17,7 @@ namespace EVTAVIA
         {
         }
 
-		[Column(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ploytypeid")]
+		[Column(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ploytypeid")]
 		public int ploytypeid
 		{
 			get
