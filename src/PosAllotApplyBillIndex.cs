@@ -7,8 +7,7 @@ using System.Linq.Expressions;
 namespace EVTAVIA
 {
 	/// <summary>
-	/// No member is marked IsPrimaryKey and no change events are raised. LINQ to SQL can only read
-	/// this header, and SubmitChanges refuses to insert, update or delete it.
+	/// No change events are raised.
 	/// </summary>
 	[Table(Name="dbo.PosAllotApplyBillIndex")]
 	public class PosAllotApplyBillIndex
@@ -51,10 +50,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// IsDbGenerated means this value is never written from the object. AutoSync.Always would
-		/// reload it from the database after every insert or update.
+		/// IsDbGenerated means this value is never written from the object. AutoSync.OnInsert
+		/// reloads it from the database after every insert.
 		/// </summary>
-		[Column(IsDbGenerated=true, DbType="Decimal(18,0) NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_BillNumberId")]
+		[Column(IsPrimaryKey=true, IsDbGenerated=true, DbType="Decimal(18,0) NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_BillNumberId")]
 		public decimal BillNumberId
 		{
 			get
@@ -306,16 +305,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// This property is get-only. LINQ to SQL fills the field through Storage when it loads a
-		/// row, but application code cannot assign it.
-		/// </summary>
 		[Column(DbType="DateTime", Storage="_checkTime")]
 		public System.Nullable<System.DateTime> checkTime
 		{
 			get
 			{
 				return this._checkTime;
+			}
+			set
+			{
+				if ((this._checkTime != value))
+				{
+					this._checkTime = value;
+				}
 			}
 		}
 	}
