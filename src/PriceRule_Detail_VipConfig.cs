@@ -7,9 +7,7 @@ using System.Data.SqlClient;
 namespace EVTAVIA
 {
 	/// <summary>
-	/// Maps one row of dbo.PriceRule_Detail_VipConfig, a membership-card range for a price rule. No
-	/// member is marked IsPrimaryKey, so LINQ to SQL cannot update or delete these rows through
-	/// change tracking.
+	/// Maps one row of dbo.PriceRule_Detail_VipConfig, a membership-card range for a price rule.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.PriceRule_Detail_VipConfig")]
 	public class PriceRule_Detail_VipConfig
@@ -30,10 +28,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// The database assigns this identity on insert, and AutoSync.Always reads it back into the
-		/// object after each submit.
+		/// The database assigns this identity on insert, and AutoSync.OnInsert reads it back into the
+		/// object after each insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Decimal(18,0) NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Decimal(18,0) NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public decimal ID
 		{
 			get
