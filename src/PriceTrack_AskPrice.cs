@@ -230,16 +230,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// TrackTime has no setter. LINQ to SQL fills it through the Storage field, so it is read
-		/// from the database and never assigned from code.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_TrackTime")]
 		public System.Nullable<System.DateTime> TrackTime
 		{
 			get
 			{
 				return this._TrackTime;
+			}
+			set
+			{
+				if ((this._TrackTime != value))
+				{
+					this._TrackTime = value;
+				}
 			}
 		}
 	}
