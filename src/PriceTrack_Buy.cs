@@ -231,16 +231,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// TrackTime is get-only. Its value comes only from the database through the _TrackTime
-		/// storage field, so code building a new row cannot set it.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_TrackTime")]
 		public System.Nullable<System.DateTime> TrackTime
 		{
 			get
 			{
 				return this._TrackTime;
+			}
+			set
+			{
+				if ((this._TrackTime != value))
+				{
+					this._TrackTime = value;
+				}
 			}
 		}
 	}
