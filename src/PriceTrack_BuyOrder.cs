@@ -230,8 +230,7 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// Read-only in code. TrackTime is loaded through the Storage field, and a missing value
-		/// stays null rather than DateTime.MinValue.
+		/// A missing TrackTime stays null rather than DateTime.MinValue.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_TrackTime")]
 		public System.Nullable<System.DateTime> TrackTime
@@ -239,6 +238,13 @@ namespace EVTAVIA
 			get
 			{
 				return this._TrackTime;
+			}
+			set
+			{
+				if ((this._TrackTime != value))
+				{
+					this._TrackTime = value;
+				}
 			}
 		}
 	}
