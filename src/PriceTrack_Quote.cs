@@ -228,17 +228,19 @@ namespace EVTAVIA
 		}
 
 
-		/// <summary>
-		/// There is no setter, so code can never assign TrackTime. LINQ to SQL still fills it from
-		/// the database through the _TrackTime storage field. It stays null on any instance built
-		/// in code.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TrackTime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> TrackTime
 		{
 			get
 			{
 				return this._TrackTime;
+			}
+			set
+			{
+				if ((this._TrackTime != value))
+				{
+					this._TrackTime = value;
+				}
 			}
 		}
 
