@@ -5,9 +5,7 @@ using System.Data.Linq;
 namespace EVTAVIA
 {
 	/// <summary>
-	/// Maps one row of price history for a move between two stock types. No member is marked
-	/// IsPrimaryKey, so LINQ to SQL can query this table but refuses to insert, update or delete
-	/// through it.
+	/// Maps one row of price history for a move between two stock types.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.PriceTrack_STypeMove")]
 	public class PriceTrack_STypeMove
@@ -43,9 +41,9 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// The database assigns ID, so a value set here is never written to the column;
-		/// AutoSync.Always reads it back after a submit.
+		/// AutoSync.OnInsert reads it back after a submit.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
@@ -232,16 +230,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// With no setter, LINQ to SQL fills TrackTime through the _TrackTime field named in
-		/// Storage, so only loaded rows carry a value.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TrackTime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> TrackTime
 		{
 			get
 			{
 				return this._TrackTime;
+			}
+			set
+			{
+				if ((this._TrackTime != value))
+				{
+					this._TrackTime = value;
+				}
 			}
 		}
 	}
