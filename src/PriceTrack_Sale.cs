@@ -228,16 +228,19 @@ namespace EVTAVIA
 		}
 
 
-		/// <summary>
-		/// This property is read-only in code and is populated only when LINQ to SQL materializes a
-		/// row through _TrackTime. A new instance always leaves it null.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TrackTime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> TrackTime
 		{
 			get
 			{
 				return this._TrackTime;
+			}
+			set
+			{
+				if ((this._TrackTime != value))
+				{
+					this._TrackTime = value;
+				}
 			}
 		}
 
