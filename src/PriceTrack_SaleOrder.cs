@@ -228,16 +228,19 @@ namespace EVTAVIA
 		}
 
 
-		/// <summary>
-		/// With only a getter, the value comes solely from the database through the _TrackTime
-		/// storage field. Code cannot set it, and an instance created in code leaves it null.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_TrackTime", DbType="DateTime")]
 		public System.Nullable<System.DateTime> TrackTime
 		{
 			get
 			{
 				return this._TrackTime;
+			}
+			set
+			{
+				if ((this._TrackTime != value))
+				{
+					this._TrackTime = value;
+				}
 			}
 		}
 
