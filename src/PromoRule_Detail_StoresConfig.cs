@@ -20,10 +20,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// The database generates this identity. AutoSync.Always reads it back after submit, so a
+		/// The database generates this identity. AutoSync.OnInsert reads it back after submit, so a
 		/// value set before insert is not stored.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", Name="ID", DbType="Decimal(18,0) NOT NULL IDENTITY", AutoSync=AutoSync.Always, IsDbGenerated = true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", Name="ID", DbType="Decimal(18,0) NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, IsPrimaryKey = true, IsDbGenerated = true)]
 		public decimal StoreConfigId
 		{
 			get
