@@ -21,9 +21,9 @@ namespace EVTAVIA
 
         /// <summary>
         /// The column "ID" is exposed as RuleId. Its value comes from the database identity and is
-        /// refreshed after each submit.
+        /// refreshed after each insert.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_ID", Name = "ID", DbType = "Decimal(18,0) NOT NULL IDENTITY", AutoSync = AutoSync.Always, IsDbGenerated = true)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_ID", Name = "ID", DbType = "Decimal(18,0) NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, IsPrimaryKey = true, IsDbGenerated = true)]
         public decimal RuleId
 		{
 			get
