@@ -25,7 +25,7 @@ namespace EVTAVIA
 		{
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PromoteId", DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, IsDbGenerated = true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PromoteId", DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, IsPrimaryKey = true, IsDbGenerated = true)]
 		public int PromoteId
 		{
 			get
@@ -57,10 +57,6 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// There is no setter: LINQ to SQL fills _StartDate directly when loading rows, but code
-		/// cannot assign it through this property.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_StartDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> StartDate
 		{
@@ -68,10 +64,17 @@ namespace EVTAVIA
 			{
 				return this._StartDate;
 			}
+			set
+			{
+				if ((this._StartDate != value))
+				{
+					this._StartDate = value;
+				}
+			}
 		}
 		
 		/// <summary>
-		/// Like StartDate, this date can only be read here. Null means the column holds no date.
+		/// Null means the column holds no date.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_EndDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> EndDate
@@ -79,6 +82,13 @@ namespace EVTAVIA
 			get
 			{
 				return this._EndDate;
+			}
+			set
+			{
+				if ((this._EndDate != value))
+				{
+					this._EndDate = value;
+				}
 			}
 		}
 		
@@ -119,15 +129,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// This date can only be read from code as well; it is filled only when rows are loaded.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_WriteDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> WriteDate
 		{
 			get
 			{
 				return this._WriteDate;
+			}
+			set
+			{
+				if ((this._WriteDate != value))
+				{
+					this._WriteDate = value;
+				}
 			}
 		}
 		
