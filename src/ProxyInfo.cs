@@ -26,7 +26,7 @@ namespace EVTAVIA
         /// The column "Id" is exposed as ProxyId. The database generates it and AutoSync reads it
         /// back after insert.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Id", Name = "Id", DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, IsDbGenerated = true)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_Id", Name = "Id", DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, IsPrimaryKey = true, IsDbGenerated = true)]
         public int ProxyId
 		{
 			get
