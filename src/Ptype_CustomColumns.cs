@@ -40,10 +40,9 @@ namespace EVTAVIA
 
 		/// <summary>
 		/// The database assigns ID as an identity value. A value set before insert is not sent, and
-		/// AutoSync.Always reads the generated number back into this property after insert and
-		/// after update.
+		/// AutoSync.OnInsert reads the generated number back into this property after insert.
 		/// </summary>
-		[Column(IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+		[Column(IsPrimaryKey=true, IsDbGenerated=true, DbType="BigInt NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
 		public long ID
 		{
 			get { return _ID; }
