@@ -364,18 +364,19 @@ namespace EVTAVIA
 				}
 			}
 			
-			/// <summary>
-			/// This property has a getter and no setter, so code cannot assign OutFactoryDate, and
-			/// LINQ to SQL never sends a changed value for it. Rows read from the table still fill
-			/// it, because Storage points LINQ to SQL at the _OutFactoryDate field, and it writes
-			/// to that field directly without using the property.
-			/// </summary>
 			[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OutFactoryDate", DbType="DateTime")]
 			public System.Nullable<System.DateTime> OutFactoryDate
 			{
 				get
 				{
 					return this._OutFactoryDate;
+				}
+				set
+				{
+					if ((this._OutFactoryDate != value))
+					{
+						this._OutFactoryDate = value;
+					}
 				}
 			}
 			
@@ -450,11 +451,11 @@ namespace EVTAVIA
 			
 			/// <summary>
 			/// The database assigns ID on insert because the column is IDENTITY and IsDbGenerated
-			/// is true. Any value set before inserting is not sent. AutoSync.Always reads the
-			/// column back after every insert and update, which overwrites the field. Code that
+			/// is true. Any value set before inserting is not sent. AutoSync.OnInsert reads the
+			/// column back after every insert, which overwrites the field. Code that
 			/// needs the new ID must read it after SubmitChanges returns.
 			/// </summary>
-			[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+			[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 			public int ID
 			{
 				get
