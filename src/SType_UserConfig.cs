@@ -128,10 +128,6 @@ namespace EVTAVIA
             }
         }
 
-        /// <summary>
-        /// Has a getter only, so code never sets it; the Storage attribute lets LINQ to SQL write
-        /// the backing field directly when loading a row.
-        /// </summary>
         private DateTime? _LastCostComputeDate;
         [Column(DbType = "DateTime", Storage = "_LastCostComputeDate")]
         public DateTime? LastCostComputeDate
@@ -139,6 +135,13 @@ namespace EVTAVIA
             get
             {
                 return _LastCostComputeDate;
+            }
+            set
+            {
+                if (_LastCostComputeDate != value)
+                {
+                    _LastCostComputeDate = value;
+                }
             }
         }
     }
