@@ -380,17 +380,19 @@ namespace EVTAVIA {
 			}
 		}
 		
-		/// <summary>
-		/// This property has no setter, so other code cannot assign it. LINQ to SQL still fills it
-		/// when loading, because the Storage attribute points it at the private field and it writes
-		/// that field directly.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_OutFactoryDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> OutFactoryDate
 		{
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
@@ -480,10 +482,10 @@ namespace EVTAVIA {
 		/// <summary>
 		/// The database assigns this value as an identity. Because IsDbGenerated is set, LINQ to
 		/// SQL leaves the column out of INSERT statements, so a value set here before insert is not
-		/// what gets stored. AutoSync.Always makes LINQ to SQL read the column back after each
-		/// insert and update, which overwrites this field with the database's value.
+		/// what gets stored. AutoSync.OnInsert makes LINQ to SQL read the column back after each
+		/// insert, which overwrites this field with the database's value.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
