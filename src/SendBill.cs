@@ -419,11 +419,11 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// Filled in by the database as an IDENTITY column. AutoSync.Always makes LINQ to SQL read
-		/// the value back after every insert and update, so any value set before submit is replaced
+		/// Filled in by the database as an IDENTITY column. AutoSync.OnInsert makes LINQ to SQL read
+		/// the value back after every insert, so any value set before submit is replaced
 		/// by the stored one.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
 		public int ID
 		{
 			get
