@@ -61,10 +61,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// The database assigns this identity on insert, and AutoSync.Always reads it back after
-		/// each submit. A value set beforehand is not sent.
+		/// The database assigns this identity on insert, and AutoSync.OnInsert reads it back after
+		/// each insert. A value set beforehand is not sent.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillNumberId", AutoSync=AutoSync.Always, DbType="Decimal(10,0) NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillNumberId", AutoSync=AutoSync.OnInsert, DbType="Decimal(10,0) NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public decimal BillNumberId
 		{
 			get
@@ -391,10 +391,6 @@ namespace EVTAVIA
 			}
 		}
 
-        /// <summary>
-        /// There is no setter, so callers can only read this value. LINQ to SQL fills it through
-        /// _LastUpdateTime.
-        /// </summary>
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_LastUpdateTime", DbType = "DateTime")]
         public System.Nullable<System.DateTime> LastUpdateTime
         {
@@ -402,6 +398,13 @@ namespace EVTAVIA
             {
                 return this._LastUpdateTime;
             }
+			set
+			{
+				if ((this._LastUpdateTime != value))
+				{
+					this._LastUpdateTime = value;
+				}
+			}
         }
     }
 }
