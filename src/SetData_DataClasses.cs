@@ -401,9 +401,9 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// The column is named Nub but exposed as SealNumber. It is database generated and, with
-		/// AutoSync.Always, refreshed from the row after both insert and update.
+		/// AutoSync.OnInsert, refreshed from the row after each insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="Nub", Storage="_Nub", IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Name="Nub", Storage="_Nub", IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert)]
 		public int SealNumber
 		{
 			get
