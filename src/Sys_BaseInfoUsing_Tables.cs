@@ -16,10 +16,10 @@ namespace EVTAVIA
 		{}
 
 		/// <summary>
-		/// The database assigns ID. AutoSync.Always reads it back after each submit, so a value set
+		/// The database assigns ID. AutoSync.OnInsert reads it back after each insert, so a value set
 		/// before insert is not kept.
 		/// </summary>
-		[Column(IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_ID")]
+		[Column(IsPrimaryKey = true, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, Storage = "_ID")]
 		public int ID
 		{
 			get
