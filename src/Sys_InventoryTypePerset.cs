@@ -21,10 +21,10 @@ namespace EVTAVIA
 		{}
 
 		/// <summary>
-		/// Id comes from the IDENTITY column and is refreshed after every submit, so values
+		/// Id comes from the IDENTITY column and is refreshed after every insert, so values
 		/// assigned beforehand are replaced.
 		/// </summary>
-		[Column(IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_Id")]
+		[Column(IsPrimaryKey = true, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, Storage = "_Id")]
 		public int Id
 		{
 			get
