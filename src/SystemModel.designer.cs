@@ -122,7 +122,7 @@ namespace EVTAVIA
 		{
 		}
 		
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", Storage="_ID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", Storage="_ID")]
 		public long ID
 		{
 			get
@@ -593,7 +593,7 @@ namespace EVTAVIA
             }
         }
 
-        [global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Decimal(10,0) NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_OrderID")]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Decimal(10,0) NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_OrderID")]
         public decimal OrderID
         {
             get
@@ -720,7 +720,7 @@ namespace EVTAVIA
         {
         }
 
-        [Column(IsDbGenerated = true, AutoSync = AutoSync.Always, DbType = "Int NOT NULL IDENTITY", Storage = "_id")]
+        [Column(IsPrimaryKey = true, IsDbGenerated = true, AutoSync = AutoSync.OnInsert, DbType = "Int NOT NULL IDENTITY", Storage = "_id")]
         public int id
         {
             get
