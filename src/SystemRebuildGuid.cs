@@ -13,16 +13,19 @@ namespace EVTAVIA
 		public SystemRebuildGuid()
 		{}
 
-		/// <summary>
-		/// There is no setter, so LINQ to SQL fills the value through the _RebuildGuid storage
-		/// field.
-		/// </summary>
 		[Column(DbType = "UniqueIdentifier", Storage = "_RebuildGuid")]
 		public Guid? RebuildGuid
 		{
 			get
 			{
 				return _RebuildGuid;
+			}
+			set
+			{
+				if (_RebuildGuid != value)
+				{
+					_RebuildGuid = value;
+				}
 			}
 		}
 	}
