@@ -269,16 +269,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// BillDate has a getter and no setter, so code can read it but never assign it; LINQ to
-		/// SQL fills it through the _BillDate storage field when materializing rows.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillDate", DbType="DateTime")]
 		public System.Nullable<System.DateTime> BillDate
 		{
 			get
 			{
 				return this._BillDate;
+			}
+			set
+			{
+				if ((this._BillDate != value))
+				{
+					this._BillDate = value;
+				}
 			}
 		}
 		
