@@ -31,10 +31,10 @@ namespace EVTAVIA
         }
         
         /// <summary>
-        /// TaxID comes from the identity column and is left out of inserts. AutoSync.Always copies
-        /// the generated value back after each submit, overwriting anything assigned before.
+        /// TaxID comes from the identity column and is left out of inserts. AutoSync.OnInsert copies
+        /// the generated value back after each insert, overwriting anything assigned before.
         /// </summary>
-        [Column(Storage="_TaxID", IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always)]
+        [Column(Storage="_TaxID", IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert)]
         public int TaxID
         {
             get
