@@ -79,10 +79,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// Identity column: the database assigns the value on insert and AutoSync.Always reads it
-		/// back after every insert and update, so a value set here before insert is replaced.
+		/// Identity column: the database assigns the value on insert and AutoSync.OnInsert reads it
+		/// back after every insert, so a value set here before insert is replaced.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ID", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ID
 		{
 			get
