@@ -45,10 +45,10 @@ namespace EVTAVIA
 		}
 
 		/// <summary>
-		/// The database assigns this identity. AutoSync.Always reloads it after each insert and
-		/// update, so any value set before saving is replaced.
+		/// The database assigns this identity. AutoSync.OnInsert reloads it after each insert,
+		/// so any value set before saving is replaced.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=global::System.Data.Linq.Mapping.AutoSync.Always, Storage="_ID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=global::System.Data.Linq.Mapping.AutoSync.OnInsert, Storage="_ID")]
 		public int ID
 		{
 			get
