@@ -28,10 +28,9 @@ namespace EVTAVIA
 		}
 
 		/// <summary>
-		/// Identity column. AutoSync.Always overwrites it with the database value after each insert
-		/// and update.
+		/// Identity column. AutoSync.OnInsert overwrites it with the database value after each insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=global::System.Data.Linq.Mapping.AutoSync.Always, Storage="_ID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=global::System.Data.Linq.Mapping.AutoSync.OnInsert, Storage="_ID")]
 		public int ID
 		{
 			get
