@@ -6,10 +6,6 @@ using System.Linq.Expressions;
 
 namespace EVTAVIA
 {
-	/// <summary>
-	/// Maps dbo.UpdateVersionList. No member is marked IsPrimaryKey, so LINQ to SQL can query these
-	/// rows but will not submit inserts, updates or deletes for them.
-	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.UpdateVersionList")]
 	public class UpdateVersionList
 	{
@@ -30,9 +26,9 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// The database assigns this identity. IsDbGenerated keeps it out of the INSERT, and
-		/// AutoSync.Always reads the stored value back, replacing anything set here.
+		/// AutoSync.OnInsert reads the stored value back, replacing anything set here.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ListId", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ListId", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int ListId
 		{
 			get
