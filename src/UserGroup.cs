@@ -24,10 +24,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// The database fills in this identity on insert and AutoSync.Always reads it back. Any
+		/// The database fills in this identity on insert and AutoSync.OnInsert reads it back. Any
 		/// value set beforehand is not sent.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UgId", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UgId", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int UgId
 		{
 			get
