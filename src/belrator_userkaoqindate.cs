@@ -26,10 +26,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// Num is an identity column. AutoSync.Always makes LINQ to SQL read it back after both
-		/// insert and update, so any value set here is overwritten by the database's value.
+		/// Num is an identity column. AutoSync.OnInsert makes LINQ to SQL read it back after each
+		/// insert, so any value set here is overwritten by the database's value.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Num", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		    public int Num
 		    {
 		        get
