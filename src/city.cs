@@ -22,9 +22,9 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// The database assigns this identity. IsDbGenerated keeps it out of inserts, and
-		/// AutoSync.Always reads it back after each insert and update, replacing whatever was set.
+		/// AutoSync.OnInsert reads it back after each insert, replacing whatever was set.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_id", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true)]
 		public int id
 		{
 			get
