@@ -6,10 +6,6 @@ namespace EVTAVIA
 	using System.Linq.Expressions;
 	using System;
 
-	/// <summary>
-	/// Maps dbo.LocalIndex. No member is marked IsPrimaryKey, so LINQ to SQL treats this type as
-	/// read-only. It can be queried, but insert, update or delete through a DataContext throws.
-	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.LocalIndex")]
 	public class LocalIndex
 	{
@@ -61,10 +57,10 @@ namespace EVTAVIA
 
 		/// <summary>
 		/// SQL Server assigns the identity value. IsDbGenerated keeps it out of any INSERT, so a
-		/// value assigned here never reaches the table. AutoSync.Always reloads it after each
-		/// submit.
+		/// value assigned here never reaches the table. AutoSync.OnInsert reloads it after each
+		/// insert.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillNumberID", IsDbGenerated=true, DbType="Decimal(18,0) NOT NULL IDENTITY", AutoSync=AutoSync.Always)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BillNumberID", IsPrimaryKey=true, IsDbGenerated=true, DbType="Decimal(18,0) NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert)]
 		public decimal BillNumberID
 		{
 			get
@@ -376,8 +372,8 @@ namespace EVTAVIA
 	}
 
 	/// <summary>
-	/// Maps dbo.LoginManageInfo. This type also has no IsPrimaryKey member, so LINQ to SQL treats
-	/// it as read-only in the same way.
+	/// Maps dbo.LoginManageInfo. This type has no IsPrimaryKey member, so LINQ to SQL treats it as
+	/// read-only.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.LoginManageInfo")]
 	public class LoginManageInfo
