@@ -124,10 +124,6 @@ namespace EVTAVIA
     }
    }
    }
-  /// <summary>
-  /// This property has no setter. LINQ to SQL fills it from the database through the _InKtypeTime
-  /// field, so application code can only read it, and a new instance always carries null here.
-  /// </summary>
   [global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_InKtypeTime")]
    public System.Nullable<System.DateTime> InKtypeTime
    {
@@ -135,17 +131,27 @@ namespace EVTAVIA
    {
    return this._InKtypeTime;
    }
+   set
+   {
+   if ((this._InKtypeTime != value))
+    {
+    this._InKtypeTime = value;
+    }
    }
-  /// <summary>
-  /// Read-only for the same reason as InKtypeTime. It is populated only by the data context when
-  /// rows are loaded.
-  /// </summary>
+   }
   [global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_OutKtypeTime")]
    public System.Nullable<System.DateTime> OutKtypeTime
    {
    get
    {
    return this._OutKtypeTime;
+   }
+   set
+   {
+   if ((this._OutKtypeTime != value))
+    {
+    this._OutKtypeTime = value;
+    }
    }
    }
   /// <summary>
