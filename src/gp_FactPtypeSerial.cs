@@ -85,10 +85,6 @@ namespace EVTAVIA
     }
    }
    }
-  /// <summary>
-  /// This property has no setter. The value comes only from the database through _InKtypeTime, and
-  /// it stays null on instances created in code.
-  /// </summary>
   [global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_InKtypeTime")]
    public System.Nullable<System.DateTime> InKtypeTime
    {
@@ -96,16 +92,27 @@ namespace EVTAVIA
    {
    return this._InKtypeTime;
    }
+   set
+   {
+   if ((this._InKtypeTime != value))
+    {
+    this._InKtypeTime = value;
+    }
    }
-  /// <summary>
-  /// Read-only like InKtypeTime. It is filled only when the data context materializes a row.
-  /// </summary>
+   }
   [global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_OutKtypeTime")]
    public System.Nullable<System.DateTime> OutKtypeTime
    {
    get
    {
    return this._OutKtypeTime;
+   }
+   set
+   {
+   if ((this._OutKtypeTime != value))
+    {
+    this._OutKtypeTime = value;
+    }
    }
    }
   /// <summary>
