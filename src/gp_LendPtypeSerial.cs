@@ -150,11 +150,6 @@ namespace EVTAVIA
 			}
 		}
 
-        /// <summary>
-        /// This property has no setter. LINQ to SQL fills _InKtypeTime directly through Storage
-        /// when reading rows, so code outside the class can only read the value. An instance built
-        /// in code keeps null here unless the field is assigned inside this class.
-        /// </summary>
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_InKtypeTime", DbType = "DateTime")]
 		public System.Nullable<System.DateTime> InKtypeTime
 		{
@@ -162,18 +157,28 @@ namespace EVTAVIA
 			{
 				return this._InKtypeTime;
 			}
+			set
+			{
+                if ((this._InKtypeTime != value))
+                {
+                    this._InKtypeTime = value;
+                }
+			}
 		}
 
-        /// <summary>
-        /// Read-only for the same reason as InKtypeTime: it is filled only through the
-        /// _OutKtypeTime storage field.
-        /// </summary>
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage = "_OutKtypeTime", DbType = "DateTime")]
 		public System.Nullable<System.DateTime> OutKtypeTime
 		{
 			get
 			{
 				return this._OutKtypeTime;
+			}
+			set
+			{
+                if ((this._OutKtypeTime != value))
+                {
+                    this._OutKtypeTime = value;
+                }
 			}
 		}
 		
