@@ -83,10 +83,6 @@ namespace EVTAVIA
 				}
 			}
 		}
-		/// <summary>
-		/// There is no setter, so only LINQ to SQL fills this, writing straight to _InKtypeTime
-		/// through Storage when it loads a row; calling code cannot assign it.
-		/// </summary>
 		[Column(DbType="DateTime", Storage="_InKtypeTime")]
 		public DateTime? InKtypeTime
 		{
@@ -94,16 +90,31 @@ namespace EVTAVIA
 			{
 				return this._InKtypeTime;
 			}
+			set
+			{
+				DateTime? num = this._InKtypeTime;
+				DateTime? num2 = value;
+				if (!((num.GetValueOrDefault() == num2.GetValueOrDefault() & (num != null) == (num2 != null))))
+				{
+					this._InKtypeTime = value;
+				}
+			}
 		}
-		/// <summary>
-		/// Read-only like InKtypeTime; only loading a row sets _OutKtypeTime.
-		/// </summary>
 		[Column(DbType="DateTime", Storage="_OutKtypeTime")]
 		public DateTime? OutKtypeTime
 		{
 			get
 			{
 				return this._OutKtypeTime;
+			}
+			set
+			{
+				DateTime? num = this._OutKtypeTime;
+				DateTime? num2 = value;
+				if (!((num.GetValueOrDefault() == num2.GetValueOrDefault() & (num != null) == (num2 != null))))
+				{
+					this._OutKtypeTime = value;
+				}
 			}
 		}
 		/// <summary>
