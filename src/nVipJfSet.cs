@@ -27,10 +27,10 @@ namespace EVTAVIA
         }
 
         /// <summary>
-        /// As with the other tables here, no member is a primary key, so rows are read-only through
+        /// As with the other tables here, the identity is the primary key, so rows can be written through
         /// LINQ to SQL.
         /// </summary>
-        [Column(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+        [Column(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
         public int ID
         {
             get
@@ -118,16 +118,19 @@ namespace EVTAVIA
             }
         }
 
-        /// <summary>
-        /// There is no setter. LINQ to SQL fills the field through Storage when reading, so callers
-        /// can read TimeValue but never assign it.
-        /// </summary>
         [Column(DbType="DateTime", Storage="_TimeValue")]
         public System.Nullable<System.DateTime> TimeValue
         {
             get
             {
                 return this._TimeValue;
+            }
+            set
+            {
+                if ((this._TimeValue != value))
+                {
+                    this._TimeValue = value;
+                }
             }
         }
     }
