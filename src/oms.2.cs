@@ -6,11 +6,6 @@ namespace EVTAVIA
 	using System.Linq.Expressions;
 	using System;
 
-	/// <summary>
-	/// Maps dbo.SType row by row. No column is marked IsPrimaryKey, so LINQ to SQL treats these
-	/// objects as read-only: it does not track identity and SubmitChanges cannot update or delete
-	/// them. Adding a key here changes that behaviour for every query that uses this type.
-	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.SType")]
 	public class SType
 	{
@@ -624,10 +619,10 @@ namespace EVTAVIA
 		
 		/// <summary>
 		/// Sid is IDENTITY and IsDbGenerated, so the database assigns it on insert and
-		/// AutoSync.Always reads it back after every insert and update. Any value set in code
+		/// AutoSync.OnInsert reads it back after every insert. Any value set in code
 		/// before an insert is ignored.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true, Storage="_Sid")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, Storage="_Sid")]
 		public int Sid
 		{
 			get
@@ -749,10 +744,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// ID is a BigInt identity assigned by the database and read back after each write. Because
-		/// it is not marked as the key, inserts still work but updates through the context do not.
+		/// ID is a BigInt identity assigned by the database and read back after each insert. It is
+		/// marked as the key, so inserts and updates through the context both work.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(AutoSync=AutoSync.Always, DbType="BigInt NOT NULL IDENTITY", IsDbGenerated=true, Storage="_ID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(AutoSync=AutoSync.OnInsert, DbType="BigInt NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, Storage="_ID")]
 		public long ID
 		{
 			get
