@@ -5,10 +5,6 @@ using System.Linq.Expressions;
 
 namespace EVTAVIA
 {
-	/// <summary>
-	/// Maps one row of dbo.pickbill. No column is marked IsPrimaryKey, so LINQ to SQL treats the
-	/// table as read-only: queries work, but insert, update and delete through a DataContext throw.
-	/// </summary>
 	[Table(Name="dbo.pickbill")]
 	public class pickbill
 	{
@@ -79,10 +75,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// The database fills this value, and AutoSync.Always reads it back after each submit.
+		/// The database fills this value, and AutoSync.OnInsert reads it back after each insert.
 		/// Because the column is IsDbGenerated, a value set here is never written.
 		/// </summary>
-		[Column(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+		[Column(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
 		public int ID
 		{
 			get
