@@ -6,10 +6,9 @@ using System.Data.Linq.Mapping;
 namespace EVTAVIA
 {
 	/// <summary>
-	/// Maps one row of dbo.ptype. No member is marked IsPrimaryKey, so LINQ to SQL can read these
-	/// rows but will refuse to insert, update or delete through this type until a key column is
-	/// declared. The class also lacks INotifyPropertyChanging and INotifyPropertyChanged, so any
-	/// change tracking has to work by comparing against a copy of the original values.
+	/// Maps one row of dbo.ptype. The class lacks INotifyPropertyChanging and
+	/// INotifyPropertyChanged, so any change tracking has to work by comparing against a copy of
+	/// the original values.
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.ptype")]
 	public class ptype
@@ -835,17 +834,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// There is no setter, but LINQ to SQL fills the value straight into _CreateDate through
-		/// Storage when it materializes a row. Any value on a new row has to come from the database
-		/// side, because this class gives no way to set it.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_CreateDate", UpdateCheck=global::System.Data.Linq.Mapping.UpdateCheck.Never)]
 		public System.Nullable<System.DateTime> CreateDate
 		{
 			get
 			{
 				return this._CreateDate;
+			}
+			set
+			{
+				if ((this._CreateDate != value))
+				{
+					this._CreateDate = value;
+				}
 			}
 		}
 		
@@ -1296,11 +1297,11 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// Pid is an IDENTITY column, so the database assigns it on insert and AutoSync.Always
+		/// Pid is an IDENTITY column, so the database assigns it on insert and AutoSync.OnInsert
 		/// copies it back into this object. Anything set here before saving gets overwritten, and
 		/// reading it before the row is saved gives 0.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Pid", AutoSync=AutoSync.Always, DbType="Int NOT NULL IDENTITY", IsDbGenerated=true, UpdateCheck=global::System.Data.Linq.Mapping.UpdateCheck.Never)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_Pid", AutoSync=AutoSync.OnInsert, DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, UpdateCheck=global::System.Data.Linq.Mapping.UpdateCheck.Never)]
 		public int Pid
 		{
 			get
