@@ -6,11 +6,6 @@ namespace EVTAVIA
 	using System.Linq.Expressions;
 	
 	
-	/// <summary>
-	/// No column in this class has IsPrimaryKey set. LINQ to SQL refuses inserts, updates and
-	/// deletes through SubmitChanges for an entity without a primary key, so rows of this type can
-	/// only be queried unless a key is mapped.
-	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.retailBill")]
 	public class retailBill
 	{
@@ -362,17 +357,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// This property has only a getter, so code cannot assign it. LINQ to SQL still fills it
-		/// when loading rows, because Storage points it straight at the _OutFactoryDate field.
-		/// Adding a setter is the only way to give it a value from code.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_OutFactoryDate")]
 		public System.Nullable<System.DateTime> OutFactoryDate
 		{
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
@@ -460,11 +457,11 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// The database assigns this identity on insert, and AutoSync.Always reads it back into _ID
-		/// after insert and update. Any value set before inserting is not sent, and it is
+		/// The database assigns this identity on insert, and AutoSync.OnInsert reads it back into _ID
+		/// after insert. Any value set before inserting is not sent, and it is
 		/// overwritten afterwards.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=global::System.Data.Linq.Mapping.AutoSync.Always, Storage="_ID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=global::System.Data.Linq.Mapping.AutoSync.OnInsert, Storage="_ID")]
 		public int ID
 		{
 			get
