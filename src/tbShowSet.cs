@@ -27,10 +27,10 @@ namespace EVTAVIA
         }
         
         /// <summary>
-        /// No is produced by the identity column and read back after every submit, so it has no
+        /// No is produced by the identity column and read back after every insert, so it has no
         /// meaningful value before the row is inserted.
         /// </summary>
-        [Column(Storage="_No", IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always)]
+        [Column(Storage="_No", IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert)]
         public int No
         {
             get
