@@ -298,16 +298,19 @@ namespace EVTAVIA
             }
         }
 
-        /// <summary>
-        /// There is no setter, but Storage makes LINQ to SQL fill _OutFactoryDate directly when
-        /// rows are loaded. C# code can only read it.
-        /// </summary>
         [Column(DbType = "DateTime", Storage = "_OutFactoryDate")]
         public System.Nullable<System.DateTime> OutFactoryDate
         {
             get
             {
                 return this._OutFactoryDate;
+            }
+            set
+            {
+                if ((this._OutFactoryDate != value))
+                {
+                    this._OutFactoryDate = value;
+                }
             }
         }
 
@@ -344,10 +347,10 @@ namespace EVTAVIA
         }
 
         /// <summary>
-        /// The database assigns ID on insert. AutoSync.Always copies it back into _ID after
+        /// The database assigns ID on insert. AutoSync.OnInsert copies it back into _ID after
         /// SubmitChanges, so the object carries its new identity value.
         /// </summary>
-        [Column(IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.Always, Storage = "_ID")]
+        [Column(IsPrimaryKey = true, IsDbGenerated = true, DbType = "Int NOT NULL IDENTITY", AutoSync = AutoSync.OnInsert, Storage = "_ID")]
         public int ID
         {
             get
