@@ -220,16 +220,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// There is no setter. LINQ to SQL still fills the value from the database through the
-		/// Storage field, but code cannot assign it.
-		/// </summary>
 		[Column(DbType="DateTime", Storage="_OutFactoryDate")]
 		public System.DateTime? OutFactoryDate
 		{
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+				if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
@@ -367,10 +370,10 @@ namespace EVTAVIA
 		}
 		
 		/// <summary>
-		/// The database assigns this identity. AutoSync.Always reads it back after every insert and
-		/// update, so a value set before an insert is replaced by the generated one.
+		/// The database assigns this identity. AutoSync.OnInsert reads it back after every insert,
+		/// so a value set before an insert is replaced by the generated one.
 		/// </summary>
-		[Column(DbType="Int NOT NULL IDENTITY", IsDbGenerated=true, Storage="_ID", AutoSync=AutoSync.Always)]
+		[Column(DbType="Int NOT NULL IDENTITY", IsPrimaryKey=true, IsDbGenerated=true, Storage="_ID", AutoSync=AutoSync.OnInsert)]
 		public int ID
 		{
 			get
