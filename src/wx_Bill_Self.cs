@@ -4,10 +4,6 @@ using System.Data.Linq;
 using System.Data.Linq.Mapping;
 namespace EVTAVIA
 {
-	/// <summary>
-	/// LINQ to SQL maps this class to the wx_Bill_Self table; no column is marked IsPrimaryKey, so
-	/// the context can read rows but cannot track them for update or delete until one is.
-	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.wx_Bill_Self")]
 	public class wx_Bill_Self
 	{		
@@ -234,16 +230,19 @@ namespace EVTAVIA
 			}
 		}
 		
-		/// <summary>
-		/// No setter: the Storage attribute lets LINQ to SQL write the field when reading rows, but
-		/// callers cannot change it and any value it holds on insert comes only from a loaded row.
-		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="DateTime", Storage="_OutFactoryDate")]
 		public System.Nullable<System.DateTime> OutFactoryDate
 		{
 			get
 			{
 				return this._OutFactoryDate;
+			}
+			set
+			{
+                if ((this._OutFactoryDate != value))
+				{
+					this._OutFactoryDate = value;
+				}
 			}
 		}
 		
@@ -383,10 +382,10 @@ namespace EVTAVIA
 		}
 
 		/// <summary>
-		/// Identity column filled by the database; AutoSync.Always reads it back after every insert
-		/// and update, so a value set here before insert is overwritten.
+		/// Identity column filled by the database; AutoSync.OnInsert reads it back after every insert,
+		/// so a value set here before insert is overwritten.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.Always, Storage="_ID")]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(IsPrimaryKey=true, IsDbGenerated=true, DbType="Int NOT NULL IDENTITY", AutoSync=AutoSync.OnInsert, Storage="_ID")]
 		public int ID
 		{
 			get
