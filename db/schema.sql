@@ -1569,7 +1569,7 @@ CREATE TABLE IF NOT EXISTS [Belrator_Signing] (
   [LodeID] VARCHAR(500) NULL,
   KEY ([Nub])
 );
--- What the where text of GetBaiduSignBySignType (.10) names: the sign's type and user, and the user's department.
+-- What the where text of GetBaiduSignBySignType (AndroidWebSevice.Tracking.asmx.cs) names: the sign's type and user, and the user's department.
 ALTER TABLE [Belrator_Signing] ADD COLUMN IF NOT EXISTS [SignType] INT NULL, ADD COLUMN IF NOT EXISTS [UserID] VARCHAR(100) NULL;
 CREATE TABLE IF NOT EXISTS [ManageUser] (
   [UserID] VARCHAR(100) NOT NULL,

@@ -15,7 +15,7 @@ namespace EVTAVIA
 
 namespace EVTAVIA
 {
-    // JsonHelper named by the web service (.2.cs: ObjectToJson; .11.asmx.cs: Instance.Deserialize). Nested, so that
+    // JsonHelper named by the web service (.Dealers.cs: ObjectToJson; .NewCustomer.asmx.cs: Instance.Deserialize). Nested, so that
     // it does not meet the other JsonHelper classes (EVTAVIA.DBUtility, ZavenLib) the usings of those files bring in.
     public partial class AndroidWebSevice
     {

@@ -4,11 +4,11 @@ using Newtonsoft.Json;
 namespace EVTAVIA
 {
     /// <summary>
-    /// Helpers that the methods in AndroidWebSevice.10 to .19 call on the service itself.
+    /// Helpers that the web methods call on the service itself.
     /// </summary>
     public partial class AndroidWebSevice : System.Web.Services.WebService
     {
-        /// <summary>Answer of the .13 methods: a state code and the data (or message).</summary>
+        /// <summary>Answer of the methods in AndroidWebSevice.DailyPlan.asmx.cs: a state code and the data (or message).</summary>
         private string ReturnJson(string code, object data)
         {
             return JsonConvert.SerializeObject(new { Code = code, Data = data });

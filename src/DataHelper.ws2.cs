@@ -4,7 +4,7 @@ using EVTAVIA.BLL.WS2;
 
 namespace EVTAVIA
 {
-    /// <summary>Answers of the .15 methods.</summary>
+    /// <summary>Answers of the AndroidWebSevice.Login.asmx.cs methods.</summary>
     public static partial class DataHelper
     {
         /// <summary>{"type":t,"data":d}: type 1 with data 0 is the answer to a refused call.</summary>

@@ -1,4 +1,4 @@
-// STAND-IN FOR THE VENDOR'S ACCOUNT-SET SERVICE ({host}/api/SqlManager/GetZTDb). The .17 web methods
+// STAND-IN FOR THE VENDOR'S ACCOUNT-SET SERVICE ({host}/api/SqlManager/GetZTDb). The AccountSets web methods
 // (GetZTData, TestZT, PhoneChecked) ask it for the account sets and for the phone check when the
 // appSetting SqlManagerUrl names a host other than localhost; "~/" points it at this site on 127.0.0.1.
 // Without a user it lists the account sets (zt_edition); with one it runs the phone check on this database.

@@ -7,7 +7,7 @@ using Newtonsoft.Json;
 
 namespace EVTAVIA.Common
 {
-    /// <summary>Helpers of the web service's .14 methods.</summary>
+    /// <summary>Helpers of the web service's attendance methods (AndroidWebSevice.Attendance.asmx.cs).</summary>
     public partial class Tools
     {
         /// <summary>The DES-encrypted BelratorValue, decrypted and read as JSON.</summary>
@@ -68,7 +68,7 @@ namespace EVTAVIA.Common
 
     public partial class WLTStringHelper
     {
-        /// <summary>The answer of the .19 methods as JSON.</summary>
+        /// <summary>The answer of the AndroidWebSevice.BaseLists.asmx.cs methods as JSON.</summary>
         public static string EndToJson(object value)
         {
             return JsonConvert.SerializeObject(value);

@@ -1,6 +1,6 @@
 namespace DBUtility
 {
-    /// <summary>Connection holder that the .10/.12/.16 methods set per account set.</summary>
+    /// <summary>Connection holder that the Tracking/CustomerAddress/Visits web methods set per account set.</summary>
     public partial class DbHelperSQL
     {
         public string connectionString { get; set; }

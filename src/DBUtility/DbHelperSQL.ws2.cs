@@ -2,7 +2,7 @@ namespace EVTAVIA.DBUtility
 {
     public partial class DbHelperSQL
     {
-        /// <summary>The connection string the .13 methods set per account set (its database name replaced).</summary>
+        /// <summary>The connection string the AndroidWebSevice.DailyPlan.asmx.cs methods set per account set (its database name replaced).</summary>
         public static string connectionString;
 
         /// <summary>The connection string of the account-set databases; "oblerel" stands for the database name.</summary>

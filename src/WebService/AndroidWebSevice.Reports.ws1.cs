@@ -5,7 +5,7 @@ using Newtonsoft.Json;
 
 namespace EVTAVIA
 {
-    // The report helpers AndroidWebSevice.3.asmx.cs calls; each answers JSON.
+    // The report helpers AndroidWebSevice.FinanceReports.asmx.cs calls; each answers JSON.
     public partial class AndroidWebSevice
     {
         string GetXNStockReportP(string userId, string userName, string depId, string startDate, DateTime? endDate, string customerIds, string goodsIds, string endNext, bool noZero, string brandList, int isRelateStock)

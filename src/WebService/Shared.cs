@@ -37,7 +37,7 @@ namespace Model.JsonClass
 }
 
 // Qualified "BLL.Interface.X" inside namespace EVTAVIA binds to EVTAVIA.BLL.Interface.X (the controllers
-// create namespace EVTAVIA.BLL), as AndroidWebSevice.12.asmx.cs names it; simple names from
+// create namespace EVTAVIA.BLL), as AndroidWebSevice.CustomerAddress.asmx.cs names it; simple names from
 // "using BLL.Interface;" bind to the global BLL.Interface.
 namespace EVTAVIA.BLL.Interface
 {

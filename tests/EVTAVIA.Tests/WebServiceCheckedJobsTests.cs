@@ -8,9 +8,9 @@ using Xunit;
 namespace EVTAVIA.Tests
 {
     /// <summary>
-    /// The jobs behind the checks that stay in force: the .15 calls' CodeWord against Getwebset.SoftVerification,
-    /// .10's DESEncrypt.Encrypt(ID) != "-1948" (and AddPlan's key), BaseHelp.CheckUserCode (.asmx_aspx.cs) and
-    /// TYXT.GetSecretKey(...) != "4.0" (.5). No code word, key, user code or client version passes them, so each test
+    /// The jobs behind the checks that stay in force: the .Login.asmx.cs calls' CodeWord against Getwebset.SoftVerification,
+    /// .Tracking.asmx.cs's DESEncrypt.Encrypt(ID) != "-1948" (and AddPlan's key), BaseHelp.CheckUserCode (.asmx_aspx.cs) and
+    /// TYXT.GetSecretKey(...) != "4.0" (.BusinessHistory.asmx.cs). No code word, key, user code or client version passes them, so each test
     /// begins behind its check: it calls in-process the business class that the web method calls once the check
     /// passes, with the starting rows of db/seed.sql, and checks what it computed. The refusals are tested once per
     /// check in WebServiceFirstHalfTests / WebServiceSecondHalfTests.
@@ -44,7 +44,7 @@ namespace EVTAVIA.Tests
             return Convert.ToDecimal(value);
         }
 
-        // .15: behind the CodeWord check (Login, GetCostReport, Pigeon, InsertPtype, UpdatePtype, FZUpdatePtype,
+        // AndroidWebSevice.Login.asmx.cs: behind the CodeWord check (Login, GetCostReport, Pigeon, InsertPtype, UpdatePtype, FZUpdatePtype,
         // GetTodaySaleInfo, GetMonthSaleInfo, LogUpdatePwd, MyCustomerNetwork).
 
         [Fact]
@@ -213,8 +213,8 @@ namespace EVTAVIA.Tests
             Assert.Equal(0, bll.Insert(global::DBUtility.DbHelperSQLP.DefaultDB, user));
         }
 
-        // .10: behind DESEncrypt.Encrypt(ID) != "-1948" (GetBaiduSignBySignType, GetPriceTrackOnLine, AppSendNotice,
-        // GetVipCard, GetGoodsNumber, GetStockGoodsNumber) and AddPlan's key (.12).
+        // AndroidWebSevice.Tracking.asmx.cs: behind DESEncrypt.Encrypt(ID) != "-1948" (GetBaiduSignBySignType, GetPriceTrackOnLine, AppSendNotice,
+        // GetVipCard, GetGoodsNumber, GetStockGoodsNumber) and AddPlan's key (.CustomerAddress.asmx.cs).
 
         // The where text is the one GetBaiduSignBySignType builds: sign types, the user, and the department when above 12.
         [Fact]
@@ -378,7 +378,7 @@ namespace EVTAVIA.Tests
             }
         }
 
-        // .5: behind TYXT.GetSecretKey(...) != "4.0" (the clothing calls).
+        // AndroidWebSevice.BusinessHistory.asmx.cs: behind TYXT.GetSecretKey(...) != "4.0" (the clothing calls).
 
         // GetFZSaleDetailReport and GetFZlxSaleDetailReport make the same call.
         [Fact]

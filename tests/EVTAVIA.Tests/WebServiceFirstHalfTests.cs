@@ -9,7 +9,8 @@ using Xunit;
 
 namespace EVTAVIA.Tests
 {
-    /// <summary>The web methods of AndroidWebSevice.cs, .2.cs, .asmx.cs, .asmx_aspx.cs and .2 to .9.asmx.cs,
+    /// <summary>The web methods of AndroidWebSevice.cs, .Dealers.cs, .asmx.cs, .asmx_aspx.cs and .{LabelPrint,FinanceReports,SaleReports,
+    /// BusinessHistory,DataPackages,ImageUpload,NoticesAudit,MapSignIn}.asmx.cs,
     /// called as the app calls them (POST /AndroidWebSevice.asmx/{Method}, form field BelratorValue),
     /// against the starting rows of db/seed.sql.</summary>
     public class WebServiceFirstHalfTests
@@ -164,7 +165,7 @@ namespace EVTAVIA.Tests
             Assert.Equal("XS-2026-0002", (string)rows.Single()["BillCode"]);
         }
 
-        // AndroidWebSevice.2.cs (dealer edition)
+        // AndroidWebSevice.Dealers.cs (dealer edition)
 
         [Fact]
         public void GetDealersBTypeAPTotalReport_PagesReceivables()
@@ -262,7 +263,7 @@ namespace EVTAVIA.Tests
             Assert.Single(Rows("StockPDState", "{\"ClassId\":\"1\",\"Mobile\":\"13800000001\",\"PageIndex\":3,\"PageSize\":1}"));
         }
 
-        // AndroidWebSevice.3.asmx.cs
+        // AndroidWebSevice.FinanceReports.asmx.cs
 
         [Fact]
         public void GetXNStockReport_SubtractsLockedStock()
@@ -335,7 +336,7 @@ namespace EVTAVIA.Tests
             Assert.Equal(1500m, (decimal)rows.Single()["Total"]);
         }
 
-        // AndroidWebSevice.6.asmx.cs
+        // AndroidWebSevice.DataPackages.asmx.cs
 
         [Fact]
         public void UpdateWltDatabaseDealers_GivesTheVersionsInTheRange()
@@ -388,7 +389,7 @@ namespace EVTAVIA.Tests
             Assert.Empty(Rows("GetImages", "{\"data\":{\"KeyId\":\"nothing\"}}"));
         }
 
-        // AndroidWebSevice.8.asmx.cs
+        // AndroidWebSevice.NoticesAudit.asmx.cs
 
         [Fact]
         public void GetComNotice_GivesNoticesForEveryoneAndTheClient()
@@ -455,7 +456,7 @@ namespace EVTAVIA.Tests
             Assert.Empty(Rows("GetBillDateorPerson", bill + "}"));
         }
 
-        // AndroidWebSevice.4.asmx.cs
+        // AndroidWebSevice.SaleReports.asmx.cs
 
         [Fact]
         public void GetATypeDetailTotalReport_ListsPaymentsThroughTheAccount()
@@ -510,7 +511,7 @@ namespace EVTAVIA.Tests
             Assert.Equal(30m, (decimal)Rows("GetSaleReport", "{\"UserName\":\"Li\",\"PageIndex\":\"1\",\"BtypeId\":\"B02\"}").Single()["Price"]);
         }
 
-        // AndroidWebSevice.5.asmx.cs
+        // AndroidWebSevice.BusinessHistory.asmx.cs
 
         static string StoredPage(string appId, int page)
         {
@@ -596,7 +597,7 @@ namespace EVTAVIA.Tests
             Assert.False((bool)rows.Single(r => (string)r["Serial"] == "SN-009")["Used"]);
         }
 
-        // AndroidWebSevice.9.asmx.cs
+        // AndroidWebSevice.MapSignIn.asmx.cs
 
         [Fact]
         public void BaiduSign_StoresALateCheckInWithItsDeduction()
@@ -631,7 +632,7 @@ namespace EVTAVIA.Tests
             Assert.Empty((JArray)JObject.Parse(Call("GetBaiduSign", "{\"BelratorValue\":[{\"Employeenumber\":\"nobody\",\"Month\":\"1\",\"Year\":\"2025\"}]}"))["ReturnValue"]);
         }
 
-        // AndroidWebSevice.7.asmx.cs
+        // AndroidWebSevice.ImageUpload.asmx.cs
 
         [Fact]
         public void UpMoreImage_SavesTheWaitingPicturesUnderOMSFile()
@@ -653,7 +654,7 @@ namespace EVTAVIA.Tests
             Assert.Equal("上传失败", (string)Rows("UpMoreImage", body).Single()["msg"]);
         }
 
-        // AndroidWebSevice.2.asmx.cs
+        // AndroidWebSevice.LabelPrint.asmx.cs
 
         // Names the label-print call reads from each report parameter (P_11_3), by position.
         static readonly string[] PrintParameterNames = ("ODAT Plant|MAT VerificationCode|ODAT_Small OrderNumber|WorkCenter MAT_Small|ZSIZ Section|TARA Equipment|" +

@@ -5,7 +5,8 @@ using Xunit;
 namespace EVTAVIA.Tests
 {
     /// <summary>
-    /// The mobile app's calls in AndroidWebSevice.10 to .19, as the app makes them (POST /AndroidWebSevice.asmx/{Method}
+    /// The mobile app's calls in AndroidWebSevice.{Tracking,NewCustomer,CustomerAddress,DailyPlan,Attendance,Login,Visits,
+    /// AccountSets,VipCardsPurchases,BaseLists}.asmx.cs, as the app makes them (POST /AndroidWebSevice.asmx/{Method}
     /// with form fields), against the starting rows of db/ (user 1 = account 1001 / 123456 of account set 001).
     /// </summary>
     public class WebServiceSecondHalfTests
@@ -89,7 +90,7 @@ namespace EVTAVIA.Tests
             Assert.DoesNotContain("SN1001", stock);
         }
 
-        // The one refusal of .10's DESEncrypt.Encrypt(ID) != "-1948" and of AddPlan's key; the jobs behind them: WebServiceCheckedJobsTests.
+        // The one refusal of AndroidWebSevice.Tracking.asmx.cs's DESEncrypt.Encrypt(ID) != "-1948" and of AddPlan's key; the jobs behind them: WebServiceCheckedJobsTests.
         [Fact]
         public void CallsBehindTheUserCodeCheckAreRefused()
         {
@@ -158,7 +159,7 @@ namespace EVTAVIA.Tests
             Assert.Contains("\"SignOut\":\"18:05\"", list);
         }
 
-        // The app's calls in .15 compare its CodeWord with the software verification word, which this
+        // The app's calls in AndroidWebSevice.Login.asmx.cs compare its CodeWord with the software verification word, which this
         // project does not hold (no key is made for it): they refuse, as their code writes. The one refusal
         // test of that check; the jobs behind it: WebServiceCheckedJobsTests.
         [Fact]

@@ -3,7 +3,7 @@ using System.Data;
 namespace BLL
 {
     /// <summary>Notices, promotions, recommended goods, account-set uniqueness and the bill audit of the
-    /// mobile app (AndroidWebSevice.8.asmx.cs). Bills are the app's bills (Belrator_BillIndex, State 1 = audited);
+    /// mobile app (AndroidWebSevice.NoticesAudit.asmx.cs). Bills are the app's bills (Belrator_BillIndex, State 1 = audited);
     /// audits are kept in WS_BillAudit, account-set devices in WS_ZtDevice.</summary>
     public partial class AndroidXml
     {

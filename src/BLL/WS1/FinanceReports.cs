@@ -5,7 +5,7 @@ using Newtonsoft.Json;
 
 namespace BLL
 {
-    /// <summary>Report queries of AndroidWebSevice.3.asmx.cs. Id lists are comma separated; an empty list or
+    /// <summary>Report queries of AndroidWebSevice.FinanceReports.asmx.cs. Id lists are comma separated; an empty list or
     /// date leaves that filter out. Receivables are the app's sale bills (BillTypeID '11'), payables its
     /// purchase bills (BillTypeID '34'), as Belrator_BillName names them: total, paid (PayMoney) and still due.</summary>
     internal static class FinanceQueries

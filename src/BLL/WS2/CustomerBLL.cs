@@ -103,7 +103,7 @@ namespace EVTAVIA.BLL.Interface
 
 namespace BLL.Interface
 {
-    /// <summary>The same business class, named through the usings of the .11 file.</summary>
+    /// <summary>The same business class, named through the usings of AndroidWebSevice.NewCustomer.asmx.cs.</summary>
     public class AddBtypeBLL : EVTAVIA.BLL.Interface.AddBtypeBLL
     {
     }

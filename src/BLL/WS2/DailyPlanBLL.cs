@@ -142,7 +142,7 @@ namespace Tool
 
 namespace EVTAVIA.DBUtility
 {
-    /// <summary>Checks of the app user behind the .13 methods.</summary>
+    /// <summary>Checks of the app user behind the AndroidWebSevice.DailyPlan.asmx.cs methods.</summary>
     public static class DBCommon
     {
         /// <summary>True when appid names an account set (its database or code) and the user of that id is one of its users.</summary>

@@ -1,4 +1,4 @@
-// Instance() of the shared EVTAVIA.BLL.Interface.GetVipCard (and of GetGoodsNumber): the object the .10 file works with.
+// Instance() of the shared EVTAVIA.BLL.Interface.GetVipCard (and of GetGoodsNumber): the object AndroidWebSevice.Tracking.asmx.cs works with.
 namespace EVTAVIA.BLL.Interface
 {
     public partial class GetVipCard

@@ -22,7 +22,7 @@ namespace EVTAVIA
 
 namespace BaseHash
 {
-    /// <summary>Reads the BelratorValue (JSON) of the .10 methods into their request type.</summary>
+    /// <summary>Reads the BelratorValue (JSON) of the AndroidWebSevice.Tracking.asmx.cs methods into their request type.</summary>
     public static class Wool
     {
         public static object Decryption(string value, Type type)

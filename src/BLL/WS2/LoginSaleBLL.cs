@@ -273,7 +273,7 @@ namespace EVTAVIA.BLL.Interface
 
 namespace DBUtility
 {
-    /// <summary>The connection the .15 methods name (the main database).</summary>
+    /// <summary>The connection the AndroidWebSevice.Login.asmx.cs methods name (the main database).</summary>
     public static class DbHelperSQLP
     {
         public static string connectionString

@@ -126,7 +126,7 @@ namespace EVTAVIA.BLL.Interface
         }
     }
 
-    /// <summary>Built here, used as the class of the same name that the .19 file's usings find.</summary>
+    /// <summary>Built here, used as the class of the same name that the usings of AndroidWebSevice.BaseLists.asmx.cs find.</summary>
     public class GetProductionBill : global::BLL.Interface.GetProductionBill
     {
     }
@@ -144,7 +144,7 @@ namespace BLL.Interface
         }
     }
 
-    /// <summary>The same class, named through the usings of the .19 file.</summary>
+    /// <summary>The same class, named through the usings of AndroidWebSevice.BaseLists.asmx.cs.</summary>
     public class WeChatBaseBll : EVTAVIA.BLL.Interface.WeChatBaseBll
     {
     }

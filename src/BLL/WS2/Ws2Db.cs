@@ -19,7 +19,7 @@ namespace EVTAVIA.BLL.WS2
             return new System.Data.Linq.DataContext(SqlServerStandIn.StandInConnection.ForDatabase(DatabaseName));
         }
 
-        /// <summary>The database of the account set the .13 calls name by Appid (its database or its code, from zt_edition); null when none.</summary>
+        /// <summary>The database of the account set the AndroidWebSevice.DailyPlan.asmx.cs calls name by Appid (its database or its code, from zt_edition); null when none.</summary>
         public static string AccountSetDatabase(string appid)
         {
             if (string.IsNullOrEmpty(appid)) return null;

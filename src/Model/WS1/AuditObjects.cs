@@ -1,4 +1,4 @@
-// Request objects of the notice and bill-audit calls (AndroidWebSevice.8.asmx.cs).
+// Request objects of the notice and bill-audit calls (AndroidWebSevice.NoticesAudit.asmx.cs).
 namespace EVTAVIA.Model.JsonClass
 {
     public partial class GetComNoticeRootObject

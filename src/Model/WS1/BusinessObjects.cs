@@ -1,4 +1,4 @@
-// Request objects of the business-history and sale-slip calls (AndroidWebSevice.5.asmx.cs).
+// Request objects of the business-history and sale-slip calls (AndroidWebSevice.BusinessHistory.asmx.cs).
 namespace Model.JsonClass
 {
     public partial class BusinessFilter

@@ -1,4 +1,4 @@
-// Request objects of the dealer-edition calls (AndroidWebSevice.2.cs); GetBTypeAPTotal* are also read by .3.asmx.cs.
+// Request objects of the dealer-edition calls (AndroidWebSevice.Dealers.cs); GetBTypeAPTotal* are also read by .FinanceReports.asmx.cs.
 namespace Model.JsonClass
 {
     public partial class GetBTypeAPTotalReportRootObject

@@ -1,6 +1,6 @@
 using System;
 
-// Request objects (Model.WebServicePara) of the virtual-stock, visit and receivable/payable/cash reports (AndroidWebSevice.3.asmx.cs).
+// Request objects (Model.WebServicePara) of the virtual-stock, visit and receivable/payable/cash reports (AndroidWebSevice.FinanceReports.asmx.cs).
 namespace Model.WebServicePara
 {
     public partial class GetXNStockReportRootObject

@@ -1,4 +1,4 @@
-// Print records of the label-print call (AndroidWebSevice.2.asmx.cs), named from namespace EVTAVIA.
+// Print records of the label-print call (AndroidWebSevice.LabelPrint.asmx.cs), named from namespace EVTAVIA.
 using System.Collections.Generic;
 
 namespace EVTAVIA.Model

@@ -1,4 +1,4 @@
-// Request objects of the bank-ledger and sale statistics (AndroidWebSevice.4.asmx.cs), named from namespace EVTAVIA.
+// Request objects of the bank-ledger and sale statistics (AndroidWebSevice.SaleReports.asmx.cs), named from namespace EVTAVIA.
 namespace EVTAVIA.Model.JsonClass
 {
     public partial class GetATypeTotalDetailReportRootObject

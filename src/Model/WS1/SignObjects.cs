@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-// Request objects of the map check-in calls (AndroidWebSevice.9.asmx.cs), in the namespaces that file takes in.
+// Request objects of the map check-in calls (AndroidWebSevice.MapSignIn.asmx.cs), in the namespaces that file takes in.
 namespace Model.Main_Module
 {
     public partial class BaiduSignValue

@@ -1,4 +1,4 @@
-// Request/answer objects of the data-package calls (AndroidWebSevice.5/.6.asmx.cs).
+// Request/answer objects of the data-package calls (AndroidWebSevice.BusinessHistory/.DataPackages.asmx.cs).
 namespace Model.JsonClass
 {
     public partial class Successs

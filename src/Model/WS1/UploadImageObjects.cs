@@ -1,4 +1,4 @@
-// Objects of the picture upload (AndroidWebSevice.7.asmx.cs), named from namespace EVTAVIA.
+// Objects of the picture upload (AndroidWebSevice.ImageUpload.asmx.cs), named from namespace EVTAVIA.
 namespace EVTAVIA.Model
 {
     public partial class UploadImage

@@ -1,4 +1,4 @@
-// Request bodies of AndroidWebSevice.12 (named there as EVTAVIA.Model.JsonClass).
+// Request bodies of AndroidWebSevice.CustomerAddress.asmx.cs (named there as EVTAVIA.Model.JsonClass).
 namespace EVTAVIA.Model.JsonClass
 {
     public partial class UploadBtypeDataRootObject

@@ -1,4 +1,4 @@
-// The members of this request type that AndroidWebSevice.1x reads (the type is shared with the first half).
+// The members of this request type that AndroidWebSevice.AccountSets.asmx.cs reads (the type is shared with AndroidWebSevice.BusinessHistory.asmx.cs).
 namespace Model.JsonClass
 {
     public partial class GetBusinessInReportRootObject

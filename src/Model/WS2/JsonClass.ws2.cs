@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-// Request bodies of the web methods in AndroidWebSevice.10 to .19 (fields as the methods read them).
+// Request bodies of the web methods in AndroidWebSevice.{Tracking,NewCustomer,CustomerAddress,DailyPlan,Attendance,Login,Visits,AccountSets,VipCardsPurchases,BaseLists}.asmx.cs (fields as the methods read them).
 namespace Model.JsonClass
 {
     public partial class GetBaiduSignBySignTypeRootObject
