@@ -1,6 +1,6 @@
 -- Schema of the database (MariaDB, sql_mode=MSSQL). Tables the jobs read and write.
 
--- part: base
+-- Login and home
 -- Account sets listed on the login page (EDITION_CODE is the code posted as ztcode; PACKAGE_NAME
 -- is the account set's database; ENABLED '2' puts it in the login list).
 CREATE TABLE IF NOT EXISTS zt_edition (
@@ -25,7 +25,7 @@ CREATE TABLE IF NOT EXISTS tgjdatuserrole (
   UserName varchar(100) NULL,
   Roleid int NULL);
 
--- part: foundation
+-- Sign types
 CREATE TABLE IF NOT EXISTS [Belrator_SignType] (
   [Num] INT NOT NULL AUTO_INCREMENT,
   [TypeId] VARCHAR(150) NULL,
@@ -39,7 +39,7 @@ CREATE TABLE IF NOT EXISTS [Belrator_SignType] (
   KEY ([Num])
 );
 
--- part: ws1
+-- Web service: reports, dealers, printing, uploads
 CREATE TABLE IF NOT EXISTS [GOODSSTOCKS_QTY] (
   [ID] Int NOT NULL AUTO_INCREMENT,
   [PTypeID] VarChar(50) NULL,
@@ -791,7 +791,7 @@ CREATE TABLE IF NOT EXISTS [WS_MaterialIn_List] (
   [WorkOrderId] VARCHAR(200) NULL,
   KEY ([Id])
 );
--- part: other
+-- Help, WorkBench, Users, Register, WeChatAssistant, Shop, RALMEVELManage
 CREATE TABLE IF NOT EXISTS [Belrator_UserLimitType] (
   [Num] bigint NOT NULL AUTO_INCREMENT,
   [Sort] varchar(120),
@@ -967,8 +967,7 @@ CREATE TABLE IF NOT EXISTS Fin_Collection (
   Id int NOT NULL AUTO_INCREMENT PRIMARY KEY, BatchNo varchar(50), FullName varchar(100), LoginName varchar(50), UserCode varchar(50),
   Amount decimal(18,2), IsFunded int NOT NULL DEFAULT 0, CollectDate datetime
 );
--- end of part: other
--- part: dataquery
+-- DataQuery
 CREATE TABLE IF NOT EXISTS [DQ_VisitImage] (
   [ID] INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   [UserID] VARCHAR(50) NULL,
@@ -1132,7 +1131,7 @@ CREATE TABLE IF NOT EXISTS [DQ_SaleReportPrice] (
   [Flag] INT NULL
 );
 
--- part: dealer
+-- Dealer edition
 CREATE TABLE IF NOT EXISTS [Belrator_DealersSysdata] (
   [SysID] INT NOT NULL AUTO_INCREMENT,
   [TypeClass] VARCHAR(120) NULL,
@@ -1364,9 +1363,8 @@ CREATE TABLE IF NOT EXISTS [DealerSaleAllocation] (
   [UpdateTime] DATETIME NULL,
   PRIMARY KEY ([Num])
 );
--- end of part: dealer
 
--- part: wlt
+-- WLTManage
 CREATE TABLE IF NOT EXISTS [Belrator_PromoRule] (
   [Nub] INT NOT NULL AUTO_INCREMENT,
   [BillNumberID] VARCHAR(500) NULL,
@@ -1520,7 +1518,7 @@ CREATE TABLE IF NOT EXISTS [WLT_User] ([LoginID] VARCHAR(50) NULL, [UserName] VA
 CREATE TABLE IF NOT EXISTS [WLT_UserPowerMx] ([LoginID] VARCHAR(50) NULL, [PowerID] VARCHAR(50) NULL, [Flag] INT NULL);
 CREATE TABLE IF NOT EXISTS [WLT_Employee] ([EmpID] VARCHAR(50) NULL, [EmpName] VARCHAR(100) NULL, [StockID] VARCHAR(50) NULL);
 CREATE TABLE IF NOT EXISTS [WLT_ExportEmployee] ([LoginID] VARCHAR(50) NULL, [EmpID] VARCHAR(50) NULL, [EmpName] VARCHAR(100) NULL, [ExportTime] DATETIME NULL);
--- part: entities
+-- Entity tests
 CREATE TABLE IF NOT EXISTS [CRM_BtypeShared] (
   [ID] INT NOT NULL AUTO_INCREMENT,
   [CRMBtypeID] INT NOT NULL,
@@ -1534,8 +1532,8 @@ CREATE TABLE IF NOT EXISTS [AddPrintCountRecord] (
   [addprintcount] INT NOT NULL
 );
 
--- part: ws2
--- Entity tables the web service's second half reads and writes (names and columns from the [Table]/[Column] attributes;
+-- Web service: tracking, customers, plans, attendance, visits, account sets
+-- Entity tables these web methods read and write (names and columns from the [Table]/[Column] attributes;
 -- Belrator_DispatchVisit's "[productInformation ]" and "[Price ]" lose their trailing space, which MariaDB refuses in a name).
 CREATE TABLE IF NOT EXISTS [Belrator_Signing] (
   [Nub] INT NOT NULL AUTO_INCREMENT,
@@ -2202,7 +2200,7 @@ CREATE TABLE IF NOT EXISTS [Belrator_UserWeChat] (
   [cfilldt] VARCHAR(50) NULL,
   [Comment] VARCHAR(50) NULL
 );
--- Tables of the web service's second half that no entity class maps (columns as the code reads and writes them).
+-- Tables of these web methods that no entity class maps (columns as the code reads and writes them).
 CREATE TABLE IF NOT EXISTS [Merchant_ShenPiDaily] (
   [Id] INT NOT NULL AUTO_INCREMENT,
   [Days] DATETIME NULL,

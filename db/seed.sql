@@ -1,6 +1,6 @@
 -- Starting rows.
 
--- part: ws1
+-- Web service: reports, dealers, printing, uploads
 INSERT INTO ptype (typeId, ParId, UserCode, FullName, Name, Standard, Type, Unit1, deleted) VALUES
  ('00001', '00000', 'P001', '可口可乐500ml', '可口可乐', '500ml', '可口可乐', '瓶', 0),
  ('00002', '00000', 'P002', '康师傅红烧牛肉面', '康师傅', '105g', '康师傅', '袋', 0);
@@ -45,7 +45,7 @@ UPDATE Belrator_Billindex_List SET Serial = 'SN-001,SN-002' WHERE BillNumberID =
 INSERT INTO WS_UploadPicture (Compno, PictureID, Picture, FileAddress, RecordTime) VALUES
  ('COMP1', 'PIC1', 'iVBORw0KGgoAAAANSUhEUgAAAAEAAAABCAYAAAAfFcSJAAAADUlEQVR42mNkYPhfDwAChwGA60e6kgAAAABJRU5ErkJggg==', 'SHOP1', '2026-03-05 10:20:30');
 INSERT INTO WS_FileAddress (FileAddress, ResidentID) VALUES ('SHOP1', 'shop1');
--- part: other
+-- Help, WorkBench, Users, Register, WeChatAssistant, Shop, RALMEVELManage
 -- Work bench table settings of the starting user (account set 001, user ID 1).
 INSERT INTO Bsc_Sheet_Set (CustomerID, UserID, BillCode, SheetDesc, IsDefault, Sort, IsHide) VALUES
  ('001', '1', '销售单', '销售管理', 1, 1, '否'), ('001', '1', '进货单', '采购管理', 0, 2, '否'), ('001', '1', '调拨单', '库存管理', 0, 3, '是');
@@ -98,13 +98,13 @@ INSERT INTO Fin_InvoiceApply (BillId, BtypeName, Amount, FeeType, InvoiceType, I
 INSERT INTO Fin_Collection (BatchNo, FullName, LoginName, UserCode, Amount, IsFunded, CollectDate) VALUES
  ('BT001', '华南商行', 'huanan', 'U001', 1200, 1, '2026-01-20 00:00:00'),
  ('BT002', '东方超市', 'dongfang', 'U002', 800, 0, '2026-01-21 00:00:00');
--- part: base
+-- Login and home
 -- The starting account set (database evtavia) and its starting user: account 1001, password 123456.
 INSERT INTO zt_edition (EDITION_CODE, EDITION_ZH_NAME, PACKAGE_NAME, ENABLED) VALUES ('001', '演示账套', 'evtavia', '2');
 INSERT INTO zt_user (ID, USER_CODE, USER_NAME, PASSWORD, SYS_CODE, COMP_CODE, GroupID, MANAGER_DEPOSIT) VALUES (1, '1001', '管理员', '123456', '9', '001', 1, '0');
 
--- part: ws2
--- Starting rows of the web service's second half (user 1 = account 1001 of account set 001).
+-- Web service: tracking, customers, plans, attendance, visits, account sets
+-- Starting rows of these web methods (user 1 = account 1001 of account set 001).
 INSERT INTO Belrator_BillName (BillType, BillTypeID, BillName, BillHead, Type, TypeName, InOutType, Deleted) VALUES ('11', '11', '销售单', 'XS', '1', '销售', '-1', 0), ('34', '34', '进货单', 'JH', '2', '采购', '1', 0), ('45', '45', '销售退货单', 'XT', '1', '销售', '1', 0), ('6', '6', '进货退货单', 'JT', '2', '采购', '-1', 0), ('4', '4', '费用单', 'FY', '3', '费用', '0', 0);
 INSERT INTO Belrator_PType (STypeID_, TypeID_, ParID, Leveal, Sonnum, Soncount, UserCode, FullName, BarCode, Standard, Type, Area, NamePy, Unit1, Comment, RowIndex) VALUES ('0001', '00001', '00000', '1', '0', '0', 'P001', '可口可乐500ml', '6901234567001', '500ml', '可口可乐', '上海', 'KKKL', '瓶', '', 1), ('0001', '00002', '00000', '1', '0', '0', 'P002', '康师傅红烧牛肉面', '6901234567002', '105g', '康师傅', '天津', 'KSFHSNRM', '袋', '', 2), ('0001', '00003', '00000', '1', '0', '0', 'P003', '华为手机P60', '', '8+256G', '华为', '深圳', 'HWSJ', '台', '带序列号', 3);
 INSERT INTO Belrator_Customer (TypeID_, ParID, Leveal, Sonnum, Soncount, UserCode, FullName, NamePy, CustomerID, ETypeID_, AreaID_, Address, Tel, Person, Comment, RowIndex) VALUES ('C001', '00000', 1, 0, 0, 'C001', '华联超市', 'HLCS', '', '1', '华东', '上海市南京路100号', '021-5550001', '王经理', '', 1), ('C002', '00000', 1, 0, 0, 'C002', '好又多便利店', 'HYDBLD', '', '1', '华东', '上海市淮海路20号', '021-5550002', '李店长', '', 2), ('S001', '00000', 1, 0, 0, 'S001', '可口可乐上海分公司', 'KKKLSH', '', '', '华东', '上海市浦东新区1号', '021-5550003', '张经理', '供应商', 3);
@@ -145,7 +145,7 @@ INSERT INTO Belrator_VipCardBill (BillGuid, VipCard, BillDate, FeeType, Transfer
 UPDATE Belrator_BillIndex SET VipCardID = 'V0001' WHERE BillNumberID = 'B0002';
 INSERT INTO Merchant_ShenPiDaily (Days, UserId, UserName, BuMenId, BuMenName, PostId, PostName, DailyType, Content, Summary, IsOver, IsFeedback, Addtime) VALUES ('2026-12-10', '1', '管理员', 'D01', '销售部', '1', '经理', 'day', '拜访华联超市，确认年货订单', '订单已确认', 0, 0, '2026-12-09 18:00:00');
 INSERT INTO stub_BaiduGeocoder (Lat, Lng, Address) VALUES (31.23, 121.47, '上海市黄浦区南京东路100号'), (39.91, 116.40, '北京市东城区东长安街1号');
--- part: dataquery
+-- DataQuery
 -- A second user of account set 001 (ID 1402, account 1402) with a photo and a card of their own.
 INSERT INTO zt_user (ID, USER_CODE, USER_NAME, PASSWORD, SYS_CODE, COMP_CODE, GroupID, MANAGER_DEPOSIT) VALUES (1402, '1402', '查询员', '123456', '9', '001', 1, '0');
 INSERT INTO DQ_VisitImage (UserID, AppUserID, custmerext, imageTypeID, VisitDate, wltimgname) VALUES
@@ -205,7 +205,7 @@ INSERT INTO DQ_SaleReportPrice (OwnerId, billid, [Date], UserId, UserName, goods
  ('1', 'XS001', '2026-12-01 09:00:00', 'U01', '张三', '商品A', 'W01', '物流甲', 10, '箱', 2.50, 1.00, 100.00, 88.50, 1),
  ('1', 'XS001', '2026-12-01 09:00:00', 'U01', '张三', '商品B', 'W01', '物流甲', 4, '箱', 1.25, 0.50, 40.00, 35.40, 0),
  ('1', 'XS002', '2026-12-03 14:00:00', 'U02', '李四', '商品C', 'W02', '物流乙', 6, '件', 0.00, 2.00, 60.00, 53.10, 0);
--- part: dealer
+-- Dealer edition
 -- The starting user 1001 works for dealer D001 (store S01, operator E01); two more users of D001.
 INSERT INTO Belrator_DealersUser (Num, SysType, STypeID_, LoginID, LoginName, TypeID_, PassWord, FullName, ETypeID_, EFullName, BTypePriceType, IsStop, Deleted, xiwamaxtime, loginset, loginuserid, loginusername) VALUES
  (1, 1, 'S01', '1001', '管理员', 'D001', '', '示范经销商', 'E01', '张经理', '1', 0, 0, '2026-12-01 08:00:00', '1', '', ''),
@@ -245,9 +245,8 @@ INSERT INTO Notice (GJSID, Title, Type, Content, CityName, Remark, StartTime, En
  ('N-0001', '元旦放假通知', '公告', '1月1日放假一天。', '广州市', '', '2026-12-01 00:00:00', '2027-01-02 00:00:00', '1001', '2026-12-01 09:00:00', '2', '127.0.0.1', 0);
 INSERT INTO NoticeRead (GJSID, UserId, CompanyCode, IsRead, ReadTime) VALUES ('N-0001', '1', '001', '1', '2026-12-02 10:00:00');
 INSERT INTO DealerSaleAllocation (Guid, UserCode, State, UpUser, UpdateTime) VALUES ('G-0001', '1001', '1', '', '2026-12-01 09:00:00');
--- end of part: dealer
 
--- part: wlt
+-- WLTManage
 -- The starting user's WLT profile (user code 1001 of the base part's starting account set) and the rows the WLT screens start from.
 INSERT INTO WLT_UserProfile (LoginName, CompanyId, EmpId, EmpName, Distribution, DistributionName, HotelCode, HotelID, SignID, OperID, DepType, OPCode, OPID, OPName, ShopId, WindowID, DbName, UserNo, Province, hasLocation, LoginId, mQLC, CusshPwd, CusUserPhone)
 VALUES ('1001', 'C01', '42', '管理员', 'D01', '华东配送中心', 'AS', 1, 'S01', 'admin', 2, 'STEP_07', '1', '管理员', 'SH01', 'W01', 'evtavia', 'U1001', '浙江', '31.2,121.5', '2', '', 'pwd1001', '');

@@ -1,4 +1,4 @@
-// Types that both halves of the AndroidWebSevice use; every one is partial and each half adds its own members.
+// Types that several parts of AndroidWebSevice use; every one is partial and each part adds its own members.
 namespace Model.JsonClass
 {
     public partial class LoginRootObject

@@ -84,7 +84,7 @@ namespace EVTAVIA.Tests
             Assert.Equal(80m, (decimal)rows.Single(r => (string)r["PTypeID"] == "00001")["Total"]);
         }
 
-        /// <summary>Stores a bill with one line as the second half stores them: BillType = BillTypeID as
+        /// <summary>Stores a bill with one line as the app's calls store them: BillType = BillTypeID as
         /// Belrator_BillName names them ('11' sale, '34' purchase), posted (State 1).</summary>
         static void StoreBill(string id, string typeId, string billName, string customer, decimal qty, decimal price)
         {

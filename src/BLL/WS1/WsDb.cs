@@ -4,7 +4,7 @@ using EVTAVIA.DBUtility;
 
 namespace BLL
 {
-    /// <summary>Runs SQL of the web service's business classes (part ws1) through the SQL Server stand-in.
+    /// <summary>Runs SQL of the web service's business classes (reports, dealers, printing, uploads) through the SQL Server stand-in.
     /// Values go in as parameters: pairs of "@name", value.</summary>
     internal static class WsDb
     {

@@ -6,7 +6,7 @@ using EVTAVIA.DBUtility;
 namespace EVTAVIA.BLL.WS2
 {
     /// <summary>
-    /// Data access of the second half of the web service: every call opens a connection
+    /// Data access of the tracking, plan, visit and account-set web methods: every call opens a connection
     /// through the SQL Server stand-in (database evtavia) and passes values as parameters.
     /// </summary>
     public static class Ws2Db

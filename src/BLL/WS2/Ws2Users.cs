@@ -4,7 +4,7 @@ using System.Data;
 namespace EVTAVIA.BLL.WS2
 {
     /// <summary>
-    /// The users of the account set (zt_user, the base part's table): ID is the user id the phone sends,
+    /// The users of the account set (zt_user, the login's table): ID is the user id the phone sends,
     /// USER_CODE the login account, COMP_CODE the account set; SYS_CODE 2 marks a salesman.
     /// </summary>
     public static class Ws2Users
