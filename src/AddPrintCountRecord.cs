@@ -35,7 +35,7 @@ namespace EVTAVIA
             set
             {
                 // An equal value leaves the field untouched.
-                if (Marker134.HasChanged(this._BillType, value))
+                if (this._BillType != value)
                 {
                     this._BillType = value;
                 }
@@ -54,7 +54,7 @@ namespace EVTAVIA
             }
             set
             {
-                if (Marker134.HasChanged(this._BillNumberId, value))
+                if (this._BillNumberId != value)
                 {
                     this._BillNumberId = value;
                 }
@@ -73,7 +73,7 @@ namespace EVTAVIA
             }
             set
             {
-                if (SelfHolder039.HasChanged(this._etypeid, value))
+                if (this._etypeid != value)
                 {
                     this._etypeid = value;
                 }

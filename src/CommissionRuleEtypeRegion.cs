@@ -31,9 +31,9 @@ namespace EVTAVIA
 			}
 			set
 			{
-				// The field changes only when Marker134.HasChanged accepts the new value;
+				// The field changes only when the new value differs;
 				// otherwise the old value stays.
-				if (Marker134.HasChanged(this._BillNumberId, value))
+				if (this._BillNumberId != value)
 				{
 					this._BillNumberId = value;
 				}
@@ -53,7 +53,7 @@ namespace EVTAVIA
 			}
 			set
 			{
-				if (Marker134.HasChanged(this._ID, value))
+				if (this._ID != value)
 				{
 					this._ID = value;
 				}
@@ -69,9 +69,9 @@ namespace EVTAVIA
 			}
 			set
 			{
-				// Same rule for strings, through SelfHolder039. The column is NOT NULL, so a null
+				// Same rule for strings. The column is NOT NULL, so a null
 				// kept here fails when the row is written.
-				if (SelfHolder039.HasChanged(this._EtypeID, value))
+				if (this._EtypeID != value)
 				{
 					this._EtypeID = value;
 				}
@@ -108,7 +108,7 @@ namespace EVTAVIA
 			}
 			set
 			{
-				if (Marker134.HasChanged(this._BillNumberId, value))
+				if (this._BillNumberId != value)
 				{
 					this._BillNumberId = value;
 				}
@@ -124,7 +124,7 @@ namespace EVTAVIA
 			}
 			set
 			{
-				if (Marker134.HasChanged(this._ID, value))
+				if (this._ID != value)
 				{
 					this._ID = value;
 				}
@@ -140,7 +140,7 @@ namespace EVTAVIA
 			}
 			set
 			{
-				if (SelfHolder039.HasChanged(this._EtypeID, value))
+				if (this._EtypeID != value)
 				{
 					this._EtypeID = value;
 				}
@@ -156,7 +156,7 @@ namespace EVTAVIA
 			}
 			set
 			{
-				if (SelfHolder039.HasChanged(this._PtypeID, value))
+				if (this._PtypeID != value)
 				{
 					this._PtypeID = value;
 				}
@@ -178,10 +178,10 @@ namespace EVTAVIA
 			{
 				System.Nullable<decimal> oldValue = this._MinRegion;
 				System.Nullable<decimal> newValue = value;
-				// Stores only when the 1-or-0 result of the two helper comparisons equals
+				// Stores only when the 1-or-0 result of the two comparisons equals
 				// ChangeGuard.ReadInt32(8960). The single & runs both comparisons every time.
 				// MaxRegion, Proportion and Percentage repeat this rule with their own index.
-				if (((DefaultHolder020.AreEqual(SelfHolder024.GetValue(ref oldValue), SelfHolder024.GetValue(ref newValue)) & (DefaultHolder132.GetRaw(ref oldValue) == DefaultHolder132.GetRaw(ref newValue))) ? 1 : 0) == ChangeGuard.ReadInt32(8960))
+				if ((((oldValue.GetValueOrDefault() == newValue.GetValueOrDefault()) & (oldValue.HasValue == newValue.HasValue)) ? 1 : 0) == ChangeGuard.ReadInt32(8960))
 				{
 					this._MinRegion = value;
 				}
@@ -199,7 +199,7 @@ namespace EVTAVIA
 			{
 				System.Nullable<decimal> oldValue = this._MaxRegion;
 				System.Nullable<decimal> newValue = value;
-				if (((DefaultHolder020.AreEqual(SelfHolder024.GetValue(ref oldValue), SelfHolder024.GetValue(ref newValue)) & (DefaultHolder132.GetRaw(ref oldValue) == DefaultHolder132.GetRaw(ref newValue))) ? 1 : 0) == ChangeGuard.ReadInt32(8964))
+				if ((((oldValue.GetValueOrDefault() == newValue.GetValueOrDefault()) & (oldValue.HasValue == newValue.HasValue)) ? 1 : 0) == ChangeGuard.ReadInt32(8964))
 				{
 					this._MaxRegion = value;
 				}
@@ -217,7 +217,7 @@ namespace EVTAVIA
 			{
 				System.Nullable<decimal> oldValue = this._Proportion;
 				System.Nullable<decimal> newValue = value;
-				if (((DefaultHolder020.AreEqual(SelfHolder024.GetValue(ref oldValue), SelfHolder024.GetValue(ref newValue)) & (DefaultHolder132.GetRaw(ref oldValue) == DefaultHolder132.GetRaw(ref newValue))) ? 1 : 0) == ChangeGuard.ReadInt32(8968))
+				if ((((oldValue.GetValueOrDefault() == newValue.GetValueOrDefault()) & (oldValue.HasValue == newValue.HasValue)) ? 1 : 0) == ChangeGuard.ReadInt32(8968))
 				{
 					this._Proportion = value;
 				}
@@ -235,7 +235,7 @@ namespace EVTAVIA
 			{
 				System.Nullable<decimal> oldValue = this._Percentage;
 				System.Nullable<decimal> newValue = value;
-				if (((DefaultHolder020.AreEqual(SelfHolder024.GetValue(ref oldValue), SelfHolder024.GetValue(ref newValue)) & (DefaultHolder132.GetRaw(ref oldValue) == DefaultHolder132.GetRaw(ref newValue))) ? 1 : 0) == ChangeGuard.ReadInt32(8972))
+				if ((((oldValue.GetValueOrDefault() == newValue.GetValueOrDefault()) & (oldValue.HasValue == newValue.HasValue)) ? 1 : 0) == ChangeGuard.ReadInt32(8972))
 				{
 					this._Percentage = value;
 				}

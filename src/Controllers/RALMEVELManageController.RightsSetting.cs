@@ -14,7 +14,7 @@ namespace EVTAVIA.Controllers
         {
             // The same key names the request value it reads and the ViewData entry it fills.
             string requestKey = StringTable.Get(13408);
-            ViewData[requestKey] = SelfHolder072.Invoke(Magnet.Invoke(this), requestKey);
+            ViewData[requestKey] = Request[requestKey];
 
             DataTable dt = ProtectedInstanceHolder38.Invoke(StaticHolder038.Invoke(Marker001.Invoke(this)), SingletonHolder1254.Invoke(this));
             DataTable dt2 = SingletonHolder0835.Invoke(StaticHolder038.Invoke(Marker001.Invoke(this)), SingletonHolder1254.Invoke(this));

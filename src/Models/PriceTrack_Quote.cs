@@ -60,7 +60,7 @@ namespace EVTAVIA.Models
 			{
 				// The string columns share one change check. The field is overwritten only when
 				// HasChanged returns true; otherwise the assignment is silently dropped.
-				if (global::App.Singletons.SelfHolder039.HasChanged(this._BtypeId, value))
+				if (this._BtypeId != value)
 				{
 					this._BtypeId = value;
 				}
@@ -83,7 +83,7 @@ namespace EVTAVIA.Models
 				// Both comparisons always run, because & does not short-circuit. Their combined
 				// result becomes 1 or 0, and that is matched against the code for this field. Each
 				// property passes its own code, so keep it unique when adding a column.
-				if ((global::App.Singletons.Kettle.GetValue(ref current) == global::App.Singletons.Kettle.GetValue(ref incoming) & global::App.Singletons.InternalInstanceHolder67.GetRaw(ref current) == global::App.Singletons.InternalInstanceHolder67.GetRaw(ref incoming) ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57120))
+				if ((current.GetValueOrDefault() == incoming.GetValueOrDefault() & current.HasValue == incoming.HasValue ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57120))
 				{
 					this._BtypeFlag = value;
 				}
@@ -99,7 +99,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
-				if (global::App.Singletons.SelfHolder039.HasChanged(this._PtypeId, value))
+				if (this._PtypeId != value)
 				{
 					this._PtypeId = value;
 				}
@@ -115,7 +115,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
-				if (global::App.Singletons.SelfHolder039.HasChanged(this._StypeId, value))
+				if (this._StypeId != value)
 				{
 					this._StypeId = value;
 				}
@@ -134,7 +134,7 @@ namespace EVTAVIA.Models
 				// Same pattern as BtypeFlag, with this column's own code.
 				System.Nullable<int> current = this._UId;
 				System.Nullable<int> incoming = value;
-				if ((global::App.Singletons.Kettle.GetValue(ref current) == global::App.Singletons.Kettle.GetValue(ref incoming) & global::App.Singletons.InternalInstanceHolder67.GetRaw(ref current) == global::App.Singletons.InternalInstanceHolder67.GetRaw(ref incoming) ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57124))
+				if ((current.GetValueOrDefault() == incoming.GetValueOrDefault() & current.HasValue == incoming.HasValue ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57124))
 				{
 					this._UId = value;
 				}
@@ -153,7 +153,7 @@ namespace EVTAVIA.Models
 				System.Nullable<int> current = this._CId;
 				System.Nullable<int> incoming = value;
 				// Same pattern as BtypeFlag, with this column's own code.
-				if ((global::App.Singletons.Kettle.GetValue(ref current) == global::App.Singletons.Kettle.GetValue(ref incoming) & global::App.Singletons.InternalInstanceHolder67.GetRaw(ref current) == global::App.Singletons.InternalInstanceHolder67.GetRaw(ref incoming) ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57128))
+				if ((current.GetValueOrDefault() == incoming.GetValueOrDefault() & current.HasValue == incoming.HasValue ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57128))
 				{
 					this._CId = value;
 				}
@@ -175,7 +175,7 @@ namespace EVTAVIA.Models
 				System.Nullable<decimal> incoming = value;
 				// The value comparison goes through AreEqual rather than ==. The raw comparison
 				// still uses ==, and both halves are evaluated every time.
-				if ((global::App.Singletons.DefaultHolder020.AreEqual(global::App.Singletons.SelfHolder024.GetValue(ref current), global::App.Singletons.SelfHolder024.GetValue(ref incoming)) & global::App.Singletons.DefaultHolder132.GetRaw(ref current) == global::App.Singletons.DefaultHolder132.GetRaw(ref incoming) ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57132))
+				if (((current.GetValueOrDefault() == incoming.GetValueOrDefault()) & current.HasValue == incoming.HasValue ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57132))
 				{
 					this._Price = value;
 				}
@@ -193,7 +193,7 @@ namespace EVTAVIA.Models
 			{
 				System.Nullable<decimal> current = this._DiscountRate;
 				System.Nullable<decimal> incoming = value;
-				if ((global::App.Singletons.DefaultHolder020.AreEqual(global::App.Singletons.SelfHolder024.GetValue(ref current), global::App.Singletons.SelfHolder024.GetValue(ref incoming)) & global::App.Singletons.DefaultHolder132.GetRaw(ref current) == global::App.Singletons.DefaultHolder132.GetRaw(ref incoming) ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57136))
+				if (((current.GetValueOrDefault() == incoming.GetValueOrDefault()) & current.HasValue == incoming.HasValue ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57136))
 				{
 					this._DiscountRate = value;
 				}
@@ -211,7 +211,7 @@ namespace EVTAVIA.Models
 			{
 				System.Nullable<decimal> current = this._DiscountPrice;
 				System.Nullable<decimal> incoming = value;
-				if ((global::App.Singletons.DefaultHolder020.AreEqual(global::App.Singletons.SelfHolder024.GetValue(ref current), global::App.Singletons.SelfHolder024.GetValue(ref incoming)) & global::App.Singletons.DefaultHolder132.GetRaw(ref current) == global::App.Singletons.DefaultHolder132.GetRaw(ref incoming) ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57140))
+				if (((current.GetValueOrDefault() == incoming.GetValueOrDefault()) & current.HasValue == incoming.HasValue ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57140))
 				{
 					this._DiscountPrice = value;
 				}
@@ -229,7 +229,7 @@ namespace EVTAVIA.Models
 			{
 				System.Nullable<decimal> current = this._Tax;
 				System.Nullable<decimal> incoming = value;
-				if ((global::App.Singletons.DefaultHolder020.AreEqual(global::App.Singletons.SelfHolder024.GetValue(ref current), global::App.Singletons.SelfHolder024.GetValue(ref incoming)) & global::App.Singletons.DefaultHolder132.GetRaw(ref current) == global::App.Singletons.DefaultHolder132.GetRaw(ref incoming) ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57144))
+				if (((current.GetValueOrDefault() == incoming.GetValueOrDefault()) & current.HasValue == incoming.HasValue ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57144))
 				{
 					this._Tax = value;
 				}
@@ -247,7 +247,7 @@ namespace EVTAVIA.Models
 			{
 				System.Nullable<decimal> current = this._TaxPrice;
 				System.Nullable<decimal> incoming = value;
-				if ((global::App.Singletons.DefaultHolder020.AreEqual(global::App.Singletons.SelfHolder024.GetValue(ref current), global::App.Singletons.SelfHolder024.GetValue(ref incoming)) & global::App.Singletons.DefaultHolder132.GetRaw(ref current) == global::App.Singletons.DefaultHolder132.GetRaw(ref incoming) ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57148))
+				if (((current.GetValueOrDefault() == incoming.GetValueOrDefault()) & current.HasValue == incoming.HasValue ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57148))
 				{
 					this._TaxPrice = value;
 				}

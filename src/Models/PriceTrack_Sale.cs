@@ -53,7 +53,7 @@ namespace EVTAVIA.Models
 			{
 				// The string identifiers are replaced only when HasChanged reports a difference.
 				// Otherwise the old value stays without any error.
-				if (global::App.Singletons.SelfHolder039.HasChanged(this._BtypeId, value))
+				if (this._BtypeId != value)
 				{
 					this._BtypeId = value;
 				}
@@ -75,7 +75,7 @@ namespace EVTAVIA.Models
 				System.Nullable<int> incoming = value;
 				// The non-short-circuit & evaluates both checks. The 1 or 0 result must equal this
 				// field's MatchCode for the new value to be stored.
-				if ((global::App.Singletons.Kettle.GetValue(ref current) == global::App.Singletons.Kettle.GetValue(ref incoming) & global::App.Singletons.InternalInstanceHolder67.GetRaw(ref current) == global::App.Singletons.InternalInstanceHolder67.GetRaw(ref incoming) ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57160))
+				if ((current.GetValueOrDefault() == incoming.GetValueOrDefault() & current.HasValue == incoming.HasValue ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57160))
 				{
 					this._BtypeFlag = value;
 				}
@@ -91,7 +91,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
-				if (global::App.Singletons.SelfHolder039.HasChanged(this._PtypeId, value))
+				if (this._PtypeId != value)
 				{
 					this._PtypeId = value;
 				}
@@ -107,7 +107,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
-				if (global::App.Singletons.SelfHolder039.HasChanged(this._StypeId, value))
+				if (this._StypeId != value)
 				{
 					this._StypeId = value;
 				}
@@ -127,7 +127,7 @@ namespace EVTAVIA.Models
 				System.Nullable<int> incoming = value;
 				// The int setter pattern is repeated with this column's code. Reusing another
 				// field's code would tie the two fields to the same outcome.
-				if ((global::App.Singletons.Kettle.GetValue(ref current) == global::App.Singletons.Kettle.GetValue(ref incoming) & global::App.Singletons.InternalInstanceHolder67.GetRaw(ref current) == global::App.Singletons.InternalInstanceHolder67.GetRaw(ref incoming) ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57164))
+				if ((current.GetValueOrDefault() == incoming.GetValueOrDefault() & current.HasValue == incoming.HasValue ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57164))
 				{
 					this._UId = value;
 				}
@@ -146,7 +146,7 @@ namespace EVTAVIA.Models
 				System.Nullable<int> current = this._CId;
 				System.Nullable<int> incoming = value;
 				// Same int pattern, with a distinct code.
-				if ((global::App.Singletons.Kettle.GetValue(ref current) == global::App.Singletons.Kettle.GetValue(ref incoming) & global::App.Singletons.InternalInstanceHolder67.GetRaw(ref current) == global::App.Singletons.InternalInstanceHolder67.GetRaw(ref incoming) ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57168))
+				if ((current.GetValueOrDefault() == incoming.GetValueOrDefault() & current.HasValue == incoming.HasValue ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57168))
 				{
 					this._CId = value;
 				}
@@ -168,7 +168,7 @@ namespace EVTAVIA.Models
 				System.Nullable<decimal> incoming = value;
 				// Decimal fields use AreEqual for the value and GetRaw for the second check. Both
 				// must be kept when editing.
-				if ((global::App.Singletons.DefaultHolder020.AreEqual(global::App.Singletons.SelfHolder024.GetValue(ref current), global::App.Singletons.SelfHolder024.GetValue(ref incoming)) & global::App.Singletons.DefaultHolder132.GetRaw(ref current) == global::App.Singletons.DefaultHolder132.GetRaw(ref incoming) ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57172))
+				if (((current.GetValueOrDefault() == incoming.GetValueOrDefault()) & current.HasValue == incoming.HasValue ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57172))
 				{
 					this._Price = value;
 				}
@@ -186,7 +186,7 @@ namespace EVTAVIA.Models
 			{
 				System.Nullable<decimal> current = this._DiscountRate;
 				System.Nullable<decimal> incoming = value;
-				if ((global::App.Singletons.DefaultHolder020.AreEqual(global::App.Singletons.SelfHolder024.GetValue(ref current), global::App.Singletons.SelfHolder024.GetValue(ref incoming)) & global::App.Singletons.DefaultHolder132.GetRaw(ref current) == global::App.Singletons.DefaultHolder132.GetRaw(ref incoming) ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57176))
+				if (((current.GetValueOrDefault() == incoming.GetValueOrDefault()) & current.HasValue == incoming.HasValue ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57176))
 				{
 					this._DiscountRate = value;
 				}
@@ -204,7 +204,7 @@ namespace EVTAVIA.Models
 			{
 				System.Nullable<decimal> current = this._DiscountPrice;
 				System.Nullable<decimal> incoming = value;
-				if ((global::App.Singletons.DefaultHolder020.AreEqual(global::App.Singletons.SelfHolder024.GetValue(ref current), global::App.Singletons.SelfHolder024.GetValue(ref incoming)) & global::App.Singletons.DefaultHolder132.GetRaw(ref current) == global::App.Singletons.DefaultHolder132.GetRaw(ref incoming) ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57180))
+				if (((current.GetValueOrDefault() == incoming.GetValueOrDefault()) & current.HasValue == incoming.HasValue ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57180))
 				{
 					this._DiscountPrice = value;
 				}
@@ -222,7 +222,7 @@ namespace EVTAVIA.Models
 			{
 				System.Nullable<decimal> current = this._Tax;
 				System.Nullable<decimal> incoming = value;
-				if ((global::App.Singletons.DefaultHolder020.AreEqual(global::App.Singletons.SelfHolder024.GetValue(ref current), global::App.Singletons.SelfHolder024.GetValue(ref incoming)) & global::App.Singletons.DefaultHolder132.GetRaw(ref current) == global::App.Singletons.DefaultHolder132.GetRaw(ref incoming) ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57184))
+				if (((current.GetValueOrDefault() == incoming.GetValueOrDefault()) & current.HasValue == incoming.HasValue ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57184))
 				{
 					this._Tax = value;
 				}
@@ -240,7 +240,7 @@ namespace EVTAVIA.Models
 			{
 				System.Nullable<decimal> current = this._TaxPrice;
 				System.Nullable<decimal> incoming = value;
-				if ((global::App.Singletons.DefaultHolder020.AreEqual(global::App.Singletons.SelfHolder024.GetValue(ref current), global::App.Singletons.SelfHolder024.GetValue(ref incoming)) & global::App.Singletons.DefaultHolder132.GetRaw(ref current) == global::App.Singletons.DefaultHolder132.GetRaw(ref incoming) ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57188))
+				if (((current.GetValueOrDefault() == incoming.GetValueOrDefault()) & current.HasValue == incoming.HasValue ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57188))
 				{
 					this._TaxPrice = value;
 				}

@@ -55,7 +55,7 @@ namespace EVTAVIA.Models
 			{
 				// The string setters keep the existing value unless HasChanged allows the change.
 				// A rejected assignment throws nothing.
-				if (global::App.Singletons.SelfHolder039.HasChanged(this._BtypeId, value))
+				if (this._BtypeId != value)
 				{
 					this._BtypeId = value;
 				}
@@ -76,7 +76,7 @@ namespace EVTAVIA.Models
 				System.Nullable<int> incoming = value;
 				// Both sides of & always run. The resulting 1 or 0 is compared with the code given
 				// for this field, and each property in the class uses a different code.
-				if ((global::App.Singletons.Kettle.GetValue(ref current) == global::App.Singletons.Kettle.GetValue(ref incoming) & global::App.Singletons.InternalInstanceHolder67.GetRaw(ref current) == global::App.Singletons.InternalInstanceHolder67.GetRaw(ref incoming) ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57200))
+				if ((current.GetValueOrDefault() == incoming.GetValueOrDefault() & current.HasValue == incoming.HasValue ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57200))
 				{
 					this._BtypeFlag = value;
 				}
@@ -92,7 +92,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
-				if (global::App.Singletons.SelfHolder039.HasChanged(this._PtypeId, value))
+				if (this._PtypeId != value)
 				{
 					this._PtypeId = value;
 				}
@@ -108,7 +108,7 @@ namespace EVTAVIA.Models
 			}
 			set
 			{
-				if (global::App.Singletons.SelfHolder039.HasChanged(this._StypeId, value))
+				if (this._StypeId != value)
 				{
 					this._StypeId = value;
 				}
@@ -127,7 +127,7 @@ namespace EVTAVIA.Models
 				System.Nullable<int> current = this._UId;
 				System.Nullable<int> incoming = value;
 				// Same check as BtypeFlag, with this column's code.
-				if ((global::App.Singletons.Kettle.GetValue(ref current) == global::App.Singletons.Kettle.GetValue(ref incoming) & global::App.Singletons.InternalInstanceHolder67.GetRaw(ref current) == global::App.Singletons.InternalInstanceHolder67.GetRaw(ref incoming) ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57204))
+				if ((current.GetValueOrDefault() == incoming.GetValueOrDefault() & current.HasValue == incoming.HasValue ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57204))
 				{
 					this._UId = value;
 				}
@@ -145,7 +145,7 @@ namespace EVTAVIA.Models
 			{
 				System.Nullable<int> current = this._CId;
 				System.Nullable<int> incoming = value;
-				if ((global::App.Singletons.Kettle.GetValue(ref current) == global::App.Singletons.Kettle.GetValue(ref incoming) & global::App.Singletons.InternalInstanceHolder67.GetRaw(ref current) == global::App.Singletons.InternalInstanceHolder67.GetRaw(ref incoming) ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57208))
+				if ((current.GetValueOrDefault() == incoming.GetValueOrDefault() & current.HasValue == incoming.HasValue ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57208))
 				{
 					this._CId = value;
 				}
@@ -167,7 +167,7 @@ namespace EVTAVIA.Models
 				System.Nullable<decimal> incoming = value;
 				// The value check uses AreEqual and the raw check uses ==. The combined result
 				// must match this field's code before _Price changes.
-				if ((global::App.Singletons.DefaultHolder020.AreEqual(global::App.Singletons.SelfHolder024.GetValue(ref current), global::App.Singletons.SelfHolder024.GetValue(ref incoming)) & global::App.Singletons.DefaultHolder132.GetRaw(ref current) == global::App.Singletons.DefaultHolder132.GetRaw(ref incoming) ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57212))
+				if (((current.GetValueOrDefault() == incoming.GetValueOrDefault()) & current.HasValue == incoming.HasValue ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57212))
 				{
 					this._Price = value;
 				}
@@ -185,7 +185,7 @@ namespace EVTAVIA.Models
 			{
 				System.Nullable<decimal> current = this._DiscountRate;
 				System.Nullable<decimal> incoming = value;
-				if ((global::App.Singletons.DefaultHolder020.AreEqual(global::App.Singletons.SelfHolder024.GetValue(ref current), global::App.Singletons.SelfHolder024.GetValue(ref incoming)) & global::App.Singletons.DefaultHolder132.GetRaw(ref current) == global::App.Singletons.DefaultHolder132.GetRaw(ref incoming) ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57216))
+				if (((current.GetValueOrDefault() == incoming.GetValueOrDefault()) & current.HasValue == incoming.HasValue ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57216))
 				{
 					this._DiscountRate = value;
 				}
@@ -203,7 +203,7 @@ namespace EVTAVIA.Models
 			{
 				System.Nullable<decimal> current = this._DiscountPrice;
 				System.Nullable<decimal> incoming = value;
-				if ((global::App.Singletons.DefaultHolder020.AreEqual(global::App.Singletons.SelfHolder024.GetValue(ref current), global::App.Singletons.SelfHolder024.GetValue(ref incoming)) & global::App.Singletons.DefaultHolder132.GetRaw(ref current) == global::App.Singletons.DefaultHolder132.GetRaw(ref incoming) ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57220))
+				if (((current.GetValueOrDefault() == incoming.GetValueOrDefault()) & current.HasValue == incoming.HasValue ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57220))
 				{
 					this._DiscountPrice = value;
 				}
@@ -221,7 +221,7 @@ namespace EVTAVIA.Models
 			{
 				System.Nullable<decimal> current = this._Tax;
 				System.Nullable<decimal> incoming = value;
-				if ((global::App.Singletons.DefaultHolder020.AreEqual(global::App.Singletons.SelfHolder024.GetValue(ref current), global::App.Singletons.SelfHolder024.GetValue(ref incoming)) & global::App.Singletons.DefaultHolder132.GetRaw(ref current) == global::App.Singletons.DefaultHolder132.GetRaw(ref incoming) ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57224))
+				if (((current.GetValueOrDefault() == incoming.GetValueOrDefault()) & current.HasValue == incoming.HasValue ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57224))
 				{
 					this._Tax = value;
 				}
@@ -239,7 +239,7 @@ namespace EVTAVIA.Models
 			{
 				System.Nullable<decimal> current = this._TaxPrice;
 				System.Nullable<decimal> incoming = value;
-				if ((global::App.Singletons.DefaultHolder020.AreEqual(global::App.Singletons.SelfHolder024.GetValue(ref current), global::App.Singletons.SelfHolder024.GetValue(ref incoming)) & global::App.Singletons.DefaultHolder132.GetRaw(ref current) == global::App.Singletons.DefaultHolder132.GetRaw(ref incoming) ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57228))
+				if (((current.GetValueOrDefault() == incoming.GetValueOrDefault()) & current.HasValue == incoming.HasValue ? 1 : 0) == global::App.Singletons.ChangeGuard.MatchCode(57228))
 				{
 					this._TaxPrice = value;
 				}

@@ -6,18 +6,6 @@ namespace App.Singletons
 {
     // Helpers the obfuscator put into RALMEVELManageController, written from their callers.
 
-    /// <summary>The controller's request.</summary>
-    internal static class Magnet
-    {
-        internal static HttpRequestBase Invoke(Controller c) { return c.Request; }
-    }
-
-    /// <summary>A value of the request.</summary>
-    internal static class SelfHolder072
-    {
-        internal static string Invoke(HttpRequestBase request, string key) { return request[key]; }
-    }
-
     /// <summary>The logged-in user of the controller.</summary>
     internal static class Marker001
     {
