@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using EVTAVIA.BLL.WS2;
+using EVTAVIA.BLL.PhoneData;
 
 namespace EVTAVIA
 {
@@ -40,7 +40,7 @@ namespace EVTAVIA
 
         private static Dictionary<string, object> SaleInfo(DateTime from, DateTime to, string codeWord, string cid, string userName, string userPass, string tab)
         {
-            if (codeWord != global::BLL.Getwebset.SoftVerification || !Ws2Users.Login(userName, cid, userPass))
+            if (codeWord != global::BLL.Getwebset.SoftVerification || !PhoneUsers.Login(userName, cid, userPass))
             {
                 return WebJosn(1, 0);
             }

@@ -8,7 +8,7 @@ using System.Data;
 using System.Globalization;
 using System.Security;
 using System.Web;
-using EVTAVIA.BLL.WS2;
+using EVTAVIA.BLL.PhoneData;
 
 namespace EVTAVIA
 {
@@ -44,7 +44,7 @@ namespace Stubs
                 context.Response.Write("<?xml version=\"1.0\" encoding=\"utf-8\"?><GeocoderSearchResponse><status>2</status><message>Parameter Invalid</message></GeocoderSearchResponse>");
                 return;
             }
-            DataTable t = Ws2Db.Query("SELECT Address FROM stub_BaiduGeocoder ORDER BY (Lat - @lat) * (Lat - @lat) + (Lng - @lng) * (Lng - @lng) LIMIT 1", "@lat", lat, "@lng", lng);
+            DataTable t = PhoneDb.Query("SELECT Address FROM stub_BaiduGeocoder ORDER BY (Lat - @lat) * (Lat - @lat) + (Lng - @lng) * (Lng - @lng) LIMIT 1", "@lat", lat, "@lng", lng);
             if (t.Rows.Count == 0)
             {
                 context.Response.Write("<?xml version=\"1.0\" encoding=\"utf-8\"?><GeocoderSearchResponse><status>1</status><message>No Result</message></GeocoderSearchResponse>");

@@ -4,7 +4,7 @@ using System.Configuration;
 using System.Data;
 using System.IO;
 using System.Net;
-using EVTAVIA.BLL.WS2;
+using EVTAVIA.BLL.PhoneData;
 using Newtonsoft.Json;
 
 namespace Maticsoft.DBUtility
@@ -27,7 +27,7 @@ namespace BLL.Interface
     {
         public List<Dictionary<string, object>> GetZT()
         {
-            return Ws2Db.Rows(Ws2Db.Query("SELECT EDITION_CODE AS ZTCode, EDITION_ZH_NAME AS ZTName FROM zt_edition ORDER BY EDITION_CODE"));
+            return PhoneDb.Rows(PhoneDb.Query("SELECT EDITION_CODE AS ZTCode, EDITION_ZH_NAME AS ZTName FROM zt_edition ORDER BY EDITION_CODE"));
         }
 
         public List<Dictionary<string, object>> GetZT(string url)
@@ -37,7 +37,7 @@ namespace BLL.Interface
 
         public bool CheckZT(string ztCode)
         {
-            return Convert.ToInt32(Ws2Db.Scalar("SELECT COUNT(*) FROM zt_edition WHERE EDITION_CODE = @code", "@code", ztCode ?? "")) > 0;
+            return Convert.ToInt32(PhoneDb.Scalar("SELECT COUNT(*) FROM zt_edition WHERE EDITION_CODE = @code", "@code", ztCode ?? "")) > 0;
         }
 
         public bool CheckZT(string ztCode, string url)
@@ -57,11 +57,11 @@ namespace BLL.Interface
         public string PhoneSelect(string userName, string password, string dbName, string ztCode, string key, string loginName, string code, string phoneModel)
         {
             if (!new TestZT().CheckZT(ztCode)) return "0";
-            if (!Ws2Users.Login(userName, ztCode, password)) return "-1";
-            DataTable t = Ws2Db.Query("SELECT PhoneCode FROM Belrator_PhoneBind WHERE LoginName = @login AND ZTCode = @zt", "@login", userName, "@zt", ztCode);
+            if (!PhoneUsers.Login(userName, ztCode, password)) return "-1";
+            DataTable t = PhoneDb.Query("SELECT PhoneCode FROM Belrator_PhoneBind WHERE LoginName = @login AND ZTCode = @zt", "@login", userName, "@zt", ztCode);
             if (t.Rows.Count == 0)
             {
-                Ws2Db.Exec("INSERT INTO Belrator_PhoneBind (LoginName, ZTCode, PhoneCode, PhoneModel, BindTime) VALUES (@login, @zt, @code, @model, @now)",
+                PhoneDb.Exec("INSERT INTO Belrator_PhoneBind (LoginName, ZTCode, PhoneCode, PhoneModel, BindTime) VALUES (@login, @zt, @code, @model, @now)",
                     "@login", userName, "@zt", ztCode, "@code", code, "@model", phoneModel, "@now", DateTime.Now);
                 return "1";
             }
@@ -102,11 +102,11 @@ namespace BLL
             DateTime from, to;
             if (!DateTime.TryParse(filterStart, out from)) from = DateTime.TryParse(date, out from) ? from : new DateTime(1900, 1, 1);
             if (!DateTime.TryParse(filterEnd, out to)) to = DateTime.TryParse(date, out to) ? to : new DateTime(9998, 12, 31);
-            DataTable t = Ws2Db.Query("SELECT i.BillNumberID, i.BillCode, i.BillDate, i.BillName, i.BTypeName, i.ETypeName, i.DTypeName, i.KTypeName, i.DlySumQty, i.DlySumTotal, i.Comment FROM Belrator_Billindex i WHERE i.Deleted = 0 AND i.State = @state AND i.BillDate >= @from AND i.BillDate < @to AND (@op = '' OR i.BillTypeID = @op) AND (@card = '' OR i.BTypeID_ = @card) AND (@xsy = '' OR i.ETypeName = @xsy) AND (@bm = '' OR i.DTypeName = @bm) AND (@user = '' OR i.LoginID = @user) AND (i.BillCode LIKE @key OR i.BTypeName LIKE @key) ORDER BY i.BillDate DESC, i.Num DESC",
-                "@state", statementType == "1" ? 0 : 1, "@from", from.ToString("yyyy-MM-dd"), "@to", to.AddDays(1).ToString("yyyy-MM-dd"), "@op", operationType ?? "", "@card", cardCode ?? "", "@xsy", filterXsy ?? "", "@bm", xsyBM ?? "", "@user", userId ?? "", "@key", Ws2Db.Like(filterClause));
+            DataTable t = PhoneDb.Query("SELECT i.BillNumberID, i.BillCode, i.BillDate, i.BillName, i.BTypeName, i.ETypeName, i.DTypeName, i.KTypeName, i.DlySumQty, i.DlySumTotal, i.Comment FROM Belrator_Billindex i WHERE i.Deleted = 0 AND i.State = @state AND i.BillDate >= @from AND i.BillDate < @to AND (@op = '' OR i.BillTypeID = @op) AND (@card = '' OR i.BTypeID_ = @card) AND (@xsy = '' OR i.ETypeName = @xsy) AND (@bm = '' OR i.DTypeName = @bm) AND (@user = '' OR i.LoginID = @user) AND (i.BillCode LIKE @key OR i.BTypeName LIKE @key) ORDER BY i.BillDate DESC, i.Num DESC",
+                "@state", statementType == "1" ? 0 : 1, "@from", from.ToString("yyyy-MM-dd"), "@to", to.AddDays(1).ToString("yyyy-MM-dd"), "@op", operationType ?? "", "@card", cardCode ?? "", "@xsy", filterXsy ?? "", "@bm", xsyBM ?? "", "@user", userId ?? "", "@key", PhoneDb.Like(filterClause));
             Dictionary<string, object> d = new Dictionary<string, object>();
             d["Total"] = t.Rows.Count;
-            d["Rows"] = Ws2Db.Page(t, Ws2Db.ToInt(pageIndex, 1), Ws2Db.ToInt(pageSize, 20));
+            d["Rows"] = PhoneDb.Page(t, PhoneDb.ToInt(pageIndex, 1), PhoneDb.ToInt(pageSize, 20));
             return d;
         }
     }

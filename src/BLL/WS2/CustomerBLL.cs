@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using EVTAVIA.BLL.WS2;
+using EVTAVIA.BLL.PhoneData;
 
 namespace EVTAVIA.BLL.Interface
 {
@@ -23,7 +23,7 @@ namespace EVTAVIA.BLL.Interface
             {
                 return "2";
             }
-            int n = Ws2Db.Exec("INSERT INTO Belrator_Customer (TypeID_, ParID, Leveal, Sonnum, Soncount, UserCode, FullName, ETypeID_, AreaID_, Rec, Address, Tel, Person, obligate, obligate1, obligate2, obligate3, obligate4, obligate5, Comment) VALUES (@code, '00000', 1, 0, 0, @code, @name, @master, @area, @user, @addr, @tel, @contact, @prov, @city, @i1, @i2, @i3, @bp, @now)",
+            int n = PhoneDb.Exec("INSERT INTO Belrator_Customer (TypeID_, ParID, Leveal, Sonnum, Soncount, UserCode, FullName, ETypeID_, AreaID_, Rec, Address, Tel, Person, obligate, obligate1, obligate2, obligate3, obligate4, obligate5, Comment) VALUES (@code, '00000', 1, 0, 0, @code, @name, @master, @area, @user, @addr, @tel, @contact, @prov, @city, @i1, @i2, @i3, @bp, @now)",
                 "@code", code, "@name", name, "@master", getMaster, "@area", areaName, "@user", userName, "@addr", address, "@tel", phone, "@contact", contact, "@prov", localPro, "@city", localCity, "@i1", image1, "@i2", image2, "@i3", image3, "@bp", bpCode, "@now", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
             return n > 0 ? "1" : "0";
         }
@@ -31,7 +31,7 @@ namespace EVTAVIA.BLL.Interface
         /// <summary>The first part of a customer photo's file name: the code and the number of its changes.</summary>
         public string GetImageName(string btypeCode)
         {
-            int count = Convert.ToInt32(Ws2Db.Scalar("SELECT COUNT(*) FROM Belrator_UpdateCustomer WHERE Btypeid = @code", "@code", btypeCode ?? ""));
+            int count = Convert.ToInt32(PhoneDb.Scalar("SELECT COUNT(*) FROM Belrator_UpdateCustomer WHERE Btypeid = @code", "@code", btypeCode ?? ""));
             return (btypeCode ?? "") + "_" + (count + 1) + "_";
         }
 
@@ -42,13 +42,13 @@ namespace EVTAVIA.BLL.Interface
             {
                 return false;
             }
-            object oldAddr = Ws2Db.Scalar("SELECT Address FROM Belrator_Customer WHERE TypeID_ = @code", "@code", btypeCode);
+            object oldAddr = PhoneDb.Scalar("SELECT Address FROM Belrator_Customer WHERE TypeID_ = @code", "@code", btypeCode);
             if (!Exists(btypeCode))
             {
-                Ws2Db.Exec("INSERT INTO Belrator_Customer (TypeID_, ParID, Leveal, Sonnum, Soncount, UserCode, FullName, AreaID_, Rec, Address, Tel, Person, obligate, obligate1, obligate2, obligate3, obligate4, obligate6, obligate7, BtypeLode, [Explain], Comment) VALUES (@code, '00000', 1, 0, 0, @code, @name, @area, @user, @addr, @tel, @contact, @prov, @city, @i1, @i2, @i3, @lng, @lat, @line, @remark, @now)",
+                PhoneDb.Exec("INSERT INTO Belrator_Customer (TypeID_, ParID, Leveal, Sonnum, Soncount, UserCode, FullName, AreaID_, Rec, Address, Tel, Person, obligate, obligate1, obligate2, obligate3, obligate4, obligate6, obligate7, BtypeLode, [Explain], Comment) VALUES (@code, '00000', 1, 0, 0, @code, @name, @area, @user, @addr, @tel, @contact, @prov, @city, @i1, @i2, @i3, @lng, @lat, @line, @remark, @now)",
                     "@code", btypeCode, "@name", name, "@area", areaCode, "@user", userCode, "@addr", addr, "@tel", tel, "@contact", contact, "@prov", provCode, "@city", cityCode, "@i1", image1, "@i2", image2, "@i3", image3, "@lng", longitude, "@lat", latitude, "@line", lineCode, "@remark", remark, "@now", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
             }
-            int n = Ws2Db.Exec("INSERT INTO Belrator_UpdateCustomer (Btypeid, loginid, date, OldAddress, NewAddress, UpdateReason, Checkzt, Uploadzt, Person, Mobile, Image1, Image2, Image3, Longitude, Latitude, LineID, BtypeName, phone, PriceType) VALUES (@code, @user, @now, @old, @addr, @remark, '0', @status, @contact, @tel, @i1, @i2, @i3, @lng, @lat, @line, @name, @tel, @type)",
+            int n = PhoneDb.Exec("INSERT INTO Belrator_UpdateCustomer (Btypeid, loginid, date, OldAddress, NewAddress, UpdateReason, Checkzt, Uploadzt, Person, Mobile, Image1, Image2, Image3, Longitude, Latitude, LineID, BtypeName, phone, PriceType) VALUES (@code, @user, @now, @old, @addr, @remark, '0', @status, @contact, @tel, @i1, @i2, @i3, @lng, @lat, @line, @name, @tel, @type)",
                 "@code", btypeCode, "@user", userCode, "@now", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), "@old", oldAddr == null ? "" : Convert.ToString(oldAddr), "@addr", addr, "@remark", remark, "@status", status, "@contact", contact, "@tel", tel, "@i1", image1, "@i2", image2, "@i3", image3, "@lng", longitude, "@lat", latitude, "@line", lineCode, "@name", name, "@type", btypeType);
             return n > 0;
         }
@@ -60,13 +60,13 @@ namespace EVTAVIA.BLL.Interface
             {
                 return "{\"ErrorCode\":1,\"ErrorMessage\":\"客户编号和新地址不能为空\"}";
             }
-            DataTable c = Ws2Db.Query("SELECT FullName, Address, Person, Tel FROM Belrator_Customer WHERE TypeID_ = @code", "@code", btypeCode);
+            DataTable c = PhoneDb.Query("SELECT FullName, Address, Person, Tel FROM Belrator_Customer WHERE TypeID_ = @code", "@code", btypeCode);
             if (c.Rows.Count == 0)
             {
                 return "{\"ErrorCode\":1,\"ErrorMessage\":\"客户不存在\"}";
             }
             string reason = "合同类型:" + contTypeCd + ";签约类型:" + pactType + ";省:" + provCode + ";市:" + cityCode + ";管理类型:" + adminType + ";网点:" + dpCode + ";样板:" + smpCode;
-            Ws2Db.Exec("INSERT INTO Belrator_UpdateCustomer (Btypeid, loginid, date, OldAddress, NewAddress, UpdateReason, Checkzt, Uploadzt, Person, Mobile, Longitude, Latitude, LineID, BtypeName, phone) VALUES (@code, '', @now, @src, @tar, @reason, '0', '0', @person, @tel, @lng, @lat, @line, @name, @tel)",
+            PhoneDb.Exec("INSERT INTO Belrator_UpdateCustomer (Btypeid, loginid, date, OldAddress, NewAddress, UpdateReason, Checkzt, Uploadzt, Person, Mobile, Longitude, Latitude, LineID, BtypeName, phone) VALUES (@code, '', @now, @src, @tar, @reason, '0', '0', @person, @tel, @lng, @lat, @line, @name, @tel)",
                 "@code", btypeCode, "@now", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), "@src", string.IsNullOrEmpty(srcAddr) ? c.Rows[0]["Address"] : srcAddr, "@tar", tarAddr, "@reason", reason, "@person", c.Rows[0]["Person"], "@tel", c.Rows[0]["Tel"], "@lng", longitude, "@lat", latitude, "@line", lineCode, "@name", c.Rows[0]["FullName"]);
             return "{\"ErrorCode\":0,\"ErrorMessage\":\"上传成功\"}";
         }
@@ -75,8 +75,8 @@ namespace EVTAVIA.BLL.Interface
         public List<string> GetBtypeImage(string btypeCode, string type)
         {
             List<string> images = new List<string>();
-            DataTable changes = Ws2Db.Query("SELECT Image1, Image2, Image3 FROM Belrator_UpdateCustomer WHERE Btypeid = @code ORDER BY Nub DESC", "@code", btypeCode ?? "");
-            DataTable own = Ws2Db.Query("SELECT obligate2 AS Image1, obligate3 AS Image2, obligate4 AS Image3 FROM Belrator_Customer WHERE TypeID_ = @code", "@code", btypeCode ?? "");
+            DataTable changes = PhoneDb.Query("SELECT Image1, Image2, Image3 FROM Belrator_UpdateCustomer WHERE Btypeid = @code ORDER BY Nub DESC", "@code", btypeCode ?? "");
+            DataTable own = PhoneDb.Query("SELECT obligate2 AS Image1, obligate3 AS Image2, obligate4 AS Image3 FROM Belrator_Customer WHERE TypeID_ = @code", "@code", btypeCode ?? "");
             foreach (DataTable t in new[] { changes, own })
             {
                 foreach (DataRow row in t.Rows)
@@ -96,7 +96,7 @@ namespace EVTAVIA.BLL.Interface
 
         internal static bool Exists(string code)
         {
-            return Convert.ToInt32(Ws2Db.Scalar("SELECT COUNT(*) FROM Belrator_Customer WHERE TypeID_ = @code", "@code", code)) > 0;
+            return Convert.ToInt32(PhoneDb.Scalar("SELECT COUNT(*) FROM Belrator_Customer WHERE TypeID_ = @code", "@code", code)) > 0;
         }
     }
 }
@@ -121,11 +121,11 @@ namespace BLL.Interface
             string btypeCode = string.IsNullOrEmpty(code) ? "V" + DateTime.Now.ToString("yyyyMMddHHmmssfff") : code;
             if (!EVTAVIA.BLL.Interface.AddBtypeBLL.Exists(btypeCode))
             {
-                Ws2Db.Exec("INSERT INTO Belrator_Customer (TypeID_, ParID, Leveal, Sonnum, Soncount, UserCode, FullName, CustomerID, ETypeID_, Rec, Address, Tel, [Explain], obligate6, obligate7, obligate8, obligate9, Comment) VALUES (@code, '00000', 1, 0, 0, @code, @name, @no, @user, @user, @addr, @tel, @www, @lng, @lat, @ctype, @no, @now)",
+                PhoneDb.Exec("INSERT INTO Belrator_Customer (TypeID_, ParID, Leveal, Sonnum, Soncount, UserCode, FullName, CustomerID, ETypeID_, Rec, Address, Tel, [Explain], obligate6, obligate7, obligate8, obligate9, Comment) VALUES (@code, '00000', 1, 0, 0, @code, @name, @no, @user, @user, @addr, @tel, @www, @lng, @lat, @ctype, @no, @now)",
                     "@code", btypeCode, "@name", name, "@no", certificateNo, "@user", userId, "@addr", address, "@tel", tel, "@www", www, "@lng", longitude, "@lat", latitude, "@ctype", certificateType, "@now", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
             }
-            int n = Ws2Db.Exec("INSERT INTO Belrator_DispatchVisit (VisitType, VisitDateTime, CusTypeID, CusName, EmpTypeID, EmpName, Deleted, GPS, [Explain]) VALUES ('拜访', @now, @code, @name, @user, @ename, 0, @gps, @addr)",
-                "@now", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), "@code", btypeCode, "@name", name, "@user", userId, "@ename", Ws2Users.FullName(userId), "@gps", longitude + "," + latitude, "@addr", address);
+            int n = PhoneDb.Exec("INSERT INTO Belrator_DispatchVisit (VisitType, VisitDateTime, CusTypeID, CusName, EmpTypeID, EmpName, Deleted, GPS, [Explain]) VALUES ('拜访', @now, @code, @name, @user, @ename, 0, @gps, @addr)",
+                "@now", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), "@code", btypeCode, "@name", name, "@user", userId, "@ename", PhoneUsers.FullName(userId), "@gps", longitude + "," + latitude, "@addr", address);
             return n > 0 ? "1" : "0";
         }
     }

@@ -1,7 +1,7 @@
 using System;
 using System.Configuration;
 using System.Data;
-using EVTAVIA.BLL.WS2;
+using EVTAVIA.BLL.PhoneData;
 
 namespace DBUtility
 {
@@ -49,15 +49,15 @@ namespace DBUtility.PhoneInterface
         /// <summary>批次库存分布: stock of one batch number per store.</summary>
         public DataTable QueryGoodsNumberByNumber(string number, int pageNumber, int listNumber)
         {
-            DataTable t = Ws2Db.Query("SELECT l.GoodsNumber, l.PTypeID_, MAX(l.PTypeName) AS PTypeName, l.KTypeID_, MAX(i.KTypeName) AS KTypeName, SUM(l.BillQTY * CAST(IFNULL(n.InOutType, '0') AS SIGNED)) AS Qty FROM Belrator_Billindex_List l JOIN Belrator_Billindex i ON i.BillNumberID = l.BillNumberID LEFT JOIN Belrator_BillName n ON n.BillTypeID = i.BillTypeID WHERE i.Deleted = 0 AND i.State = 1 AND l.GoodsNumber = @number GROUP BY l.GoodsNumber, l.PTypeID_, l.KTypeID_ HAVING SUM(l.BillQTY * CAST(IFNULL(n.InOutType, '0') AS SIGNED)) <> 0 ORDER BY l.KTypeID_",
+            DataTable t = PhoneDb.Query("SELECT l.GoodsNumber, l.PTypeID_, MAX(l.PTypeName) AS PTypeName, l.KTypeID_, MAX(i.KTypeName) AS KTypeName, SUM(l.BillQTY * CAST(IFNULL(n.InOutType, '0') AS SIGNED)) AS Qty FROM Belrator_Billindex_List l JOIN Belrator_Billindex i ON i.BillNumberID = l.BillNumberID LEFT JOIN Belrator_BillName n ON n.BillTypeID = i.BillTypeID WHERE i.Deleted = 0 AND i.State = 1 AND l.GoodsNumber = @number GROUP BY l.GoodsNumber, l.PTypeID_, l.KTypeID_ HAVING SUM(l.BillQTY * CAST(IFNULL(n.InOutType, '0') AS SIGNED)) <> 0 ORDER BY l.KTypeID_",
                 "@number", number ?? "");
-            return Ws2Db.Page(t, pageNumber, listNumber);
+            return PhoneDb.Page(t, pageNumber, listNumber);
         }
 
         /// <summary>Functions of one kind (1抄单 2业务 3物流 4维修 5财务 6下载库存数据) open to the user (Belrator_UserLimit).</summary>
         public virtual DataTable GetReportPower(string userId, string systemLogin, string systemPhone, string deviceId)
         {
-            return Ws2Db.Query("SELECT Sort, SortName, LimitName, LimitValue FROM Belrator_UserLimit WHERE TypeID_ = @user AND LimitType = @kind AND Deleted = 0 AND LimitValue > 0 ORDER BY Sort",
+            return PhoneDb.Query("SELECT Sort, SortName, LimitName, LimitValue FROM Belrator_UserLimit WHERE TypeID_ = @user AND LimitType = @kind AND Deleted = 0 AND LimitValue > 0 ORDER BY Sort",
                 "@user", userId ?? "", "@kind", Kind ?? "");
         }
 

@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using EVTAVIA.BLL.WS2;
+using EVTAVIA.BLL.PhoneData;
 
 namespace EVTAVIA.Model
 {
@@ -48,14 +48,14 @@ namespace EVTAVIA.BLL.Interface
     {
         public int Add(EVTAVIA.Model.Daily model, string appid)
         {
-            return Ws2Db.ExecIn(Ws2Db.AccountSetDatabase(appid), "INSERT INTO Merchant_ShenPiDaily (Days, UserId, UserName, BuMenId, PostId, PostName, DailyType, Content, Summary, IsOver, IsFeedback, Attachment, Relevance, TpyeId, Type, Token, Addtime) VALUES (@days, @uid, @uname, @bm, @pid, @pname, @dtype, @content, @summary, @over, @fb, @att, @rel, @tid, @type, @token, @now)",
+            return PhoneDb.ExecIn(PhoneDb.AccountSetDatabase(appid), "INSERT INTO Merchant_ShenPiDaily (Days, UserId, UserName, BuMenId, PostId, PostName, DailyType, Content, Summary, IsOver, IsFeedback, Attachment, Relevance, TpyeId, Type, Token, Addtime) VALUES (@days, @uid, @uname, @bm, @pid, @pname, @dtype, @content, @summary, @over, @fb, @att, @rel, @tid, @type, @token, @now)",
                 "@days", model.Days, "@uid", model.UserId, "@uname", model.UserName, "@bm", model.BuMenId, "@pid", model.PostId, "@pname", model.PostName, "@dtype", model.DailyType, "@content", model.Content, "@summary", model.Summary, "@over", model.IsOver, "@fb", model.IsFeedback, "@att", model.Attachment, "@rel", model.Relevance, "@tid", model.TpyeId, "@type", model.Type, "@token", model.Token, "@now", DateTime.Now);
         }
 
         /// <summary>Rows of the query the web method builds, in the account set's database.</summary>
         public DataTable GetList(string appid, string sql)
         {
-            return Ws2Db.QueryIn(Ws2Db.AccountSetDatabase(appid), sql);
+            return PhoneDb.QueryIn(PhoneDb.AccountSetDatabase(appid), sql);
         }
     }
 
@@ -63,13 +63,13 @@ namespace EVTAVIA.BLL.Interface
     {
         public int AddTimePlan(string userCode, EVTAVIA.Model.Plan model)
         {
-            return Ws2Db.Exec("INSERT INTO Belrator_TimePlan (UserCode, Plan_Type, B_Type_CD, SalesArea_CD, Plan_Detail, Plan_CD, To_Time, Time_CST, Longitude, Latitude, Addr, Tel) VALUES (@user, @type, @btype, @area, @detail, @cd, @to, @cst, @lng, @lat, @addr, @tel)",
+            return PhoneDb.Exec("INSERT INTO Belrator_TimePlan (UserCode, Plan_Type, B_Type_CD, SalesArea_CD, Plan_Detail, Plan_CD, To_Time, Time_CST, Longitude, Latitude, Addr, Tel) VALUES (@user, @type, @btype, @area, @detail, @cd, @to, @cst, @lng, @lat, @addr, @tel)",
                 "@user", userCode, "@type", model.Plan_Type, "@btype", model.B_Type_CD, "@area", model.SalesArea_CD, "@detail", model.Plan_Detail, "@cd", model.Plan_CD, "@to", model.To_Time, "@cst", model.Time_CST, "@lng", model.Longitude, "@lat", model.Latitude, "@addr", model.Addr, "@tel", model.Tel);
         }
 
         public DataTable GetList(string appid, string sql)
         {
-            return Ws2Db.QueryIn(Ws2Db.AccountSetDatabase(appid), sql);
+            return PhoneDb.QueryIn(PhoneDb.AccountSetDatabase(appid), sql);
         }
     }
 
@@ -84,18 +84,18 @@ namespace EVTAVIA.BLL.Interface
         {
             DateTime day;
             if (!DateTime.TryParse(date, out day)) day = DateTime.Today;
-            DataTable t = Ws2Db.QueryIn(Ws2Db.AccountSetDatabase(appid), "SELECT i.BillName, COUNT(DISTINCT i.BillNumberID) AS BillCount, SUM(l.BillQTY) AS Qty, SUM(l.BillTotal) AS Total" + Detail + "AND (@bus = '' OR i.BillTypeID = @bus) AND (@class = '' OR EXISTS (SELECT 1 FROM Belrator_PType p WHERE p.TypeID_ = l.PTypeID_ AND p.ParID = @class)) AND (@pp = '' OR EXISTS (SELECT 1 FROM Belrator_PType p WHERE p.TypeID_ = l.PTypeID_ AND p.Type = @pp)) GROUP BY i.BillName ORDER BY i.BillName",
+            DataTable t = PhoneDb.QueryIn(PhoneDb.AccountSetDatabase(appid), "SELECT i.BillName, COUNT(DISTINCT i.BillNumberID) AS BillCount, SUM(l.BillQTY) AS Qty, SUM(l.BillTotal) AS Total" + Detail + "AND (@bus = '' OR i.BillTypeID = @bus) AND (@class = '' OR EXISTS (SELECT 1 FROM Belrator_PType p WHERE p.TypeID_ = l.PTypeID_ AND p.ParID = @class)) AND (@pp = '' OR EXISTS (SELECT 1 FROM Belrator_PType p WHERE p.TypeID_ = l.PTypeID_ AND p.Type = @pp)) GROUP BY i.BillName ORDER BY i.BillName",
                 "@day", day.ToString("yyyy-MM-dd"), "@bus", bustype ?? "", "@class", className ?? "", "@pp", brand ?? "");
-            return Ws2Db.Page(t, Ws2Db.ToInt(pageIndex, 1), PageSize);
+            return PhoneDb.Page(t, PhoneDb.ToInt(pageIndex, 1), PageSize);
         }
 
         /// <summary>服装 version: Flag 1 = per store, 2 = per brand, else per bill name; filtered by area, department, brand, supplier, store, shop.</summary>
         public DataTable FZ_TodayDataaList(string appid, string flag, string authcode, string pageIndex, string areaId, string bmId, string ppId, string supplierId, string wareId, string dp)
         {
             string group = flag == "1" ? "i.KTypeName" : flag == "2" ? "(SELECT MAX(p.Type) FROM Belrator_PType p WHERE p.TypeID_ = l.PTypeID_)" : "i.BillName";
-            DataTable t = Ws2Db.QueryIn(Ws2Db.AccountSetDatabase(appid), "SELECT " + group + " AS Name, COUNT(DISTINCT i.BillNumberID) AS BillCount, SUM(l.BillQTY) AS Qty, SUM(l.BillTotal) AS Total" + Detail + "AND (@area = '' OR EXISTS (SELECT 1 FROM Belrator_Customer c WHERE c.TypeID_ = i.BTypeID_ AND c.AreaID_ = @area)) AND (@bm = '' OR i.DTypeID_ = @bm) AND (@pp = '' OR EXISTS (SELECT 1 FROM Belrator_PType p WHERE p.TypeID_ = l.PTypeID_ AND p.Type = @pp)) AND (@sup = '' OR i.BTypeID_ = @sup) AND (@ware = '' OR i.KTypeID_ = @ware) AND (@dp = '' OR i.STypeID_ = @dp) GROUP BY " + group + " ORDER BY 1",
+            DataTable t = PhoneDb.QueryIn(PhoneDb.AccountSetDatabase(appid), "SELECT " + group + " AS Name, COUNT(DISTINCT i.BillNumberID) AS BillCount, SUM(l.BillQTY) AS Qty, SUM(l.BillTotal) AS Total" + Detail + "AND (@area = '' OR EXISTS (SELECT 1 FROM Belrator_Customer c WHERE c.TypeID_ = i.BTypeID_ AND c.AreaID_ = @area)) AND (@bm = '' OR i.DTypeID_ = @bm) AND (@pp = '' OR EXISTS (SELECT 1 FROM Belrator_PType p WHERE p.TypeID_ = l.PTypeID_ AND p.Type = @pp)) AND (@sup = '' OR i.BTypeID_ = @sup) AND (@ware = '' OR i.KTypeID_ = @ware) AND (@dp = '' OR i.STypeID_ = @dp) GROUP BY " + group + " ORDER BY 1",
                 "@day", DateTime.Today.ToString("yyyy-MM-dd"), "@area", areaId ?? "", "@bm", bmId ?? "", "@pp", ppId ?? "", "@sup", supplierId ?? "", "@ware", wareId ?? "", "@dp", dp ?? "");
-            return Ws2Db.Page(t, Ws2Db.ToInt(pageIndex, 1), PageSize);
+            return PhoneDb.Page(t, PhoneDb.ToInt(pageIndex, 1), PageSize);
         }
     }
 }
@@ -148,7 +148,7 @@ namespace EVTAVIA.DBUtility
         /// <summary>True when appid names an account set (its database or code) and the user of that id is one of its users.</summary>
         public static bool CheckUser(string appid, string userId)
         {
-            return Ws2Db.AccountSetDatabase(appid) != null && Ws2Users.Exists(userId, appid);
+            return PhoneDb.AccountSetDatabase(appid) != null && PhoneUsers.Exists(userId, appid);
         }
     }
 }

@@ -5,17 +5,17 @@ using System.IO;
 using System.Security.Cryptography;
 using System.Text;
 using System.Web;
-using EVTAVIA.BLL.WS2;
+using EVTAVIA.BLL.PhoneData;
 using Newtonsoft.Json;
 
 namespace EVTAVIA
 {
-    public static class Ws2StringExtensions
+    public static class PhoneStringExtensions
     {
         /// <summary>The text as a number, or the fallback when it is none.</summary>
         public static int ToInt(this string value, int fallback)
         {
-            return Ws2Db.ToInt(value, fallback);
+            return PhoneDb.ToInt(value, fallback);
         }
     }
 }
@@ -84,7 +84,7 @@ namespace ZavenLib
         /// <summary>The name of the user (the login when none is kept).</summary>
         public static string UserName(string loginName)
         {
-            return Ws2Users.FullName(loginName);
+            return PhoneUsers.FullName(loginName);
         }
     }
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
-using EVTAVIA.BLL.WS2;
+using EVTAVIA.BLL.PhoneData;
 using Model.JsonClass;
 
 namespace EVTAVIA.BLL.Interface
@@ -24,10 +24,10 @@ namespace EVTAVIA.BLL.Interface
             DateTime now = DateTime.Now;
             string time = string.IsNullOrEmpty(edHm) ? now.ToString("HH:mm") : edHm;
             string date = now.ToString("yyyy-MM-dd");
-            DataTable set = Ws2Db.Query("SELECT KaoqinBeginTime, KaoqinEndTime FROM belrator_userkaoqinset ORDER BY Num DESC");
+            DataTable set = PhoneDb.Query("SELECT KaoqinBeginTime, KaoqinEndTime FROM belrator_userkaoqinset ORDER BY Num DESC");
             string onTime = set.Rows.Count > 0 ? Convert.ToString(set.Rows[0]["KaoqinBeginTime"]) : "";
             string offTime = set.Rows.Count > 0 ? Convert.ToString(set.Rows[0]["KaoqinEndTime"]) : "";
-            DataTable today = Ws2Db.Query("SELECT id, SignIn, SignOut FROM recorKaoQin WHERE LoginID = @user AND QDate = @date", "@user", userName, "@date", date);
+            DataTable today = PhoneDb.Query("SELECT id, SignIn, SignOut FROM recorKaoQin WHERE LoginID = @user AND QDate = @date", "@user", userName, "@date", date);
             if (action == "1")
             {
                 if (today.Rows.Count > 0 && Convert.ToString(today.Rows[0]["SignIn"]) != "")
@@ -39,12 +39,12 @@ namespace EVTAVIA.BLL.Interface
                 string images = Join(fileName1, fileName2);
                 if (today.Rows.Count == 0)
                 {
-                    Ws2Db.Exec("INSERT INTO recorKaoQin (id, LoginID, FullName, SignIn, SignInState, SignInTimer, QInAddress, QInImage, QWeek, QDate) VALUES (@id, @user, @name, @time, @state, @timer, @addr, @img, @week, @date)",
-                        "@id", Guid.NewGuid().ToString(), "@user", userName, "@name", Ws2Users.FullName(userName), "@time", time, "@state", state, "@timer", now.ToString("yyyy-MM-dd HH:mm:ss"), "@addr", Address(edAddress, longLat), "@img", images, "@week", Week(now), "@date", date);
+                    PhoneDb.Exec("INSERT INTO recorKaoQin (id, LoginID, FullName, SignIn, SignInState, SignInTimer, QInAddress, QInImage, QWeek, QDate) VALUES (@id, @user, @name, @time, @state, @timer, @addr, @img, @week, @date)",
+                        "@id", Guid.NewGuid().ToString(), "@user", userName, "@name", PhoneUsers.FullName(userName), "@time", time, "@state", state, "@timer", now.ToString("yyyy-MM-dd HH:mm:ss"), "@addr", Address(edAddress, longLat), "@img", images, "@week", Week(now), "@date", date);
                 }
                 else
                 {
-                    Ws2Db.Exec("UPDATE recorKaoQin SET SignIn = @time, SignInState = @state, SignInTimer = @timer, QInAddress = @addr, QInImage = @img WHERE id = @id",
+                    PhoneDb.Exec("UPDATE recorKaoQin SET SignIn = @time, SignInState = @state, SignInTimer = @timer, QInAddress = @addr, QInImage = @img WHERE id = @id",
                         "@time", time, "@state", state, "@timer", now.ToString("yyyy-MM-dd HH:mm:ss"), "@addr", Address(edAddress, longLat), "@img", images, "@id", today.Rows[0]["id"]);
                 }
                 list.Add(new ReturnList { Code = "1", Message = "签到成功(" + state + ")" });
@@ -57,7 +57,7 @@ namespace EVTAVIA.BLL.Interface
                     return list;
                 }
                 string state = offTime != "" && string.CompareOrdinal(time, offTime) < 0 ? "早退" : "正常";
-                Ws2Db.Exec("UPDATE recorKaoQin SET SignOut = @time, SignOutState = @state, SignOutTimer = @timer, QOutAddress = @addr, QOutImage = @img WHERE id = @id",
+                PhoneDb.Exec("UPDATE recorKaoQin SET SignOut = @time, SignOutState = @state, SignOutTimer = @timer, QOutAddress = @addr, QOutImage = @img WHERE id = @id",
                     "@time", time, "@state", state, "@timer", now.ToString("yyyy-MM-dd HH:mm:ss"), "@addr", Address(edAddress, longLat), "@img", Join(fileName3, fileName2), "@id", today.Rows[0]["id"]);
                 list.Add(new ReturnList { Code = "1", Message = "签退成功(" + state + ")" });
             }
@@ -69,7 +69,7 @@ namespace EVTAVIA.BLL.Interface
         {
             DateTime day;
             string date = DateTime.TryParse(edHm, out day) ? day.ToString("yyyy-MM-dd") : DateTime.Now.ToString("yyyy-MM-dd");
-            return Ws2Db.Query("SELECT LoginID, FullName, QDate, SignIn, SignInState, SignInSay, SignOut, SignOutState, SignOutSay, CASE WHEN IFNULL(SignOut, '') <> '' THEN 2 WHEN IFNULL(SignIn, '') <> '' THEN 1 ELSE 0 END AS State FROM recorKaoQin WHERE LoginID = @user AND QDate = @date",
+            return PhoneDb.Query("SELECT LoginID, FullName, QDate, SignIn, SignInState, SignInSay, SignOut, SignOutState, SignOutSay, CASE WHEN IFNULL(SignOut, '') <> '' THEN 2 WHEN IFNULL(SignIn, '') <> '' THEN 1 ELSE 0 END AS State FROM recorKaoQin WHERE LoginID = @user AND QDate = @date",
                 "@user", userName ?? "", "@date", date);
         }
 
@@ -84,7 +84,7 @@ namespace EVTAVIA.BLL.Interface
                 return list;
             }
             string text = say + (string.IsNullOrEmpty(Join(att, Join(att1, att2))) ? "" : " [" + Join(att, Join(att1, att2)) + "]");
-            int n = Ws2Db.Exec(sayType == "2" ? "UPDATE recorKaoQin SET SignOutSay = @say WHERE LoginID = @user AND QDate = @date" : "UPDATE recorKaoQin SET SignInSay = @say WHERE LoginID = @user AND QDate = @date",
+            int n = PhoneDb.Exec(sayType == "2" ? "UPDATE recorKaoQin SET SignOutSay = @say WHERE LoginID = @user AND QDate = @date" : "UPDATE recorKaoQin SET SignInSay = @say WHERE LoginID = @user AND QDate = @date",
                 "@say", text, "@user", userName, "@date", day.ToString("yyyy-MM-dd"));
             list.Add(n > 0 ? new ReturnList { Code = "1", Message = "提交成功" } : new ReturnList { Code = "0", Message = "当天没有考勤记录" });
             return list;
@@ -96,7 +96,7 @@ namespace EVTAVIA.BLL.Interface
             string filter = Array.IndexOf(Columns, workName) >= 0 && !string.IsNullOrEmpty(workValue) ? " AND " + workName + " = @value" : "";
             string order = Array.IndexOf(Columns, orderBy) >= 0 ? orderBy : "QDate";
             string dir = string.Equals(orderType, "desc", StringComparison.OrdinalIgnoreCase) ? "DESC" : "ASC";
-            return Ws2Db.Query("SELECT QDate, QWeek, SignIn, SignInState, SignInSay, QInAddress, QInImage, SignOut, SignOutState, SignOutSay, QOutAddress, QOutImage FROM recorKaoQin WHERE LoginID = @user AND QDate >= @first AND QDate <= @last" + filter + " ORDER BY " + order + " " + dir,
+            return PhoneDb.Query("SELECT QDate, QWeek, SignIn, SignInState, SignInSay, QInAddress, QInImage, SignOut, SignOutState, SignOutSay, QOutAddress, QOutImage FROM recorKaoQin WHERE LoginID = @user AND QDate >= @first AND QDate <= @last" + filter + " ORDER BY " + order + " " + dir,
                 "@user", userName ?? "", "@first", monthFirstDay ?? "", "@last", monthLastDay ?? "", "@value", workValue ?? "");
         }
 

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
-using EVTAVIA.BLL.WS2;
+using EVTAVIA.BLL.PhoneData;
 using Newtonsoft.Json;
 
 namespace BLL
@@ -24,7 +24,7 @@ namespace BLL
         public DataTable Ranking(DateTime from, DateTime to, string tab)
         {
             string key = tab == "2" ? "i.BTypeName" : tab == "3" ? "i.ETypeName" : "l.PTypeName";
-            return Ws2Db.Query("SELECT " + key + " AS Name, SUM(l.BillQTY) AS Qty, SUM(l.BillTotal) AS Total FROM Belrator_Billindex_List l JOIN Belrator_Billindex i ON i.BillNumberID = l.BillNumberID WHERE i.Deleted = 0 AND i.State = 1 AND i.BillTypeID = '11' AND i.BillDate >= @from AND i.BillDate < @to GROUP BY " + key + " ORDER BY SUM(l.BillTotal) DESC",
+            return PhoneDb.Query("SELECT " + key + " AS Name, SUM(l.BillQTY) AS Qty, SUM(l.BillTotal) AS Total FROM Belrator_Billindex_List l JOIN Belrator_Billindex i ON i.BillNumberID = l.BillNumberID WHERE i.Deleted = 0 AND i.State = 1 AND i.BillTypeID = '11' AND i.BillDate >= @from AND i.BillDate < @to GROUP BY " + key + " ORDER BY SUM(l.BillTotal) DESC",
                 "@from", from.ToString("yyyy-MM-dd"), "@to", to.ToString("yyyy-MM-dd"));
         }
     }
@@ -48,7 +48,7 @@ namespace BLL
     {
         public bool ApplicationLogin(string userName, string cid, string userPass)
         {
-            return Ws2Users.Login(userName, cid, userPass);
+            return PhoneUsers.Login(userName, cid, userPass);
         }
 
         /// <summary>"1" changed, "-1" old password wrong, "-2" the two new ones differ, "-3" empty new password.</summary>
@@ -56,7 +56,7 @@ namespace BLL
         {
             if (string.IsNullOrEmpty(newPwd)) return "-3";
             if (newPwd != conNewPwd) return "-2";
-            return Ws2Users.ChangePassword(logName, oldPwd, newPwd) ? "1" : "-1";
+            return PhoneUsers.ChangePassword(logName, oldPwd, newPwd) ? "1" : "-1";
         }
     }
 
@@ -73,11 +73,11 @@ namespace BLL
     {
         public object GetCostReportDataTable(string cid, string userName, string userPass, string selectDate, string selectDate2, string jklb, string classId, string targId, string djname)
         {
-            if (!Ws2Users.Login(userName, cid, userPass))
+            if (!PhoneUsers.Login(userName, cid, userPass))
             {
                 return 0;
             }
-            return Ws2Db.Query("SELECT i.BillCode, i.BillDate, i.BillName, i.BTypeName, i.DTypeName, l.PTypeName AS CostName, l.BillTotal AS Total, l.Comment FROM Belrator_Billindex_List l JOIN Belrator_Billindex i ON i.BillNumberID = l.BillNumberID WHERE i.Deleted = 0 AND i.State = 1 AND i.BillTypeID = '4' AND i.BillDate >= @d1 AND i.BillDate < @d2 AND (@jklb = '' OR l.PTypeName = @jklb) AND (@class = '' OR i.DTypeID_ = @class) AND (@targ = '' OR i.BTypeID_ = @targ) AND (@dj = '' OR i.BillName = @dj) ORDER BY i.BillDate, i.BillCode",
+            return PhoneDb.Query("SELECT i.BillCode, i.BillDate, i.BillName, i.BTypeName, i.DTypeName, l.PTypeName AS CostName, l.BillTotal AS Total, l.Comment FROM Belrator_Billindex_List l JOIN Belrator_Billindex i ON i.BillNumberID = l.BillNumberID WHERE i.Deleted = 0 AND i.State = 1 AND i.BillTypeID = '4' AND i.BillDate >= @d1 AND i.BillDate < @d2 AND (@jklb = '' OR l.PTypeName = @jklb) AND (@class = '' OR i.DTypeID_ = @class) AND (@targ = '' OR i.BTypeID_ = @targ) AND (@dj = '' OR i.BillName = @dj) ORDER BY i.BillDate, i.BillCode",
                 "@d1", Day(selectDate, DateTime.Today).ToString("yyyy-MM-dd"), "@d2", Day(selectDate2, DateTime.Today).AddDays(1).ToString("yyyy-MM-dd"), "@jklb", jklb ?? "", "@class", classId ?? "", "@targ", targId ?? "", "@dj", djname ?? "");
         }
 
@@ -123,7 +123,7 @@ namespace BLL
             {
                 decimal price, rec;
                 if (!Price(p.preprice1, out price) || !Price(p.recPrice, out rec)) return 0;
-                if (Convert.ToInt32(Ws2Db.Scalar("SELECT COUNT(*) FROM ptype WHERE (UserCode = @code AND @code <> '') OR FullName = @name", "@code", p.UserCode ?? "", "@name", p.FullName ?? "")) > 0) return 2;
+                if (Convert.ToInt32(PhoneDb.Scalar("SELECT COUNT(*) FROM ptype WHERE (UserCode = @code AND @code <> '') OR FullName = @name", "@code", p.UserCode ?? "", "@name", p.FullName ?? "")) > 0) return 2;
             }
             foreach (PtypeItem p in items)
             {
@@ -131,7 +131,7 @@ namespace BLL
                 Price(p.preprice1, out price);
                 Price(p.recPrice, out rec);
                 string id = string.IsNullOrEmpty(p.typeId) ? NextTypeId() : p.typeId;
-                Ws2Db.Exec("INSERT INTO ptype (typeId, ParId, leveal, sonnum, soncount, UserCode, FullName, Name, Standard, Type, Unit1, preprice1, recPrice, EntryCode, Comment, deleted, IsService, SortID, CreateDate) VALUES (@id, @par, 1, '0', '0', @code, @name, @name, @std, @type, @unit, @price, @rec, @entry, @comment, 0, 0, 0, @now)",
+                PhoneDb.Exec("INSERT INTO ptype (typeId, ParId, leveal, sonnum, soncount, UserCode, FullName, Name, Standard, Type, Unit1, preprice1, recPrice, EntryCode, Comment, deleted, IsService, SortID, CreateDate) VALUES (@id, @par, 1, '0', '0', @code, @name, @name, @std, @type, @unit, @price, @rec, @entry, @comment, 0, 0, 0, @now)",
                     "@id", id, "@par", string.IsNullOrEmpty(p.ParId) ? "00000" : p.ParId, "@code", p.UserCode, "@name", p.FullName, "@std", p.Standard, "@type", p.Type, "@unit", p.Unit1, "@price", price, "@rec", rec, "@entry", p.EntryCode, "@comment", p.Comment, "@now", DateTime.Now);
             }
             return 1;
@@ -147,7 +147,7 @@ namespace BLL
             {
                 decimal price, rec;
                 if (!Price(p.preprice1, out price) || !Price(p.recPrice, out rec)) return 0;
-                done += Ws2Db.Exec("UPDATE ptype SET UserCode = @code, FullName = @name, Name = @name, Standard = @std, Type = @type, Unit1 = @unit, preprice1 = @price, recPrice = @rec, EntryCode = @entry, Comment = @comment WHERE typeId = @id",
+                done += PhoneDb.Exec("UPDATE ptype SET UserCode = @code, FullName = @name, Name = @name, Standard = @std, Type = @type, Unit1 = @unit, preprice1 = @price, recPrice = @rec, EntryCode = @entry, Comment = @comment WHERE typeId = @id",
                     "@code", p.UserCode, "@name", p.FullName, "@std", p.Standard, "@type", p.Type, "@unit", p.Unit1, "@price", price, "@rec", rec, "@entry", p.EntryCode, "@comment", p.Comment, "@id", p.typeId ?? "");
             }
             return done > 0 ? 1 : -1;
@@ -163,7 +163,7 @@ namespace BLL
             {
                 decimal price, rec;
                 if (!Price(p.preprice1, out price) || !Price(p.recPrice, out rec)) return 0;
-                done += Ws2Db.Exec("UPDATE ptype SET FullName = @name, Standard = @std, Type = @type, preprice1 = @price, recPrice = @rec WHERE typeId = @id",
+                done += PhoneDb.Exec("UPDATE ptype SET FullName = @name, Standard = @std, Type = @type, preprice1 = @price, recPrice = @rec WHERE typeId = @id",
                     "@name", p.FullName, "@std", p.Standard, "@type", p.Type, "@price", price, "@rec", rec, "@id", p.typeId ?? "");
             }
             return done > 0 ? 1 : -1;
@@ -183,7 +183,7 @@ namespace BLL
 
         private static string NextTypeId()
         {
-            object max = Ws2Db.Scalar("SELECT MAX(typeId) FROM ptype WHERE typeId LIKE '00000%' AND CHAR_LENGTH(typeId) = 10");
+            object max = PhoneDb.Scalar("SELECT MAX(typeId) FROM ptype WHERE typeId LIKE '00000%' AND CHAR_LENGTH(typeId) = 10");
             long n;
             return (max != null && long.TryParse(Convert.ToString(max), out n) ? n + 1 : 1).ToString().PadLeft(10, '0');
         }
@@ -254,18 +254,18 @@ namespace EVTAVIA.BLL.Interface
     {
         public bool Exits(string connectionString, string macId, EVTAVIA.Model.Pigeon model)
         {
-            return Convert.ToInt32(Ws2Db.Scalar("SELECT COUNT(*) FROM Belrator_AppPigeon WHERE mac_id = @mac", "@mac", macId ?? "")) > 0;
+            return Convert.ToInt32(PhoneDb.Scalar("SELECT COUNT(*) FROM Belrator_AppPigeon WHERE mac_id = @mac", "@mac", macId ?? "")) > 0;
         }
 
         public bool Update(string connectionString, string macId, EVTAVIA.Model.Pigeon m)
         {
-            return Ws2Db.Exec("UPDATE Belrator_AppPigeon SET dw_mc = @dw_mc, dw_id = @dw_id, dw_bm = @dw_bm, mc = @mc, gm_cj = @gm_cj, MYSJKID = @db, wareid = @ware, djid = @dj, ModifyDate = @date WHERE mac_id = @mac",
+            return PhoneDb.Exec("UPDATE Belrator_AppPigeon SET dw_mc = @dw_mc, dw_id = @dw_id, dw_bm = @dw_bm, mc = @mc, gm_cj = @gm_cj, MYSJKID = @db, wareid = @ware, djid = @dj, ModifyDate = @date WHERE mac_id = @mac",
                 "@dw_mc", m.dw_mc, "@dw_id", m.dw_id, "@dw_bm", m.dw_bm, "@mc", m.mc, "@gm_cj", m.gm_cj, "@db", m.MYSJKID, "@ware", m.wareid, "@dj", m.djid, "@date", m.ModifyDate, "@mac", macId) > 0;
         }
 
         public bool Insect(string connectionString, EVTAVIA.Model.Pigeon m)
         {
-            return Ws2Db.Exec("INSERT INTO Belrator_AppPigeon (mac_id, dw_mc, dw_id, dw_bm, mc, gm_cj, MYSJKID, wareid, djid, ModifyDate) VALUES (@mac, @dw_mc, @dw_id, @dw_bm, @mc, @gm_cj, @db, @ware, @dj, @date)",
+            return PhoneDb.Exec("INSERT INTO Belrator_AppPigeon (mac_id, dw_mc, dw_id, dw_bm, mc, gm_cj, MYSJKID, wareid, djid, ModifyDate) VALUES (@mac, @dw_mc, @dw_id, @dw_bm, @mc, @gm_cj, @db, @ware, @dj, @date)",
                 "@mac", m.mac_id, "@dw_mc", m.dw_mc, "@dw_id", m.dw_id, "@dw_bm", m.dw_bm, "@mc", m.mc, "@gm_cj", m.gm_cj, "@db", m.MYSJKID, "@ware", m.wareid, "@dj", m.djid, "@date", m.ModifyDate) > 0;
         }
     }
@@ -283,7 +283,7 @@ namespace DBUtility
 
         public static string DefaultDB
         {
-            get { return Ws2Db.DatabaseName; }
+            get { return PhoneDb.DatabaseName; }
         }
     }
 }

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Reflection;
-using EVTAVIA.BLL.WS2;
+using EVTAVIA.BLL.PhoneData;
 using Model.JsonClass;
 
 namespace Model
@@ -53,8 +53,8 @@ namespace BLL
         {
             string user = Field(request, "pnameId");
             string report = request.GetType().Name.Replace("Object", "");
-            object rights = Ws2Db.Scalar("SELECT LimitValue FROM Belrator_UserLimit WHERE TypeID_ = @user AND LimitName = @report AND Deleted = 0", "@user", user, "@report", report);
-            return Ws2Db.ToInt(rights, 0);
+            object rights = PhoneDb.Scalar("SELECT LimitValue FROM Belrator_UserLimit WHERE TypeID_ = @user AND LimitName = @report AND Deleted = 0", "@user", user, "@report", report);
+            return PhoneDb.ToInt(rights, 0);
         }
 
         public static int OperatorReturn(int button)
@@ -71,7 +71,7 @@ namespace BLL
         /// <summary>The user's name when the user is a salesman (who sees only his own rows), else "".</summary>
         public static string GetLoginName(string userId)
         {
-            return Ws2Users.SalesmanName(userId);
+            return PhoneUsers.SalesmanName(userId);
         }
 
         private static string Field(object o, string name)
@@ -88,7 +88,7 @@ namespace BLL
 
         public List<Dictionary<string, object>> GetBillLookFujinInfo(string uniqueness, string pnameId, string companyId, string codeId)
         {
-            return Ws2Db.Rows(Ws2Db.Query("SELECT Num, BillId, ImageTypeID, billdate, obgate1 AS ImagePath, address, COMMENT FROM Belrator_UpLoadImage WHERE BillId = @bill AND IFNULL(deleted, '0') = '0' ORDER BY Num", "@bill", uniqueness ?? ""));
+            return PhoneDb.Rows(PhoneDb.Query("SELECT Num, BillId, ImageTypeID, billdate, obgate1 AS ImagePath, address, COMMENT FROM Belrator_UpLoadImage WHERE BillId = @bill AND IFNULL(deleted, '0') = '0' ORDER BY Num", "@bill", uniqueness ?? ""));
         }
 
         /// <summary>商品采购统计: per goods, or per goods class (fenType 2); a salesman sees only his bills.</summary>
@@ -110,11 +110,11 @@ namespace BLL
         {
             string from, to;
             Range(startTime, endTime, out from, out to);
-            DataTable t = Ws2Db.Query("SELECT i.BillCode, i.BillDate, i.BillName, i.BTypeName, i.ETypeName, i.KTypeName, l.PTypeUserCode, l.PTypeName, l.BillQTY, l.BillPrice, l.BillTotal" + Detail + "AND (i.BillCode LIKE @key OR l.PTypeName LIKE @key OR i.BTypeName LIKE @key) AND (@type = '' OR i.BillName = @type) AND (@emp = '' OR i.ETypeName = @emp) AND (@unit = '' OR i.BTypeName = @unit) AND (@class = '' OR EXISTS (SELECT 1 FROM Belrator_PType p WHERE p.TypeID_ = l.PTypeID_ AND p.ParID = @class)) AND (@goods = '' OR l.PTypeName = @goods) ORDER BY i.BillDate, i.BillCode",
-                "@from", from, "@to", to, "@key", Ws2Db.Like(key), "@type", yewuType ?? "", "@emp", yuangong ?? "", "@unit", danwei ?? "", "@class", xiaolei ?? "", "@goods", xiaomingcheng ?? "");
+            DataTable t = PhoneDb.Query("SELECT i.BillCode, i.BillDate, i.BillName, i.BTypeName, i.ETypeName, i.KTypeName, l.PTypeUserCode, l.PTypeName, l.BillQTY, l.BillPrice, l.BillTotal" + Detail + "AND (i.BillCode LIKE @key OR l.PTypeName LIKE @key OR i.BTypeName LIKE @key) AND (@type = '' OR i.BillName = @type) AND (@emp = '' OR i.ETypeName = @emp) AND (@unit = '' OR i.BTypeName = @unit) AND (@class = '' OR EXISTS (SELECT 1 FROM Belrator_PType p WHERE p.TypeID_ = l.PTypeID_ AND p.ParID = @class)) AND (@goods = '' OR l.PTypeName = @goods) ORDER BY i.BillDate, i.BillCode",
+                "@from", from, "@to", to, "@key", PhoneDb.Like(key), "@type", yewuType ?? "", "@emp", yuangong ?? "", "@unit", danwei ?? "", "@class", xiaolei ?? "", "@goods", xiaomingcheng ?? "");
             Dictionary<string, object> d = new Dictionary<string, object>();
             d["Total"] = t.Rows.Count;
-            d["Rows"] = Ws2Db.Rows(Ws2Db.Page(t, pager == null ? 1 : pager.PageIndex, pager == null ? 0 : pager.PageSize));
+            d["Rows"] = PhoneDb.Rows(PhoneDb.Page(t, pager == null ? 1 : pager.PageIndex, pager == null ? 0 : pager.PageSize));
             return d;
         }
 
@@ -122,8 +122,8 @@ namespace BLL
         {
             string from, to;
             Range(startTime, endTime, out from, out to);
-            return Ws2Db.Rows(Ws2Db.Query("SELECT " + key + " AS Name, COUNT(DISTINCT i.BillNumberID) AS BillCount, SUM(l.BillQTY) AS Qty, SUM(l.BillTotal) AS Total" + Detail + "AND " + keyFilter + " AND (@emp = '' OR i.ETypeName = @emp) AND (@class = '' OR EXISTS (SELECT 1 FROM Belrator_PType p WHERE p.TypeID_ = l.PTypeID_ AND p.ParID = @class)) GROUP BY " + key + " ORDER BY SUM(l.BillTotal) DESC",
-                "@from", from, "@to", to, "@key", Ws2Db.Like(keyword), "@emp", employee ?? "", "@class", typeValue ?? ""));
+            return PhoneDb.Rows(PhoneDb.Query("SELECT " + key + " AS Name, COUNT(DISTINCT i.BillNumberID) AS BillCount, SUM(l.BillQTY) AS Qty, SUM(l.BillTotal) AS Total" + Detail + "AND " + keyFilter + " AND (@emp = '' OR i.ETypeName = @emp) AND (@class = '' OR EXISTS (SELECT 1 FROM Belrator_PType p WHERE p.TypeID_ = l.PTypeID_ AND p.ParID = @class)) GROUP BY " + key + " ORDER BY SUM(l.BillTotal) DESC",
+                "@from", from, "@to", to, "@key", PhoneDb.Like(keyword), "@emp", employee ?? "", "@class", typeValue ?? ""));
         }
 
         private static void Range(string startTime, string endTime, out string from, out string to)
@@ -149,14 +149,14 @@ namespace BLL.Interface
                 d["Code"] = 0; d["Message"] = "卡号和姓名不能为空";
                 return d;
             }
-            if (Convert.ToInt32(Ws2Db.Scalar("SELECT COUNT(*) FROM Belrator_VipCard WHERE VipCard = @card", "@card", vip.VipCardNo)) > 0)
+            if (Convert.ToInt32(PhoneDb.Scalar("SELECT COUNT(*) FROM Belrator_VipCard WHERE VipCard = @card", "@card", vip.VipCardNo)) > 0)
             {
                 d["Code"] = 2; d["Message"] = "卡号已存在";
                 return d;
             }
             decimal discount;
             if (!decimal.TryParse(vip.Discount, out discount)) discount = 1m;
-            Ws2Db.Exec("INSERT INTO Belrator_VipCard (VipCard, VipName, Tel, Sex, Birthday, Address, Level, Discount, Points, Balance, CompanyCode, CreateDate, Remark, UserName, LogisticsState, uploadState, IsLogistics, IsSend) VALUES (@card, @name, @tel, @sex, @birth, @addr, @level, @disc, 0, 0, @db, @now, @remark, @user, '0', '0', '0', '0')",
+            PhoneDb.Exec("INSERT INTO Belrator_VipCard (VipCard, VipName, Tel, Sex, Birthday, Address, Level, Discount, Points, Balance, CompanyCode, CreateDate, Remark, UserName, LogisticsState, uploadState, IsLogistics, IsSend) VALUES (@card, @name, @tel, @sex, @birth, @addr, @level, @disc, 0, 0, @db, @now, @remark, @user, '0', '0', '0', '0')",
                 "@card", vip.VipCardNo, "@name", vip.VipName, "@tel", vip.Tel, "@sex", vip.Sex, "@birth", vip.Birthday, "@addr", vip.Address, "@level", vip.Level, "@disc", discount, "@db", dbName, "@now", DateTime.Now.ToString("yyyy-MM-dd"), "@remark", vip.Remark, "@user", vip.UserName);
             d["Code"] = 1; d["Message"] = "新增成功";
             return d;
@@ -169,27 +169,27 @@ namespace BLL.Interface
         public bool AddPtypeCollectionInfo(string pnameId, string companyId, string uniqueness)
         {
             if (string.IsNullOrEmpty(uniqueness) || string.IsNullOrEmpty(pnameId)) return false;
-            if (Convert.ToInt32(Ws2Db.Scalar("SELECT COUNT(*) FROM Belrator_PtypeCollectionIndex WHERE Uniqueness = @u", "@u", uniqueness)) > 0) return true;
-            return Ws2Db.Exec("INSERT INTO Belrator_PtypeCollectionIndex (Uniqueness, PnameId, CompanyId, CreateTime) VALUES (@u, @p, @c, @now)", "@u", uniqueness, "@p", pnameId, "@c", companyId, "@now", DateTime.Now) > 0;
+            if (Convert.ToInt32(PhoneDb.Scalar("SELECT COUNT(*) FROM Belrator_PtypeCollectionIndex WHERE Uniqueness = @u", "@u", uniqueness)) > 0) return true;
+            return PhoneDb.Exec("INSERT INTO Belrator_PtypeCollectionIndex (Uniqueness, PnameId, CompanyId, CreateTime) VALUES (@u, @p, @c, @now)", "@u", uniqueness, "@p", pnameId, "@c", companyId, "@now", DateTime.Now) > 0;
         }
 
         /// <summary>Adds the goods to the user's collection, or renews its date when it is there.</summary>
         public bool InsertUpdateBelrator_PtypeCollection(string pnameId, string companyId, Model.Belrator_PtypeCollectionEntity e)
         {
-            if (Convert.ToInt32(Ws2Db.Scalar("SELECT COUNT(*) FROM Belrator_PtypeCollection WHERE LoginId = @u AND Ptypeid_ = @p", "@u", pnameId ?? "", "@p", e.Ptypeid.ToString())) > 0)
+            if (Convert.ToInt32(PhoneDb.Scalar("SELECT COUNT(*) FROM Belrator_PtypeCollection WHERE LoginId = @u AND Ptypeid_ = @p", "@u", pnameId ?? "", "@p", e.Ptypeid.ToString())) > 0)
             {
-                return Ws2Db.Exec("UPDATE Belrator_PtypeCollection SET createdate = @t, xiwamaxtime = @c WHERE LoginId = @u AND Ptypeid_ = @p", "@t", e.CreateTime, "@c", e.PtypeCollectionId, "@u", pnameId, "@p", e.Ptypeid.ToString()) > 0;
+                return PhoneDb.Exec("UPDATE Belrator_PtypeCollection SET createdate = @t, xiwamaxtime = @c WHERE LoginId = @u AND Ptypeid_ = @p", "@t", e.CreateTime, "@c", e.PtypeCollectionId, "@u", pnameId, "@p", e.Ptypeid.ToString()) > 0;
             }
-            return Ws2Db.Exec("INSERT INTO Belrator_PtypeCollection (Nub, LoginId, Ptypeid_, createdate, xiwamaxtime) VALUES (@id, @u, @p, @t, @c)", "@id", e.Id, "@u", pnameId, "@p", e.Ptypeid.ToString(), "@t", e.CreateTime, "@c", e.PtypeCollectionId) > 0;
+            return PhoneDb.Exec("INSERT INTO Belrator_PtypeCollection (Nub, LoginId, Ptypeid_, createdate, xiwamaxtime) VALUES (@id, @u, @p, @t, @c)", "@id", e.Id, "@u", pnameId, "@p", e.Ptypeid.ToString(), "@t", e.CreateTime, "@c", e.PtypeCollectionId) > 0;
         }
 
         public Dictionary<string, object> GetPtypeCollectionInfo(string pnameId, string companyId, string supplier, string userName, string startTime, string endTime, string group, Pager pager)
         {
-            DataTable t = Ws2Db.Query("SELECT c.Ptypeid_, p.UserCode, p.FullName, p.Standard, p.Type, p.Unit1, p.BarCode, c.createdate FROM Belrator_PtypeCollection c LEFT JOIN (SELECT TypeID_, MAX(UserCode) AS UserCode, MAX(FullName) AS FullName, MAX(Standard) AS Standard, MAX(Type) AS Type, MAX(Unit1) AS Unit1, MAX(BarCode) AS BarCode FROM Belrator_PType GROUP BY TypeID_) p ON CAST(p.TypeID_ AS SIGNED) = CAST(c.Ptypeid_ AS SIGNED) WHERE c.LoginId = @u AND (@start = '' OR c.createdate >= @start) AND (@end = '' OR c.createdate <= @end) ORDER BY c.createdate DESC",
+            DataTable t = PhoneDb.Query("SELECT c.Ptypeid_, p.UserCode, p.FullName, p.Standard, p.Type, p.Unit1, p.BarCode, c.createdate FROM Belrator_PtypeCollection c LEFT JOIN (SELECT TypeID_, MAX(UserCode) AS UserCode, MAX(FullName) AS FullName, MAX(Standard) AS Standard, MAX(Type) AS Type, MAX(Unit1) AS Unit1, MAX(BarCode) AS BarCode FROM Belrator_PType GROUP BY TypeID_) p ON CAST(p.TypeID_ AS SIGNED) = CAST(c.Ptypeid_ AS SIGNED) WHERE c.LoginId = @u AND (@start = '' OR c.createdate >= @start) AND (@end = '' OR c.createdate <= @end) ORDER BY c.createdate DESC",
                 "@u", pnameId ?? "", "@start", startTime ?? "", "@end", string.IsNullOrEmpty(endTime) ? "" : endTime + " 23:59:59");
             Dictionary<string, object> d = new Dictionary<string, object>();
             d["Total"] = t.Rows.Count;
-            d["Rows"] = Ws2Db.Rows(Ws2Db.Page(t, pager == null ? 1 : pager.PageIndex, pager == null ? 0 : pager.PageSize));
+            d["Rows"] = PhoneDb.Rows(PhoneDb.Page(t, pager == null ? 1 : pager.PageIndex, pager == null ? 0 : pager.PageSize));
             return d;
         }
     }
@@ -201,12 +201,12 @@ namespace BLL.Interface
         public Dictionary<string, object> GetUploadImageList(string companyId, string loginName, string pnameId, string kuName, string kuKemu, string yeWuName, string startTime, string endTime, string changeValue, Pager pager)
         {
             string order = changeValue == "1" ? "ImageTypeID, billdate DESC" : changeValue == "3" ? "Btypeid, billdate DESC" : "billdate DESC";
-            string salesman = Ws2Users.SalesmanName(pnameId);
-            DataTable t = Ws2Db.Query("SELECT Num, BillId, Btypeid, ImageTypeID, billdate, etypeid, obgate1 AS ImagePath, address, GPS, COMMENT FROM Belrator_UpLoadImage WHERE IFNULL(deleted, '0') = '0' AND (@cus = '' OR Btypeid = @cus) AND (@type = '' OR ImageTypeID = @type) AND (@emp = '' OR etypeid = @emp) AND (@own = '' OR etypeid = @own) AND (@start = '' OR billdate >= @start) AND (@end = '' OR billdate <= @end) ORDER BY " + order,
+            string salesman = PhoneUsers.SalesmanName(pnameId);
+            DataTable t = PhoneDb.Query("SELECT Num, BillId, Btypeid, ImageTypeID, billdate, etypeid, obgate1 AS ImagePath, address, GPS, COMMENT FROM Belrator_UpLoadImage WHERE IFNULL(deleted, '0') = '0' AND (@cus = '' OR Btypeid = @cus) AND (@type = '' OR ImageTypeID = @type) AND (@emp = '' OR etypeid = @emp) AND (@own = '' OR etypeid = @own) AND (@start = '' OR billdate >= @start) AND (@end = '' OR billdate <= @end) ORDER BY " + order,
                 "@cus", kuName ?? "", "@type", kuKemu ?? "", "@emp", yeWuName ?? "", "@own", salesman, "@start", startTime ?? "", "@end", string.IsNullOrEmpty(endTime) ? "" : endTime + " 23:59:59");
             Dictionary<string, object> d = new Dictionary<string, object>();
             d["Total"] = t.Rows.Count;
-            d["Rows"] = Ws2Db.Rows(Ws2Db.Page(t, pager == null ? 1 : pager.PageIndex, pager == null ? 0 : pager.PageSize));
+            d["Rows"] = PhoneDb.Rows(PhoneDb.Page(t, pager == null ? 1 : pager.PageIndex, pager == null ? 0 : pager.PageSize));
             return d;
         }
     }

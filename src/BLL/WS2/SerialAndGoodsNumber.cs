@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using EVTAVIA.BLL.WS2;
+using EVTAVIA.BLL.PhoneData;
 
 namespace BLL.Interface
 {
@@ -20,29 +20,29 @@ namespace BLL.Interface
 
         public DataTable GetSerial(string mainOrder, int pageNumber, int listNumber, string serialNumber, string goodsId)
         {
-            DataTable t = Ws2Db.Query(Rows + "AND i.State = 1 AND l.Serial LIKE @serial AND IFNULL(l.Serial, '') <> '' AND (@main = '' OR i.BillCode = @main) AND (@goods = '' OR l.PTypeID_ = @goods) ORDER BY i.BillDate DESC, i.Num DESC",
-                "@serial", Ws2Db.Like(serialNumber), "@main", mainOrder ?? "", "@goods", goodsId ?? "");
-            return Ws2Db.Page(t, pageNumber, listNumber);
+            DataTable t = PhoneDb.Query(Rows + "AND i.State = 1 AND l.Serial LIKE @serial AND IFNULL(l.Serial, '') <> '' AND (@main = '' OR i.BillCode = @main) AND (@goods = '' OR l.PTypeID_ = @goods) ORDER BY i.BillDate DESC, i.Num DESC",
+                "@serial", PhoneDb.Like(serialNumber), "@main", mainOrder ?? "", "@goods", goodsId ?? "");
+            return PhoneDb.Page(t, pageNumber, listNumber);
         }
 
         /// <summary>Every posted bill that moved the serial number, oldest first.</summary>
         public DataTable GetSerialTrackOnLine(string serialNumber, string goodsId, int listNumber, int pageNumber)
         {
-            DataTable t = Ws2Db.Query(Rows + "AND i.State = 1 AND CONCAT(',', REPLACE(l.Serial, ' ', ''), ',') LIKE @serial AND (@goods = '' OR l.PTypeID_ = @goods) ORDER BY i.BillDate, i.Num",
+            DataTable t = PhoneDb.Query(Rows + "AND i.State = 1 AND CONCAT(',', REPLACE(l.Serial, ' ', ''), ',') LIKE @serial AND (@goods = '' OR l.PTypeID_ = @goods) ORDER BY i.BillDate, i.Num",
                 "@serial", "%," + (serialNumber ?? "").Trim() + ",%", "@goods", goodsId ?? "");
-            return Ws2Db.Page(t, pageNumber, listNumber);
+            return PhoneDb.Page(t, pageNumber, listNumber);
         }
 
         /// <summary>Serial numbers in stock: their in and out bills (Belrator_BillName.InOutType) sum above zero.</summary>
         public DataTable GetSerialStock(string mainOrder, string goodsId, int listNumber, int pageNumber, string serialNumber)
         {
-            DataTable rows = Ws2Db.Query(Rows + "AND i.State = 1 AND IFNULL(l.Serial, '') <> '' AND (@goods = '' OR l.PTypeID_ = @goods) AND (@main = '' OR i.BillCode = @main) ORDER BY i.BillDate, i.Num",
+            DataTable rows = PhoneDb.Query(Rows + "AND i.State = 1 AND IFNULL(l.Serial, '') <> '' AND (@goods = '' OR l.PTypeID_ = @goods) AND (@main = '' OR i.BillCode = @main) ORDER BY i.BillDate, i.Num",
                 "@goods", goodsId ?? "", "@main", mainOrder ?? "");
             Dictionary<string, object[]> stock = new Dictionary<string, object[]>();
             List<string> order = new List<string>();
             foreach (DataRow r in rows.Rows)
             {
-                int inOut = Ws2Db.ToInt(r["InOutType"], 0);
+                int inOut = PhoneDb.ToInt(r["InOutType"], 0);
                 foreach (string one in Convert.ToString(r["Serial"]).Split(','))
                 {
                     string sn = one.Trim();
@@ -59,15 +59,15 @@ namespace BLL.Interface
             {
                 if ((int)stock[key][4] > 0) t.Rows.Add(stock[key]);
             }
-            return Ws2Db.Page(t, pageNumber, listNumber);
+            return PhoneDb.Page(t, pageNumber, listNumber);
         }
 
         /// <summary>Bills with the serial number: DeleteState 0 = 经营历程, 1 = 草稿.</summary>
         public DataTable GetSerialBill(string serialNumber, string goodsId, string mainOrder, string goodsSpecification, int pageNumber, int listNumber, string deleteState)
         {
-            DataTable t = Ws2Db.Query(Rows + "AND i.State = @state AND l.Serial LIKE @serial AND IFNULL(l.Serial, '') <> '' AND (@goods = '' OR l.PTypeID_ = @goods) AND (@main = '' OR i.BillCode = @main) AND (@spec = '' OR EXISTS (SELECT 1 FROM Belrator_PType p WHERE p.TypeID_ = l.PTypeID_ AND p.Standard = @spec)) ORDER BY i.BillDate DESC, i.Num DESC",
-                "@state", deleteState == "1" ? 0 : 1, "@serial", Ws2Db.Like(serialNumber), "@goods", goodsId ?? "", "@main", mainOrder ?? "", "@spec", goodsSpecification ?? "");
-            return Ws2Db.Page(t, pageNumber, listNumber);
+            DataTable t = PhoneDb.Query(Rows + "AND i.State = @state AND l.Serial LIKE @serial AND IFNULL(l.Serial, '') <> '' AND (@goods = '' OR l.PTypeID_ = @goods) AND (@main = '' OR i.BillCode = @main) AND (@spec = '' OR EXISTS (SELECT 1 FROM Belrator_PType p WHERE p.TypeID_ = l.PTypeID_ AND p.Standard = @spec)) ORDER BY i.BillDate DESC, i.Num DESC",
+                "@state", deleteState == "1" ? 0 : 1, "@serial", PhoneDb.Like(serialNumber), "@goods", goodsId ?? "", "@main", mainOrder ?? "", "@spec", goodsSpecification ?? "");
+            return PhoneDb.Page(t, pageNumber, listNumber);
         }
     }
 
@@ -88,9 +88,9 @@ namespace BLL.Interface
             decimal low, high;
             if (!decimal.TryParse(startPrice, out low)) low = -999999999m;
             if (!decimal.TryParse(endPrice, out high)) high = 999999999m;
-            DataTable t = Ws2Db.Query("SELECT t.BTypeID_, c.FullName AS BTypeName, t.PTypeID_, t.CostPrice, t.SalePrice, t.BuyDiscount, t.SaleDiscount, t.BuyDate, t.SaleDate FROM Belrator_TrackPrice t LEFT JOIN Belrator_Customer c ON c.TypeID_ = t.BTypeID_ WHERE t.PTypeID_ = @goods AND (@pc = '' OR t.BTypeID_ = @pc) AND ((t.SalePrice >= @low AND t.SalePrice <= @high) OR (t.CostPrice >= @low AND t.CostPrice <= @high)) ORDER BY t.SaleDate DESC, t.BuyDate DESC",
+            DataTable t = PhoneDb.Query("SELECT t.BTypeID_, c.FullName AS BTypeName, t.PTypeID_, t.CostPrice, t.SalePrice, t.BuyDiscount, t.SaleDiscount, t.BuyDate, t.SaleDate FROM Belrator_TrackPrice t LEFT JOIN Belrator_Customer c ON c.TypeID_ = t.BTypeID_ WHERE t.PTypeID_ = @goods AND (@pc = '' OR t.BTypeID_ = @pc) AND ((t.SalePrice >= @low AND t.SalePrice <= @high) OR (t.CostPrice >= @low AND t.CostPrice <= @high)) ORDER BY t.SaleDate DESC, t.BuyDate DESC",
                 "@goods", goodsId ?? "", "@pc", providerOrCustomer ?? "", "@low", low, "@high", high);
-            return Ws2Db.Page(t, pageNumber, listNumber);
+            return PhoneDb.Page(t, pageNumber, listNumber);
         }
     }
 
@@ -99,17 +99,17 @@ namespace BLL.Interface
     {
         public DataTable GoodsNumber(string number, string companyCode, int pageNumber, int listNumber)
         {
-            DataTable t = Ws2Db.Query("SELECT l.GoodsNumber, l.PTypeID_, MAX(l.PTypeName) AS PTypeName, MAX(l.ProduceDate) AS ProduceDate, MAX(l.ValidDate) AS ValidDate, SUM(l.BillQTY * CAST(IFNULL(n.InOutType, '0') AS SIGNED)) AS Qty FROM Belrator_Billindex_List l JOIN Belrator_Billindex i ON i.BillNumberID = l.BillNumberID LEFT JOIN Belrator_BillName n ON n.BillTypeID = i.BillTypeID WHERE i.Deleted = 0 AND i.State = 1 AND IFNULL(l.GoodsNumber, '') <> '' AND l.GoodsNumber LIKE @number GROUP BY l.GoodsNumber, l.PTypeID_ ORDER BY l.GoodsNumber",
-                "@number", Ws2Db.Like(number));
-            return Ws2Db.Page(t, pageNumber, listNumber);
+            DataTable t = PhoneDb.Query("SELECT l.GoodsNumber, l.PTypeID_, MAX(l.PTypeName) AS PTypeName, MAX(l.ProduceDate) AS ProduceDate, MAX(l.ValidDate) AS ValidDate, SUM(l.BillQTY * CAST(IFNULL(n.InOutType, '0') AS SIGNED)) AS Qty FROM Belrator_Billindex_List l JOIN Belrator_Billindex i ON i.BillNumberID = l.BillNumberID LEFT JOIN Belrator_BillName n ON n.BillTypeID = i.BillTypeID WHERE i.Deleted = 0 AND i.State = 1 AND IFNULL(l.GoodsNumber, '') <> '' AND l.GoodsNumber LIKE @number GROUP BY l.GoodsNumber, l.PTypeID_ ORDER BY l.GoodsNumber",
+                "@number", PhoneDb.Like(number));
+            return PhoneDb.Page(t, pageNumber, listNumber);
         }
 
         /// <summary>Bills of a batch; uploadState 1 = 经营历程, 0 = 草稿; storeType narrows to one store.</summary>
         public DataTable GoodsNumberTrack(string goodsId, string goodsSpecificationId, string billCode, string number, string uploadState, int listNumber, int pageNumber, string storeType)
         {
-            DataTable t = Ws2Db.Query(GetSerialTrack.Rows.Replace("l.Serial,", "l.GoodsNumber, l.ProduceDate, l.ValidDate,") + "AND IFNULL(l.GoodsNumber, '') <> '' AND (@goods = '' OR l.PTypeID_ = @goods) AND (@unit = '' OR l.UnitID_ = @unit) AND i.BillCode LIKE @bill AND (@number = '' OR l.GoodsNumber = @number) AND (@state = '' OR i.State = @state) AND (@store = '' OR l.KTypeID_ = @store) ORDER BY i.BillDate, i.Num",
-                "@goods", goodsId ?? "", "@unit", goodsSpecificationId ?? "", "@bill", Ws2Db.Like(billCode), "@number", number ?? "", "@state", uploadState ?? "", "@store", storeType ?? "");
-            return Ws2Db.Page(t, pageNumber, listNumber);
+            DataTable t = PhoneDb.Query(GetSerialTrack.Rows.Replace("l.Serial,", "l.GoodsNumber, l.ProduceDate, l.ValidDate,") + "AND IFNULL(l.GoodsNumber, '') <> '' AND (@goods = '' OR l.PTypeID_ = @goods) AND (@unit = '' OR l.UnitID_ = @unit) AND i.BillCode LIKE @bill AND (@number = '' OR l.GoodsNumber = @number) AND (@state = '' OR i.State = @state) AND (@store = '' OR l.KTypeID_ = @store) ORDER BY i.BillDate, i.Num",
+                "@goods", goodsId ?? "", "@unit", goodsSpecificationId ?? "", "@bill", PhoneDb.Like(billCode), "@number", number ?? "", "@state", uploadState ?? "", "@store", storeType ?? "");
+            return PhoneDb.Page(t, pageNumber, listNumber);
         }
     }
 
@@ -118,9 +118,9 @@ namespace BLL.Interface
     {
         public DataTable VipCard(string companyCode, string vipCard, string vipName, string dateStart, string dateEnd, string logisticsState, string uploadState, string isLogistics, string isSend, int pageNumber, int listNumber)
         {
-            DataTable t = Ws2Db.Query("SELECT VipCard, VipName, Tel, Level, Points, Balance, CreateDate, LogisticsState, uploadState, IsLogistics, IsSend FROM Belrator_VipCard WHERE (@company = '' OR CompanyCode = @company) AND VipCard LIKE @card AND VipName LIKE @name AND (@start = '' OR CreateDate >= @start) AND (@end = '' OR CreateDate <= @end) AND (@ls = '' OR LogisticsState = @ls) AND (@us = '' OR uploadState = @us) AND (@il = '' OR IsLogistics = @il) AND (@send = '' OR IsSend = @send) ORDER BY VipCard",
-                "@company", companyCode ?? "", "@card", Ws2Db.Like(vipCard), "@name", Ws2Db.Like(vipName), "@start", dateStart ?? "", "@end", dateEnd ?? "", "@ls", logisticsState ?? "", "@us", uploadState ?? "", "@il", isLogistics ?? "", "@send", isSend ?? "");
-            return Ws2Db.Page(t, pageNumber, listNumber);
+            DataTable t = PhoneDb.Query("SELECT VipCard, VipName, Tel, Level, Points, Balance, CreateDate, LogisticsState, uploadState, IsLogistics, IsSend FROM Belrator_VipCard WHERE (@company = '' OR CompanyCode = @company) AND VipCard LIKE @card AND VipName LIKE @name AND (@start = '' OR CreateDate >= @start) AND (@end = '' OR CreateDate <= @end) AND (@ls = '' OR LogisticsState = @ls) AND (@us = '' OR uploadState = @us) AND (@il = '' OR IsLogistics = @il) AND (@send = '' OR IsSend = @send) ORDER BY VipCard",
+                "@company", companyCode ?? "", "@card", PhoneDb.Like(vipCard), "@name", PhoneDb.Like(vipName), "@start", dateStart ?? "", "@end", dateEnd ?? "", "@ls", logisticsState ?? "", "@us", uploadState ?? "", "@il", isLogistics ?? "", "@send", isSend ?? "");
+            return PhoneDb.Page(t, pageNumber, listNumber);
         }
 
         /// <summary>会员充值单: adds the recharge bill and the amount to the card balance.</summary>
@@ -131,37 +131,37 @@ namespace BLL.Interface
             {
                 return new { Result = 0, Message = "卡号或金额有误" };
             }
-            if (Ws2Db.Scalar("SELECT COUNT(*) FROM Belrator_VipCard WHERE VipCard = @card", "@card", kaHao).ToString() == "0")
+            if (PhoneDb.Scalar("SELECT COUNT(*) FROM Belrator_VipCard WHERE VipCard = @card", "@card", kaHao).ToString() == "0")
             {
                 return new { Result = 0, Message = "会员卡不存在" };
             }
             string id = string.IsNullOrEmpty(guid) ? Guid.NewGuid().ToString() : guid;
-            Ws2Db.Exec("INSERT INTO Belrator_VipCardBill (BillGuid, VipCard, BillDate, FeeType, TransferIn, BusinessType, Amount, SendAmount, PayType, Remark, UserId, CompanyId, BillKind, CreateTime) VALUES (@id, @card, @date, @fee, @in, @type, @amount, @send, @pay, @remark, @user, @company, @kind, @now)",
-                "@id", id, "@card", kaHao, "@date", string.IsNullOrEmpty(yewuDate) ? DateTime.Now.ToString("yyyy-MM-dd") : yewuDate, "@fee", feiYongType, "@in", zhuanru, "@type", yewuType, "@amount", amount, "@send", Ws2Db.ToInt(faSong, 0), "@pay", jiaoFu, "@remark", beiZhu, "@user", pnameId, "@company", companyId, "@kind", billKind, "@now", DateTime.Now);
-            Ws2Db.Exec("UPDATE Belrator_VipCard SET Balance = Balance + @amount + @send WHERE VipCard = @card", "@amount", amount, "@send", Ws2Db.ToInt(faSong, 0), "@card", kaHao);
-            return new { Result = 1, BillGuid = id, Balance = Ws2Db.Scalar("SELECT Balance FROM Belrator_VipCard WHERE VipCard = @card", "@card", kaHao) };
+            PhoneDb.Exec("INSERT INTO Belrator_VipCardBill (BillGuid, VipCard, BillDate, FeeType, TransferIn, BusinessType, Amount, SendAmount, PayType, Remark, UserId, CompanyId, BillKind, CreateTime) VALUES (@id, @card, @date, @fee, @in, @type, @amount, @send, @pay, @remark, @user, @company, @kind, @now)",
+                "@id", id, "@card", kaHao, "@date", string.IsNullOrEmpty(yewuDate) ? DateTime.Now.ToString("yyyy-MM-dd") : yewuDate, "@fee", feiYongType, "@in", zhuanru, "@type", yewuType, "@amount", amount, "@send", PhoneDb.ToInt(faSong, 0), "@pay", jiaoFu, "@remark", beiZhu, "@user", pnameId, "@company", companyId, "@kind", billKind, "@now", DateTime.Now);
+            PhoneDb.Exec("UPDATE Belrator_VipCard SET Balance = Balance + @amount + @send WHERE VipCard = @card", "@amount", amount, "@send", PhoneDb.ToInt(faSong, 0), "@card", kaHao);
+            return new { Result = 1, BillGuid = id, Balance = PhoneDb.Scalar("SELECT Balance FROM Belrator_VipCard WHERE VipCard = @card", "@card", kaHao) };
         }
 
         /// <summary>会员充值明细.</summary>
         public object GetVipCardInfo(string startTime, string endTime, string kehuKey, string yewuType, string pnameId, string companyId, string group, Model.JsonClass.Pager pager)
         {
-            DataTable t = Ws2Db.Query("SELECT b.BillGuid, b.VipCard, c.VipName, b.BillDate, b.BusinessType, b.Amount, b.SendAmount, b.PayType, b.Remark FROM Belrator_VipCardBill b JOIN Belrator_VipCard c ON c.VipCard = b.VipCard WHERE b.BillKind = 1 AND (@start = '' OR b.BillDate >= @start) AND (@end = '' OR b.BillDate <= @end) AND (b.VipCard LIKE @key OR c.VipName LIKE @key OR c.Tel LIKE @key) AND (@type = '' OR b.BusinessType = @type) AND (@company = '' OR b.CompanyId = @company) ORDER BY b.BillDate DESC",
-                "@start", startTime ?? "", "@end", endTime ?? "", "@key", Ws2Db.Like(kehuKey), "@type", yewuType ?? "", "@company", companyId ?? "");
+            DataTable t = PhoneDb.Query("SELECT b.BillGuid, b.VipCard, c.VipName, b.BillDate, b.BusinessType, b.Amount, b.SendAmount, b.PayType, b.Remark FROM Belrator_VipCardBill b JOIN Belrator_VipCard c ON c.VipCard = b.VipCard WHERE b.BillKind = 1 AND (@start = '' OR b.BillDate >= @start) AND (@end = '' OR b.BillDate <= @end) AND (b.VipCard LIKE @key OR c.VipName LIKE @key OR c.Tel LIKE @key) AND (@type = '' OR b.BusinessType = @type) AND (@company = '' OR b.CompanyId = @company) ORDER BY b.BillDate DESC",
+                "@start", startTime ?? "", "@end", endTime ?? "", "@key", PhoneDb.Like(kehuKey), "@type", yewuType ?? "", "@company", companyId ?? "");
             return Paged(t, pager);
         }
 
         /// <summary>会员消费明细.</summary>
         public object GetVipCardInfo(string startTime, string endTime, string guid, string yewuType, string kaHao, string realName, string jiBie, string zhuanZhang, string pnameId, string companyId, string group, Model.JsonClass.Pager pager)
         {
-            DataTable t = Ws2Db.Query("SELECT b.BillGuid, b.VipCard, c.VipName, c.Level, b.BillDate, b.BusinessType, b.Amount, b.PayType, b.Remark FROM Belrator_VipCardBill b JOIN Belrator_VipCard c ON c.VipCard = b.VipCard WHERE b.BillKind = 2 AND (@start = '' OR b.BillDate >= @start) AND (@end = '' OR b.BillDate <= @end) AND (@guid = '' OR b.BillGuid = @guid) AND (@type = '' OR b.BusinessType = @type) AND b.VipCard LIKE @card AND c.VipName LIKE @name AND (@level = '' OR c.Level = @level) AND (@pay = '' OR b.PayType = @pay) AND (@company = '' OR b.CompanyId = @company) ORDER BY b.BillDate DESC",
-                "@start", startTime ?? "", "@end", endTime ?? "", "@guid", guid ?? "", "@type", yewuType ?? "", "@card", Ws2Db.Like(kaHao), "@name", Ws2Db.Like(realName), "@level", jiBie ?? "", "@pay", zhuanZhang ?? "", "@company", companyId ?? "");
+            DataTable t = PhoneDb.Query("SELECT b.BillGuid, b.VipCard, c.VipName, c.Level, b.BillDate, b.BusinessType, b.Amount, b.PayType, b.Remark FROM Belrator_VipCardBill b JOIN Belrator_VipCard c ON c.VipCard = b.VipCard WHERE b.BillKind = 2 AND (@start = '' OR b.BillDate >= @start) AND (@end = '' OR b.BillDate <= @end) AND (@guid = '' OR b.BillGuid = @guid) AND (@type = '' OR b.BusinessType = @type) AND b.VipCard LIKE @card AND c.VipName LIKE @name AND (@level = '' OR c.Level = @level) AND (@pay = '' OR b.PayType = @pay) AND (@company = '' OR b.CompanyId = @company) ORDER BY b.BillDate DESC",
+                "@start", startTime ?? "", "@end", endTime ?? "", "@guid", guid ?? "", "@type", yewuType ?? "", "@card", PhoneDb.Like(kaHao), "@name", PhoneDb.Like(realName), "@level", jiBie ?? "", "@pay", zhuanZhang ?? "", "@company", companyId ?? "");
             return Paged(t, pager);
         }
 
         /// <summary>会员生日查询: ControlType 0 = 生日 (month-day) between the dates, else 入会日期.</summary>
         public object GetVipCardInfo(int controlType, string startTime, string endTime, string guid, string pnameId, string companyId, string group, Model.JsonClass.Pager pager)
         {
-            DataTable all = Ws2Db.Query("SELECT VipCard, VipName, Tel, Birthday, Level, CreateDate FROM Belrator_VipCard WHERE (@company = '' OR CompanyCode = @company) AND (@guid = '' OR VipCard = @guid) ORDER BY VipCard",
+            DataTable all = PhoneDb.Query("SELECT VipCard, VipName, Tel, Birthday, Level, CreateDate FROM Belrator_VipCard WHERE (@company = '' OR CompanyCode = @company) AND (@guid = '' OR VipCard = @guid) ORDER BY VipCard",
                 "@company", companyId ?? "", "@guid", guid ?? "");
             DataTable t = all.Clone();
             DateTime start, end;
@@ -183,7 +183,7 @@ namespace BLL.Interface
         private static object Paged(DataTable t, Model.JsonClass.Pager pager)
         {
             int index = pager == null ? 1 : pager.PageIndex, size = pager == null ? 0 : pager.PageSize;
-            return new { Total = t.Rows.Count, Rows = Ws2Db.Page(t, index, size) };
+            return new { Total = t.Rows.Count, Rows = PhoneDb.Page(t, index, size) };
         }
     }
 
@@ -197,7 +197,7 @@ namespace BLL.Interface
 
         public int AddManageNotice(string companyCode, EVTAVIA.Model.Belrator_ManageNotice model)
         {
-            return Ws2Db.Exec("INSERT INTO Belrator_AppNotice (CompanyCode, InformPerson, InformPhone, NoticeType, MessageType, PhoneType, SendNumber, SendName, CreateTime) VALUES (@company, @person, @phone, @ntype, @mtype, @ptype, @number, @name, @now)",
+            return PhoneDb.Exec("INSERT INTO Belrator_AppNotice (CompanyCode, InformPerson, InformPhone, NoticeType, MessageType, PhoneType, SendNumber, SendName, CreateTime) VALUES (@company, @person, @phone, @ntype, @mtype, @ptype, @number, @name, @now)",
                 "@company", companyCode, "@person", model.InformPerson, "@phone", model.InformPhone, "@ntype", model.NoticeType, "@mtype", model.MessageType, "@ptype", model.PhoneType, "@number", model.SendNumber, "@name", model.SendName, "@now", DateTime.Now);
         }
     }
@@ -237,8 +237,8 @@ namespace EVTAVIA
         /// <summary>Sign records of one account; whereStr holds the filter the web method builds.</summary>
         public DataTable GetBaiduSign(string companyCode, int listNumber, string whereStr, int pageNumber)
         {
-            DataTable t = Ws2Db.Query("SELECT Belrator_Signing.* FROM Belrator_Signing LEFT JOIN ManageUser ON ManageUser.UserID = Belrator_Signing.UserID WHERE 1 = 1" + whereStr + " ORDER BY Belrator_Signing.Nub DESC");
-            return Ws2Db.Page(t, pageNumber, listNumber);
+            DataTable t = PhoneDb.Query("SELECT Belrator_Signing.* FROM Belrator_Signing LEFT JOIN ManageUser ON ManageUser.UserID = Belrator_Signing.UserID WHERE 1 = 1" + whereStr + " ORDER BY Belrator_Signing.Nub DESC");
+            return PhoneDb.Page(t, pageNumber, listNumber);
         }
     }
 }

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Web.Script.Serialization;
-using EVTAVIA.BLL.WS2;
+using EVTAVIA.BLL.PhoneData;
 using Model.JsonClass;
 
 namespace Model
@@ -54,7 +54,7 @@ namespace DBUtility
         /// <summary>"OK" when the caller is a user of the account set, else "NO".</summary>
         public static string CheckToken(string userId, string userType)
         {
-            return Ws2Users.Exists(userId) ? "OK" : "NO";
+            return PhoneUsers.Exists(userId) ? "OK" : "NO";
         }
     }
 }
@@ -67,7 +67,7 @@ namespace BLL.Interface
         public int Insert(string db, Model.MyCustomerNetwork u)
         {
             if (string.IsNullOrEmpty(u.Name)) return 0;
-            return Ws2Db.Exec("INSERT INTO Belrator_MyCustomerNetwork (BillNumberID, LoginID, LoginName, CustomID, CustomName, tel, Typeid, Person, address, deleted, isstop, Comment, obligate, obligate1, obligate2, obligate3, obligate4, obligate5, obligate6) VALUES (@flow, @user, @user, @idcard, @name, @ltel, @port, @lman, @branch, '0', '0', @reg, @py, @bank, @bname, @btel, @bfl, @borgan, @bdatenum)",
+            return PhoneDb.Exec("INSERT INTO Belrator_MyCustomerNetwork (BillNumberID, LoginID, LoginName, CustomID, CustomName, tel, Typeid, Person, address, deleted, isstop, Comment, obligate, obligate1, obligate2, obligate3, obligate4, obligate5, obligate6) VALUES (@flow, @user, @user, @idcard, @name, @ltel, @port, @lman, @branch, '0', '0', @reg, @py, @bank, @bname, @btel, @bfl, @borgan, @bdatenum)",
                 "@flow", u.FlowID, "@user", u.UserName, "@idcard", u.IDCard, "@name", u.Name, "@ltel", u.LinkManTel, "@port", u.PortID, "@lman", u.LinkMan, "@branch", u.BranchName, "@reg", u.RegDate, "@py", u.PinYinCode, "@bank", u.Card_Bank, "@bname", u.Bill_Name, "@btel", u.Bill_Tel, "@bfl", u.Bill_Fl, "@borgan", u.Bill_Organ, "@bdatenum", u.Bill_Date + "|" + u.Bill_Num);
         }
 
@@ -80,7 +80,7 @@ namespace BLL.Interface
                 names.Add(p.PersonName + (string.IsNullOrEmpty(p.Jine) ? "" : "(" + p.Jine + ")"));
             }
             string content = "交流时间:" + c.Jiaoliushijian + ";交通方式:" + c.Jiaotongfangshi + ";金额:" + c.Jine + ";备注:" + c.Beizhu;
-            return Ws2Db.Exec("INSERT INTO Belrator_MyCustomerCommunicate (LoginID, CustomName, tel, Content, Person, Date) VALUES (@person, @cus, '', @content, @people, @date)",
+            return PhoneDb.Exec("INSERT INTO Belrator_MyCustomerCommunicate (LoginID, CustomName, tel, Content, Person, Date) VALUES (@person, @cus, '', @content, @people, @date)",
                 "@person", c.AddPersonId, "@cus", c.CompCus, "@content", content, "@people", string.Join(",", names), "@date", c.StartTime + "~" + c.EndTime);
         }
     }
@@ -90,9 +90,9 @@ namespace BLL.Interface
     {
         public string TestV(string dbName)
         {
-            DataTable t = Ws2Db.Query("SELECT Version, DownloadUrl, UpdateTime FROM Belrator_AppVersion WHERE DbName = @db OR DbName = '' ORDER BY CASE WHEN DbName = @db THEN 0 ELSE 1 END", "@db", dbName ?? "");
+            DataTable t = PhoneDb.Query("SELECT Version, DownloadUrl, UpdateTime FROM Belrator_AppVersion WHERE DbName = @db OR DbName = '' ORDER BY CASE WHEN DbName = @db THEN 0 ELSE 1 END", "@db", dbName ?? "");
             if (t.Rows.Count == 0) return "0";
-            return new JavaScriptSerializer().Serialize(Ws2Db.Rows(t)[0]);
+            return new JavaScriptSerializer().Serialize(PhoneDb.Rows(t)[0]);
         }
     }
 
@@ -104,8 +104,8 @@ namespace BLL.Interface
     {
         internal static DataTable PlanRows(string emp, DateTime from, DateTime to, string filter)
         {
-            DataTable t = Ws2Db.Query("SELECT p.BillId, p.Name AS PlanName, p.ETypeid, p.ETypeName, p.BillDate, p.EndDate, p.comment AS PlanContent, d.Customerid, d.CustomerName, d.Address, d.Sort, IFNULL(c.ParID, '') AS CusType, (SELECT MAX(v.VisitDateTime) FROM Belrator_DispatchVisit v WHERE v.EmpTypeID = p.ETypeid AND v.CusTypeID = d.Customerid AND v.Deleted = 0 AND v.VisitDateTime >= @from AND v.VisitDateTime < @to) AS VisitTime FROM Belrator_EmBaiCusPlan p JOIN Belrator_EmBaiCusPlan_list d ON d.BillId = p.BillId LEFT JOIN Belrator_Customer c ON c.TypeID_ = d.Customerid WHERE IFNULL(p.deleted, '0') = '0' AND IFNULL(d.deleted, '0') = '0' AND (p.ETypeid = @emp OR p.LoginID = @emp OR p.ETypeName = @emp) AND p.BillDate < @to AND IFNULL(NULLIF(p.EndDate, ''), p.BillDate) >= @from AND (d.CustomerName LIKE @filter OR d.Customerid LIKE @filter) ORDER BY p.BillDate, d.Sort",
-                "@emp", emp ?? "", "@from", from.ToString("yyyy-MM-dd"), "@to", to.ToString("yyyy-MM-dd"), "@filter", Ws2Db.Like(filter));
+            DataTable t = PhoneDb.Query("SELECT p.BillId, p.Name AS PlanName, p.ETypeid, p.ETypeName, p.BillDate, p.EndDate, p.comment AS PlanContent, d.Customerid, d.CustomerName, d.Address, d.Sort, IFNULL(c.ParID, '') AS CusType, (SELECT MAX(v.VisitDateTime) FROM Belrator_DispatchVisit v WHERE v.EmpTypeID = p.ETypeid AND v.CusTypeID = d.Customerid AND v.Deleted = 0 AND v.VisitDateTime >= @from AND v.VisitDateTime < @to) AS VisitTime FROM Belrator_EmBaiCusPlan p JOIN Belrator_EmBaiCusPlan_list d ON d.BillId = p.BillId LEFT JOIN Belrator_Customer c ON c.TypeID_ = d.Customerid WHERE IFNULL(p.deleted, '0') = '0' AND IFNULL(d.deleted, '0') = '0' AND (p.ETypeid = @emp OR p.LoginID = @emp OR p.ETypeName = @emp) AND p.BillDate < @to AND IFNULL(NULLIF(p.EndDate, ''), p.BillDate) >= @from AND (d.CustomerName LIKE @filter OR d.Customerid LIKE @filter) ORDER BY p.BillDate, d.Sort",
+                "@emp", emp ?? "", "@from", from.ToString("yyyy-MM-dd"), "@to", to.ToString("yyyy-MM-dd"), "@filter", PhoneDb.Like(filter));
             t.Columns.Add("Visited", typeof(int));
             foreach (DataRow r in t.Rows)
             {
@@ -117,7 +117,7 @@ namespace BLL.Interface
         internal static List<Dictionary<string, object>> Only(DataTable t, string visited, string cusTypeCodes)
         {
             List<string> codes = string.IsNullOrEmpty(cusTypeCodes) ? null : new List<string>(cusTypeCodes.Split(','));
-            List<Dictionary<string, object>> rows = Ws2Db.Rows(t);
+            List<Dictionary<string, object>> rows = PhoneDb.Rows(t);
             return rows.FindAll(r => (string.IsNullOrEmpty(visited) || Convert.ToString(r["Visited"]) == visited) && (codes == null || codes.Contains(Convert.ToString(r["CusType"]))));
         }
 
@@ -125,7 +125,7 @@ namespace BLL.Interface
         public string GetVisitPlan(string userId, string cusSource, string cusType, string cusIndustry, string cusRank, string filterCondition, string cusStateM, string cusStateName, string cusState, string timePeriodName, string timePeriodCode)
         {
             DateTime from, to;
-            Ws2Db.Period(timePeriodCode, out from, out to);
+            PhoneDb.Period(timePeriodCode, out from, out to);
             return new JavaScriptSerializer().Serialize(Only(PlanRows(userId, from, to, filterCondition), cusState, cusType));
         }
 
@@ -133,7 +133,7 @@ namespace BLL.Interface
         public List<Dictionary<string, object>> GetEmpVisistData(string userType, string empId, string cusState, string timePeriodName2, string timePeriodCode, string cusTypeCodes, string filterCondition)
         {
             DateTime from, to;
-            Ws2Db.Period(timePeriodCode, out from, out to);
+            PhoneDb.Period(timePeriodCode, out from, out to);
             return Only(PlanRows(empId, from, to, filterCondition), cusState, cusTypeCodes);
         }
 
@@ -151,15 +151,15 @@ namespace BLL.Interface
 
         public List<Dictionary<string, object>> GetVisitPlanCusInfo(string bid, string timePeriodCode, string dbName)
         {
-            return Ws2Db.Rows(Ws2Db.Query("SELECT TypeID_, UserCode, FullName, Address, Tel, Person, AreaID_, ETypeID_, obligate6 AS Longitude, obligate7 AS Latitude, [Explain] FROM Belrator_Customer WHERE TypeID_ = @bid", "@bid", bid ?? ""));
+            return PhoneDb.Rows(PhoneDb.Query("SELECT TypeID_, UserCode, FullName, Address, Tel, Person, AreaID_, ETypeID_, obligate6 AS Longitude, obligate7 AS Latitude, [Explain] FROM Belrator_Customer WHERE TypeID_ = @bid", "@bid", bid ?? ""));
         }
 
         /// <summary>业务动态: the customer's sales in the period, per goods (one goods when given).</summary>
         public List<Dictionary<string, object>> GetVisitManData(string bid, string timePeriodCode, string dbName, string activesGoodsId, string activesId)
         {
             DateTime from, to;
-            Ws2Db.Period(timePeriodCode, out from, out to);
-            return Ws2Db.Rows(Ws2Db.Query("SELECT l.PTypeID_, l.PTypeName, SUM(l.BillQTY) AS Qty, SUM(l.BillTotal) AS Total, MAX(i.BillDate) AS LastDate FROM Belrator_Billindex_List l JOIN Belrator_Billindex i ON i.BillNumberID = l.BillNumberID WHERE i.Deleted = 0 AND i.State = 1 AND i.BillTypeID = '11' AND i.BTypeID_ = @bid AND i.BillDate >= @from AND i.BillDate < @to AND (@goods = '' OR l.PTypeID_ = @goods) GROUP BY l.PTypeID_, l.PTypeName ORDER BY SUM(l.BillTotal) DESC",
+            PhoneDb.Period(timePeriodCode, out from, out to);
+            return PhoneDb.Rows(PhoneDb.Query("SELECT l.PTypeID_, l.PTypeName, SUM(l.BillQTY) AS Qty, SUM(l.BillTotal) AS Total, MAX(i.BillDate) AS LastDate FROM Belrator_Billindex_List l JOIN Belrator_Billindex i ON i.BillNumberID = l.BillNumberID WHERE i.Deleted = 0 AND i.State = 1 AND i.BillTypeID = '11' AND i.BTypeID_ = @bid AND i.BillDate >= @from AND i.BillDate < @to AND (@goods = '' OR l.PTypeID_ = @goods) GROUP BY l.PTypeID_, l.PTypeName ORDER BY SUM(l.BillTotal) DESC",
                 "@bid", bid ?? "", "@from", from.ToString("yyyy-MM-dd"), "@to", to.ToString("yyyy-MM-dd"), "@goods", activesGoodsId ?? ""));
         }
 
@@ -167,8 +167,8 @@ namespace BLL.Interface
         public List<Dictionary<string, object>> GetDialogVisitPlan(string bid, string timePeriodCode, string dbName)
         {
             DateTime from, to;
-            Ws2Db.Period(timePeriodCode, out from, out to);
-            return Ws2Db.Rows(Ws2Db.Query("SELECT p.Name AS PlanName, p.ETypeName, p.BillDate, p.EndDate, p.comment AS PlanContent, (SELECT MAX(v.VisitDateTime) FROM Belrator_DispatchVisit v WHERE v.EmpTypeID = p.ETypeid AND v.CusTypeID = d.Customerid AND v.Deleted = 0 AND v.VisitDateTime >= @from AND v.VisitDateTime < @to) AS VisitTime FROM Belrator_EmBaiCusPlan p JOIN Belrator_EmBaiCusPlan_list d ON d.BillId = p.BillId WHERE d.Customerid = @bid AND IFNULL(p.deleted, '0') = '0' AND p.BillDate < @to AND IFNULL(NULLIF(p.EndDate, ''), p.BillDate) >= @from ORDER BY p.BillDate",
+            PhoneDb.Period(timePeriodCode, out from, out to);
+            return PhoneDb.Rows(PhoneDb.Query("SELECT p.Name AS PlanName, p.ETypeName, p.BillDate, p.EndDate, p.comment AS PlanContent, (SELECT MAX(v.VisitDateTime) FROM Belrator_DispatchVisit v WHERE v.EmpTypeID = p.ETypeid AND v.CusTypeID = d.Customerid AND v.Deleted = 0 AND v.VisitDateTime >= @from AND v.VisitDateTime < @to) AS VisitTime FROM Belrator_EmBaiCusPlan p JOIN Belrator_EmBaiCusPlan_list d ON d.BillId = p.BillId WHERE d.Customerid = @bid AND IFNULL(p.deleted, '0') = '0' AND p.BillDate < @to AND IFNULL(NULLIF(p.EndDate, ''), p.BillDate) >= @from ORDER BY p.BillDate",
                 "@bid", bid ?? "", "@from", from.ToString("yyyy-MM-dd"), "@to", to.ToString("yyyy-MM-dd")));
         }
     }

@@ -3,13 +3,13 @@ using System.Collections.Generic;
 using System.Data;
 using EVTAVIA.DBUtility;
 
-namespace EVTAVIA.BLL.WS2
+namespace EVTAVIA.BLL.PhoneData
 {
     /// <summary>
     /// Data access of the tracking, plan, visit and account-set web methods: every call opens a connection
     /// through the SQL Server stand-in (database evtavia) and passes values as parameters.
     /// </summary>
-    public static class Ws2Db
+    public static class PhoneDb
     {
         public const string DatabaseName = "evtavia";
 
