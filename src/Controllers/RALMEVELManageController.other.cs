@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using EVTAVIA.BLL.Other;
+using EVTAVIA.BLL.MainData;
 
 namespace EVTAVIA.Controllers
 {
@@ -47,7 +47,7 @@ namespace EVTAVIA.Controllers
         /// <summary>The account sets (editions) in use; the user's own first.</summary>
         private DataTable GetEditionList(CurrentUserInfo user)
         {
-            return OtherDb.Query("SELECT EDITION_CODE, EDITION_ZH_NAME FROM zt_edition WHERE ENABLED='2' ORDER BY CASE WHEN EDITION_CODE=@c THEN 0 ELSE 1 END, EDITION_CODE",
+            return EvtaviaDb.Query("SELECT EDITION_CODE, EDITION_ZH_NAME FROM zt_edition WHERE ENABLED='2' ORDER BY CASE WHEN EDITION_CODE=@c THEN 0 ELSE 1 END, EDITION_CODE",
                 "@c", user == null ? "" : user.EditionCode);
         }
     }

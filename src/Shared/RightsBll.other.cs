@@ -1,5 +1,5 @@
 using System.Data;
-using EVTAVIA.BLL.Other;
+using EVTAVIA.BLL.MainData;
 
 namespace EVTAVIA
 {
@@ -8,7 +8,7 @@ namespace EVTAVIA
     {
         DataTable Rights(string userId, string limitType)
         {
-            return OtherDb.Query("SELECT Num, Sort, SortName, LimitType, LimitName, LimitValue FROM Belrator_UserLimit WHERE TypeID_=@u AND (@t='' OR LimitType=@t) AND IFNULL(Deleted,0)=0 ORDER BY Sort, Num",
+            return EvtaviaDb.Query("SELECT Num, Sort, SortName, LimitType, LimitName, LimitValue FROM Belrator_UserLimit WHERE TypeID_=@u AND (@t='' OR LimitType=@t) AND IFNULL(Deleted,0)=0 ORDER BY Sort, Num",
                 "@u", userId ?? "", "@t", limitType);
         }
 

@@ -158,7 +158,7 @@ namespace EVTAVIA.Tests
         /// <summary>Runs SQL on the site's database (rows a test makes for itself, and what a job wrote).</summary>
         static System.Data.DataTable Db(string sql, params object[] nameValues)
         {
-            return EVTAVIA.BLL.Other.OtherDb.Query(sql, nameValues);
+            return EVTAVIA.BLL.MainData.EvtaviaDb.Query(sql, nameValues);
         }
 
         /// <summary>The JSON of an answer (an answer that is a JSON string holding JSON is read inside).</summary>

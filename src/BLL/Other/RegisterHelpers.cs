@@ -7,7 +7,7 @@ using System.Net;
 using System.Text;
 using System.Web.Mvc;
 using System.Xml;
-using EVTAVIA.BLL.Other;
+using EVTAVIA.BLL.MainData;
 using Newtonsoft.Json;
 
 namespace EVTAVIA.BPLC.Util
@@ -68,7 +68,7 @@ namespace EVTAVIA.BPLC.Util
     {
         public static string SERIAL(Controller controller, string userId)
         {
-            object s = OtherDb.Scalar("SELECT Serial FROM Reg_Member WHERE UserID=@u", "@u", userId ?? "");
+            object s = EvtaviaDb.Scalar("SELECT Serial FROM Reg_Member WHERE UserID=@u", "@u", userId ?? "");
             return s == null || s is DBNull ? "" : s.ToString();
         }
     }
@@ -78,7 +78,7 @@ namespace EVTAVIA.BPLC.Util
         /// <summary>One item (column) of the member row whose serial is given.</summary>
         public static string CheckItemValue(Controller controller, string serial, string item)
         {
-            DataTable dt = OtherDb.Query("SELECT * FROM Reg_Member WHERE Serial=@s", "@s", serial ?? "");
+            DataTable dt = EvtaviaDb.Query("SELECT * FROM Reg_Member WHERE Serial=@s", "@s", serial ?? "");
             return dt.Rows.Count > 0 && dt.Columns.Contains(item) ? Convert.ToString(dt.Rows[0][item]) : "";
         }
     }
@@ -97,7 +97,7 @@ namespace EVTAVIA.BPLC.Util
             public static string GetConnString(string marker)
             {
                 var cs = ConfigurationManager.ConnectionStrings["Main"];
-                return cs == null ? "Server=127.0.0.1;Database=" + OtherDb.Database : cs.ConnectionString;
+                return cs == null ? "Server=127.0.0.1;Database=" + EvtaviaDb.Database : cs.ConnectionString;
             }
 
             public static string GetUserID(Controller c) { var u = User(c); return u == null ? "" : u.UserID; }
@@ -107,7 +107,7 @@ namespace EVTAVIA.BPLC.Util
             /// <summary>The user's registration serial number (Reg_Member.Shuid).</summary>
             public static string GetShuid(Controller c)
             {
-                object s = OtherDb.Scalar("SELECT Shuid FROM Reg_Member WHERE UserID=@u", "@u", GetUserID(c));
+                object s = EvtaviaDb.Scalar("SELECT Shuid FROM Reg_Member WHERE UserID=@u", "@u", GetUserID(c));
                 return s == null || s is DBNull ? "" : s.ToString();
             }
         }

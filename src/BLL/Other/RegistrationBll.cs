@@ -1,5 +1,5 @@
 using System.Data;
-using EVTAVIA.BLL.Other;
+using EVTAVIA.BLL.MainData;
 
 namespace EVTAVIA.BLL
 {
@@ -10,17 +10,17 @@ namespace EVTAVIA.BLL
         {
             var b = new System.Data.Common.DbConnectionStringBuilder { ConnectionString = conn ?? "" };
             object db;
-            return b.TryGetValue("Database", out db) ? db.ToString() : OtherDb.Database;
+            return b.TryGetValue("Database", out db) ? db.ToString() : EvtaviaDb.Database;
         }
 
         static DataTable Query(string conn, string sql, params object[] p)
         {
-            return OtherDb.Query(sql.Replace("{db}", Db(conn)), p);
+            return EvtaviaDb.Query(sql.Replace("{db}", Db(conn)), p);
         }
 
         static int Execute(string conn, string sql, params object[] p)
         {
-            return OtherDb.Execute(sql.Replace("{db}", Db(conn)), p);
+            return EvtaviaDb.Execute(sql.Replace("{db}", Db(conn)), p);
         }
 
         /// <summary>The registrations of a user for one business.</summary>

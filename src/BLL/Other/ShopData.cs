@@ -1,6 +1,6 @@
 using System;
 using System.Data;
-using EVTAVIA.BLL.Other;
+using EVTAVIA.BLL.MainData;
 
 namespace MODEL
 {
@@ -9,26 +9,26 @@ namespace MODEL
     {
         static DataTable Page(string sql, int pagesize, int page, out long allcount, params object[] p)
         {
-            DataTable all = OtherDb.Query(sql, p);
+            DataTable all = EvtaviaDb.Query(sql, p);
             allcount = all.Rows.Count;
-            return OtherDb.Slice(all, (Math.Max(page, 1) - 1) * pagesize, pagesize);
+            return EvtaviaDb.Slice(all, (Math.Max(page, 1) - 1) * pagesize, pagesize);
         }
 
         public bool DelHttpBill(object user, string billNid, object user2)
         {
-            OtherDb.Execute("DELETE FROM Shop_HttpBillDtl WHERE BillNid=@b", "@b", billNid);
-            return OtherDb.Execute("DELETE FROM Shop_HttpBill WHERE BillNid=@b", "@b", billNid) > 0;
+            EvtaviaDb.Execute("DELETE FROM Shop_HttpBillDtl WHERE BillNid=@b", "@b", billNid);
+            return EvtaviaDb.Execute("DELETE FROM Shop_HttpBill WHERE BillNid=@b", "@b", billNid) > 0;
         }
 
         /// <summary>Copies a bill with its goods to a new bill number for the given customer.</summary>
         public bool CopyHttpbill(object user, string btypeid, string billNid, object user2)
         {
             string newId = "sh" + Guid.NewGuid().ToString("N").Substring(0, 16);
-            int n = OtherDb.Execute("INSERT INTO Shop_HttpBill(BillNid, BillName, BtypeId, StaDate, EndDate, IsInto, Operator, CreateTime)" +
+            int n = EvtaviaDb.Execute("INSERT INTO Shop_HttpBill(BillNid, BillName, BtypeId, StaDate, EndDate, IsInto, Operator, CreateTime)" +
                 " SELECT @n, CONCAT(BillName, '-', @n), @bt, StaDate, EndDate, 0, @op, NOW() FROM Shop_HttpBill WHERE BillNid=@b",
-                "@n", newId, "@bt", btypeid ?? "", "@op", OtherUser.Key(user), "@b", billNid);
+                "@n", newId, "@bt", btypeid ?? "", "@op", ShopDataUser.Key(user), "@b", billNid);
             if (n == 0) return false;
-            OtherDb.Execute("INSERT INTO Shop_HttpBillDtl(BillNid, PtypeId, PtypeName, Price, Qty, Comment) SELECT @n, PtypeId, PtypeName, Price, Qty, Comment FROM Shop_HttpBillDtl WHERE BillNid=@b",
+            EvtaviaDb.Execute("INSERT INTO Shop_HttpBillDtl(BillNid, PtypeId, PtypeName, Price, Qty, Comment) SELECT @n, PtypeId, PtypeName, Price, Qty, Comment FROM Shop_HttpBillDtl WHERE BillNid=@b",
                 "@n", newId, "@b", billNid);
             return true;
         }
@@ -49,7 +49,7 @@ namespace MODEL
         /// <summary>Sets price and quantity of every good of the bill.</summary>
         public bool SetPriceAndQty(object user, string price, string qty, string billNid, object user2)
         {
-            return OtherDb.Execute("UPDATE Shop_HttpBillDtl SET Price=@p, Qty=@q WHERE BillNid=@b", "@p", price, "@q", qty, "@b", billNid) > 0;
+            return EvtaviaDb.Execute("UPDATE Shop_HttpBillDtl SET Price=@p, Qty=@q WHERE BillNid=@b", "@p", price, "@q", qty, "@b", billNid) > 0;
         }
 
         /// <summary>field is price, qty or comment; typeid is the good's row id.</summary>
@@ -63,58 +63,58 @@ namespace MODEL
                 case "comment": column = "Comment"; break;
                 default: return false;
             }
-            return OtherDb.Execute("UPDATE Shop_HttpBillDtl SET " + column + "=@v WHERE Id=@id", "@v", value, "@id", typeid) > 0;
+            return EvtaviaDb.Execute("UPDATE Shop_HttpBillDtl SET " + column + "=@v WHERE Id=@id", "@v", value, "@id", typeid) > 0;
         }
 
         /// <summary>Whether a bill of this name exists already.</summary>
         public bool getbillnamerepeat(object user, string name, object user2)
         {
-            return Convert.ToInt64(OtherDb.Scalar("SELECT COUNT(*) FROM Shop_HttpBill WHERE BillName=@n", "@n", name ?? "")) > 0;
+            return Convert.ToInt64(EvtaviaDb.Scalar("SELECT COUNT(*) FROM Shop_HttpBill WHERE BillName=@n", "@n", name ?? "")) > 0;
         }
 
         public bool SaveHttpBillheand(object user, string billNid, string name, string btypeid, string staDate, string endDate, object user2, object user3)
         {
-            return OtherDb.Execute("UPDATE Shop_HttpBill SET BillName=@n, BtypeId=@bt, StaDate=@s, EndDate=@e WHERE BillNid=@b",
+            return EvtaviaDb.Execute("UPDATE Shop_HttpBill SET BillName=@n, BtypeId=@bt, StaDate=@s, EndDate=@e WHERE BillNid=@b",
                 "@n", name, "@bt", btypeid, "@s", staDate, "@e", endDate, "@b", billNid) > 0;
         }
 
         public bool SAddHttpBillheand(object user, string billNid, string name, string btypeid, string staDate, string endDate, object user2, object user3)
         {
             if (ShopbillIsEmpty(user, billNid, user2)) return false;
-            return OtherDb.Execute("INSERT INTO Shop_HttpBill(BillNid, BillName, BtypeId, StaDate, EndDate, IsInto, Operator, CreateTime) VALUES(@b,@n,@bt,@s,@e,0,@op,NOW())",
-                "@n", name, "@bt", btypeid, "@s", staDate, "@e", endDate, "@b", billNid, "@op", OtherUser.Key(user)) > 0;
+            return EvtaviaDb.Execute("INSERT INTO Shop_HttpBill(BillNid, BillName, BtypeId, StaDate, EndDate, IsInto, Operator, CreateTime) VALUES(@b,@n,@bt,@s,@e,0,@op,NOW())",
+                "@n", name, "@bt", btypeid, "@s", staDate, "@e", endDate, "@b", billNid, "@op", ShopDataUser.Key(user)) > 0;
         }
 
         /// <summary>Whether the bill exists (its goods can be listed).</summary>
         public bool ShopbillIsEmpty(object user, string billNid, object user2)
         {
-            return Convert.ToInt64(OtherDb.Scalar("SELECT COUNT(*) FROM Shop_HttpBill WHERE BillNid=@b", "@b", billNid ?? "")) > 0;
+            return Convert.ToInt64(EvtaviaDb.Scalar("SELECT COUNT(*) FROM Shop_HttpBill WHERE BillNid=@b", "@b", billNid ?? "")) > 0;
         }
 
         /// <summary>Moves the user's picked promotion goods into the bill.</summary>
         public bool SavePromoHttpDtype(object user, string billNid, object user2)
         {
-            int n = OtherDb.Execute("INSERT INTO Shop_HttpBillDtl(BillNid, PtypeId, PtypeName, Price, Qty, Comment) SELECT @b, PtypeId, PtypeName, Price, Qty, Comment FROM Shop_HttpPromoPtype WHERE Operator=@op",
-                "@b", billNid, "@op", OtherUser.Key(user));
-            OtherDb.Execute("DELETE FROM Shop_HttpPromoPtype WHERE Operator=@op", "@op", OtherUser.Key(user));
+            int n = EvtaviaDb.Execute("INSERT INTO Shop_HttpBillDtl(BillNid, PtypeId, PtypeName, Price, Qty, Comment) SELECT @b, PtypeId, PtypeName, Price, Qty, Comment FROM Shop_HttpPromoPtype WHERE Operator=@op",
+                "@b", billNid, "@op", ShopDataUser.Key(user));
+            EvtaviaDb.Execute("DELETE FROM Shop_HttpPromoPtype WHERE Operator=@op", "@op", ShopDataUser.Key(user));
             return n > 0;
         }
 
         public bool DelHttpptypeid(object user, string typeid, string billNid, object user2)
         {
-            return OtherDb.Execute("DELETE FROM Shop_HttpBillDtl WHERE Id=@id AND BillNid=@b", "@id", typeid, "@b", billNid) > 0;
+            return EvtaviaDb.Execute("DELETE FROM Shop_HttpBillDtl WHERE Id=@id AND BillNid=@b", "@id", typeid, "@b", billNid) > 0;
         }
 
         /// <summary>Clears the user's picked promotion goods.</summary>
         public bool Delallpcp(object user, object user2)
         {
-            return OtherDb.Execute("DELETE FROM Shop_HttpPromoPtype WHERE Operator=@op", "@op", OtherUser.Key(user)) > 0;
+            return EvtaviaDb.Execute("DELETE FROM Shop_HttpPromoPtype WHERE Operator=@op", "@op", ShopDataUser.Key(user)) > 0;
         }
 
         /// <summary>Puts the bill into force for the customer and period.</summary>
         public bool IntoHttpBill(object user, string staDate, string endDate, string btypeid, string billNid, object user2)
         {
-            return OtherDb.Execute("UPDATE Shop_HttpBill SET IsInto=1, StaDate=@s, EndDate=@e, BtypeId=@bt WHERE BillNid=@b",
+            return EvtaviaDb.Execute("UPDATE Shop_HttpBill SET IsInto=1, StaDate=@s, EndDate=@e, BtypeId=@bt WHERE BillNid=@b",
                 "@s", staDate, "@e", endDate, "@bt", btypeid, "@b", billNid) > 0;
         }
     }
@@ -124,9 +124,9 @@ namespace MODEL
     {
         public DataTable GetBtypeLodeList(object user, int page, int pagesize, out long allcount, object user2)
         {
-            DataTable all = OtherDb.Query("SELECT Ocode, BtypeId, BtypeName, LineName, Comment FROM Shop_BtypeLode ORDER BY Ocode");
+            DataTable all = EvtaviaDb.Query("SELECT Ocode, BtypeId, BtypeName, LineName, Comment FROM Shop_BtypeLode ORDER BY Ocode");
             allcount = all.Rows.Count;
-            return OtherDb.Slice(all, (Math.Max(page, 1) - 1) * pagesize, pagesize);
+            return EvtaviaDb.Slice(all, (Math.Max(page, 1) - 1) * pagesize, pagesize);
         }
     }
 }
@@ -140,21 +140,21 @@ namespace BLL
 
         public DataTable GetBtypeList(object uid, string yfb)
         {
-            return OtherDb.Query("SELECT DISTINCT BtypeId, BtypeName FROM Shop_BtypeLode ORDER BY BtypeId");
+            return EvtaviaDb.Query("SELECT DISTINCT BtypeId, BtypeName FROM Shop_BtypeLode ORDER BY BtypeId");
         }
 
         /// <summary>Deletes the household line and gives how many rows went.</summary>
         public int GetOperationInfo(object uid, string ocode, string yfb)
         {
-            return OtherDb.Execute("DELETE FROM Shop_BtypeLode WHERE Ocode=@o", "@o", ocode ?? "");
+            return EvtaviaDb.Execute("DELETE FROM Shop_BtypeLode WHERE Ocode=@o", "@o", ocode ?? "");
         }
 
         /// <summary>The salesmen (Belrator_Employee) in use, one page of them; total is the count of all.</summary>
         public DataTable GetList(object uid, int page, int pagesize, out int total, string timestamp, string yfb)
         {
-            DataTable all = OtherDb.Query("SELECT Num, TypeID_, UserCode, FullName, Tel, MoPhone, Address, Comment FROM Belrator_Employee WHERE IFNULL(IsUsed,0)=0 ORDER BY Num");
+            DataTable all = EvtaviaDb.Query("SELECT Num, TypeID_, UserCode, FullName, Tel, MoPhone, Address, Comment FROM Belrator_Employee WHERE IFNULL(IsUsed,0)=0 ORDER BY Num");
             total = all.Rows.Count;
-            return OtherDb.Slice(all, (Math.Max(page, 1) - 1) * pagesize, pagesize);
+            return EvtaviaDb.Slice(all, (Math.Max(page, 1) - 1) * pagesize, pagesize);
         }
     }
 }

@@ -3,7 +3,7 @@ using System.Configuration;
 using System.Data;
 using System.Web;
 using System.Web.Mvc;
-using EVTAVIA.BLL.Other;
+using EVTAVIA.BLL.MainData;
 using SqlServerStandIn;
 
 namespace EVTAVIA.BLL
@@ -21,7 +21,7 @@ namespace EVTAVIA.BLL
     {
         public void validJurisdiction(string account, string rightsids)
         {
-            if (Convert.ToInt64(OtherDb.Scalar("SELECT COUNT(*) FROM users WHERE Account=@a", "@a", account ?? "")) == 0)
+            if (Convert.ToInt64(EvtaviaDb.Scalar("SELECT COUNT(*) FROM users WHERE Account=@a", "@a", account ?? "")) == 0)
                 throw new Exception("账号不存在");
             foreach (string r in (rightsids ?? "").Split(','))
             {
@@ -36,7 +36,7 @@ namespace EVTAVIA.BLL
         /// <summary>Runs the statements of sql in one transaction: those with @parameters once per row of dt (columns by name), the others once.</summary>
         public ClassLib.ResultArg Update(string sql, DataTable dt)
         {
-            using (var conn = StandInConnection.ForDatabase(OtherDb.Database))
+            using (var conn = StandInConnection.ForDatabase(EvtaviaDb.Database))
             {
                 conn.Open();
                 using (var tx = conn.BeginTransaction())
@@ -75,14 +75,14 @@ namespace EVTAVIA.BLL
     {
         public static DataTable GetSpecialCallCustomerByEmpID(object empId, object branchCode)
         {
-            return OtherDb.Query("SELECT BtypeId, BtypeName, CallDate, State FROM Shop_SpecialCall WHERE EmpID=@e AND BranchCode=@b ORDER BY CallDate",
+            return EvtaviaDb.Query("SELECT BtypeId, BtypeName, CallDate, State FROM Shop_SpecialCall WHERE EmpID=@e AND BranchCode=@b ORDER BY CallDate",
                 "@e", Convert.ToString(empId), "@b", Convert.ToString(branchCode));
         }
 
         /// <summary>Per call month: the done rate (percent), the calls to do and the calls done.</summary>
         public static DataTable GetSpecialCallCustomerStatisticsByEmpID(object empId, object branchCode)
         {
-            DataTable dt = OtherDb.Query("SELECT CASE WHEN COUNT(*)=0 THEN 0 ELSE ROUND(SUM(CASE WHEN State=1 THEN 1 ELSE 0 END)*100.0/COUNT(*),2) END AS r," +
+            DataTable dt = EvtaviaDb.Query("SELECT CASE WHEN COUNT(*)=0 THEN 0 ELSE ROUND(SUM(CASE WHEN State=1 THEN 1 ELSE 0 END)*100.0/COUNT(*),2) END AS r," +
                 " SUM(CASE WHEN State=1 THEN 0 ELSE 1 END) AS p, SUM(CASE WHEN State=1 THEN 1 ELSE 0 END) AS d" +
                 " FROM Shop_SpecialCall WHERE EmpID=@e AND BranchCode=@b GROUP BY DATE_FORMAT(CallDate,'%Y-%m') ORDER BY DATE_FORMAT(CallDate,'%Y-%m')",
                 "@e", Convert.ToString(empId), "@b", Convert.ToString(branchCode));
@@ -138,19 +138,19 @@ namespace EVTAVIA.BLL
     {
         public DataTable GetCallPlanningTableList(object userInfo, int page, int pagesize, out int totalCount, string dealerNo, string date, string endDate, object dealerInfo)
         {
-            DataTable all = OtherDb.Query("SELECT OrderNo, FiscalDate, DealerNo, PlanDate, Amount, PaidAmount, State FROM Shop_CallPlan" +
+            DataTable all = EvtaviaDb.Query("SELECT OrderNo, FiscalDate, DealerNo, PlanDate, Amount, PaidAmount, State FROM Shop_CallPlan" +
                 " WHERE DealerNo=@n AND (@d='' OR PlanDate>=@d) AND (@e='' OR PlanDate<=@e) ORDER BY PlanDate, OrderNo",
                 "@n", dealerNo ?? "", "@d", date ?? "", "@e", endDate ?? "");
             totalCount = all.Rows.Count;
-            return OtherDb.Slice(all, (Math.Max(page, 1) - 1) * pagesize, pagesize);
+            return EvtaviaDb.Slice(all, (Math.Max(page, 1) - 1) * pagesize, pagesize);
         }
 
         public DataTable GetCallPlanningDetailTableList(object userInfo, int page, int pagesize, out int totalCount, string orderNo, string fiscalDate, object dealerInfo)
         {
-            DataTable all = OtherDb.Query("SELECT OrderNo, FiscalDate, ItemName, Amount, PaidAmount, DueDate FROM Shop_CallPlanDtl WHERE OrderNo=@o AND FiscalDate=@f ORDER BY DueDate, ItemName",
+            DataTable all = EvtaviaDb.Query("SELECT OrderNo, FiscalDate, ItemName, Amount, PaidAmount, DueDate FROM Shop_CallPlanDtl WHERE OrderNo=@o AND FiscalDate=@f ORDER BY DueDate, ItemName",
                 "@o", orderNo, "@f", fiscalDate);
             totalCount = all.Rows.Count;
-            return OtherDb.Slice(all, (Math.Max(page, 1) - 1) * pagesize, pagesize);
+            return EvtaviaDb.Slice(all, (Math.Max(page, 1) - 1) * pagesize, pagesize);
         }
     }
 }

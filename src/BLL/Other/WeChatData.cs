@@ -4,7 +4,7 @@ using System.Data;
 using System.Net;
 using System.Text;
 using System.Text.RegularExpressions;
-using EVTAVIA.BLL.Other;
+using EVTAVIA.BLL.MainData;
 using Newtonsoft.Json;
 
 namespace DBUtility.CustomerRelation
@@ -104,47 +104,47 @@ namespace DBUtility.WEBEditionName
             return all.ToArray();
         }
 
-        public DataTable getDataTable(string userId, ManagerSql sql) { return OtherDb.Query(sql.Sql, With(sql, userId)); }
-        public DataTable getDataTable(ManagerSql sql) { return OtherDb.Query(sql.Sql, With(sql, "")); }
+        public DataTable getDataTable(string userId, ManagerSql sql) { return EvtaviaDb.Query(sql.Sql, With(sql, userId)); }
+        public DataTable getDataTable(ManagerSql sql) { return EvtaviaDb.Query(sql.Sql, With(sql, "")); }
 
         static readonly Regex Name = new Regex(@"^[A-Za-z_][A-Za-z0-9_]*$");
         static string Id(string n) { if (!Name.IsMatch(n)) throw new ArgumentException(n); return "[" + n + "]"; }
 
         public DataTable getDataTable(string columns, string table)
         {
-            return OtherDb.Query("SELECT " + (columns == "*" ? "*" : Id(columns)) + " FROM " + Id(table));
+            return EvtaviaDb.Query("SELECT " + (columns == "*" ? "*" : Id(columns)) + " FROM " + Id(table));
         }
 
         public DataTable getDataTable(string columns, string table, string column, string value)
         {
-            return OtherDb.Query("SELECT " + (columns == "*" ? "*" : Id(columns)) + " FROM " + Id(table) + " WHERE " + Id(column) + "=@v", "@v", value ?? "");
+            return EvtaviaDb.Query("SELECT " + (columns == "*" ? "*" : Id(columns)) + " FROM " + Id(table) + " WHERE " + Id(column) + "=@v", "@v", value ?? "");
         }
 
         /// <summary>The outside-interface name of the operator (Belrator_UserPCInfo.SValue).</summary>
         public string GetSValue(string userFullName)
         {
-            object o = OtherDb.Scalar("SELECT SValue FROM Belrator_UserPCInfo WHERE UserFullName=@n", "@n", userFullName ?? "");
+            object o = EvtaviaDb.Scalar("SELECT SValue FROM Belrator_UserPCInfo WHERE UserFullName=@n", "@n", userFullName ?? "");
             return o == null || o is DBNull ? "" : o.ToString();
         }
 
         /// <summary>Detaches the company's customers.</summary>
         public bool UpdatedataperICompany(string userId, string comparyid)
         {
-            OtherDb.Execute("UPDATE WX_Customer SET comparyid='' WHERE OwnerID=@u AND comparyid=@c", "@u", userId, "@c", comparyid);
+            EvtaviaDb.Execute("UPDATE WX_Customer SET comparyid='' WHERE OwnerID=@u AND comparyid=@c", "@u", userId, "@c", comparyid);
             return true;
         }
 
         public bool Deletecompinfo(string userId, string comparyid)
         {
-            return OtherDb.Execute("DELETE FROM WX_CompanyInfo WHERE UserID=@u AND comparyid=@c", "@u", userId, "@c", comparyid) > 0;
+            return EvtaviaDb.Execute("DELETE FROM WX_CompanyInfo WHERE UserID=@u AND comparyid=@c", "@u", userId, "@c", comparyid) > 0;
         }
 
         public bool AddCompany(string userId, string comparyid, string userfullname, string hy, string city, string person, string tel,
             string pcUrl, string pcPort, string comment, string wxSerUrl, string operate)
         {
-            if (Convert.ToInt64(OtherDb.Scalar("SELECT COUNT(*) FROM WX_CompanyInfo WHERE comparyid=@c", "@c", comparyid)) > 0)
+            if (Convert.ToInt64(EvtaviaDb.Scalar("SELECT COUNT(*) FROM WX_CompanyInfo WHERE comparyid=@c", "@c", comparyid)) > 0)
                 return EditCompany(userId, comparyid, userfullname, hy, city, person, tel, pcUrl, pcPort, comment, wxSerUrl, operate);
-            return OtherDb.Execute("INSERT INTO WX_CompanyInfo(comparyid, UserID, UserPCID, userfullname, hy, city, person, Telephone, PCUrl, PCPort, CustomerNotes, WXSerUrl, Operator, CreateTime)" +
+            return EvtaviaDb.Execute("INSERT INTO WX_CompanyInfo(comparyid, UserID, UserPCID, userfullname, hy, city, person, Telephone, PCUrl, PCPort, CustomerNotes, WXSerUrl, Operator, CreateTime)" +
                 " VALUES(@c,@u,@op,@n,@hy,@city,@p,@t,@url,@port,@note,@wx,@op,NOW())",
                 "@c", comparyid, "@u", userId, "@op", operate, "@n", userfullname, "@hy", hy, "@city", city, "@p", person, "@t", tel,
                 "@url", pcUrl, "@port", pcPort, "@note", comment, "@wx", wxSerUrl) > 0;
@@ -153,7 +153,7 @@ namespace DBUtility.WEBEditionName
         public bool EditCompany(string userId, string comparyid, string userfullname, string hy, string city, string person, string tel,
             string pcUrl, string pcPort, string comment, string wxSerUrl, string operate)
         {
-            return OtherDb.Execute("UPDATE WX_CompanyInfo SET userfullname=@n, hy=@hy, city=@city, person=@p, Telephone=@t, PCUrl=@url, PCPort=@port, CustomerNotes=@note, WXSerUrl=@wx, Operator=@op" +
+            return EvtaviaDb.Execute("UPDATE WX_CompanyInfo SET userfullname=@n, hy=@hy, city=@city, person=@p, Telephone=@t, PCUrl=@url, PCPort=@port, CustomerNotes=@note, WXSerUrl=@wx, Operator=@op" +
                 " WHERE comparyid=@c AND UserID=@u",
                 "@c", comparyid, "@u", userId, "@op", operate, "@n", userfullname, "@hy", hy, "@city", city, "@p", person, "@t", tel,
                 "@url", pcUrl, "@port", pcPort, "@note", comment, "@wx", wxSerUrl) > 0;
@@ -161,20 +161,20 @@ namespace DBUtility.WEBEditionName
 
         public bool setapyusercustomer(string userId, string wxuserid, string wxno, string isLogin, string tel, string person, string notes)
         {
-            return OtherDb.Execute("UPDATE WX_Customer SET WXNumber=@w, IsLogin=@l, Telephone=@t, CustomerName=@p, CustomerNotes=@n WHERE OwnerID=@u AND UserId=@id",
+            return EvtaviaDb.Execute("UPDATE WX_Customer SET WXNumber=@w, IsLogin=@l, Telephone=@t, CustomerName=@p, CustomerNotes=@n WHERE OwnerID=@u AND UserId=@id",
                 "@w", wxno, "@l", isLogin ?? "", "@t", tel, "@p", person, "@n", notes, "@u", userId, "@id", wxuserid) > 0;
         }
 
         public bool setuserwechatInfo(string userId, string wxuserid, string wxno, string isLogin, string tel, string person, string notes)
         {
-            return OtherDb.Execute("INSERT INTO WX_Customer(UserId, OwnerID, WXNumber, IsLogin, Telephone, CustomerName, CustomerNotes, comparyid) VALUES(@id,@u,@w,@l,@t,@p,@n,'')",
+            return EvtaviaDb.Execute("INSERT INTO WX_Customer(UserId, OwnerID, WXNumber, IsLogin, Telephone, CustomerName, CustomerNotes, comparyid) VALUES(@id,@u,@w,@l,@t,@p,@n,'')",
                 "@w", wxno, "@l", isLogin ?? "", "@t", tel, "@p", person, "@n", notes, "@u", userId, "@id", wxuserid) > 0;
         }
 
         /// <summary>Puts the customer at the top of a company's second user.</summary>
         public bool setyfcustomer(string userId, string id, string secondUser, string customerUserId)
         {
-            return OtherDb.Execute("INSERT INTO WX_TopCustomer(Id, OwnerID, SecondUser, CustomerUserId) VALUES(@id,@u,@s,@c)",
+            return EvtaviaDb.Execute("INSERT INTO WX_TopCustomer(Id, OwnerID, SecondUser, CustomerUserId) VALUES(@id,@u,@s,@c)",
                 "@id", id, "@u", userId, "@s", secondUser ?? "", "@c", customerUserId) > 0;
         }
     }
@@ -206,7 +206,7 @@ namespace DBUtility
         public static DataTable findDataTable(Operation op, object userId)
         {
             if (op != Operation.Belrator_UserPCInfo) throw new ArgumentException(op.ToString());
-            return OtherDb.Query("SELECT * FROM Belrator_UserPCInfo WHERE UserId=@u", "@u", userId == null ? "" : userId.ToString());
+            return EvtaviaDb.Query("SELECT * FROM Belrator_UserPCInfo WHERE UserId=@u", "@u", userId == null ? "" : userId.ToString());
         }
     }
 

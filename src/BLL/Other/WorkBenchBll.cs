@@ -1,5 +1,5 @@
 using System.Data;
-using EVTAVIA.BLL.Other;
+using EVTAVIA.BLL.MainData;
 
 namespace EVTAVIA.BLL
 {
@@ -8,7 +8,7 @@ namespace EVTAVIA.BLL
     {
         public static DataTable GetTableSet(object customerId, object userId)
         {
-            return OtherDb.Query("SELECT Num, Sort AS 排序, BillCode AS 单据名称, SheetDesc AS 模块, IsDefault AS 默认值, IsHide AS 是否隐藏 FROM Bsc_Sheet_Set WHERE CustomerID=@c AND UserID=@u ORDER BY Sort, Num",
+            return EvtaviaDb.Query("SELECT Num, Sort AS 排序, BillCode AS 单据名称, SheetDesc AS 模块, IsDefault AS 默认值, IsHide AS 是否隐藏 FROM Bsc_Sheet_Set WHERE CustomerID=@c AND UserID=@u ORDER BY Sort, Num",
                 "@c", S(customerId), "@u", S(userId));
         }
 
@@ -17,16 +17,16 @@ namespace EVTAVIA.BLL
         {
             const string sql = "UPDATE Bsc_Sheet_Set SET Sort=@s WHERE Num=@n AND CustomerID=@c AND UserID=@u";
             // a move that fails changes nothing: both rows must be there before either moves
-            if (System.Convert.ToInt32(OtherDb.Scalar("SELECT COUNT(*) FROM Bsc_Sheet_Set WHERE Num IN (@n,@m) AND CustomerID=@c AND UserID=@u",
+            if (System.Convert.ToInt32(EvtaviaDb.Scalar("SELECT COUNT(*) FROM Bsc_Sheet_Set WHERE Num IN (@n,@m) AND CustomerID=@c AND UserID=@u",
                 "@n", Num, "@m", Numon, "@c", S(customerId), "@u", S(userId))) < (Num == Numon ? 1 : 2)) return false;
-            int a = OtherDb.Execute(sql, "@s", Sorton, "@n", Num, "@c", S(customerId), "@u", S(userId));
-            int b = OtherDb.Execute(sql, "@s", Sort, "@n", Numon, "@c", S(customerId), "@u", S(userId));
+            int a = EvtaviaDb.Execute(sql, "@s", Sorton, "@n", Num, "@c", S(customerId), "@u", S(userId));
+            int b = EvtaviaDb.Execute(sql, "@s", Sort, "@n", Numon, "@c", S(customerId), "@u", S(userId));
             return a > 0 && b > 0;
         }
 
         public static bool UpdataSetIshied(object customerId, string isHide, string BillName, object userId)
         {
-            return OtherDb.Execute("UPDATE Bsc_Sheet_Set SET IsHide=@h WHERE BillCode=@b AND CustomerID=@c AND UserID=@u",
+            return EvtaviaDb.Execute("UPDATE Bsc_Sheet_Set SET IsHide=@h WHERE BillCode=@b AND CustomerID=@c AND UserID=@u",
                 "@h", isHide, "@b", BillName, "@c", S(customerId), "@u", S(userId)) > 0;
         }
 

@@ -1,10 +1,10 @@
 using System.Data;
 using EVTAVIA.DBUtility;
 
-namespace EVTAVIA.BLL.Other
+namespace EVTAVIA.BLL.MainData
 {
     /// <summary>Reads and writes the main database through the SQL Server stand-in, with @name parameters.</summary>
-    public static class OtherDb
+    public static class EvtaviaDb
     {
         public static string Database = "evtavia";
 

@@ -1,7 +1,7 @@
-namespace EVTAVIA.BLL.Other
+namespace EVTAVIA.BLL.MainData
 {
     /// <summary>The key of the signed-in user that the shop data is kept under.</summary>
-    public static class OtherUser
+    public static class ShopDataUser
     {
         public static string Key(object user)
         {
