@@ -13,7 +13,7 @@ namespace EVTAVIA.Tests
     /// TYXT.GetSecretKey(...) != "4.0" (.BusinessHistory.asmx.cs). No code word, key, user code or client version passes them, so each test
     /// begins behind its check: it calls in-process the business class that the web method calls once the check
     /// passes, with the starting rows of db/seed.sql, and checks what it computed. The refusals are tested once per
-    /// check in WebServiceFirstHalfTests / WebServiceSecondHalfTests.
+    /// check in WebServiceReportTests / WebServiceFieldSalesTests.
     /// </summary>
     public class WebServiceCheckedJobsTests
     {

@@ -9,7 +9,7 @@ namespace EVTAVIA.Tests
     /// AccountSets,VipCardsPurchases,BaseLists}.asmx.cs, as the app makes them (POST /AndroidWebSevice.asmx/{Method}
     /// with form fields), against the starting rows of db/ (user 1 = account 1001 / 123456 of account set 001).
     /// </summary>
-    public class WebServiceSecondHalfTests
+    public class WebServiceFieldSalesTests
     {
         /// <summary>The answer of a web method: the text inside its XML envelope.</summary>
         static string Call(string method, params string[] nameValues)

@@ -13,7 +13,7 @@ namespace EVTAVIA.Tests
     /// BusinessHistory,DataPackages,ImageUpload,NoticesAudit,MapSignIn}.asmx.cs,
     /// called as the app calls them (POST /AndroidWebSevice.asmx/{Method}, form field BelratorValue),
     /// against the starting rows of db/seed.sql.</summary>
-    public class WebServiceFirstHalfTests
+    public class WebServiceReportTests
     {
         static readonly HttpClient Client = Site.Client();
 
