@@ -69,12 +69,6 @@ namespace ZavenLib
 
     public static class CommonCs
     {
-        /// <summary>The file code of a hashed name (its upper-case form).</summary>
-        public static string getBillCode(string value)
-        {
-            return (value ?? "").ToUpperInvariant();
-        }
-
         /// <summary>Watermark text: time, place and who took the picture.</summary>
         public static string AddImgAddress(AddressMessage message, string locationAddress, string userName)
         {
