@@ -126,13 +126,13 @@ namespace EVTAVIA.Controllers
             }
             else if (type == "del")
             {
-                bool bbbb = WLTManageList.DelPromoEtitem(base.CurrentUser, check, pmStartDate, pmEndDate, strdatename, enddatename, txtbfullname, rsRemark, billNid, billnumberId, base.IPAddress, base.Station);
-                return RedirectTip(bbbb ? "删除成功" : "操作失败");
+                bool deleted = WLTManageList.DelPromoEtitem(base.CurrentUser, check, pmStartDate, pmEndDate, strdatename, enddatename, txtbfullname, rsRemark, billNid, billnumberId, base.IPAddress, base.Station);
+                return RedirectTip(deleted ? "删除成功" : "操作失败");
             }
             else if (type == "save")
             {
-                bool cccc = WLTManageList.SavePeriodOrderEtitem(base.CurrentUser, check, pmStartDate, pmEndDate, strdatename, enddatename, txtbfullname, rsRemark, billNid, billnumberId, base.IPAddress, base.Station);
-                return RedirectTip(cccc ? "删除成功" : "操作失败");
+                bool saved = WLTManageList.SavePeriodOrderEtitem(base.CurrentUser, check, pmStartDate, pmEndDate, strdatename, enddatename, txtbfullname, rsRemark, billNid, billnumberId, base.IPAddress, base.Station);
+                return RedirectTip(saved ? "删除成功" : "操作失败");
             }
             else
             {
