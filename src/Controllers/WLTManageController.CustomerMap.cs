@@ -33,7 +33,7 @@ namespace EVTAVIA.Controllers
                     // Tags are split on ',' and also read at even positions only. For example,
                     // "t1,a,t2,b" uses t1 and t2.
                     string[] stry = tags.Split(',');
-                    int num = 0;
+                    int savedCount = 0;
                     for (int i = 0; i < strx.Length; i += 2)
                     {
                         for (int j = 0; j < stry.Length; j += 2)
@@ -51,17 +51,17 @@ namespace EVTAVIA.Controllers
                             {
                                 // The stamp uses the server culture's default DateTime format, so
                                 // the stored text depends on the host settings.
-                                string e = DateTime.Now.ToString();
-                                if (ctype.Save(GetUsernameNo(), e, strx[i], stry[j], GetDBServer()) > 0)
+                                string savedAt = DateTime.Now.ToString();
+                                if (ctype.Save(GetUsernameNo(), savedAt, strx[i], stry[j], GetDBServer()) > 0)
                                 {
-                                    num += 1;
+                                    savedCount += 1;
                                 }
                             }
                         }
                     }
                     // One successful save among all pairs is enough to report success. NO041 is
                     // returned only when every pair was skipped or failed.
-                    if (num > 0)
+                    if (savedCount > 0)
                     {
                         return RetuslutResult(this, Maticsoft.Common.ErrorNumber.success);
                     }
@@ -90,8 +90,8 @@ namespace EVTAVIA.Controllers
                     string GoodsNo = Request.Form.Get("GoodsNo");
                     // TimeStamp is passed through unchecked, so it may be null or empty when the
                     // form omits it. Only GoodsNo is required.
-                    int aa = Manager.DeletePHotos(GetUsernameNo(), GoodsNo, Request.Form.Get("TimeStamp"), GetDBServer());
-                    if (aa > 0)
+                    int deletedCount = Manager.DeletePHotos(GetUsernameNo(), GoodsNo, Request.Form.Get("TimeStamp"), GetDBServer());
+                    if (deletedCount > 0)
                     {
                         return RetuslutResult(this, Maticsoft.Common.ErrorNumber.success);
                     }
