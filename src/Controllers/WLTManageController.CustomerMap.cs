@@ -38,7 +38,7 @@ namespace EVTAVIA.Controllers
                     {
                         for (int j = 0; j < stry.Length; j += 2)
                         {
-                            int a = click.SaveDB(GetUsernameNo(), strx[i], GetDBServer());
+                            click.SaveDB(GetUsernameNo(), strx[i], GetDBServer());
                         }
                     }
                     for (int i = 0; i < strx.Length; i += 2)
