@@ -41,31 +41,31 @@ namespace EVTAVIA.Controllers
             {
                 if (s.Contains(","))
                 {
-                    string ii = "";
+                    string dateText = "";
 
                     if (i < 10)
                     {
-                        ii = string.Concat(year, "-", month, "-0", i);
+                        dateText = string.Concat(year, "-", month, "-0", i);
                     }
                     else
                     {
-                        ii = string.Concat(year, "-", month, "-", i);
+                        dateText = string.Concat(year, "-", month, "-", i);
                     }
-                    string kk = GetStocksetHB(ii);
-                    if (_stockrecordServ.PdDateT(UserInfo.ConnectString, kk, UserInfo.UserID))
+                    string weekday = GetStocksetHB(dateText);
+                    if (_stockrecordServ.PdDateT(UserInfo.ConnectString, weekday, UserInfo.UserID))
                     {
-                        if (!_stockrecordServ.StrRDate(UserInfo.ConnectString, ii, UserInfo.UserID))
+                        if (!_stockrecordServ.StrRDate(UserInfo.ConnectString, dateText, UserInfo.UserID))
                         {
                             result += 1;
                         }
-                        if (_stockrecordServ.IsWorkDate(UserInfo.ConnectString, ii, UserInfo.UserID))
+                        if (_stockrecordServ.IsWorkDate(UserInfo.ConnectString, dateText, UserInfo.UserID))
                         {
                             result += 1;
                         }
                     }
                     else
                     {
-                        if (_stockrecordServ.IsWorkDate(UserInfo.ConnectString, ii, UserInfo.UserID))
+                        if (_stockrecordServ.IsWorkDate(UserInfo.ConnectString, dateText, UserInfo.UserID))
                         {
                             result += 1;
                         }
