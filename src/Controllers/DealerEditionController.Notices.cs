@@ -38,19 +38,18 @@ namespace EVTAVIA.Controllers
             XmlNodeList listnodes = null;
             XmlElement root = xmlResult.DocumentElement;
             listnodes = root.ChildNodes;
-            string aaa = string.Empty;
+            string responseText = string.Empty;
             foreach (XmlNode data in listnodes)
             {
-                aaa += data.InnerText;
+                responseText += data.InnerText;
             }
-            string zz = @aaa;
             //切割返回字符串**
             string[] zstr;
 
             char[] charspe = new char[] { '}' };
 
             //以}为分割取值
-            zstr = zz.Split(charspe);
+            zstr = responseText.Split(charspe);
             return zstr;
         }
         # endregion
