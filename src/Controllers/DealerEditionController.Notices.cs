@@ -56,32 +56,32 @@ namespace EVTAVIA.Controllers
         public ActionResult Leaving(string jiebangstring, string delete)
         {
 
-            string uuuppp = "";
+            string upUser = "";
             string guidOlduu = StringOperate.SendDataToServer2.Decrypt(Request.Cookies["cmsuser"].Value.ToString(), "abc");
             char[] charSeparator = new char[] { ',' };
-            string aaaddd = guidOlduu.Trim(charSeparator);
+            string oldGuidText = guidOlduu.Trim(charSeparator);
             string guidNewuu = StringOperate.SendDataToServer2.Decrypt(Request.Cookies["cmsuser"].Value.ToString(), "guuid");
             char[] charSeparator1 = new char[] { ',' };
-            string baaddd = guidNewuu.Trim(charSeparator1);
+            string newGuidText = guidNewuu.Trim(charSeparator1);
             ///直属****
-            int a19_old = aaaddd.IndexOf(",");
+            int a19_old = oldGuidText.IndexOf(",");
             //一级****
-            int b19_old = baaddd.IndexOf(",");
-            string zhishu = aaaddd.Substring(a19_old + 1);
-            string yiji = baaddd.Substring(b19_old + 1);
+            int b19_old = newGuidText.IndexOf(",");
+            string zhishu = oldGuidText.Substring(a19_old + 1);
+            string yiji = newGuidText.Substring(b19_old + 1);
             if (string.Equals(zhishu, ""))
             {
-                uuuppp = "";
+                upUser = "";
             }
             else
             {
                 if (Convert.ToString(zhishu.Trim()) != Convert.ToString(yiji.Trim()))
                 {
-                    uuuppp = zhishu;
+                    upUser = zhishu;
                 }
                 else
                 {
-                    uuuppp = "";
+                    upUser = "";
                 }
             }
             ///以下是撤单的内容
@@ -111,12 +111,12 @@ namespace EVTAVIA.Controllers
             {
                 //撤单 把主单ID 用户机身码 电话号 出入状态 传进去
                 string[] pid = SubmitDealerEdition(billnumberid, guuid, imiee, loginoo, "2");
-                res = SaleAllocation_ClassBLL.UpdateState(AtCmsdBLL.Decrypt(Request.Cookies["cmsuser"].Value.ToString(), "ABC"), guuid, "", uuuppp, httpData());
+                res = SaleAllocation_ClassBLL.UpdateState(AtCmsdBLL.Decrypt(Request.Cookies["cmsuser"].Value.ToString(), "ABC"), guuid, "", upUser, httpData());
             }
             else
             {
                 Jiebang(jiebangstring);
-                res = SaleAllocation_ClassBLL.UpdateState(AtCmsdBLL.Decrypt(Request.Cookies["cmsuser"].Value.ToString(), "ABC"), guuid, "delete", uuuppp, httpData());
+                res = SaleAllocation_ClassBLL.UpdateState(AtCmsdBLL.Decrypt(Request.Cookies["cmsuser"].Value.ToString(), "ABC"), guuid, "delete", upUser, httpData());
             }
             if (res == true)
             {
