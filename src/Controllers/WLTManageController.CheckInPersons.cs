@@ -71,30 +71,30 @@ namespace EVTAVIA.Controllers
                     
                     {
 
-                        string a = Request.Form["PersonIDs"];
-                        string r = Request.Form["PersonNames"];
+                        string personIds = Request.Form["PersonIDs"];
+                        string personNames = Request.Form["PersonNames"];
                         char[] ch1 = new char[]{(char)34};
                         char[] ch = new char[]{(char)124};
-                        String[] pipe  = a.Split(ch);
-                        String[] jing  = r.Split(ch1);
-                        List<string> list = pipe.ToList<string>();
-                        List<string> list2 = jing.ToList<string>();
+                        String[] idParts  = personIds.Split(ch);
+                        String[] nameParts  = personNames.Split(ch1);
+                        List<string> list = idParts.ToList<string>();
+                        List<string> list2 = nameParts.ToList<string>();
                         for (int i = 0; i < list.Count; i ++)
                         {
-                            if (new TB_PeopleFlow_NewCheckInPersonInfoDetailBLL().Get_RecordCountByWhere(this.LoginInfo(), pipe[i], CookieHelper.GetCookieOutValue()) > 0)
+                            if (new TB_PeopleFlow_NewCheckInPersonInfoDetailBLL().Get_RecordCountByWhere(this.LoginInfo(), idParts[i], CookieHelper.GetCookieOutValue()) > 0)
                             {
                                 list.RemoveAt(i);
                                 list2.RemoveAt(i);
-                                pipe  = list.ToArray();
-                                jing = list2.ToArray();
+                                idParts  = list.ToArray();
+                                nameParts = list2.ToArray();
                                 i --;
                             }
                         }
-                        if (string.IsNullOrEmpty(a) || list.Count <= 0)
+                        if (string.IsNullOrEmpty(personIds) || list.Count <= 0)
                         {
                             return Json(Resources.PublicInfo.OperationSuccess);
                         }
-                        if (new TB_PeopleFlow_NewCheckInPersonInfoDetailBLL().UpdateNewCheckInPerson(this.LoginInfo(), Request.Form["CenterCode"], pipe, jing, CookieHelper.GetCookieOutValue()) > 0)
+                        if (new TB_PeopleFlow_NewCheckInPersonInfoDetailBLL().UpdateNewCheckInPerson(this.LoginInfo(), Request.Form["CenterCode"], idParts, nameParts, CookieHelper.GetCookieOutValue()) > 0)
                         {
                             return Json(Resources.PublicInfo.OperationSuccess);
                         }
