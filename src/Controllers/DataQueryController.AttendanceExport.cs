@@ -55,7 +55,7 @@ namespace EVTAVIA.Controllers
 
             // The stream is rewound after writing so the export reads the workbook from the first
             // byte rather than returning an empty file.
-            long lsss = ms.Seek(0, SeekOrigin.Begin);
+            ms.Seek(0, SeekOrigin.Begin);
 
             //导出
             return ExeclMannger.ExportExecl(this, ms, "考勤报表.xls", "application/vnd.ms-excel");

@@ -82,7 +82,7 @@ namespace EVTAVIA.Controllers
             wk.Write(ms);
             // Rewind the stream after Write so the file result reads the workbook from its first
             // byte; otherwise the download would start at the end and come out empty.
-            long curlong = ms.Seek(0, SeekOrigin.Begin);
+            ms.Seek(0, SeekOrigin.Begin);
             // The workbook is written in the binary .xls format by HSSF, so the file name keeps
             // the .xls extension.
             return File(ms, "Application/octet-stream", "销售价格报表.xls");

@@ -115,7 +115,7 @@ namespace EVTAVIA.Controllers
             workbook.Write(ms);
 
             // The stream is rewound to the start so the whole workbook is sent.
-            long a = ms.Seek(0, System.IO.SeekOrigin.Begin);
+            ms.Seek(0, System.IO.SeekOrigin.Begin);
             return File(ms, "application/vnd.ms-excel", "客户签回明细统计列表.xls");
         }
 
