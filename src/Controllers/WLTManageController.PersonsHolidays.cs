@@ -135,14 +135,12 @@ namespace EVTAVIA.Controllers
                     int flag = 0;
                     string cb = Request["cb"];
                     string zc = Request["zc"];
-                    string zt = cb;
                     char[] cb1 = "!".ToCharArray();
                     cb1[0] = (char)1;
-                    string[] cb2 = zt.Split(cb1);
-                    string zt1 = zc;
+                    string[] cb2 = cb.Split(cb1);
                     char[] zc1 = "!".ToCharArray();
                     zc1[0] = (char)1;
-                    string[] zc2 = zt1.Split(zc1);
+                    string[] zc2 = zc.Split(zc1);
                     flag = PersonBLL.SavePersonData(LoginInfo.SyleViaUserProvince_GJ, cb2, zc2, LoginInfo.LoginUserID);
 
                     if (flag > 0)
