@@ -68,10 +68,9 @@ namespace EVTAVIA.Controllers
                     isdefault = "是";
                 }
                 else isdefault = "否";
-                string val = isdefault;
                 // Every value is passed through QuoteLiteral so an embedded single quote cannot
                 // end the SQL literal early.
-                str += "update Bsc_Sheet_Set set SheetDesc='" + QuoteLiteral(r["模块"]) + "',IsDefault='" + QuoteLiteral(val) + "' where BillCode='" + QuoteLiteral(r["单据名称"]) + "' ";
+                str += "update Bsc_Sheet_Set set SheetDesc='" + QuoteLiteral(r["模块"]) + "',IsDefault='" + QuoteLiteral(isdefault) + "' where BillCode='" + QuoteLiteral(r["单据名称"]) + "' ";
                 // num starts at 1 and is raised before this check, so the first split comes after
                 // 29 statements; resetting to 1 keeps each later batch at 29 as well.
                 if (num == 30) {
