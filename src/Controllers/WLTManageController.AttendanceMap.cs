@@ -30,13 +30,12 @@ namespace EVTAVIA.Controllers
         /// <returns>返回星期，周一 ~ 周日</returns>
         public string Week(string days)
         { //精确到日期
-            string[] colors = new string[] { "周日", "周一", "周二", "周三", "周四", "周五", "周六" };
+            string[] weekdayNames = new string[] { "周日", "周一", "周二", "周三", "周四", "周五", "周六" };
             // DateTime.Parse uses the current culture and throws on text it cannot read.
             System.DateTime d = DateTime.Parse(days);
             // DayOfWeek counts from Sunday as 0, so the array must start with Sunday; a Monday
             // gives index 1 and "周一".
-            string backColor = colors[Convert.ToInt32(d.DayOfWeek)];
-            return backColor;
+            return weekdayNames[Convert.ToInt32(d.DayOfWeek)];
         }
 
         /// <summary>
