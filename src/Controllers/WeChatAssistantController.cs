@@ -305,8 +305,7 @@ namespace EVTAVIA.Controllers
             }
             string strJson = JsonConvert.SerializeObject(lst, new JsonConverter[] { new DataTableConverter() });
             string param = "http://" + WXSerUrl + "/WAPI/SetUserPCZT?json=" + strJson;
-            var responseValue = ApiSecurityHelper.Get(param);
-            return responseValue;
+            return ApiSecurityHelper.Get(param);
         }
         #endregion
 
@@ -524,8 +523,7 @@ namespace EVTAVIA.Controllers
                 }
             }
             string url = string.Concat(new string[] { "http://", host, "/wuiapi/CRMData/CheckUserWeChat?wechatid=", wechatid, "&userid=", operate });
-            string responseValue = ApiSecurityHelper.Get(url);
-            return responseValue;
+            return ApiSecurityHelper.Get(url);
         }
 
 
