@@ -211,7 +211,6 @@ namespace EVTAVIA.Controllers
             }
             else
             {
-                string st = string.Empty;
                 Match m = Regex.Match(NoticeHelp.CTrim(_persontel), @"^(1)[0-9]{10}$");
                 if (m.Success == false)
                 {
