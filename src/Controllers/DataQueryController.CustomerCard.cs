@@ -32,7 +32,7 @@ namespace EVTAVIA.Controllers
                 return 0;
             }
             DateTime sdate = DateTime.Now;
-            string datastring = sdate.ToString("yyyy MM").ToString();
+            string datastring = sdate.ToString("yyyy MM");
             string[] array = datastring.Split(" ".ToCharArray());
             int year = Convert.ToInt32(array[0]);
             string month = array[1];
