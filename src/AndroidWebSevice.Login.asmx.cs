@@ -71,7 +71,7 @@ namespace EVTAVIA
         public string Pigeon(string BelratorValue)
         {
             PigeonRootObject _Root = (PigeonRootObject)JsonConvert.DeserializeObject(BelratorValue, typeof(PigeonRootObject));
-            bool a1 = false;
+            bool saved = false;
             if (_Root.CodeWord != Getwebset.SoftVerification)
             {
                 return JsonConvert.SerializeObject(DataHelper.WebJosn(1, 0));
@@ -94,14 +94,14 @@ namespace EVTAVIA
 
                 if (_Bll.Exits(DbHelperSQLP.connectionString, _Root.mac_id, pigeon))
                 {
-                     a1 = _Bll.Update(DbHelperSQLP.connectionString, _Root.mac_id, pigeonModel);
+                     saved = _Bll.Update(DbHelperSQLP.connectionString, _Root.mac_id, pigeonModel);
                 }
                 else
                 {
-                     a1 = _Bll.Insect(DbHelperSQLP.connectionString, pigeonModel);
+                     saved = _Bll.Insect(DbHelperSQLP.connectionString, pigeonModel);
                 }
 
-                return JsonConvert.SerializeObject(DataHelper.WebJosn(1, a1));//成功
+                return JsonConvert.SerializeObject(DataHelper.WebJosn(1, saved));//成功
             }
         }
 
