@@ -88,17 +88,16 @@ namespace EVTAVIA
                 pigeon.MYSJKID = _Root.MYSJKID;
                 pigeon.wareid = _Root.t_1;
                 pigeon.djid = _Root.t_2;
-                Model.Pigeon pigeonModel = pigeon;
-                pigeonModel.ModifyDate = DateTime.Now.ToString("yyyy-MM-dd");
+                pigeon.ModifyDate = DateTime.Now.ToString("yyyy-MM-dd");
                 BLL.Interface.Pigeon _Bll = PigeonLL.HelperInstance();
 
                 if (_Bll.Exits(DbHelperSQLP.connectionString, _Root.mac_id, pigeon))
                 {
-                     saved = _Bll.Update(DbHelperSQLP.connectionString, _Root.mac_id, pigeonModel);
+                     saved = _Bll.Update(DbHelperSQLP.connectionString, _Root.mac_id, pigeon);
                 }
                 else
                 {
-                     saved = _Bll.Insect(DbHelperSQLP.connectionString, pigeonModel);
+                     saved = _Bll.Insect(DbHelperSQLP.connectionString, pigeon);
                 }
 
                 return JsonConvert.SerializeObject(DataHelper.WebJosn(1, saved));//成功
