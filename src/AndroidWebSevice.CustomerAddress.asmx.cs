@@ -89,9 +89,7 @@ namespace EVTAVIA
             Model.JsonClass.FZUploadBtypeDataRootObject jsonData = (Model.JsonClass.FZUploadBtypeDataRootObject)EVTAVIA.Common.JsonHelper.DeserializeJsonToObject(BelratorValue, typeof(Model.JsonClass.FZUploadBtypeDataRootObject));
             var dbHelper = new global::DBUtility.DbHelperSQL();
             dbHelper.connectionString = string.Concat(global::DBUtility.PubConstant.ConnectionString, StringTable.Get(2571), jsonData.btype_cd);
-            string ret = String.Empty;
-            ret = bll.FZEditBtypeInfo(jsonData.btype_cd, jsonData.src_addr, jsonData.tar_addr, jsonData.cont_type_cd, jsonData.pact_type, jsonData.prov_code, jsonData.city_code, jsonData.admin_type, jsonData.line_code, jsonData.dp_code, jsonData.smp_code, jsonData.longitude, jsonData.latitude);
-            return ret;
+            return bll.FZEditBtypeInfo(jsonData.btype_cd, jsonData.src_addr, jsonData.tar_addr, jsonData.cont_type_cd, jsonData.pact_type, jsonData.prov_code, jsonData.city_code, jsonData.admin_type, jsonData.line_code, jsonData.dp_code, jsonData.smp_code, jsonData.longitude, jsonData.latitude);
         }
 
         [WebMethod(Description = "查看客户门头照片")]

@@ -153,8 +153,7 @@ namespace EVTAVIA
                 return JsonHelper.ObjectToJson(Constant.ERR_CODE_ts);
             }
             DealersLoginIFBLL bll = new DealersLoginIFBLL();
-            string result = bll.DelarsLogUpdatePwd(Convert.ToInt32(model.ClassId), model.Mobile, Constant.APPID, model.OldPassword, model.NewPassword, model.ConfirmNewPassword);
-            return result;
+            return bll.DelarsLogUpdatePwd(Convert.ToInt32(model.ClassId), model.Mobile, Constant.APPID, model.OldPassword, model.NewPassword, model.ConfirmNewPassword);
         }
 
 
@@ -277,8 +276,7 @@ namespace EVTAVIA
             else
             {
                 GetStockPDState bll = new GetStockPDState();
-                string result = JsonHelper.ObjectToJson(bll.GetStockPDState(Convert.ToInt32(model.ClassId), model.Mobile, Constant.APPID, model.PageIndex, model.PageSize));
-                return result;
+                return JsonHelper.ObjectToJson(bll.GetStockPDState(Convert.ToInt32(model.ClassId), model.Mobile, Constant.APPID, model.PageIndex, model.PageSize));
             }
         }
     }

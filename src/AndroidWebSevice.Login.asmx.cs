@@ -236,8 +236,7 @@ namespace EVTAVIA
             else
             {
                 LoginIF loginbll = LoginMD.GetInstance();
-                string res = loginbll.UpdatePwd(_Root.LogName, _Root.OldPwd, _Root.NewPwd, _Root.ConNewPwd);
-                return res;//成功
+                return loginbll.UpdatePwd(_Root.LogName, _Root.OldPwd, _Root.NewPwd, _Root.ConNewPwd);//成功
             }
         }
 

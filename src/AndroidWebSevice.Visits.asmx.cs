@@ -114,8 +114,7 @@ namespace EVTAVIA
         public string TestVersion(string DbName)
         {
             TestVersion tv = new TestVersion();
-            string str = tv.TestV(DbName);
-            return str;
+            return tv.TestV(DbName);
         }
 
         [WebMethod(Description = "拜访规划"), ScriptMethod(ResponseFormat = ResponseFormat.Json)]
