@@ -135,8 +135,8 @@ namespace EVTAVIA
                 return JsonHelper.ObjectToJson(Constant.ERR_CODE_ts);
             }
             DealersLoginIFBLL bll = new DealersLoginIFBLL();
-            bool a = bll.DealersLoginBLL(Convert.ToInt32(model.ClassId), model.Mobile, Constant.APPID, model.LoginPwd, model.AppName);
-            return BelratorJson.JsonVoid(Constant.RL_Value, a, Constant.RL_Value_ts);
+            bool loggedIn = bll.DealersLoginBLL(Convert.ToInt32(model.ClassId), model.Mobile, Constant.APPID, model.LoginPwd, model.AppName);
+            return BelratorJson.JsonVoid(Constant.RL_Value, loggedIn, Constant.RL_Value_ts);
 
         }
         /// <summary>
@@ -172,8 +172,8 @@ namespace EVTAVIA
                 DBUtility.DbHelperSQL.connectionString = PubConstant.SqlConnectionStringBack(Convert.ToInt32(model.ClassId));
                 #endregion
                 Belrator_BTypeNoteBLL bll = new Belrator_BTypeNoteBLL();
-                string a = bll.InsertBTypeNote(Convert.ToInt32(model.ClassId), model.Mobile, Constant.APPID, model.CommName, model.CommTime, model.CommPhone, model.DTLKID);
-                return JsonHelper.ObjectToJson(a);
+                string result = bll.InsertBTypeNote(Convert.ToInt32(model.ClassId), model.Mobile, Constant.APPID, model.CommName, model.CommTime, model.CommPhone, model.DTLKID);
+                return JsonHelper.ObjectToJson(result);
             }
             catch (Exception) { return JsonHelper.ObjectToJson(Constant.ERR_CODE); }
         }
@@ -192,8 +192,8 @@ namespace EVTAVIA
                 DBUtility.DbHelperSQL.connectionString = PubConstant.SqlConnectionStringBack(Convert.ToInt32(model.ClassId));
                 #endregion
                 Belrator_BTypeNoteBLL bll = new Belrator_BTypeNoteBLL();
-                string a = bll.FinishBTypeNote(Convert.ToInt32(model.ClassId), model.Mobile, Constant.APPID, model.CommName, model.DTLKID);
-                return JsonHelper.ObjectToJson(a);
+                string result = bll.FinishBTypeNote(Convert.ToInt32(model.ClassId), model.Mobile, Constant.APPID, model.CommName, model.DTLKID);
+                return JsonHelper.ObjectToJson(result);
             }
             catch (Exception) { return JsonHelper.ObjectToJson(Constant.ERR_CODE); }
         }
@@ -212,8 +212,8 @@ namespace EVTAVIA
                 DBUtility.DbHelperSQL.connectionString = PubConstant.SqlConnectionStringBack(Convert.ToInt32(model.ClassId));
                 #endregion
                 Belrator_BTypeNoteBLL bll = new Belrator_BTypeNoteBLL();
-                string a = bll.LookBTypeNote(Convert.ToInt32(model.ClassId), model.Mobile, Constant.APPID, model.CommName, model.DTLKID, model.CommTime, model.CommPhone, model.PageIndex, model.PageSize);
-                return JsonHelper.ObjectToJson(a);
+                string result = bll.LookBTypeNote(Convert.ToInt32(model.ClassId), model.Mobile, Constant.APPID, model.CommName, model.DTLKID, model.CommTime, model.CommPhone, model.PageIndex, model.PageSize);
+                return JsonHelper.ObjectToJson(result);
             }
             catch { return JsonHelper.ObjectToJson(Constant.ERR_CODE); }
         }
