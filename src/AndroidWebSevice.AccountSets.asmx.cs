@@ -150,7 +150,7 @@ namespace EVTAVIA
         [System.Web.Script.Services.ScriptMethod(ResponseFormat = System.Web.Script.Services.ResponseFormat.Json)]
         public string PhoneChecked(string BelratorValue)
         {
-            string test = "";
+            string result = "";
             try
             {
                 dynamic a = JsonConvert.DeserializeObject<PhoneCheckedRootObject>(BelratorValue);
@@ -178,17 +178,17 @@ namespace EVTAVIA
                     if (url01.Contains("localhost"))
                     {
                         Belrator_Data hy = new Belrator_Data();
-                        test = hy.PhoneSelect(a.username, a.password, a.DbName, a.ZTCode, a.key, a.LoginName, a.code, a.PhoneModel);
+                        result = hy.PhoneSelect(a.username, a.password, a.DbName, a.ZTCode, a.key, a.LoginName, a.code, a.PhoneModel);
                     }
                     else if (Convert.ToString(url01.Trim()) == Convert.ToString(url11.Trim()))
                     {
                         Belrator_VirtualData hy = new Belrator_VirtualData();
-                        test = hy.PhoneSelect(a.username, a.password, a.DbName, a.ZTCode, a.key, a.LoginName, a.code, a.PhoneModel, url01);
+                        result = hy.PhoneSelect(a.username, a.password, a.DbName, a.ZTCode, a.key, a.LoginName, a.code, a.PhoneModel, url01);
                     }
                     else
                     {
                         Belrator_Data hy = new Belrator_Data();
-                        test = hy.PhoneSelect(a.username, a.password, a.DbName, a.ZTCode, a.key, a.LoginName, a.code, a.PhoneModel);
+                        result = hy.PhoneSelect(a.username, a.password, a.DbName, a.ZTCode, a.key, a.LoginName, a.code, a.PhoneModel);
                     }
 
 
@@ -200,7 +200,7 @@ namespace EVTAVIA
                 return ex.Message;
             }
 
-            return test;
+            return result;
         }
 
         /// <summary>
