@@ -33,7 +33,7 @@ namespace EVTAVIA
         public string GetBaiduSignBySignType(string BelratorValue)
         {
             GetBaiduSignBySignTypeRootObject JsonClass = (GetBaiduSignBySignTypeRootObject)Wool.Decryption(BelratorValue, typeof(GetBaiduSignBySignTypeRootObject));
-            Belrator_Signing woo = Belrator_Signing.Instance();
+            Belrator_Signing signings = Belrator_Signing.Instance();
             string WhereStr = "";
             if (DESEncrypt.Encrypt(JsonClass.ID) != "-1948")
             {
@@ -52,7 +52,7 @@ namespace EVTAVIA
                 {
                     WhereStr += string.Concat(" and ManageUser.DeptId='", SqlQuote(JsonClass.DeptId), "'");
                 }
-                return JsonConvert.SerializeObject(woo.GetBaiduSign(JsonClass.CompanyCode, JsonClass.ListNumber, WhereStr, JsonClass.PageNumber));
+                return JsonConvert.SerializeObject(signings.GetBaiduSign(JsonClass.CompanyCode, JsonClass.ListNumber, WhereStr, JsonClass.PageNumber));
             }
             
         }
@@ -67,8 +67,8 @@ namespace EVTAVIA
             }
             else
             {
-            GetPriceTrack woo = GetPriceTrack.Instance();
-            return JsonConvert.SerializeObject(woo.GetPriceTrack(JsonClass.GoodsID, JsonClass.ProviderOrCustomer, JsonClass.StartPrice, JsonClass.EndPrice, JsonClass.PageNumber, JsonClass.ListNumber));
+            GetPriceTrack priceTrack = GetPriceTrack.Instance();
+            return JsonConvert.SerializeObject(priceTrack.GetPriceTrack(JsonClass.GoodsID, JsonClass.ProviderOrCustomer, JsonClass.StartPrice, JsonClass.EndPrice, JsonClass.PageNumber, JsonClass.ListNumber));
             }
         }
 
@@ -80,8 +80,8 @@ namespace EVTAVIA
         public string GetSerial(string BelratorValue)
         {
             GetSerialRootObject JsonClass = (GetSerialRootObject)Wool.Decryption(BelratorValue, typeof(GetSerialRootObject));
-            GetSerialTrack woo = GetSerialTrack.Instance();
-            return JsonConvert.SerializeObject(woo.GetSerial(JsonClass.MainOrder, JsonClass.PageNumber, JsonClass.ListNumber, JsonClass.SerialNumber, JsonClass.GoodsId));
+            GetSerialTrack serialTrack = GetSerialTrack.Instance();
+            return JsonConvert.SerializeObject(serialTrack.GetSerial(JsonClass.MainOrder, JsonClass.PageNumber, JsonClass.ListNumber, JsonClass.SerialNumber, JsonClass.GoodsId));
         }
 
         [System.Web.Script.Services.ScriptMethod(ResponseFormat = System.Web.Script.Services.ResponseFormat.Json)]
@@ -89,8 +89,8 @@ namespace EVTAVIA
         public string GetSerialTrackOnLine(string BelratorValue)
         {
             GetSerialTrackOnLineRootObject JsonClass = (GetSerialTrackOnLineRootObject)Wool.Decryption(BelratorValue, typeof(GetSerialTrackOnLineRootObject));
-            GetSerialTrack woo = GetSerialTrack.Instance();
-            return JsonConvert.SerializeObject(woo.GetSerialTrackOnLine(JsonClass.SerialNumber, JsonClass.GoodsId, JsonClass.ListNumber, JsonClass.PageNumber));
+            GetSerialTrack serialTrack = GetSerialTrack.Instance();
+            return JsonConvert.SerializeObject(serialTrack.GetSerialTrackOnLine(JsonClass.SerialNumber, JsonClass.GoodsId, JsonClass.ListNumber, JsonClass.PageNumber));
         }
 
 
@@ -99,8 +99,8 @@ namespace EVTAVIA
         public string GetSerialStock(string BelratorValue)
         {
             GetSerialStockRootObject JsonClass = (GetSerialStockRootObject)Wool.Decryption(BelratorValue, typeof(GetSerialStockRootObject));
-            GetSerialTrack woo = GetSerialTrack.Instance();
-            return JsonConvert.SerializeObject(woo.GetSerialStock(JsonClass.MainOrder, JsonClass.GoodsId, JsonClass.ListNumber, JsonClass.PageNumber, JsonClass.SerialNumber));
+            GetSerialTrack serialTrack = GetSerialTrack.Instance();
+            return JsonConvert.SerializeObject(serialTrack.GetSerialStock(JsonClass.MainOrder, JsonClass.GoodsId, JsonClass.ListNumber, JsonClass.PageNumber, JsonClass.SerialNumber));
         }
 
 
@@ -109,8 +109,8 @@ namespace EVTAVIA
         public string GetSerialBill(string BelratorValue)
         {
             GetSerialBillRootObject JsonClass = (GetSerialBillRootObject)Wool.Decryption(BelratorValue, typeof(GetSerialBillRootObject));
-            GetSerialTrack woo = GetSerialTrack.Instance();
-            return JsonConvert.SerializeObject(woo.GetSerialBill(JsonClass.SerialNumber, JsonClass.GoodsId, JsonClass.MainOrder, JsonClass.GoodsSpecification, JsonClass.PageNumber, JsonClass.ListNumber, JsonClass.DeleteState));
+            GetSerialTrack serialTrack = GetSerialTrack.Instance();
+            return JsonConvert.SerializeObject(serialTrack.GetSerialBill(JsonClass.SerialNumber, JsonClass.GoodsId, JsonClass.MainOrder, JsonClass.GoodsSpecification, JsonClass.PageNumber, JsonClass.ListNumber, JsonClass.DeleteState));
         }
 
         [System.Web.Script.Services.ScriptMethod(ResponseFormat = System.Web.Script.Services.ResponseFormat.Json)]
@@ -169,8 +169,8 @@ namespace EVTAVIA
             {
                 try
                 {
-                    GetVipCard woo = BLL.Interface.GetVipCard.Instance();
-                    return JsonConvert.SerializeObject(woo.VipCard(JsonClass.CompanyCode, JsonClass.VipCard, JsonClass.VipName, JsonClass.DateStart, JsonClass.DateEnd, JsonClass.LogisticsState, JsonClass.uploadState, JsonClass.IsLogistics, JsonClass.IsSend, JsonClass.PageNumber, JsonClass.ListNumber));
+                    GetVipCard vipCards = BLL.Interface.GetVipCard.Instance();
+                    return JsonConvert.SerializeObject(vipCards.VipCard(JsonClass.CompanyCode, JsonClass.VipCard, JsonClass.VipName, JsonClass.DateStart, JsonClass.DateEnd, JsonClass.LogisticsState, JsonClass.uploadState, JsonClass.IsLogistics, JsonClass.IsSend, JsonClass.PageNumber, JsonClass.ListNumber));
                 }
                 catch (Exception)
                 {
@@ -192,8 +192,8 @@ namespace EVTAVIA
             {
                 try
                 {
-                    GetGoodsNumber woo = BLL.Interface.GetGoodsNumber.Instance();
-                    return JsonConvert.SerializeObject(woo.GoodsNumber(JsonClass.Number, JsonClass.CompanyCode, JsonClass.PageNumber, JsonClass.ListNumber));
+                    GetGoodsNumber goodsNumbers = BLL.Interface.GetGoodsNumber.Instance();
+                    return JsonConvert.SerializeObject(goodsNumbers.GoodsNumber(JsonClass.Number, JsonClass.CompanyCode, JsonClass.PageNumber, JsonClass.ListNumber));
                 }
                 catch (Exception)
                 {
@@ -209,8 +209,8 @@ namespace EVTAVIA
         public string GetGoodsNumberTrack(string BelratorValue)
         {
             GetGoodsNumberTrackRootObject JsonClass = (GetGoodsNumberTrackRootObject)Wool.Decryption(BelratorValue, typeof(GetGoodsNumberTrackRootObject));
-            GetGoodsNumber woo = BLL.Interface.GetGoodsNumber.Instance();
-            return JsonConvert.SerializeObject(woo.GoodsNumberTrack(JsonClass.GoodsId, JsonClass.GoodsSpecificationId, JsonClass.BillCode, JsonClass.Number, JsonClass.uploadState, JsonClass.ListNumber, JsonClass.PageNumber, JsonClass.storeType));
+            GetGoodsNumber goodsNumbers = BLL.Interface.GetGoodsNumber.Instance();
+            return JsonConvert.SerializeObject(goodsNumbers.GoodsNumberTrack(JsonClass.GoodsId, JsonClass.GoodsSpecificationId, JsonClass.BillCode, JsonClass.Number, JsonClass.uploadState, JsonClass.ListNumber, JsonClass.PageNumber, JsonClass.storeType));
         }
 
 
@@ -227,7 +227,7 @@ namespace EVTAVIA
             {
                 try
                 {
-                    GetGoodsNumber woo = BLL.Interface.GetGoodsNumber.Instance();
+                    GetGoodsNumber goodsNumbers = BLL.Interface.GetGoodsNumber.Instance();
                     BasePhoneInterface BasePhone = BasePhoneInterface.Instance(JsonClass.CompanyCode);
                     return JsonConvert.SerializeObject(BasePhone.QueryGoodsNumberByNumber(JsonClass.Number, JsonClass.PageNumber, JsonClass.ListNumber));
                 }
