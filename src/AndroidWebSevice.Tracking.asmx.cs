@@ -227,7 +227,6 @@ namespace EVTAVIA
             {
                 try
                 {
-                    GetGoodsNumber goodsNumbers = BLL.Interface.GetGoodsNumber.Instance();
                     BasePhoneInterface BasePhone = BasePhoneInterface.Instance(JsonClass.CompanyCode);
                     return JsonConvert.SerializeObject(BasePhone.QueryGoodsNumberByNumber(JsonClass.Number, JsonClass.PageNumber, JsonClass.ListNumber));
                 }
