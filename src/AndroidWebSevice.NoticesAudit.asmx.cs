@@ -101,8 +101,7 @@ namespace EVTAVIA
         {
             Model.JsonClass.GetApprovedRootObject Data = (Model.JsonClass.GetApprovedRootObject)JsonConvert.DeserializeObject(BelratorValue, typeof(Model.JsonClass.GetApprovedRootObject));
             BLL.Interface.GetApproved g1 = new Interface.GetApproved();
-            var s = AndroidXml.auditList(g1, Data.操作类型, Data.UID, Data.PSN, Data.ZTID, Data.POSID,Data.pageindex,Data.pagesize, Data.监控起始日期,Data.监控结束日期,Data.条件字段);
-            return JsonConvert.SerializeObject(s);
+            return JsonConvert.SerializeObject(AndroidXml.auditList(g1, Data.操作类型, Data.UID, Data.PSN, Data.ZTID, Data.POSID,Data.pageindex,Data.pagesize, Data.监控起始日期,Data.监控结束日期,Data.条件字段));
         }
         /// <summary>
         /// 查询审核原因
