@@ -42,16 +42,16 @@ namespace EVTAVIA
                 BLL.Interface.UploadImageData UploadImageData = new BLL.Interface.UploadImageData();
                 Model.UploadImage_list UploadImageList = new Model.UploadImage_list();
 
-                Model.JsonClass.UploadImageRootObject wi =
+                Model.JsonClass.UploadImageRootObject upload =
                     (Model.JsonClass.UploadImageRootObject)JsonConvert.DeserializeObject(BelratorValue, typeof(Model.JsonClass.UploadImageRootObject));
                 try
                 {
-                    picID = wi.Data.PicID;
+                    picID = upload.Data.PicID;
                     UploadImage.PicID = picID;
 
                     #region 判断是否已上传
 
-                    if (UploadImageData.Exists(wi.OwnerID, wi.LaunchType, picID) && UploadImageData.IsUploaded(wi.OwnerID, wi.LaunchType, picID))
+                    if (UploadImageData.Exists(upload.OwnerID, upload.LaunchType, picID) && UploadImageData.IsUploaded(upload.OwnerID, upload.LaunchType, picID))
                     {
 
                         ReturnValue rv0 = new ReturnValue();
@@ -60,7 +60,7 @@ namespace EVTAVIA
                         return JsonConvert.SerializeObject(listResult);
 
                     }
-                    else if (UploadImageData.Exists_list(wi.OwnerID, wi.LaunchType, picID) && UploadImageData.IsUploaded_list(wi.OwnerID, wi.LaunchType, picID))
+                    else if (UploadImageData.Exists_list(upload.OwnerID, upload.LaunchType, picID) && UploadImageData.IsUploaded_list(upload.OwnerID, upload.LaunchType, picID))
                     {
 
                         ReturnValue rv1 = new ReturnValue();
@@ -71,14 +71,14 @@ namespace EVTAVIA
                     }
                     #endregion
 
-                    UploadImage.Value = wi.Data.Value;
+                    UploadImage.Value = upload.Data.Value;
                     UploadImage.UploadTime = DateTime.Now.ToString(ResourceManager.GetString("Android_DateFormat"));
-                    UploadImage.Flag = wi.Data.Flag;
-                    UploadImage.Size = wi.Data.Size;
-                    UploadImage.ImageHtmlTag2 = wi.Data.ImageHtmlTag2;
-                    UploadImage.ImageHtmlTag3 = wi.Data.ImageHtmlTag3;
-                    UploadImage.Status = wi.Data.Status;
-                    result = UploadImageData.Add(wi.OwnerID, wi.LaunchType, UploadImage);
+                    UploadImage.Flag = upload.Data.Flag;
+                    UploadImage.Size = upload.Data.Size;
+                    UploadImage.ImageHtmlTag2 = upload.Data.ImageHtmlTag2;
+                    UploadImage.ImageHtmlTag3 = upload.Data.ImageHtmlTag3;
+                    UploadImage.Status = upload.Data.Status;
+                    result = UploadImageData.Add(upload.OwnerID, upload.LaunchType, UploadImage);
                 }
                 catch
                 {
@@ -93,9 +93,9 @@ namespace EVTAVIA
                 {
                     string imageUrl = string.Empty;
                     DataTable dtaddress = new DataTable();
-                    dtaddress = UploadImageData.GetAddressByCompno(wi.DataSource);
+                    dtaddress = UploadImageData.GetAddressByCompno(upload.DataSource);
                     int addressnum = dtaddress.Rows.Count;
-                    string strSql = wi.Data.PicName;
+                    string strSql = upload.Data.PicName;
                     strSql = Check.StrSql(strSql, ResourceManager.GetString("Android_SqlError1"), "");
                     strSql = Check.StrSql(strSql, ResourceManager.GetString("Android_SqlError2"), "");
                     strSql = Check.StrSql(strSql, ResourceManager.GetString("Android_SqlError3"), "");
@@ -125,7 +125,7 @@ namespace EVTAVIA
 
 
                                 string fileadress = "";
-                                DataTable dtfaress = UploadImageData.GetNumByFileAdress(wi.OwnerID, wi.LaunchType, Check.Datestr(dtaddress.Rows[i][ResourceManager.GetString("Android_FileAddress")]));
+                                DataTable dtfaress = UploadImageData.GetNumByFileAdress(upload.OwnerID, upload.LaunchType, Check.Datestr(dtaddress.Rows[i][ResourceManager.GetString("Android_FileAddress")]));
                                 if (dtfaress.Rows.Count == 1)
                                 {
                                     fileadress = Check.Datestr(dtfaress.Rows[0][ResourceManager.GetString("Android_ResidentID")]);
@@ -182,8 +182,8 @@ namespace EVTAVIA
                         UploadImageList.PictureID = Check.Datestr(dtaddress.Rows[i][ResourceManager.GetString("Android_PictureID")]);
                         UploadImageList.FileAdress = Check.Datestr(dtaddress.Rows[i][ResourceManager.GetString("Android_FileAddress")]);
                         UploadImageList.RecordTime = Check.Datestr(dtaddress.Rows[i][ResourceManager.GetString("Android_RecordTime")]);
-                        UploadImageList.Username = wi.Data.Username;
-                        resultList = UploadImageData.Add_UploadImage_list(wi.OwnerID, wi.LaunchType, UploadImageList);
+                        UploadImageList.Username = upload.Data.Username;
+                        resultList = UploadImageData.Add_UploadImage_list(upload.OwnerID, upload.LaunchType, UploadImageList);
                     }
                 }
                 catch
