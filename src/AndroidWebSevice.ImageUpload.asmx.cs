@@ -95,22 +95,22 @@ namespace EVTAVIA
                     DataTable dtaddress = new DataTable();
                     dtaddress = UploadImageData.GetAddressByCompno(upload.DataSource);
                     int addressnum = dtaddress.Rows.Count;
-                    string strSql = upload.Data.PicName;
-                    strSql = Check.StrSql(strSql, ResourceManager.GetString("Android_SqlError1"), "");
-                    strSql = Check.StrSql(strSql, ResourceManager.GetString("Android_SqlError2"), "");
-                    strSql = Check.StrSql(strSql, ResourceManager.GetString("Android_SqlError3"), "");
-                    strSql = Check.StrSql(strSql, ResourceManager.GetString("Android_SqlError4"), "");
-                    strSql = Check.StrSql(strSql, ResourceManager.GetString("Android_SqlError5"), "");
-                    strSql = Check.StrSql(strSql, ResourceManager.GetString("Android_SqlError6"), "");
-                    strSql = Check.StrSql(strSql, ResourceManager.GetString("Android_SqlError7"), "");
-                    strSql = Check.StrSql(strSql, ResourceManager.GetString("Android_SqlError8"), "");
-                    strSql = Check.StrSql(strSql, ResourceManager.GetString("Android_SqlError9"), "");
-                    strSql = Check.StrSql(strSql, ResourceManager.GetString("Android_SqlError10"), "");
-                    strSql = Check.StrSql(strSql, ResourceManager.GetString("Android_SqlError11"), "");
-                    strSql = Check.StrSql(strSql, ResourceManager.GetString("Android_SqlError12"), "");
-                    strSql = Check.StrSql(strSql, ResourceManager.GetString("Android_SqlError13"), "");
-                    strSql = Check.StrSql(strSql, ResourceManager.GetString("Android_SqlError14"), "");
-                    strSql = Check.StrSql(strSql, ResourceManager.GetString("Android_SqlError15"), "");
+                    string picName = upload.Data.PicName;
+                    picName = Check.StrSql(picName, ResourceManager.GetString("Android_SqlError1"), "");
+                    picName = Check.StrSql(picName, ResourceManager.GetString("Android_SqlError2"), "");
+                    picName = Check.StrSql(picName, ResourceManager.GetString("Android_SqlError3"), "");
+                    picName = Check.StrSql(picName, ResourceManager.GetString("Android_SqlError4"), "");
+                    picName = Check.StrSql(picName, ResourceManager.GetString("Android_SqlError5"), "");
+                    picName = Check.StrSql(picName, ResourceManager.GetString("Android_SqlError6"), "");
+                    picName = Check.StrSql(picName, ResourceManager.GetString("Android_SqlError7"), "");
+                    picName = Check.StrSql(picName, ResourceManager.GetString("Android_SqlError8"), "");
+                    picName = Check.StrSql(picName, ResourceManager.GetString("Android_SqlError9"), "");
+                    picName = Check.StrSql(picName, ResourceManager.GetString("Android_SqlError10"), "");
+                    picName = Check.StrSql(picName, ResourceManager.GetString("Android_SqlError11"), "");
+                    picName = Check.StrSql(picName, ResourceManager.GetString("Android_SqlError12"), "");
+                    picName = Check.StrSql(picName, ResourceManager.GetString("Android_SqlError13"), "");
+                    picName = Check.StrSql(picName, ResourceManager.GetString("Android_SqlError14"), "");
+                    picName = Check.StrSql(picName, ResourceManager.GetString("Android_SqlError15"), "");
 
                     for (int i = 0; i < addressnum; i++)
                     {
@@ -138,7 +138,7 @@ namespace EVTAVIA
 
                                 string recordTime = Check.StrSql(Check.StrSql(Check.Datestr(dtaddress.Rows[i][ResourceManager.GetString("Android_RecordTime")]), ResourceManager.GetString("Android_SqlError3"), ""), ResourceManager.GetString("Android_SqlError10"), "");
 
-                                string fileNamePart = (strSql ?? "") + (recordTime ?? "");
+                                string fileNamePart = (picName ?? "") + (recordTime ?? "");
                                 if (fileNamePart.IndexOfAny(Path.GetInvalidFileNameChars()) >= 0)
                                 {
                                     throw new ArgumentException("Invalid picture name.");
@@ -149,7 +149,7 @@ namespace EVTAVIA
                                 values1[1] = ResourceManager.GetString("Android_PName");
                                 values1[2] = fileadress;
                                 values1[3] = ResourceManager.GetString("Android_FlagTag4");
-                                values1[4] = strSql;
+                                values1[4] = picName;
                                 values1[5] = recordTime;
                                 values1[6] = ResourceManager.GetString("Android_ImgJpg");
                                 string tempaddress = String.Concat(values1);
@@ -158,7 +158,7 @@ namespace EVTAVIA
                                 values[0] = ResourceManager.GetString("Android_DownLoadImage");
                                 values[1] = fileadress;
                                 values[2] = ResourceManager.GetString("Android_SqlError2");
-                                values[3] = strSql;
+                                values[3] = picName;
                                 values[4] = recordTime;
                                 values[5] = ResourceManager.GetString("Android_ImgJpg");
                                 imageUrl = String.Concat(values);
