@@ -133,7 +133,7 @@ namespace EVTAVIA
                                 string path = HttpRuntime.AppDomainAppPath + ResourceManager.GetString("Android_FlagTag1") + fileadress ?? "";
                                 if (!Directory.Exists(path))
                                 {
-                                    DirectoryInfo di = Directory.CreateDirectory(path);
+                                    Directory.CreateDirectory(path);
                                 }
 
                                 string recordTime = Check.StrSql(Check.StrSql(Check.Datestr(dtaddress.Rows[i][ResourceManager.GetString("Android_RecordTime")]), ResourceManager.GetString("Android_SqlError3"), ""), ResourceManager.GetString("Android_SqlError10"), "");
