@@ -27,7 +27,7 @@ namespace EVTAVIA
             string imagePath = "";
             string imagePath2 = "";
             string imagePath3 = "";
-            AddBtypeBLL m_PDALoginBLL = new AddBtypeBLL();
+            AddBtypeBLL bll = new AddBtypeBLL();
             string Result;
             try
             {
@@ -89,7 +89,7 @@ namespace EVTAVIA
             catch (Exception ex)
             {
             }
-            Result = m_PDALoginBLL.AddBype(AddNewBtypeRoot.code, AddNewBtypeRoot.name, AddNewBtypeRoot.address, AddNewBtypeRoot.phone,
+            Result = bll.AddBype(AddNewBtypeRoot.code, AddNewBtypeRoot.name, AddNewBtypeRoot.address, AddNewBtypeRoot.phone,
                                             AddNewBtypeRoot.Contact, AddNewBtypeRoot.LocalPro, AddNewBtypeRoot.LocalCity,
                                             AddNewBtypeRoot.Username, AddNewBtypeRoot.GetMaster, AddNewBtypeRoot.AreaName, imagePath,
                                             imagePath2, imagePath3, AddNewBtypeRoot.BPCodeValue);
