@@ -28,7 +28,6 @@ namespace EVTAVIA
             string imagePath2 = "";
             string imagePath3 = "";
             AddBtypeBLL bll = new AddBtypeBLL();
-            string Result;
             try
             {
                 if (AddNewBtypeRoot.ImageFlag_BusinessLicense != "")
@@ -89,11 +88,10 @@ namespace EVTAVIA
             catch (Exception ex)
             {
             }
-            Result = bll.AddBype(AddNewBtypeRoot.code, AddNewBtypeRoot.name, AddNewBtypeRoot.address, AddNewBtypeRoot.phone,
+            return bll.AddBype(AddNewBtypeRoot.code, AddNewBtypeRoot.name, AddNewBtypeRoot.address, AddNewBtypeRoot.phone,
                                             AddNewBtypeRoot.Contact, AddNewBtypeRoot.LocalPro, AddNewBtypeRoot.LocalCity,
                                             AddNewBtypeRoot.Username, AddNewBtypeRoot.GetMaster, AddNewBtypeRoot.AreaName, imagePath,
                                             imagePath2, imagePath3, AddNewBtypeRoot.BPCodeValue);
-            return Result;
         }
     }
 }
