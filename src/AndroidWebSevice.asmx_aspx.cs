@@ -57,19 +57,19 @@ namespace EVTAVIA
             {
                 return "";
             }
-            int param1 = Common.Variable.Sale;
+            int quantityKind = Common.Variable.Sale;
             if (DataObj.TemplateNum != "")
             {
                 DataObj.TemplateNum = DataObj.TemplateNum + "(销售-经销商-服装)";
             }
             else
             {
-                param1 = Common.Variable.Available;
+                quantityKind = Common.Variable.Available;
             }
             BLL.Interface.GetSaleOrderPTypeReport SaleOrder = new BLL.Interface.GetSaleOrderPTypeReport();
 
             //获取json
-            return Newtonsoft.Json.JsonConvert.SerializeObject(SaleOrder.GetSaleOrderGoodsSum(DataObj.UserCode, DataObj.ErpCode, DataObj.VipUserCode, DataObj.ReferenceNum, DataObj.WarehouseNum, DataObj.HandleDateBegin, DataObj.HandleDateEnd, DataObj.CreateDateBegin, DataObj.CreateDateEnd, DataObj.CheckDateBegin, DataObj.CheckDateEnd, DataObj.CheckFinally, DataObj.TemplateNum, DataObj.OrderBy, param1));
+            return Newtonsoft.Json.JsonConvert.SerializeObject(SaleOrder.GetSaleOrderGoodsSum(DataObj.UserCode, DataObj.ErpCode, DataObj.VipUserCode, DataObj.ReferenceNum, DataObj.WarehouseNum, DataObj.HandleDateBegin, DataObj.HandleDateEnd, DataObj.CreateDateBegin, DataObj.CreateDateEnd, DataObj.CheckDateBegin, DataObj.CheckDateEnd, DataObj.CheckFinally, DataObj.TemplateNum, DataObj.OrderBy, quantityKind));
         }
 
         /// <summary>
@@ -89,19 +89,19 @@ namespace EVTAVIA
             {
                 return "";
             }
-            int param1 = Common.Variable.Sale;
+            int quantityKind = Common.Variable.Sale;
             if (DataObj.TemplateNum != "")
             {
                 DataObj.TemplateNum = DataObj.TemplateNum + "(销售-经销商-服装)";
             }
             else
             {
-                param1 = Common.Variable.Available;
+                quantityKind = Common.Variable.Available;
             }
             BLL.Interface.GetSaleOrderPTypeReport SaleOrder = new BLL.Interface.GetSaleOrderPTypeReport();
 
             //获取json
-            return Newtonsoft.Json.JsonConvert.SerializeObject(SaleOrder.GetSaleOrderPTypeDetailReport(DataObj.UserCode, DataObj.ErpCode, DataObj.VipUserCode, DataObj.ReferenceNum, DataObj.WarehouseNum, DataObj.HandleDateBegin, DataObj.HandleDateEnd, DataObj.CreateDateBegin, DataObj.CreateDateEnd, DataObj.CheckDateBegin, DataObj.CheckDateEnd, DataObj.CheckFinally, DataObj.TemplateNum, DataObj.OrderBy, param1));
+            return Newtonsoft.Json.JsonConvert.SerializeObject(SaleOrder.GetSaleOrderPTypeDetailReport(DataObj.UserCode, DataObj.ErpCode, DataObj.VipUserCode, DataObj.ReferenceNum, DataObj.WarehouseNum, DataObj.HandleDateBegin, DataObj.HandleDateEnd, DataObj.CreateDateBegin, DataObj.CreateDateEnd, DataObj.CheckDateBegin, DataObj.CheckDateEnd, DataObj.CheckFinally, DataObj.TemplateNum, DataObj.OrderBy, quantityKind));
         }
 
         #endregion
@@ -124,19 +124,19 @@ namespace EVTAVIA
             {
                 return "";
             }
-            int param1 = Common.Variable.Available;
+            int quantityKind = Common.Variable.Available;
             if (DataObj.TemplateNum != "")
             {
                 DataObj.TemplateNum = DataObj.TemplateNum + "(实时库存分布-经销商)";
             }
             else
             {
-                param1 = Common.Variable.Available;
+                quantityKind = Common.Variable.Available;
             }
             BLL.Interface.GetFZStockReport FZ = new BLL.Interface.GetFZStockReport();
 
             //获取json
-            return Newtonsoft.Json.JsonConvert.SerializeObject(FZ.GetFZStockAreaReport(DataObj.UserCode, DataObj.ErpCode, DataObj.AreaNum, DataObj.WarehouseNum, DataObj.Year, DataObj.Season, DataObj.PTypeName, DataObj.PTypeNum, DataObj.OrderBy, param1));
+            return Newtonsoft.Json.JsonConvert.SerializeObject(FZ.GetFZStockAreaReport(DataObj.UserCode, DataObj.ErpCode, DataObj.AreaNum, DataObj.WarehouseNum, DataObj.Year, DataObj.Season, DataObj.PTypeName, DataObj.PTypeNum, DataObj.OrderBy, quantityKind));
         }
 
         /// <summary>
@@ -155,19 +155,19 @@ namespace EVTAVIA
             {
                 return "";
             }
-            int param1 = Common.Variable.Available;
+            int quantityKind = Common.Variable.Available;
             if (DataObj.TemplateNum != "")
             {
                 DataObj.TemplateNum = DataObj.TemplateNum + "(实时库存明细-经销商)";
             }
             else
             {
-                param1 = Common.Variable.Available;
+                quantityKind = Common.Variable.Available;
             }
             BLL.Interface.GetFZStockReport FZ = new BLL.Interface.GetFZStockReport();
 
             //获取json
-            return Newtonsoft.Json.JsonConvert.SerializeObject(FZ.GetFZStockAreaDetailReport(DataObj.UserCode, DataObj.ErpCode, DataObj.AreaNum, DataObj.WarehouseNum, DataObj.Year, DataObj.Season, DataObj.PTypeName, DataObj.PTypeNum, DataObj.OrderBy, param1, DataObj.PageSize,DataObj.PageIndex));
+            return Newtonsoft.Json.JsonConvert.SerializeObject(FZ.GetFZStockAreaDetailReport(DataObj.UserCode, DataObj.ErpCode, DataObj.AreaNum, DataObj.WarehouseNum, DataObj.Year, DataObj.Season, DataObj.PTypeName, DataObj.PTypeNum, DataObj.OrderBy, quantityKind, DataObj.PageSize,DataObj.PageIndex));
         }
         #endregion
 
