@@ -110,8 +110,8 @@ namespace EVTAVIA
             var deserializeModel = (JsonClass.VipCardRechargeoObject)Deserialize(BelratorValue, typeof(JsonClass.VipCardRechargeoObject));
 
             //获取
-            var ptypeCollection = new GetVipCard();
-            return Serialize(ptypeCollection.GetVipCardInfo(deserializeModel.kaHao, deserializeModel.yewuDate, deserializeModel.feiYongType, deserializeModel.zhuanru, deserializeModel.yewuType, deserializeModel.yingsou, deserializeModel.faSong, deserializeModel.jiaoFu, deserializeModel.beiZhu, deserializeModel.guid, deserializeModel.pnameId, deserializeModel.companyId, 1));
+            var vipCards = new GetVipCard();
+            return Serialize(vipCards.GetVipCardInfo(deserializeModel.kaHao, deserializeModel.yewuDate, deserializeModel.feiYongType, deserializeModel.zhuanru, deserializeModel.yewuType, deserializeModel.yingsou, deserializeModel.faSong, deserializeModel.jiaoFu, deserializeModel.beiZhu, deserializeModel.guid, deserializeModel.pnameId, deserializeModel.companyId, 1));
         }
 
         /// <summary>
@@ -126,8 +126,8 @@ namespace EVTAVIA
             var deserializeModel = (JsonClass.VipCardRechargeObject)Deserialize(BelratorValue, typeof(JsonClass.VipCardRechargeObject));
 
             //获取
-            var ptypeCollection = new GetVipCard();
-            return Serialize(ptypeCollection.GetVipCardInfo(deserializeModel.startTime, deserializeModel.endTime, deserializeModel.kehuKey, deserializeModel.yewuType, deserializeModel.pnameId, deserializeModel.companyId, deserializeModel.group, deserializeModel.pager));
+            var vipCards = new GetVipCard();
+            return Serialize(vipCards.GetVipCardInfo(deserializeModel.startTime, deserializeModel.endTime, deserializeModel.kehuKey, deserializeModel.yewuType, deserializeModel.pnameId, deserializeModel.companyId, deserializeModel.group, deserializeModel.pager));
         }
 
         /// <summary>
@@ -142,8 +142,8 @@ namespace EVTAVIA
             var deserializeModel = (JsonClass.VipCardConsumptionObject)Deserialize(BelratorValue, typeof(JsonClass.VipCardConsumptionObject));
 
             //获取
-            var ptypeCollection = new GetVipCard();
-            return Serialize(ptypeCollection.GetVipCardInfo(deserializeModel.startTime, deserializeModel.endTime, deserializeModel.guid, deserializeModel.yewuType, deserializeModel.kaHao, deserializeModel.realName, deserializeModel.jiBie, deserializeModel.zhuanZhang, deserializeModel.pnameId, deserializeModel.companyId, deserializeModel.group, deserializeModel.pager));
+            var vipCards = new GetVipCard();
+            return Serialize(vipCards.GetVipCardInfo(deserializeModel.startTime, deserializeModel.endTime, deserializeModel.guid, deserializeModel.yewuType, deserializeModel.kaHao, deserializeModel.realName, deserializeModel.jiBie, deserializeModel.zhuanZhang, deserializeModel.pnameId, deserializeModel.companyId, deserializeModel.group, deserializeModel.pager));
         }
 
         /// <summary>
@@ -158,8 +158,8 @@ namespace EVTAVIA
             var deserializeModel = (JsonClass.GetVipCardBirthdayObject)Deserialize(BelratorValue, typeof(JsonClass.GetVipCardBirthdayObject));
 
             //获取
-            var ptypeCollection = new GetVipCard();
-            return Serialize(ptypeCollection.GetVipCardInfo(deserializeModel.ControlType, deserializeModel.startTime, deserializeModel.endTime, deserializeModel.guid, deserializeModel.pnameId, deserializeModel.companyId, deserializeModel.group, deserializeModel.pager));
+            var vipCards = new GetVipCard();
+            return Serialize(vipCards.GetVipCardInfo(deserializeModel.ControlType, deserializeModel.startTime, deserializeModel.endTime, deserializeModel.guid, deserializeModel.pnameId, deserializeModel.companyId, deserializeModel.group, deserializeModel.pager));
         }
 
         #region 经营过程 相关
