@@ -142,8 +142,8 @@ namespace EVTAVIA
             { powerType = (int)PowerType.IsAscending; }
             else
             { powerType = (int)PowerType.SearchSale; }
-            var GetBTypeSaleRpt = new BLL.Interface.GetEmployeeSale();
-            return JsonConvert.SerializeObject(GetBTypeSaleRpt.GetEmployeeSale(GetEmployeeSaleReport.PageSize,
+            var GetEmployeeSaleRpt = new BLL.Interface.GetEmployeeSale();
+            return JsonConvert.SerializeObject(GetEmployeeSaleRpt.GetEmployeeSale(GetEmployeeSaleReport.PageSize,
                                                                                   GetEmployeeSaleReport.WhereHouseId,
                                                                                   GetEmployeeSaleReport.DepId,
                                                                                   GetEmployeeSaleReport.Type,
