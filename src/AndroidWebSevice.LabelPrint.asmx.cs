@@ -116,9 +116,9 @@ namespace EVTAVIA
                 else { M.S_and_R = "R"; }
                 if (Funs.IsInt(M.Reel))
                 {
-                    int a = B.ShowHmRoll(int.Parse(M.Reel), 0).Tables[0].Rows.Count;
-                    int b = int.Parse(M.Reel);
-                    if (a < b) M.IfPOF = "3";
+                    int printedCount = B.ShowHmRoll(int.Parse(M.Reel), 0).Tables[0].Rows.Count;
+                    int reel = int.Parse(M.Reel);
+                    if (printedCount < reel) M.IfPOF = "3";
                     else M.IfPOF = "1";
                 }
                 else { M.IfPOF = "1"; }
