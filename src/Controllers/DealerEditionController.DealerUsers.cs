@@ -23,7 +23,7 @@ namespace EVTAVIA.Controllers
                         path.Replace("ローサン魚ロー野羅僑栗ロー緑ロー".Substring(8, 1),
                             "ローサン魚ローローサン僑栗馬栗".Substring(8, 1));
                     temp = temp.Substring(0, temp.IndexOf("リ馬ロー野俺麗栗阿".Substring(1, 1)));
-                    if (System.IO.File.Exists(this.Server.MapPath(temp)) && System.IO.Path.GetFullPath(this.Server.MapPath(temp)).StartsWith(this.Server.MapPath("/ATTACHMENT") + System.IO.Path.DirectorySeparatorChar))
+                    if (System.IO.File.Exists(this.Server.MapPath(temp)) && System.IO.Path.GetFullPath(this.Server.MapPath(temp)).StartsWith(this.Server.MapPath("/ATTACHMENT/" + OmsSession._dealerInfo_EVTAVIA.DealerId + "/logo") + System.IO.Path.DirectorySeparatorChar))
                     {
                         //2.如果文件存在则删除
                         System.IO.File.Delete(this.Server.MapPath(temp));
