@@ -153,7 +153,7 @@ namespace EVTAVIA.Controllers
         public void FormsAuthen(string id, string name, string editionName, string dBName, string ztcode, string pwd,string systype)
         {
             bool rememberMe = true;
-            string ticketData = name + "#" + editionName + "#" + dBName + "#" + ztcode + "#" + pwd + "#" + systype;
+            string ticketData = name + "#" + editionName + "#" + dBName + "#" + ztcode + "##" + systype;
 
             HttpCookie authCookie = FormsAuthentication.GetAuthCookie(id, rememberMe);
             FormsAuthenticationTicket ticket = FormsAuthentication.Decrypt(authCookie.Value);

@@ -8,7 +8,8 @@ namespace EVTAVIA
 {
     /// <summary>
     /// The logged-in user: the forms-authentication ticket that LoginController.FormsAuthen
-    /// writes (Name = the user's ID, UserData = name#editionName#dBName#ztcode#pwd#systype)
+    /// writes (Name = the user's ID, UserData = name#editionName#dBName#ztcode##systype,
+    /// the password field left empty)
     /// joined with the user's row in the account set's database (table zt_user).
     /// </summary>
     public partial class CurrentUserInfo

@@ -16,6 +16,12 @@ namespace EVTAVIA.Tests
             return r.Headers.Contains("Set-Cookie") && r.Headers.GetValues("Set-Cookie").Any(c => c.StartsWith(".EVTAVIAAUTH="));
         }
 
+        static string AuthCookie(string user, string password)
+        {
+            var r = Site.Post(Site.Client(), "Login/getLogin", "zt", "", "ztcode", "001", "username", user, "password", password);
+            return r.Headers.GetValues("Set-Cookie").First(c => c.StartsWith(".EVTAVIAAUTH=")).Split(';')[0];
+        }
+
         static HttpClient LoggedIn(string user, string password)
         {
             var client = Site.Client(new CookieContainer());
@@ -93,6 +99,21 @@ namespace EVTAVIA.Tests
             Assert.Equal(HttpStatusCode.OK, client.GetAsync("Home/Index").Result.StatusCode);
             Assert.Contains("<dd id=\"ManagerSafe\">True</dd>", Site.Text(client.GetAsync("Home/HomePage").Result));
             Assert.Contains("<h1>Permissions</h1>", Site.Text(client.GetAsync("Home/Permissions").Result));
+        }
+
+        [Fact]
+        public void AuthCookieDoesNotCarryThePassword()
+        {
+            // Users 1001 and 1004 differ only in their passwords (6 and 60 characters): their tickets
+            // are the same size unless the password is in them.
+            string password = new string('p', 60);
+            using (var conn = StandInConnection.ForDatabase("evtavia"))
+            {
+                conn.Open();
+                new StandInCommand("DELETE FROM zt_user WHERE ID = 4", conn).ExecuteNonQuery();
+                new StandInCommand("INSERT INTO zt_user (ID, USER_CODE, USER_NAME, PASSWORD, SYS_CODE, COMP_CODE, GroupID, MANAGER_DEPOSIT) VALUES (4, '1004', '管理员', '" + password + "', '9', '001', 1, '0')", conn).ExecuteNonQuery();
+            }
+            Assert.Equal(AuthCookie("1001", "123456").Length, AuthCookie("1004", password).Length);
         }
 
         [Fact]
