@@ -48,7 +48,7 @@ namespace EVTAVIA.Controllers
             }
             catch (Exception ex)
             {
-                return Content(ex.ToString());
+                return Content("2");
             }
         }
 
@@ -79,7 +79,7 @@ namespace EVTAVIA.Controllers
             }
             catch (Exception ex)
             {
-                return Content(ex.ToString());
+                return Content("4");
             }
         }
 

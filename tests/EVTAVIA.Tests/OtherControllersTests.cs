@@ -535,6 +535,8 @@ namespace EVTAVIA.Tests
             Assert.Equal("0", Post("RALMEVELManage/NewOrUpdateUser", "type", "1", "username", user, "password", "p", "tel", "1", "parentname", "", "remark", ""));
             Assert.Equal("1", Post("RALMEVELManage/NewOrUpdateUser", "type", "0", "username", user, "password", "q", "tel", "2", "parentname", "", "remark", ""));
             Assert.Equal("3", Post("RALMEVELManage/NewOrUpdateUser", "type", "7", "username", user));
+            // without a user name the row cannot be stored: the action's failure code, no error text
+            Assert.Equal("2", Post("RALMEVELManage/NewOrUpdateUser", "type", "1", "password", "p", "tel", "1", "parentname", "", "remark", ""));
             Assert.Equal("1", Post("RALMEVELManage/DeleteUser", "username", user));
             Assert.Equal("4", Post("RALMEVELManage/DeleteUser", "username", user));
             Assert.Equal("4", Post("RALMEVELManage/DeleteUser", "username", ""));
