@@ -521,7 +521,7 @@ namespace EVTAVIA.Controllers
                     host = DataConvertHelp.IToit(dt.Rows[0]["WXSerUrl"]);
                 }
             }
-            string url = string.Concat(new string[] { "http://", host, "/wuiapi/CRMData/CheckUserWeChat?wechatid=", wechatid, "&userid=", operate });
+            string url = string.Concat(new string[] { "http://", host, "/wuiapi/CRMData/CheckUserWeChat?wechatid=", HttpUtility.UrlEncode(wechatid), "&userid=", operate });
             return ApiSecurityHelper.Get(url);
         }
 

@@ -289,6 +289,9 @@ namespace EVTAVIA.Tests
             Assert.Contains("客户保存成功", Post("WeChatAssistant/SaveCustomer", form));
             Assert.Contains("客户保存失败", Post("WeChatAssistant/SaveCustomer", form));
             Assert.Equal("\"微信号格式不正确\"", Post("WeChatAssistant/SaveCustomer", "wxuserid", "", "txtwxno", "1abc", "txtperson", "张三", "txttel", "13800000002"));
+            // the check service gets the whole number as typed
+            Assert.Equal("\"微信号格式不正确\"", Post("WeChatAssistant/SaveCustomer", "wxuserid", "", "txtwxno", "wx&1", "txtperson", "张三", "txttel", "13800000002"));
+            Assert.Equal("wx&1", Site.Text(Client.Value.GetAsync("wuiapi/CRMData/LastCheckedWeChat").Result));
         }
 
         static string SaveCustomer(string id, string wx, string person, string tel, string notes, string login)
