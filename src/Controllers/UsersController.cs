@@ -38,7 +38,7 @@ namespace EVTAVIA.Controllers
                 list.Add(item);
             }
             listResult.models = list.Skip((page - 1) * pagesize).Take(pagesize).ToList();
-            listResult.issuccess = page == 1;
+            listResult.issuccess = true;
             listResult.total_record = list.Count();
             return Content(Number2Json(listResult));
         }

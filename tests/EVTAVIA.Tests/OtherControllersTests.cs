@@ -82,6 +82,7 @@ namespace EVTAVIA.Tests
             Assert.Contains("\"account\":\"sampleaccount10\"", json);
             Assert.Contains("\"account\":\"sampleaccount19\"", json);
             Assert.DoesNotContain("\"account\":\"sampleaccount9\"", json);
+            Assert.Contains("\"issuccess\":true", json);
         }
 
         [Fact]
