@@ -38,7 +38,7 @@ namespace EVTAVIA.Controllers
             return CurrentUser;
         }
 
-        /// <summary>The ticket's user-data fields: name, editionName, dBName, ztcode, pwd, systype.</summary>
+        /// <summary>The ticket's user-data fields: name, editionName, dBName, ztcode, (password, left empty), systype.</summary>
         private string TicketField(int index)
         {
             string[] data = CurrentUserInfo.TicketData(HttpContext);
