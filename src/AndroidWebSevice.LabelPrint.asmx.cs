@@ -471,7 +471,7 @@ namespace EVTAVIA
                 Thread oThread = new Thread(new ThreadStart(delete));
                 oThread.Start();
                 ReturnValue a4 = new ReturnValue();
-                a4.Code = Code;
+                a4.Code = "500";
                 List.Add(a4);
                 return new JavaScriptSerializer().Serialize(List);
             }

@@ -751,6 +751,15 @@ namespace EVTAVIA.Tests
             Assert.Equal("471", (string)Rows("UpLoadPrintBelratorBillServer", PrintRequest(1, "L" + Unique(), package)).Single()["Code"]);
         }
 
+        [Fact]
+        public void UpLoadPrintBelratorBillServer_Answers500AndStoresNothingForAnEmptyReelCount()
+        {
+            string label = "L" + Unique();
+            string request = PrintRequest(1, label, "PK" + Unique()).Replace("\"Reel_Num\": \"3\"", "\"Reel_Num\": \"\"");
+            Assert.Equal("500", (string)Rows("UpLoadPrintBelratorBillServer", request).Single()["Code"]);
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM WS_PrintLabel WHERE Code LIKE CONCAT('%', @l, '%')", "@l", label));
+        }
+
         // AndroidWebSevice.asmx.cs (ToDataTable is a public helper, not a web method)
 
         class Line { public string Code { get; set; } public int Qty { get; set; } }
