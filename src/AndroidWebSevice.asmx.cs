@@ -46,9 +46,9 @@ namespace EVTAVIA
             // The replacements run in sequence on the same string, so each step sees the result of
             // the earlier ones.
             string cleanVal = Val;
-            // C# has no octal literals, so a leading zero such as 051 is still read as decimal 51
-            // by Convert.ToChar.
-            cleanVal = cleanVal.Replace(Convert.ToChar(051).ToString(), "");
+            // C# has no octal literals: each code below is decimal (the leading zero is padding),
+            // so 041 is ')'.
+            cleanVal = cleanVal.Replace(Convert.ToChar(041).ToString(), "");
             cleanVal = cleanVal.Replace(Convert.ToChar(092).ToString(), "");
             cleanVal = cleanVal.Replace(Convert.ToChar(034), ' ');
             cleanVal = cleanVal.Replace(Convert.ToChar(039), Convert.ToChar(039));
