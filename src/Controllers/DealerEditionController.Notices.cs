@@ -18,7 +18,7 @@ namespace EVTAVIA.Controllers
         {
             string akey = Convert.ToString(md5(GetTimeStamp()));
             System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-            parameters.Add("PWD", "YOUR_SECRET_KEY" + Convert.ToString(akey));
+            parameters.Add("PWD", System.Configuration.ConfigurationManager.AppSettings["RALMEVELWebServicePwd"] + Convert.ToString(akey));
             ///判断是否接收成功
             parameters.Add("state", "");
             parameters.Add("MsgInfo", "");
