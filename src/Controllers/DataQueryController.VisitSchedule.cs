@@ -81,9 +81,8 @@ namespace EVTAVIA.Controllers
                 // Data rows start at sheet row 1 because row 0 holds the eleven headers; each
                 // header index must match the cell index filled here.
                 IRow rowtemp = sheet.CreateRow(i + 1);
-                // Column 0 is headed as check-in time but gets the 1-based row number, so the
-                // first data row shows 1.
-                rowtemp.CreateCell(0).SetCellValue(i + 1);
+                // Column 0 is headed as check-in time and gets the row's SignTime.
+                rowtemp.CreateCell(0).SetCellValue(dt.Rows[i]["SignTime"].ToString());
                 rowtemp.CreateCell(1).SetCellValue(dt.Rows[i]["EtypeAddress"].ToString());
                 rowtemp.CreateCell(2).SetCellValue(dt.Rows[i]["EtypeName"].ToString());
                 rowtemp.CreateCell(3).SetCellValue(dt.Rows[i]["SignAddress"].ToString());

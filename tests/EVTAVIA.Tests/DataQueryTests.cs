@@ -372,6 +372,7 @@ namespace EVTAVIA.Tests
             Assert.Equal(1, s.LastRowNum);
             Assert.Equal("李四", Cell(s, 1, 2));
             Assert.Equal("丙店", Cell(s, 1, 10));
+            Assert.Equal(new DateTime(2026, 12, 3, 11, 0, 0), DateTime.Parse(Cell(s, 1, 0), System.Globalization.CultureInfo.InvariantCulture));
         }
 
         [Fact]
