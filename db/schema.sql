@@ -1531,6 +1531,40 @@ CREATE TABLE IF NOT EXISTS [AddPrintCountRecord] (
   [etypeid] VARCHAR(50) NOT NULL,
   [addprintcount] INT NOT NULL
 );
+-- PosDataVersion stands in for SQL Server's rowversion with a fixed value (MariaDB has no rowversion).
+CREATE TABLE IF NOT EXISTS [PType_STypePrice] (
+  [STypeID] VARCHAR(50) NOT NULL,
+  [PTypeID] VARCHAR(50) NOT NULL,
+  [PreBuyPrice1] DECIMAL(24,10) NULL,
+  [PreBuyPrice2] DECIMAL(24,10) NULL,
+  [PreBuyPrice3] DECIMAL(24,10) NULL,
+  [PreBuyPrice4] DECIMAL(24,10) NULL,
+  [PreBuyPrice5] DECIMAL(24,10) NULL,
+  [PreSalePrice1] DECIMAL(24,10) NULL,
+  [PreSalePrice2] DECIMAL(24,10) NULL,
+  [PreSalePrice3] DECIMAL(24,10) NULL,
+  [PreSalePrice4] DECIMAL(24,10) NULL,
+  [PreSalePrice5] DECIMAL(24,10) NULL,
+  [PreSalePrice6] DECIMAL(24,10) NULL,
+  [PreSalePrice7] DECIMAL(24,10) NULL,
+  [PreSalePrice8] DECIMAL(24,10) NULL,
+  [PreSalePrice9] DECIMAL(24,10) NULL,
+  [PreSalePrice10] DECIMAL(24,10) NULL,
+  [RetailPrice] DECIMAL(24,10) NULL,
+  [TopSalePrice] DECIMAL(24,10) NULL,
+  [LowSalePrice] DECIMAL(24,10) NULL,
+  [RecPrice] DECIMAL(24,10) NULL,
+  [UnitID] INT NOT NULL,
+  [IsDefaultUnit] INT NOT NULL,
+  [XiWaMaxNumber] DECIMAL(18,0) NULL,
+  [PosDataVersion] BINARY(8) NOT NULL DEFAULT 0,
+  [TopBuyPrice] DECIMAL(24,10) NULL,
+  [referprice] DECIMAL(24,10) NULL,
+  [RecSalePrice] DECIMAL(24,10) NULL,
+  [RecAppraisalPrice] DECIMAL(24,10) NULL,
+  [RecSendPrice] DECIMAL(24,10) NULL,
+  PRIMARY KEY ([STypeID], [PTypeID], [UnitID])
+);
 
 -- Web service: tracking, customers, plans, attendance, visits, account sets
 -- Entity tables these web methods read and write (names and columns from the [Table]/[Column] attributes;

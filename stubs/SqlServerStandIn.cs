@@ -18,6 +18,8 @@ namespace SqlServerStandIn
         static readonly Regex Top = new Regex(@"\bSELECT(\s+DISTINCT)?\s+TOP\s*(\(\s*)?(\d+|@\w+)(\s*\))?(\s+PERCENT)?", RegexOptions.IgnoreCase);
         static readonly Regex ScopeIdentity = new Regex(@"\b(SCOPE_IDENTITY|IDENT_CURRENT)\s*\([^)]*\)|@@IDENTITY", RegexOptions.IgnoreCase);
         static readonly Regex IdentityAfterInsert = new Regex(@"([^;\s])(\s*\n\s*SELECT\s+(CONVERT\s*\(\s*\w+\s*,\s*)?(SCOPE_IDENTITY|@@IDENTITY))", RegexOptions.IgnoreCase);
+        static readonly Regex SyncAfterWrite = new Regex(@"([^;\s])(\s*\n\s*\n\s*SELECT\s+\[t\d+\]\.)");
+        static readonly Regex RowCount = new Regex(@"@@ROWCOUNT\b", RegexOptions.IgnoreCase);
         static readonly Regex GetDate = new Regex(@"\bGETDATE\s*\(\s*\)", RegexOptions.IgnoreCase);
         static readonly Regex IsNull = new Regex(@"\bISNULL\s*\(", RegexOptions.IgnoreCase);
         static readonly Regex Convert = new Regex(@"\bCONVERT\s*\(", RegexOptions.IgnoreCase);
@@ -31,6 +33,9 @@ namespace SqlServerStandIn
             sql = NoLock.Replace(sql, "");
             // LINQ to SQL sends the INSERT and the identity's SELECT on separate lines without a ';'.
             sql = IdentityAfterInsert.Replace(sql, "$1;$2");
+            // It sends the read-back of db-generated members after an INSERT or UPDATE after a blank line, also without a ';'.
+            sql = SyncAfterWrite.Replace(sql, "$1;$2");
+            sql = RowCount.Replace(sql, "ROW_COUNT()");
             sql = ScopeIdentity.Replace(sql, "LAST_INSERT_ID()");
             sql = GetDate.Replace(sql, "NOW()");
             sql = IsNull.Replace(sql, "IFNULL(");

@@ -81,7 +81,7 @@ namespace EVTAVIA.Models {
         /// VarChar(50) means a value over 50 characters fails at the server, and characters outside
         /// the column's code page may not survive a round trip.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(50) NOT NULL", Storage="_STypeID", CanBeNull=false, UpdateCheck=UpdateCheck.Never)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(50) NOT NULL", Storage="_STypeID", CanBeNull=false, IsPrimaryKey=true, UpdateCheck=UpdateCheck.Never)]
         public string STypeID
         {
             get
@@ -102,7 +102,7 @@ namespace EVTAVIA.Models {
         /// <summary>
         /// Same rules as STypeID: non-null, at most 50 characters, stored as varchar.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(50) NOT NULL", Storage="_PTypeID", CanBeNull=false, UpdateCheck=UpdateCheck.Never)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(50) NOT NULL", Storage="_PTypeID", CanBeNull=false, IsPrimaryKey=true, UpdateCheck=UpdateCheck.Never)]
         public string PTypeID
         {
             get
@@ -442,7 +442,7 @@ namespace EVTAVIA.Models {
         /// <summary>
         /// UnitID is a non-nullable int, so a new instance that never sets it submits 0.
         /// </summary>
-        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL", Storage="_UnitID", UpdateCheck=UpdateCheck.Never)]
+        [global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL", Storage="_UnitID", IsPrimaryKey=true, UpdateCheck=UpdateCheck.Never)]
         public int UnitID
         {
             get
@@ -500,9 +500,9 @@ namespace EVTAVIA.Models {
 
         /// <summary>
         /// Version column for optimistic concurrency. Because every other column is marked
-        /// UpdateCheck.Never, LINQ to SQL compares only this rowversion in the WHERE clause of an
-        /// UPDATE or DELETE, so a row changed by anyone else since it was read fails with a
-        /// ChangeConflictException instead of being overwritten.
+        /// UpdateCheck.Never, LINQ to SQL compares only the key and this rowversion in the WHERE
+        /// clause of an UPDATE or DELETE, so a row changed by anyone else since it was read fails
+        /// with a ChangeConflictException instead of being overwritten.
         /// </summary>
         [global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PosDataVersion", AutoSync=AutoSync.Always, CanBeNull=false, DbType="rowversion NOT NULL", IsDbGenerated=true, IsVersion=true, UpdateCheck=UpdateCheck.Never)]
         public System.Data.Linq.Binary PosDataVersion

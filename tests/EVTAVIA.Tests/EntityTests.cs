@@ -77,6 +77,33 @@ namespace EVTAVIA.Tests
         }
 
         [Fact]
+        public void PriceRowKeyedByStoreGoodsAndUnitIsInsertedUpdatedAndDeleted()
+        {
+            string goods = "P" + new Random().Next(1, int.MaxValue);
+            using (var ctx = new DataContext(StandInConnection.ForDatabase("evtavia")))
+            {
+                var table = ctx.GetTable<EVTAVIA.Models.PType_STypePrice>();
+                table.InsertOnSubmit(new EVTAVIA.Models.PType_STypePrice { STypeID = "S01", PTypeID = goods, UnitID = 1, IsDefaultUnit = 1, RetailPrice = 12.5m });
+                table.InsertOnSubmit(new EVTAVIA.Models.PType_STypePrice { STypeID = "S01", PTypeID = goods, UnitID = 2, RetailPrice = 150m });
+                ctx.SubmitChanges();
+            }
+            using (var ctx = new DataContext(StandInConnection.ForDatabase("evtavia")))
+            {
+                var table = ctx.GetTable<EVTAVIA.Models.PType_STypePrice>();
+                Assert.Equal(12.5m, table.Single(r => r.PTypeID == goods && r.UnitID == 1).RetailPrice);
+                table.Single(r => r.PTypeID == goods && r.UnitID == 2).RetailPrice = 144m;
+                table.DeleteOnSubmit(table.Single(r => r.PTypeID == goods && r.UnitID == 1));
+                ctx.SubmitChanges();
+            }
+            using (var ctx = new DataContext(StandInConnection.ForDatabase("evtavia")))
+            {
+                var row = ctx.GetTable<EVTAVIA.Models.PType_STypePrice>().Single(r => r.PTypeID == goods);
+                Assert.Equal(2, row.UnitID);
+                Assert.Equal(144m, row.RetailPrice);
+            }
+        }
+
+        [Fact]
         public void PlainClassWithoutKeyIsReadOnlyToTheContextAndReadsRowsWrittenByCommand()
         {
             decimal bill = new Random().Next(1, int.MaxValue);
