@@ -43,7 +43,7 @@ namespace EVTAVIA.Controllers
                 string txt = Util.GetRequestString(Request, "txt");  //文本
                 string yxbz = Util.GetRequestString(Request, "yxbz"); //有效标志
                 string shipin = Util.GetRequestString(Request, "shipin");//录像文件
-                string zp = string.Empty;   //照片格式转换
+                string zp = pic;   //照片（设置转换格式时为转换后的照片）
 
                 if ((Util.GetRequestString(Request, "cardno")) != "" && (Util.GetRequestString(Request, "customid")) == "")
                 {
