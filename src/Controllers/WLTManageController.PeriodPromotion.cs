@@ -218,9 +218,8 @@ namespace EVTAVIA.Controllers
             AjaxTableResult<object> dataResult = new AjaxTableResult<object>();
             dataResult.SetRecords(dtM);
             dataResult.SetTotalRecordsCount(totalCount);
-            // hasNextPage here means more than one record overall, not that another page follows
-            // the current one.
-            dataResult.SetHasNextPage(totalCount <= 1 ? false : true);
+            // hasNextPage: another page follows the current one (pages count from 1).
+            dataResult.SetHasNextPage(page * pagesize < totalCount);
             return SuccessJson(dataResult.ToJson());
         }
         /// <summary>

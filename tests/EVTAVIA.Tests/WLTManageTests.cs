@@ -142,6 +142,8 @@ namespace EVTAVIA.Tests
         [InlineData("Week?days=2026-12-14", "周一")]
         [InlineData("GetPromoRule?ptypeId=T01&pageSize=10&page=1", "元旦促销")]
         [InlineData("GetPeriodPromotion?btypeid=K001&billNid=B0001&pagesize=10&page=1", "运动鞋")]
+        [InlineData("GetPeriodPromotion?btypeid=K001&billNid=B0001&pagesize=1&page=1", "\\\"HasNextPage\\\":true")]
+        [InlineData("GetPeriodPromotion?btypeid=K001&billNid=B0001&pagesize=1&page=2", "\\\"HasNextPage\\\":false")]
         [InlineData("GetUnitName?typeid=T01", "<option value=1>双</option>")]
         [InlineData("GetNotStock?billNid=B0001&pagesize=10&page=1", "ST01")]
         [InlineData("GetNoClient?billNid=B0001&pagesize=10&page=1", "K001")]
