@@ -8,9 +8,7 @@ namespace EVTAVIA
 
 	/// <summary>
 	/// One price row for a product (PTypeID) in a store or branch (STypeID), mapped to
-	/// dbo.PType_STypePrice. None of the properties is marked IsPrimaryKey, so LINQ to SQL treats
-	/// the type as read-only: an insert, update or delete through a DataContext throws until a key
-	/// column is declared.
+	/// dbo.PType_STypePrice, keyed by store, product and unit (STypeID, PTypeID, UnitID).
 	/// </summary>
 	[global::System.Data.Linq.Mapping.TableAttribute(Name="dbo.PType_STypePrice")]
 	public class PType_STypePrice
@@ -84,7 +82,7 @@ namespace EVTAVIA
 		/// Store or branch key, up to 50 characters. CanBeNull=false, but the setter does not
 		/// reject null, so a null is only caught when the row is saved.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(50) NOT NULL", Storage="_STypeID", CanBeNull=false, UpdateCheck=UpdateCheck.Never)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(50) NOT NULL", Storage="_STypeID", CanBeNull=false, IsPrimaryKey=true, UpdateCheck=UpdateCheck.Never)]
 		public string STypeID
 		{
 			get
@@ -105,7 +103,7 @@ namespace EVTAVIA
 		/// <summary>
 		/// Product key, up to 50 characters, with the same null rule as STypeID.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(50) NOT NULL", Storage="_PTypeID", CanBeNull=false, UpdateCheck=UpdateCheck.Never)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="VarChar(50) NOT NULL", Storage="_PTypeID", CanBeNull=false, IsPrimaryKey=true, UpdateCheck=UpdateCheck.Never)]
 		public string PTypeID
 		{
 			get
@@ -448,7 +446,7 @@ namespace EVTAVIA
 		/// Unit id. The column is NOT NULL, so a row built in code without setting it is saved with
 		/// 0.
 		/// </summary>
-		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL", Storage="_UnitID", UpdateCheck=UpdateCheck.Never)]
+		[global::System.Data.Linq.Mapping.ColumnAttribute(DbType="Int NOT NULL", Storage="_UnitID", IsPrimaryKey=true, UpdateCheck=UpdateCheck.Never)]
 		public int UnitID
 		{
 			get
@@ -508,8 +506,8 @@ namespace EVTAVIA
 		/// Row version column: the database fills it on every insert and update, and
 		/// AutoSync.Always reads it back into this property after each save. Do not set it by hand.
 		/// It is the only column marked IsVersion, so it is the only concurrency check for this
-		/// row; every other column uses UpdateCheck.Never and is left out of the WHERE clause of an
-		/// update.
+		/// row; besides the key, which is always compared, every other column uses UpdateCheck.Never
+		/// and is left out of the WHERE clause of an update.
 		/// </summary>
 		[global::System.Data.Linq.Mapping.ColumnAttribute(UpdateCheck=UpdateCheck.Never, Storage="_PosDataVersion", AutoSync=AutoSync.Always, DbType="rowversion NOT NULL", CanBeNull=false, IsVersion=true, IsDbGenerated=true)]
 		public System.Data.Linq.Binary PosDataVersion

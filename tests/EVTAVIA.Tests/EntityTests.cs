@@ -101,6 +101,14 @@ namespace EVTAVIA.Tests
                 Assert.Equal(2, row.UnitID);
                 Assert.Equal(144m, row.RetailPrice);
             }
+            using (var ctx = new DataContext(StandInConnection.ForDatabase("evtavia")))
+            {
+                // The class of the same table in namespace EVTAVIA has the same key.
+                var table = ctx.GetTable<EVTAVIA.PType_STypePrice>();
+                table.DeleteOnSubmit(table.Single(r => r.PTypeID == goods));
+                ctx.SubmitChanges();
+                Assert.Empty(table.Where(r => r.PTypeID == goods).ToList());
+            }
         }
 
         [Fact]
