@@ -230,6 +230,10 @@ namespace EVTAVIA
         {
             List<ReturnValue> rvList = new List<ReturnValue>();
             AddBTypeVisitRootObject obj = (AddBTypeVisitRootObject)new JavaScriptSerializer().Deserialize(BelratorValue, typeof(AddBTypeVisitRootObject));
+            if ("OK" != DBHelperSql.CheckToken(obj.Belrator.UserID, "1234"))
+            {
+                return "-200";
+            }
             Belrator_CustomerDal wbll = new Belrator_CustomerDal();
             ReturnValue rv = new ReturnValue();
             rv.CallStatus = wbll.AddBTypeVisit(obj.Belrator.UserID, obj.Belrator.KeHuMingCheng, obj.Belrator.DiZhiXiangXi, obj.Belrator.GongSiDianHua, obj.Belrator.WangZhi, obj.Belrator.ABZhengJianHaoMa, obj.Belrator.ZhengJianLeiXing, obj.Belrator.KeHuDaiMa, obj.Belrator.JingDu, obj.Belrator.WeiDu);

@@ -1,5 +1,6 @@
 using System;
 using System.Xml.Linq;
+using EVTAVIA.DBUtility;
 using Xunit;
 
 namespace EVTAVIA.Tests
@@ -33,6 +34,12 @@ namespace EVTAVIA.Tests
         static string NewCode()
         {
             return Guid.NewGuid().ToString("N").Substring(0, 10);
+        }
+
+        /// <summary>Reads back what a job stored (database evtavia): the first value of the query.</summary>
+        static object Scalar(string sql, params object[] nameValues)
+        {
+            return StandInDb.Scalar("evtavia", sql, nameValues);
         }
 
         // One call a job: the answer holds what the code computes from the starting rows.
@@ -182,7 +189,12 @@ namespace EVTAVIA.Tests
             string code = "V" + NewCode();
             Assert.Contains("\"CallStatus\":\"1\"", Value("AddBTypeVisit", "{\"Belrator\":{\"UserID\":\"1\",\"KeHuMingCheng\":\"新门店\",\"DiZhiXiangXi\":\"静安区\",\"KeHuDaiMa\":\"" + code + "\",\"JingDu\":\"121.44\",\"WeiDu\":\"31.22\"}}"));
             Assert.Contains("\"TypeID_\":\"" + code + "\"", Value("VisitPlanCusInfo", "{\"Belrator\":{\"UserId\":\"1\",\"BID\":\"" + code + "\"}}"));
-            Assert.Contains("\"CallStatus\":\"0\"", Value("AddBTypeVisit", "{\"Belrator\":{\"UserID\":\"\",\"KeHuMingCheng\":\"x\"}}"));
+            Assert.Equal("1", Scalar("SELECT EmpTypeID FROM Belrator_DispatchVisit WHERE CusTypeID = @c", "@c", code));
+            // A caller who is no user of the account set records no visit.
+            string stranger = "V" + NewCode();
+            Assert.Equal("-200", Value("AddBTypeVisit", "{\"Belrator\":{\"UserID\":\"999\",\"KeHuMingCheng\":\"新门店\",\"KeHuDaiMa\":\"" + stranger + "\"}}"));
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Belrator_DispatchVisit WHERE CusTypeID = @c", "@c", stranger)));
+            Assert.Equal("-200", Value("AddBTypeVisit", "{\"Belrator\":{\"UserID\":\"\",\"KeHuMingCheng\":\"x\"}}"));
         }
 
         [Fact]
