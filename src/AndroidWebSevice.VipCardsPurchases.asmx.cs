@@ -40,6 +40,11 @@ namespace EVTAVIA
                 return Serialize(JsonReturn.PassWordNull);
             }
             #endregion
+            //口令校验
+            if (CodeWord != Getwebset.SoftVerification)
+            {
+                return Serialize(JsonReturn.AndroidAuthorityReturn);
+            }
 
             //---定义参数
             InsertVipCardBLL InsertVipCardBLLs = new InsertVipCardBLL();

@@ -8,7 +8,7 @@ using Xunit;
 namespace EVTAVIA.Tests
 {
     /// <summary>
-    /// The jobs behind the checks that stay in force: the .Login.asmx.cs calls' CodeWord against Getwebset.SoftVerification,
+    /// The jobs behind the checks that stay in force: the .Login.asmx.cs calls' and InsertVipCard's (.VipCardsPurchases.asmx.cs) CodeWord against Getwebset.SoftVerification,
     /// .Tracking.asmx.cs's DESEncrypt.Encrypt(ID) != "-1948" (and AddPlan's key), BaseHelp.CheckUserCode (.asmx_aspx.cs) and
     /// TYXT.GetSecretKey(...) != "4.0" (.BusinessHistory.asmx.cs). No code word, key, user code or client version passes them, so each test
     /// begins behind its check: it calls in-process the business class that the web method calls once the check
@@ -211,6 +211,24 @@ namespace EVTAVIA.Tests
             Assert.Equal("徐汇店", row["address"]);
             user.Name = "";
             Assert.Equal(0, bll.Insert(global::DBUtility.DbHelperSQLP.DefaultDB, user));
+        }
+
+        // AndroidWebSevice.VipCardsPurchases.asmx.cs: InsertVipCard, behind the same CodeWord check.
+
+        [Fact]
+        public void InsertVipCard_AddsTheCardOnce()
+        {
+            string card = "VT" + NewCode();
+            var bll = new global::BLL.Interface.InsertVipCardBLL();
+            var vip = new global::Model.JsonClass.InsertVip { VipCardNo = card, VipName = "测试", Tel = "13900000001" };
+            Assert.Equal(1, bll.InsertVipCardInfo("001", "", vip)["Code"]);
+            DataRow row = Assert.Single(Read("SELECT VipName, Tel, CompanyCode, Balance FROM Belrator_VipCard WHERE VipCard = @c", "@c", card).Rows.Cast<DataRow>());
+            Assert.Equal("测试", row["VipName"]);
+            Assert.Equal("13900000001", row["Tel"]);
+            Assert.Equal("001", row["CompanyCode"]);
+            Assert.Equal(0m, Dec(row["Balance"]));
+            Assert.Equal(2, bll.InsertVipCardInfo("001", "", vip)["Code"]);
+            Assert.Single(Read("SELECT VipCard FROM Belrator_VipCard WHERE VipCard = @c", "@c", card).Rows);
         }
 
         // AndroidWebSevice.Tracking.asmx.cs: behind DESEncrypt.Encrypt(ID) != "-1948" (GetBaiduSignBySignType, GetPriceTrackOnLine, AppSendNotice,

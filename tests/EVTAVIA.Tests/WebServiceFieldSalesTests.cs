@@ -166,13 +166,16 @@ namespace EVTAVIA.Tests
             Assert.Contains("\"SignOut\":\"18:05\"", list);
         }
 
-        // The app's calls in AndroidWebSevice.Login.asmx.cs compare its CodeWord with the software verification word, which this
-        // project does not hold (no key is made for it): they refuse, as their code writes. The one refusal
-        // test of that check; the jobs behind it: WebServiceCheckedJobsTests.
+        // The app's calls in AndroidWebSevice.Login.asmx.cs and InsertVipCard (.VipCardsPurchases.asmx.cs) compare its CodeWord with the
+        // software verification word, which this project does not hold (no key is made for it): they refuse, as their code writes.
+        // The one refusal test of that check; the jobs behind it: WebServiceCheckedJobsTests.
         [Fact]
         public void AppCallsBehindTheSoftwareVerificationAreRefused()
         {
             Assert.Equal("{\"type\":1,\"data\":0}", Value("Login", "{\"CodeWord\":\"x\",\"UserName\":\"1001\",\"cid\":\"001\",\"UserPass\":\"123456\"}"));
+            string card = "VT" + NewCode();
+            Assert.Contains("\"Code\":-2", Call("InsertVipCard", "DbName", "001", "EditionName", "", "BelratorValue", "{\"VipCardNo\":\"" + card + "\",\"VipName\":\"测试\"}", "CodeWord", "1"));
+            Assert.Equal(0, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Belrator_VipCard WHERE VipCard = @c", "@c", card)));
         }
 
         [Fact]
@@ -232,12 +235,12 @@ namespace EVTAVIA.Tests
         }
 
         [Fact]
-        public void VipCardIsAddedOnceAndRechargedIntoItsBalance()
+        public void VipCardIsRechargedIntoItsBalance()
         {
             string card = "VT" + NewCode();
             Assert.Contains("\"Code\":-1", Call("InsertVipCard", "DbName", "001", "EditionName", "", "BelratorValue", "{}", "CodeWord", ""));
-            Assert.Contains("\"Code\":1", Call("InsertVipCard", "DbName", "001", "EditionName", "", "BelratorValue", "{\"VipCardNo\":\"" + card + "\",\"VipName\":\"测试\"}", "CodeWord", "1"));
-            Assert.Contains("\"Code\":2", Call("InsertVipCard", "DbName", "001", "EditionName", "", "BelratorValue", "{\"VipCardNo\":\"" + card + "\",\"VipName\":\"测试\"}", "CodeWord", "1"));
+            // InsertVipCard adds cards behind the code word check (WebServiceCheckedJobsTests): the card comes from its business class.
+            Assert.Equal(1, new global::BLL.Interface.InsertVipCardBLL().InsertVipCardInfo("001", "", new global::Model.JsonClass.InsertVip { VipCardNo = card, VipName = "测试" })["Code"]);
             Assert.Contains("\"Balance\":110.00", Value("VipCardRecharge", "{\"kaHao\":\"" + card + "\",\"yingsou\":\"100\",\"faSong\":\"10\",\"yewuType\":\"充值\"}"));
             Assert.Contains("\"Result\":0", Value("VipCardRecharge", "{\"kaHao\":\"NOSUCH\",\"yingsou\":\"100\"}"));
         }
