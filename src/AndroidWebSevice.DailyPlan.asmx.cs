@@ -99,14 +99,14 @@ namespace EVTAVIA
                 j[23] = ",CONVERT(CHAR(11), Addtime, 111) Addtime2 ";
                 j[24] = "   FROM      dbo.Merchant_ShenPiDaily WHERE UserId='" + Convert.ToString(root.UserId).Replace("'", "''") + "'";
                 sql = string.Join("", j);
-                if (root.PageIndex >= 0)
-                {
-                    sql = WtPager.CutPageSQL(sql, root.PageIndex, "1,2");
-                }
                 if (!string.IsNullOrWhiteSpace(root.CurrentDate))
                 {
                     string currentDate = root.CurrentDate.Replace("'", "''");
                     sql = sql + " and days between '" + currentDate + "' and '" + currentDate + "'";
+                }
+                if (root.PageIndex >= 0)
+                {
+                    sql = WtPager.CutPageSQL(sql, root.PageIndex, "1,2");
                 }
                 return ReturnJson("1", BRL_Interface_Plan.GetList(root.Appid, sql));
             }

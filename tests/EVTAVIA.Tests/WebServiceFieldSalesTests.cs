@@ -49,6 +49,7 @@ namespace EVTAVIA.Tests
         [InlineData("GetSerialBill", "{\"SerialNumber\":\"SN\",\"GoodsSpecification\":\"8+256G\",\"PageNumber\":1,\"ListNumber\":10,\"DeleteState\":\"0\"}", "\"Serial\":\"SN1001,SN1002\"")]
         [InlineData("GetGoodsNumberTrack", "{\"GoodsId\":\"00001\",\"Number\":\"PH20261101\",\"uploadState\":\"1\",\"PageNumber\":1,\"ListNumber\":10}", "\"BillQTY\":100.0")]
         [InlineData("GetPlan", "{\"Appid\":\"evtavia\",\"UserId\":\"1\",\"PageIndex\":1,\"CurrentDate\":\"2026-12-10\"}", "拜访华联超市")]
+        [InlineData("GetPlan", "{\"Appid\":\"evtavia\",\"UserId\":\"1\",\"PageIndex\":0,\"CurrentDate\":\"2026-12-11\"}", "回访好又多便利店")]
         [InlineData("GetDaily", "{\"Appid\":\"evtavia\",\"UserId\":\"1\",\"Id\":\"1\"}", "\"Addtime2\":\"2026/12/09\"")]
         [InlineData("TodayDataa", "{\"Appid\":\"evtavia\",\"UserId\":\"1\",\"Date\":\"2026-12-05\",\"PageIndex\":1}", "{\"BillName\":\"销售单\",\"BillCount\":1,\"Qty\":21.0")]
         [InlineData("TodayDataaFZ", "{\"Appid\":\"evtavia\",\"UserId\":\"1\",\"Flag\":\"1\",\"PageIndex\":1}", "{\"Code\":\"1\",\"Data\":[")]
